@@ -1,0 +1,40 @@
+using ArchitectureLayer.Architecture;
+using ArchitectureLayer.Services;
+using DD.SysDev.Architecture;
+
+namespace KalaMVCommandServices.Commands
+{
+	/// <summary>
+	/// Launches the device's asynchronous autotune-clear service and passes itself as the launcher
+	/// that receives the completion callback.
+	/// </summary>
+	public class AutotuneClearCommandService : KalaMVCommandBaseService, IAsynchronousServiceLauncher
+	{
+		public const string ServiceId = "AutotuneClearCommandService";
+		
+		private const string AutotuneService = "AutoTuneClearLauncher";
+		
+		public AutotuneClearCommandService(IArchitectureElement serviceOwner)
+			: base(ServiceId, serviceOwner)
+		{
+		}
+		
+		protected override object[] DoExecute(params object[] arguments)
+		{
+			if (DeviceBrick != null)
+			{
+				// If this launcher is absent, nothing is started. The call returns null either
+				// way.
+				if (DeviceBrick.AsynchronousServiceExists(AutotuneService))
+				{
+					DeviceBrick.ExecuteAsynchronousDeviceService(AutotuneService, this, null);
+				}
+			}
+			return null;
+		}
+		
+		public void NotifyAsynchronousServiceExecutionFinished(string serviceId, IServiceOwner serviceOwner, object[] result)
+		{
+		}
+	}
+}

@@ -1,0 +1,48 @@
+using ArchitectureLayer.Services;
+using DD.SysDev.Architecture;
+namespace BelneFen.ServiceTabMonitoring
+{
+    public class ServiceTabMonitoringServiceLauncher : SynchronousService, IAsynchronousServiceLauncher
+    {
+        private const string ServiceId = "ServiceTabMonitoringServiceLauncher";
+
+        private const string ServiceConfigMonitorId = "ServiceTabConfigMonitoringService";
+
+        private const string ServiceMonitorId = "ServiceTabMonitoringService";
+
+        private IDeviceBrick _deviceBrick;
+
+        public ServiceTabMonitoringServiceLauncher(IDeviceBrick serviceOwner) :
+            base(ServiceId, serviceOwner)
+        {
+            _deviceBrick = serviceOwner;
+        }
+
+        protected override object[] DoExecute(params object[] arguments)
+        {
+            // result[1] tells whether ServiceTabMonitoringService was started; result[0] stays
+            // false.
+            object[] result = new object[] { false, false };
+
+            if (_deviceBrick.AsynchronousServiceExists(ServiceMonitorId))
+            {
+                result[1] = _deviceBrick.ExecuteAsynchronousDeviceService(ServiceMonitorId, this, null);
+            }
+
+            return result;
+        }
+
+        public override void EndExecute()
+        {
+            // Stops the monitoring service only if it is registered.
+            if (_deviceBrick != null && _deviceBrick.AsynchronousServiceExists(ServiceMonitorId))
+            {
+                _deviceBrick.StopAsynchronousDeviceService(ServiceMonitorId);
+            }
+        }
+
+        public void NotifyAsynchronousServiceExecutionFinished(string serviceId, IServiceOwner serviceOwner, object[] result)
+        {
+        }
+    }
+}

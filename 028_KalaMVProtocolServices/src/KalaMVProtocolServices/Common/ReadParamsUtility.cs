@@ -1,0 +1,431 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+using DD.SysDev.Architecture;
+using DriveTransportServices;
+using DriveTransportServices.DriveTransportTypes;
+using ParametersManager.Valorizations.Attributes;
+using ParametersManager.Valorizations.Parameters;
+using ParametersManager.Valorizations.Groups;
+using ParametersManager.Valorizations.Model;
+using ParametersManager.Valorizations;
+using ParametersManager.Valorizations.Configurations;
+using CommonDtmShared.Ethernet;
+using ParametersManager.Services;
+using ParametersManager.Descriptors.DataTypes;
+using System.Globalization;
+namespace KalaMVProtocolServices.Common
+{
+    /// <summary>
+    /// Helper that reads drive parameters through the "ReadParamsNonCons" communication service and
+    /// copies the returned values into the project's parameter model.
+    /// </summary>
+    public class ReadParamsUtility
+    {
+        private const string ReadParamsNonConsService = "ReadParamsNonCons";
+
+        private const ushort StatusIndex = 0;
+
+        private const ushort ResultIndex = 1;
+
+        private const ushort ReadNonConscParamsResLength = 2;
+
+        /// <summary>
+        /// Refreshes every subgroup of groupToUpdate from the drive. In the "OnlineCompare" use
+        /// case it only flags differences and leaves the project values alone. Returns true once at
+        /// least one read request was sent, whether or not the read succeeded, and false if there
+        /// is no model or no such group.
+        /// </summary>
+        public bool PostUpload(IDeviceBrick deviceBrick, string groupToUpdate, string currentUsecase)
+        {
+            bool flag = false;
+            IModel model = ((deviceBrick != null) ? deviceBrick.ParametersManager?.GetModel("DeviceParameters") : null);
+            if (model == null)
+            {
+                return false;
+            }
+            IGroup group = model.GetGroup(groupToUpdate);
+            if (group != null)
+            {
+                foreach (IGroup subgroup in group.GetSubgroups())
+                {
+                    IList<IParameter> parameters = subgroup?.GetParameters();
+                    if (parameters != null)
+                    {
+                        int count = parameters.Count;
+                        // Slot i holds the address of parameters[i]. A parameter without an
+                        // mbAddress leaves its slot null, which keeps the request aligned with the
+                        // parameter list.
+                        object[] array = new object[count];
+                        object[] array2 = null;
+                        int num = 0;
+                        foreach (IParameter item in parameters)
+                        {
+                            if (item != null)
+                            {
+                                UInt16Attribute uInt16Attribute = item.GetAttribute("mbAddress") as UInt16Attribute;
+                                if (uInt16Attribute != null)
+                                {
+                                    array[num] = uInt16Attribute.Value;
+                                }
+                            }
+                            // Incremented even for skipped parameters so later slots stay aligned
+                            // with their parameter index.
+                            num++;
+                        }
+                        // No request is sent while the link is in timeout, and the subgroup is
+                        // then left unchanged.
+                        if (deviceBrick.ProtocolsManager != null && !deviceBrick.ProtocolsManager.IsInTimeout())
+                        {
+                            array2 = deviceBrick.ProtocolsManager.ExecuteCommunicationService("ReadParamsNonCons", array);
+                            flag = true;
+                        }
+                        // A usable reply is a two-element array: a true status flag, then one
+                        // ReadParamResult per requested address.
+                        if (array2 != null && array2.Length == 2 && array2[0] is bool && (bool)array2[0]){
+                            ReadParamResult[] array3 = (ReadParamResult[])array2[1];
+                            if (array3 != null){
+                                for (int i = 0; i < array3.Length; i++){
+                                    // If the reply count differs from the parameter count, the
+                                    // loop exits on its first pass and nothing in this subgroup is
+                                    // updated.
+                                    if (array3.Length != count){
+                                        break;
+                                    }
+                                    IExtendedAttribute attribute = parameters[(int)i].GetAttribute("Value");
+                                    // Only entries with result 0 are applied. Any other result
+                                    // leaves that parameter as it was.
+                                    if ((int)array3[i].result == 0){
+                                        uint num2 = array3[i].value;
+                                        if ("OnlineCompare".Equals(currentUsecase)){
+                                            // The project value and the device value are compared
+                                            // as text, with the device value in invariant culture.
+                                            // For example, a project value of "150" matches a
+                                            // device value of 150.
+                                            bool flag2 = attribute.AsString().Equals(num2.ToString(CultureInfo.InvariantCulture));
+                                            IAttribute attribute2 = (attribute as IElement).Parent.GetChild("ATB#CompareValue") as IAttribute;
+                                            IAttribute attribute3 = (attribute as IElement).Parent.GetChild("ATB#IsDifferentFromValue") as IAttribute;
+                                            if (flag2 && attribute3 != null){
+                                                // Values match, so any earlier difference mark is
+                                                // cleared.
+                                                attribute3.ChangeFrom(this, false);
+                                            }
+                                            else if (attribute2 != null && attribute3 != null){
+                                                // The compare attribute receives the enum label of
+                                                // the device value, not the raw number, so the user
+                                                // sees the same text as in the project.
+                                                object[] array4 = deviceBrick.Kernel.ServicesManager.ExecuteInternalService("ParametersManagerServices", new object[3]
+                                                {
+                                                    PMServicesType.GetAttributeEnumLabel,
+                                                    attribute,
+                                                    num2.ToString()
+                                                });
+                                                if (array4 != null){
+                                                    string newValue = array4[0] as string;
+                                                    attribute2.ChangeFrom(this, newValue);
+                                                    attribute3.ChangeFrom(this, true);
+                                                }
+                                            }
+                                        }else{
+                                            // Outside comparison, the device value overwrites the
+                                            // project value, with the device brick as the change
+                                            // source.
+                                            attribute.ChangeFrom(deviceBrick, num2);
+                                        }
+                                    }
+                                }
+                            }
+                        }
+                    }
+                }
+            }else{
+                return false;
+            }
+            return flag;
+        }
+        /// <summary>
+        /// Reads the given parameter ids from the drive and writes the successful results into
+        /// their Value attributes. Returns true only when the drive replied with a true status.
+        /// </summary>
+        public bool ReadDriveParameters(IDeviceBrick deviceBrick, object[] parameterIds){
+            bool flag = false;
+            if (deviceBrick != null && deviceBrick.ParametersManager != null && parameterIds != null){
+                List<object> list = new List<object>();
+                List<IAttribute> list2 = new List<IAttribute>();
+                // Repeated ids and shared addresses are added only once, so the request carries
+                // each address a single time.
+                foreach (object obj in parameterIds){
+                    UInt16Attribute uInt16Attribute = deviceBrick.ParametersManager.GetAttribute("MDL#DeviceParameters|CFG#RAM|PRM#" + obj + "|ATB#mbAddress") as UInt16Attribute;
+                    IAttribute attribute = deviceBrick.ParametersManager.GetAttribute("MDL#DeviceParameters|CFG#RAM|PRM#" + obj + "|ATB#Value");
+                    if (attribute != null && !list2.Contains(attribute)){
+                        list2.Add(attribute);
+                    }
+                    if (uInt16Attribute != null && uInt16Attribute.AsObject() != null && !list.Contains(uInt16Attribute.AsObject())){
+                        list.Add(uInt16Attribute.AsObject());
+                    }
+                }
+                object[] array = list.ToArray();
+                object[] array2 = null;
+                // The read is skipped when there is nothing to read, the link is in timeout, or
+                // communication is being released.
+                if (array.Length != 0 && deviceBrick.ProtocolsManager != null && !deviceBrick.ProtocolsManager.IsInTimeout() && !deviceBrick.ProtocolsManager.IsPrepareToReleaseCommunicationInProgress())
+                {
+                    array2 = deviceBrick.ProtocolsManager.ExecuteCommunicationService("ReadParamsNonCons", array);
+                }
+                if (array2 != null && array2.Length == 2 && array2[0] is bool && (bool)array2[0]){
+                    flag = true;
+                    ReadParamResult[] array3 = (ReadParamResult[])array2[1];
+                    if (array3 != null){
+                        for (int i = 0; i < array3.Length; i++){
+                            // All results are discarded if their count differs from the number of
+                            // addresses requested.
+                            if (array3.Length != list.Count){
+                                break;
+                            }
+                            // Results are matched to value attributes by position. An index past
+                            // the attribute list is skipped.
+                            IAttribute attribute2 = ((list2.Count <= i) ? null : list2[i]);
+                            if ((int)array3[i].result == 0 && attribute2 != null)
+                            {
+                                uint value = array3[i].value;
+                                attribute2.ChangeFrom(deviceBrick, value);
+                            }
+                        }
+                    }
+                }
+            }
+            return flag;
+        }
+        
+    
+        /// <summary>
+        /// Builds the embedded Ethernet settings from the project's RAM configuration: mode from
+        /// IM00, address from IC01 to IC04, mask from IM01 to IM04, and gateway from IG01 to IG04.
+        /// Each octet is the text form of its parameter value.
+        /// </summary>
+        public static EthernetInfo GetEmbeddedEthernetInfoFromProject(IConfiguration ramConfiguration){
+            EthernetInfo ethernetInfo = new EthernetInfo();
+            ethernetInfo.DeviceName = GetDeviceNameFromProject(ramConfiguration);
+            IExtendedAttribute extendedAttribute = ramConfiguration.GetParameter("IM00").GetAttribute("Value");
+            // The stored object is unboxed as short before widening. Unboxing to any other type
+            // throws.
+            ethernetInfo.IPMode = (int)(short)extendedAttribute.AsObject();
+            ethernetInfo.IPModeLabel = extendedAttribute.AsDisplayedValue();
+            string byte_ = ((ramConfiguration.GetParameter("IC01").GetAttribute("Value") as IAttribute).AsString());
+            string byte_2 = ((ramConfiguration.GetParameter("IC02").GetAttribute("Value") as IAttribute).AsString());
+            string byte_3 = ((ramConfiguration.GetParameter("IC03").GetAttribute("Value") as IAttribute).AsString());
+            string byte_4 = ((ramConfiguration.GetParameter("IC04").GetAttribute("Value") as IAttribute).AsString());
+            ethernetInfo.IPAddess = $"{byte_}.{byte_2}.{byte_3}.{byte_4}";
+            byte_ = ((ramConfiguration.GetParameter("IM01").GetAttribute("Value") as IAttribute).AsString());
+            byte_2 = ((ramConfiguration.GetParameter("IM02").GetAttribute("Value") as IAttribute).AsString());
+            byte_3 = ((ramConfiguration.GetParameter("IM03").GetAttribute("Value") as IAttribute).AsString());
+            byte_4 = ((ramConfiguration.GetParameter("IM04").GetAttribute("Value") as IAttribute).AsString());
+            ethernetInfo.SubnetMask = $"{byte_}.{byte_2}.{byte_3}.{byte_4}";
+            byte_ = ((ramConfiguration.GetParameter("IG01").GetAttribute("Value") as IAttribute).AsString());
+            byte_2 = ((ramConfiguration.GetParameter("IG02").GetAttribute("Value") as IAttribute).AsString());
+            byte_3 = ((ramConfiguration.GetParameter("IG03").GetAttribute("Value") as IAttribute).AsString());
+            byte_4 = ((ramConfiguration.GetParameter("IG04").GetAttribute("Value") as IAttribute).AsString());
+            ethernetInfo.Gateway = $"{byte_}.{byte_2}.{byte_3}.{byte_4}";
+            return ethernetInfo;
+        }
+        /// <summary>
+        /// Same as the embedded version, but reads the option set: IM10, IC11 to IC14, IM11 to
+        /// IM14, and IG11 to IG14.
+        /// </summary>
+        public static EthernetInfo GetOptionEthernetInfoFromProject(IConfiguration ramConfiguration)
+        {
+            EthernetInfo ethernetInfo = new EthernetInfo();
+            ethernetInfo.DeviceName = GetDeviceNameFromProject(ramConfiguration);
+            IExtendedAttribute extendedAttribute = ramConfiguration.GetParameter("IM10").GetAttribute("Value");
+            ethernetInfo.IPMode = (int)(short)extendedAttribute.AsObject();
+            ethernetInfo.IPModeLabel = extendedAttribute.AsDisplayedValue();
+            string byte_ = ((ramConfiguration.GetParameter("IC11").GetAttribute("Value") as IAttribute).AsString());
+            string byte_2 = ((ramConfiguration.GetParameter("IC12").GetAttribute("Value") as IAttribute).AsString());
+            string byte_3 = ((ramConfiguration.GetParameter("IC13").GetAttribute("Value") as IAttribute).AsString());
+            string byte_4 = ((ramConfiguration.GetParameter("IC14").GetAttribute("Value") as IAttribute).AsString());
+            ethernetInfo.IPAddess = $"{byte_}.{byte_2}.{byte_3}.{byte_4}";
+            byte_ = ((ramConfiguration.GetParameter("IM11").GetAttribute("Value") as IAttribute).AsString());
+            byte_2 = ((ramConfiguration.GetParameter("IM12").GetAttribute("Value") as IAttribute).AsString());
+            byte_3 = ((ramConfiguration.GetParameter("IM13").GetAttribute("Value") as IAttribute).AsString());
+            byte_4 = ((ramConfiguration.GetParameter("IM14").GetAttribute("Value") as IAttribute).AsString());
+            ethernetInfo.SubnetMask = $"{byte_}.{byte_2}.{byte_3}.{byte_4}";
+            byte_ = ((ramConfiguration.GetParameter("IG11").GetAttribute("Value") as IAttribute).AsString());
+            byte_2 = ((ramConfiguration.GetParameter("IG12").GetAttribute("Value") as IAttribute).AsString());
+            byte_3 = ((ramConfiguration.GetParameter("IG13").GetAttribute("Value") as IAttribute).AsString());
+            byte_4 = ((ramConfiguration.GetParameter("IG14").GetAttribute("Value") as IAttribute).AsString());
+            ethernetInfo.Gateway = $"{byte_}.{byte_2}.{byte_3}.{byte_4}";
+            return ethernetInfo;
+        }
+        /// <summary>
+        /// Reads the embedded Ethernet settings from the drive with object 769. If the link is in
+        /// timeout or the reply is unusable, every field except DeviceName keeps its default.
+        /// </summary>
+        public static EthernetInfo GetEmbeddedEthernetInfoFromDevice(IDeviceBrick deviceBrick, IConfiguration ramConfiguration){
+            EthernetInfo ethernetInfo = new EthernetInfo();
+            ethernetInfo.DeviceName = GetDeviceNameFromDevice(deviceBrick);
+            if (deviceBrick.ProtocolsManager != null && !deviceBrick.ProtocolsManager.IsInTimeout())
+            {
+                object[] args = new object[1] { (ushort)769 };
+                object[] array = deviceBrick.ProtocolsManager.ExecuteCommunicationService("ReadObjects", args);
+                // The status flag is only type-checked here. The data is used even when the status
+                // is false.
+                if (array != null && array.Length == 2 && array[0] is bool && array[1] is ReadObjectResult[])
+                {
+                    ReadObjectResult[] array2 = (ReadObjectResult[])array[1];
+                    if (array2 != null && array2.Length == 1 && array2[0].value != null)
+                    {
+                     // Reply layout: byte 0 is the mode, bytes 1 to 4 the IP address, 5 to 8 the
+                     // mask, and 9 to 12 the gateway, so at least 13 bytes are read.
+                     ethernetInfo.IPMode = (int) array2[0].value[0];
+                     // The label comes from the project attribute's data type, so the device mode
+                     // is shown with the project's wording.
+                     ethernetInfo.IPModeLabel = GetIPMode(array2[0].value[0],ramConfiguration.GetParameter("IM00").GetAttribute("Value"));
+                     ethernetInfo.IPAddess = GetIp(array2[0].value, 1); 
+                     ethernetInfo.SubnetMask = GetIp(array2[0].value, 5); 
+                     ethernetInfo.Gateway = GetIp(array2[0].value, 9); 
+                    }
+                }
+            }
+            return ethernetInfo;
+        }
+        /// <summary>
+        /// Same as the embedded device read, but uses object 770 and takes the mode label from
+        /// IM10.
+        /// </summary>
+        public static EthernetInfo GetOptionEthernetInfoFromDevice(IDeviceBrick deviceBrick, IConfiguration ramConfiguration)
+        {
+            EthernetInfo ethernetInfo = new EthernetInfo();
+            ethernetInfo.DeviceName = GetDeviceNameFromDevice(deviceBrick);
+            if (deviceBrick.ProtocolsManager != null && !deviceBrick.ProtocolsManager.IsInTimeout())
+            {
+                object[] args = new object[1] { (ushort)770 };
+                object[] array = deviceBrick.ProtocolsManager.ExecuteCommunicationService("ReadObjects", args);
+                if (array != null && array.Length == 2 && array[0] is bool && array[1] is ReadObjectResult[])
+                {
+                    ReadObjectResult[] array2 = (ReadObjectResult[])array[1];
+                    if (array2 != null && array2.Length == 1)
+                    {
+                       ethernetInfo.IPMode = (int) array2[0].value[0];
+                       ethernetInfo.IPModeLabel = GetIPMode(array2[0].value[0],ramConfiguration.GetParameter("IM10").GetAttribute("Value"));
+                       ethernetInfo.IPAddess = GetIp(array2[0].value, 1); 
+                       ethernetInfo.SubnetMask = GetIp(array2[0].value, 5); 
+                       ethernetInfo.Gateway = GetIp(array2[0].value, 9); 
+                    }
+                }
+            }
+            return ethernetInfo;
+        }
+        
+        
+        private static string GetIp(byte[] data, int ipAddressIndex){
+            ushort num = data[ipAddressIndex];
+            ushort num2 = data[ipAddressIndex + 1];
+            ushort num3 = data[ipAddressIndex + 2];
+            ushort num4 = data[ipAddressIndex + 3];
+            return num + "." + num2 + "." + num3 + "." + num4;
+        }
+        /// <summary>
+        /// Turns a raw mode byte into its display label. It uses a throwaway attribute of the same
+        /// data type, so the project attribute is never changed. Without an attribute or data type,
+        /// the fixed-mode resource text is returned.
+        /// </summary>
+        private static string GetIPMode(byte data, IAttribute relatedAttribute){
+            string result = KalaMVProtocolServices.Properties.Resources.IPMODE_FIXED;
+            if (relatedAttribute != null){
+                DataType dataType = relatedAttribute.DataType as DataType;
+                if (dataType != null){
+                    ParametersManager.Valorizations.Attributes.Attribute attribute = dataType.InstantiateAttribute("temp", false, relatedAttribute.AsString());
+                    // The range is copied first, so the temporary attribute renders the value the
+                    // way the real one would.
+                    attribute.UpdateRange(dataType.GetRange());
+                    attribute.ChangeFrom(null, data);
+                    result = attribute.AsDisplayedValue();
+                }
+            }
+            return result;
+        }
+        /// <summary>
+        /// The project name is spread over parameters PAN0 to PAN7. Each parameter's bytes are
+        /// reversed before appending, and trailing NUL padding is trimmed.
+        /// </summary>
+        private static string GetDeviceNameFromProject(IConfiguration ramConfiguration){
+            List<byte> list = new List<byte>();
+            for (int i = 0; i < 8; i++){
+                string text = "PAN" + i;
+                byte[] array = (ramConfiguration.GetParameter(text).GetAttribute("Value") as IAttribute).AsBytes();
+                // Each parameter's bytes come in the opposite order to the text. For example, the
+                // bytes {'B','A'} contribute "AB".
+                Array.Reverse(array);
+                list.AddRange(array);
+            }
+            return Encoding.ASCII.GetString(list.ToArray()).Trim('\0');
+        }
+        /// <summary>
+        /// Reads the name from drive object 6 as ASCII. Unlike the project version, NUL padding is
+        /// kept. Returns an empty string if the reply is unusable.
+        /// </summary>
+        private static string GetDeviceNameFromDevice(IDeviceBrick deviceBrick){
+            string result = string.Empty;
+            object[] args = new object[1] { (ushort)6 };
+            object[] array = deviceBrick.ProtocolsManager.ExecuteCommunicationService("ReadObjects", args);
+            if (array != null && array.Length == 2 && array[0] is bool && array[1] is ReadObjectResult[]){
+                ReadObjectResult[] array2 = (ReadObjectResult[])array[1];
+                if (array2 != null && array2.Length == 1){
+                    result = Encoding.ASCII.GetString(array2[0].value);
+                }
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// Same read-and-apply as ReadDriveParameters. It also returns {success flag, list of the
+        /// value attributes involved}, so the caller can inspect the updated values.
+        /// </summary>
+        public object[] ReadParamFromDevice(IDeviceBrick deviceBrick, object[] parameterIds)
+        {
+            bool flag = false;
+            List<IAttribute> list2 = new List<IAttribute>();
+            if (deviceBrick != null && deviceBrick.ParametersManager != null && parameterIds != null){
+                List<object> list = new List<object>();
+                   
+                foreach (object obj in parameterIds){
+                    UInt16Attribute uInt16Attribute = deviceBrick.ParametersManager.GetAttribute("MDL#DeviceParameters|CFG#RAM|PRM#" + obj + "|ATB#mbAddress") as UInt16Attribute;
+                    IAttribute attribute = deviceBrick.ParametersManager.GetAttribute("MDL#DeviceParameters|CFG#RAM|PRM#" + obj + "|ATB#Value");
+                    if (attribute != null && !list2.Contains(attribute)){
+                        list2.Add(attribute);
+                    }
+                    if (uInt16Attribute != null && uInt16Attribute.AsObject() != null && !list.Contains(uInt16Attribute.AsObject())){
+                        list.Add(uInt16Attribute.AsObject());
+                    }
+                }
+                object[] array = list.ToArray();
+                object[] array2 = null;
+                if (array.Length != 0 && deviceBrick.ProtocolsManager != null && !deviceBrick.ProtocolsManager.IsInTimeout() && !deviceBrick.ProtocolsManager.IsPrepareToReleaseCommunicationInProgress()){
+                    array2 = deviceBrick.ProtocolsManager.ExecuteCommunicationService(ReadParamsNonConsService, array);
+                }
+                if (array2 != null && array2.Length == 2 && array2[0] is bool && (bool)array2[0]){
+                    flag = true;
+                    ReadParamResult[] array3 = array2[1] as ReadParamResult[];
+                    if (array3 != null){
+                        for (int i = 0; i < array3.Length; i++){
+                            if (array3.Length != list.Count){
+                                break;
+                            }
+                            IAttribute attribute2 = ((list2.Count <= i) ? null : list2[i]);
+                            if ((int)array3[i].result == 0 && attribute2 != null){
+                                uint value = array3[i].value;
+                                attribute2.ChangeFrom(deviceBrick, value);
+                            }
+                        }
+                    }
+                }
+            }
+            return new object[2]
+            {
+                flag,
+                list2
+            };
+        }
+    }
+}

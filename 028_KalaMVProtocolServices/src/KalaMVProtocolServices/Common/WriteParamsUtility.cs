@@ -1,0 +1,188 @@
+using System;
+using System.Collections.Generic;
+using DD.SysDev.Architecture;
+using DriveTransportServices;
+using DriveTransportServices.DriveTransportTypes;
+using KalaMVDriveCommon;
+using ParametersManager.Valorizations.Attributes;
+using ParametersManager.Valorizations.Attributes.Mixed;
+using System.Linq;
+namespace KalaMVProtocolServices.Common
+{
+    /// <summary>
+    /// Helper that writes drive parameters through the "WriteParamsNonCons" service. It can wrap
+    /// the write with a mode-register change at address 1500 when the caller asks for it.
+    /// </summary>
+    public class WriteParamsUtility
+    {
+        private const string WriteParamsNonConsService = "WriteParamsNonCons";
+
+        private const ushort ModeAddress = 1500;
+
+        private const ushort CmiAddress = 8504;
+
+        private const uint ModeTpValue = 21584u;
+
+        private const uint ModeOkValue = 20299u;
+
+        private const uint ModeRpValue = 21072u;
+
+        private const ushort statusIndex = 0;
+
+        private const ushort resultIndex = 1;
+        /// <summary>
+        /// writeParamsObj must be a Dictionary&lt;ushort, WriteParamArgs&gt; keyed by drive
+        /// address. Any other type returns false without communicating. Every exception is
+        /// swallowed and also yields false.
+        /// </summary>
+        public bool WriteParameters(IDeviceBrick deviceBrick, object writeParamsObj, bool accessModeTp = false)
+        {
+            Dictionary<ushort, WriteParamArgs> dictionary = new Dictionary<ushort, WriteParamArgs>();
+            bool result = false;
+            try{
+                if (writeParamsObj == null || !(writeParamsObj is Dictionary<ushort, WriteParamArgs>)){
+                    return result;
+                }
+                // The mode entry is added first and only when the caller did not supply address
+                // 1500. That keeps the concatenation below free of duplicate keys, which would
+                // make ToDictionary throw.
+                if(accessModeTp && !((Dictionary<ushort, WriteParamArgs>)writeParamsObj).ContainsKey(1500)){
+                    dictionary.Add(1500, new WriteParamArgs{
+                                type = eType.TYPE_UINT16,
+                                value = 21584u
+                            });
+                }
+                dictionary = dictionary.Concat((Dictionary<ushort, WriteParamArgs>)writeParamsObj).ToDictionary((KeyValuePair<ushort, WriteParamArgs> x) => x.Key, (KeyValuePair<ushort, WriteParamArgs> x) => x.Value);
+
+                // Address 8504 is always appended. If the caller already included it, Add throws
+                // and the method returns false.
+                dictionary.Add(8504, new WriteParamArgs{
+                            type = eType.TYPE_UINT64,
+                            value = 2u
+                        });
+                if (deviceBrick != null && !deviceBrick.ProtocolsManager.IsInTimeout() && !deviceBrick.ProtocolsManager.IsPrepareToReleaseCommunicationInProgress()){
+                       object[] array = deviceBrick.ProtocolsManager.ExecuteCommunicationService(WriteParamsNonConsService, new object[1]
+                        {
+                            dictionary
+                        });
+                       
+                         if (array != null && array.Length == 2 && array[0] is bool && array[1] is eReadWriteParam[])
+                        {
+                            // The overall result is the status flag of this main write alone.
+                            result = (bool)array[0];
+                        }
+
+                    // After the write, address 1500 is set to the second mode value. The outcome
+                    // of this write is not checked and does not affect the result.
+                    if (accessModeTp){
+                        dictionary.Clear();
+                        dictionary.Add(1500, new WriteParamArgs
+                        {
+                            type = eType.TYPE_UINT16,
+                            value = 20299u
+                        });
+                        deviceBrick.ProtocolsManager.ExecuteCommunicationService(WriteParamsNonConsService, new object[1]{  dictionary});
+                    }
+                }
+            }
+            catch (Exception){}
+            finally{
+                dictionary.Clear();
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// Looks up each parameter's drive address and value type, writes them in one request, and
+        /// optionally sets address 1500 before and after, plus 8504. Returns false for a null or
+        /// empty list and on any exception.
+        /// </summary>
+        public bool WriteParametersToDevice(IDeviceBrick deviceBrick, List<ParameterToBeWritten> paramsToBeWritten, bool isModeTpRequired = false, bool isCmi2Required = false, bool isModeRPRequired = false)
+        {
+            bool result = false;
+            Dictionary<ushort, WriteParamArgs> dictionary = new Dictionary<ushort, WriteParamArgs>();
+            try{
+                if (paramsToBeWritten != null && paramsToBeWritten.Count > 0)
+                {
+                    if (isModeTpRequired && !dictionary.ContainsKey(1500)){
+                        dictionary.Add(1500, new WriteParamArgs{
+                                type = eType.TYPE_UINT16,
+                                value = 21584u
+                            });
+                    }
+                    foreach (ParameterToBeWritten item in paramsToBeWritten)
+                    {
+                        if (!string.IsNullOrEmpty(item?.Id))
+                        {
+                            UInt16Attribute uInt16Attribute = deviceBrick.ParametersManager.GetAttribute("MDL#DeviceParameters|CFG#RAM|PRM#" + item.Id + "|ATB#mbAddress") as UInt16Attribute;
+                            IAttribute attribute = deviceBrick.ParametersManager.GetAttribute("MDL#DeviceParameters|CFG#RAM|PRM#" + item.Id + "|ATB#Value");
+                            if (uInt16Attribute != null){
+                                // When two parameters share an address, the first one wins.
+                                // Parameters without a value attribute are skipped.
+                                if (!dictionary.ContainsKey(uInt16Attribute.Value) && attribute != null){
+                                    eType type = default(eType);
+                                    // 16-bit and 32-bit attributes, both signed and unsigned, are
+                                    // sent as unsigned types of the same width. Any other
+                                    // attribute kind gets the default eType.
+                                    if (attribute is UInt16Attribute || attribute is Int16Attribute || attribute is RegisterUInt16Attribute || attribute is Int16MixedAttribute || attribute is UInt16MixedAttribute)
+                                    {
+                                        type = eType.TYPE_UINT16;
+                                    }
+                                    else if (attribute is UInt32Attribute || attribute is Int32Attribute || attribute is RegisterUInt32Attribute || attribute is Int32MixedAttribute || attribute is UInt32MixedAttribute){
+                                        type = eType.TYPE_UINT32;
+                                    }
+                                    dictionary.Add(uInt16Attribute.Value, new WriteParamArgs{
+                                            type = type,
+                                            value = item.Value
+                                        });
+                                }
+                            }
+                        }
+                    }
+                    if (isCmi2Required && !dictionary.ContainsKey(8504)){
+                        dictionary.Add(8504, new WriteParamArgs{
+                                type = eType.TYPE_UINT64,
+                                value = 2u
+                            });
+                    }
+                    if (deviceBrick != null && !deviceBrick.ProtocolsManager.IsInTimeout() && !deviceBrick.ProtocolsManager.IsPrepareToReleaseCommunicationInProgress()){
+                        object[] array = deviceBrick.ProtocolsManager.ExecuteCommunicationService(WriteParamsNonConsService, new object[1]
+                        {
+                            dictionary
+                        });
+                        if (array != null && array.Length == 2 && array[0] is bool && array[1] is eReadWriteParam[])
+                        {
+                            result = (bool)array[0];
+                        }
+                        // Cleared so the follow-up request carries only the mode register.
+                        dictionary.Clear();
+                        if ((isModeTpRequired || isModeRPRequired) && !dictionary.ContainsKey(1500))
+                        {
+                            // RP takes precedence over the OK value when both flags are set.
+                            dictionary.Add(1500, 
+                                isModeRPRequired ? 
+                                new WriteParamArgs{type = eType.TYPE_UINT16,value = 21072u}
+                                : new WriteParamArgs{type = eType.TYPE_UINT16,value = 20299u });
+                            
+                            if(deviceBrick != null && !deviceBrick.ProtocolsManager.IsInTimeout() && !deviceBrick.ProtocolsManager.IsPrepareToReleaseCommunicationInProgress()){
+                                object[] array2 = deviceBrick.ProtocolsManager.ExecuteCommunicationService(WriteParamsNonConsService, new object[1]{dictionary});
+                                if (array2 != null && array2.Length == 2 && array2[0] is bool && array2[1] is eReadWriteParam[]){
+                                    // When the follow-up write runs, its status replaces the
+                                    // result of the main write.
+                                    result = (bool)array2[0];
+                                }
+                            }
+
+                        }
+
+                    }
+                }
+            }
+            catch (Exception){}
+            finally{
+                dictionary.Clear();
+            }
+            return result;
+        }
+    }
+}

@@ -1,0 +1,16 @@
+namespace GalneNo.CommissioningAssistant
+{
+    /// <summary>
+    /// Provides properties for the control states of the MonitoringParamService
+    /// </summary>
+    public enum CAMonitoringParamServiceState
+    {
+        /// <summary>
+        /// Stopped is listed first, so it is the default value of this enum.
+        /// </summary>
+        Stopped,
+        Started,
+        Paused
+    }
+
+}

@@ -1,0 +1,27 @@
+using CommonDtmPresenter.Common;
+using BralaDor.Operations;
+using KalaMVProtocolServices;
+using GalneNo.NewCA;
+using QuaveVo.Business;
+using KernelInterfaces.Techno;
+using Address = KalaMVParameterTemplates.Address;
+using KDtm.Platform;
+using ParametersManager.FlatParameters;
+using UIMessagesLibrary.UISpecificMessages;
+using UIMessagesLibrary.UISpecificMessages.CustomActionMsgs;
+
+namespace GalneNo.CommissioningAssistant
+{
+    /// <summary>
+    /// All behaviour comes from CABasePresenter. This class only fixes the group it serves.
+    /// </summary>
+    public class ETODetailsBusinessPresenter : CABasePresenter
+    {
+        protected override string GroupId
+        {
+            // The group key used by the base presenter. It must match the group name the base
+            // class expects.
+            get { return "ETODetails"; }
+        }
+    }
+}//namespace GalneNo.CommissioningAssistant

@@ -1,0 +1,229 @@
+using System;
+using System.Collections.Generic;
+
+using ApplicativeFunctionsPresenter.Common.Utility;
+
+using ArchitectureLayer.Services;
+
+using CommonDtmPresenter.Common;
+
+using CommonDtmShared.MessageIds.Actions;
+
+using FunctionsManager;
+using FunctionsManager.Architecture;
+using FunctionsManager.Messages.Requests;
+
+using KernelInterfaces.Techno;
+
+using ParametersManager.Architecture;
+using ParametersManager.Valorizations.Attributes;
+using ParametersManager.Valorizations.Parameters;
+using ParametersManager.Valorizations.Signal;
+
+using UIMessagesLibrary.UISpecificMessages;
+
+using SystemDeviceDevice = DD.SysDev.Architecture.DeviceBrick;
+using DD.SysDev.Architecture;
+
+namespace GalneNo
+{
+    /// <summary>
+    /// Presenter for the dry running group: the group's Value attributes are collected on InitData
+    /// and applied or cancelled together on a global action.
+    /// </summary>
+    public class DryRunningBusinessPresenter : SketchViewCommonBusinessPresenter
+    {
+        /// <inheritdoc cref="SketchViewCommonBusinessPresenter.TreatCurrentRequest"/>
+        public override UiResponseMessage TreatCurrentRequest(UiRequestMessage request)
+        {
+            UiResponseMessage response = null;
+
+            GetInfoRqst infoReq;
+            if ((infoReq = request as GetInfoRqst) != null)
+            {
+                // InitData also fills the writable parameter list, so Apply and Cancel act on
+                // nothing until this request has been received.
+                if (infoReq.InfoId == "InitData")
+                {
+                    response = GetInfoIdValue(infoReq.InfoId);
+                }
+                else
+                {
+                    response = base.TreatCurrentRequest(request);
+                }
+            }
+            else
+            {
+                response = base.TreatCurrentRequest(request);
+            }
+
+            return response;
+        }
+
+        public override bool InitializePresenter(string panelIdentification)
+        {
+            return base.InitializePresenter(panelIdentification);
+        }
+
+        public override bool ReleasePresenter()
+        {
+            // Clearing the list drops the attribute references; a later InitData refills it.
+            this.writableParameters.Clear();
+
+            return base.ReleasePresenter();
+        }
+
+        private IList<IParameter> GetModifiedParameters()
+        {
+            IList<IParameter> modifParameters = new List<IParameter>();
+
+            foreach (KeyValuePair<string, IAttribute> kvp in this.writableParameters)
+            {
+                if (kvp.Value != null && kvp.Value.Modified)
+                {
+
+                    IParameter modifiedParam = kvp.Value.Parent as IParameter;
+
+                    if (modifiedParam != null)
+                    {
+                        modifParameters.Add(modifiedParam);
+                    }
+                }
+            }
+
+            return modifParameters;
+        }
+
+        public override PerformActionRspExt ExecuteAction(string actionId, object arguments)
+        {
+            PerformActionRspExt perfActionRspExt = new PerformActionRspExt(this.panelId)
+            {
+                Success = true
+            };
+
+            // Computed before the action type is known, so it also runs on Cancel or on any other
+            // action id.
+            IList<IParameter> modifParameters = this.GetModifiedParameters();
+
+            bool validateChanges = false;
+
+            if (actionId == "ExecuteGlobalAction")
+            {
+                // Direct cast; arguments that are not a GlobalActions value throw here.
+                GlobalActions globalAction = (GlobalActions)arguments;
+
+                if (globalAction == GlobalActions.Cancel)
+                {
+                    validateChanges = false;
+                    perfActionRspExt.Success = true;
+                }
+                else if (globalAction == GlobalActions.Apply)
+                {
+                    validateChanges = true;
+
+                    perfActionRspExt.Success = this.ExecuteApplyAction(modifParameters);
+                }
+
+                // Runs for every global action; any value other than Apply leaves validateChanges
+                // false, so the edits are cancelled.
+                foreach (KeyValuePair<string, IAttribute> kvp in this.writableParameters)
+                {
+                    IAttribute currentParameter = kvp.Value;
+
+                    if (currentParameter != null)
+                    {
+                        if (validateChanges)
+                        {
+                            // Local changes are committed even when the device write failed, so
+                            // the screen can then show values the drive did not accept.
+                            currentParameter.ApplyChanges();
+                        }
+                        else
+                        {
+                            currentParameter.CancelChanges();
+                        }
+                    }
+                }
+            }
+
+            return perfActionRspExt;
+        }
+
+        private bool ExecuteApplyAction(IList<IParameter> modifiedParameters)
+        {
+            bool success = false;
+            // With no modified parameter nothing is written and false is returned, so Apply
+            // without edits reports failure.
+            if (modifiedParameters.Count > 0)
+            {
+                SystemDeviceDevice deviceBrick = kernel.ElementsProvider.GetElement<SystemDeviceDevice>(kernel.DomainId + "#DEV#Drive#DeviceModule.DD.Device");
+                object[] argumentCollection = kernel.ServicesManager.ExecuteInternalService("WriteSynchronizedParameters", deviceBrick, new object[] { modifiedParameters });
+
+                //Check write request
+                if (argumentCollection != null && (bool)argumentCollection[0])
+                {
+                    success = true;
+
+                    string systemDeviceModulePath = kernel.DomainId + "#SystemDeviceModule#SystemDeviceModule.DD.SystemDevice";
+
+                    IAttribute attribute = kernel.ElementsProvider.GetElement<SystemDeviceDevice>(systemDeviceModulePath).extraDataParametersManager.GetAttribute("MDL#Environment|CFG#States|CFG#ApplicativeStates|ATB#IsEditing");
+
+                    // Leaving edit mode is part of a successful apply; if the editing flag is
+                    // missing or already false the whole apply is reported as failed.
+                    if (attribute != null && attribute.AsBoolean())
+                    {
+                        success = attribute.ChangeFrom(this, false);
+                    }
+                    else
+                    {
+                        success = false;
+                    }
+                }
+            }
+
+            return success;
+        }
+
+        private UiResponseMessage GetInfoIdValue(string infoId)
+        {
+            GetInfoRsp getInfoRsp = new GetInfoRsp(this.panelId)
+            {
+                InfoId = infoId
+            };
+
+            if (infoId == "InitData")
+            {
+                getInfoRsp.Value = this.GetInitialData();
+            }
+
+            return getInfoRsp;
+        }
+
+        private object GetInitialData()
+        {
+            IList<IParameter> groupParameters = this.DeviceModel.GetGroup("DryRunning").GetParameters();
+
+            // An empty group returns false, the value InitData reports to the screen as its
+            // result.
+            if (groupParameters.Count == 0)
+            {
+                return false;
+            }
+
+            foreach (IParameter parameter in groupParameters)
+            {
+                IExtendedAttribute value = parameter.GetAttribute("Value");
+
+                // The check on existing keys lets InitData be sent again without a duplicate-key
+                // exception; the first attribute kept for an id is never replaced.
+                if (value != null && !this.writableParameters.ContainsKey(parameter.Id))
+                {
+                    this.writableParameters.Add(parameter.Id, value);
+                }
+            }
+
+            return true;
+        }
+        private readonly Dictionary<string, IAttribute> writableParameters = new Dictionary<string, IAttribute>();
+    }
+}

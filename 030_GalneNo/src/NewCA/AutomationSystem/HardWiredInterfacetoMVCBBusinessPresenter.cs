@@ -1,0 +1,26 @@
+using System.Xml.Serialization;
+using GalneNo.NewCA;
+using GalneNo.NewCA.Realization;
+using CommonUtilities.SharedClasses;
+using GUILibraryInterfaces.GUIInterfaces;
+using CrossCuttingDevice;
+using CommonParameters.ParametersManagement;
+
+namespace GalneNo.NewCA.AutomationSystem
+{
+    /// <summary>
+    /// Presenter for the hard-wired MVCB interface settings group; it only supplies the group id,
+    /// and CaOnlineBasePresenter does the rest.
+    /// </summary>
+    public class HardWiredInterfacetoMVCBBusinessPresenter : CaOnlineBasePresenter
+    {
+        /// <summary>
+        /// The base presenter uses this id to find the group, so it must match the configured name
+        /// exactly.
+        /// </summary>
+        protected override string GroupId
+        {
+            get { return "HardWiredInterfacetoMVCB"; }
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using CommonDtmPresenter.DiagnosticServices;
+using KernelInterfaces.Techno;
+using UIMessagesLibrary.DiagnosticMessages;
+using UIMessagesLibrary.GenericMessages;
+using UIMessagesLibrary.UISpecificMessages;
+
+namespace GalneNo.Services
+{
+    public class MVKDiagnosticServicesPasswordPresenter : DiagnosticServicesPasswordPresenter
+    {
+        public override string GetFileName()
+        {
+            // The file name this password presenter reports for this device.
+            return "AltivarProcessMVK.ser";
+        }
+    }
+}

@@ -1,0 +1,19 @@
+namespace QuaveVo.CommissioningAssistant
+{
+    public class CACommonEnums
+    {
+        /// <summary>
+        /// Names the performance measures that can be checked. None comes first, so a new or unset
+        /// value means no measure is chosen.
+        /// </summary>
+        public enum PerformanceCriteria
+        {
+            None,
+            Max95ResponseTime,
+            Max2ResponseTime,
+            MaxAllowedOvershoot,
+            MaxSteadyStateError,
+            MaxFollowingError
+        }
+    }
+}

@@ -1,0 +1,14 @@
+namespace QuaveVo.CommissioningAssistant
+{
+    /// <summary>
+    /// It has two IP setting mode: Standard and Custom
+    /// </summary>
+    public enum IpSettingMode
+    {
+        /// <summary>
+        /// Standard is value zero, so it is the default when nothing is set.
+        /// </summary>
+        Standard,
+        Custom
+    }
+}

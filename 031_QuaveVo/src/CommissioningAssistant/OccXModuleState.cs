@@ -1,0 +1,15 @@
+namespace QuaveVo.CommissioningAssistant
+{
+    /// <summary>
+    /// OccXModuleState are Enabled , NotEnabled , EnabledWithRedFrame
+    /// </summary>
+    public enum OccXModuleState
+    {
+        /// <summary>
+        /// Enabled is value zero, so a new field defaults to Enabled, not NotEnabled.
+        /// </summary>
+        Enabled,
+        NotEnabled,
+        EnabledWithRedFrame
+    }
+}
