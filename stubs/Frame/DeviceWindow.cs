@@ -1,0 +1,88 @@
+// The host stand-in's device window: one page a panel of the module description, one menu entry a function.
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Xml;
+using ArchitectureLayer.Architecture;
+using CommonFmkMessages;
+
+namespace Frame
+{
+    public class DeviceWindow : Form
+    {
+        private readonly Kernel kernel;
+        private readonly StatusStrip statusStrip = new StatusStrip();
+        private readonly ToolStripStatusLabel status = new ToolStripStatusLabel();
+        private readonly TextBox log = new TextBox { Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Vertical, Dock = DockStyle.Bottom, Height = 90 };
+
+        public DeviceWindow(Kernel kernel)
+        {
+            this.kernel = kernel;
+            Text = "Device " + kernel.DomainId;
+            Size = new Size(1100, 760);
+
+            Tabs = new TabsPanel(kernel);
+            int tabOrder = 0;
+            foreach (XmlElement entry in kernel.Panels)
+            {
+                Tabs.Handle(new AddTabPageAttribute { OwnerID = "DEV#Drive", TabPageID = entry.GetAttribute("id"), PanelID = entry.GetAttribute("id"), TabOrder = tabOrder++, Visible = true });
+            }
+
+            var menu = new MenuStrip();
+            var device = new ToolStripMenuItem("Device");
+            foreach (XmlElement entry in kernel.Functions)
+            {
+                XmlElement function = entry;
+                device.DropDownItems.Add(function.GetAttribute("title"), null, (s, e) => Run(function));
+            }
+            menu.Items.Add(device);
+
+            statusStrip.Items.Add(status);
+            kernel.ServicesManager.ErrorNotified += (level, message) => Log(level + ": " + message);
+            kernel.ServicesManager.EventNotified += (name, content) => status.Text = name;
+
+            Controls.Add(Tabs);
+            Controls.Add(log);
+            Controls.Add(statusStrip);
+            Controls.Add(menu);
+            MainMenuStrip = menu;
+        }
+
+        public TabsPanel Tabs { get; }
+
+        public static Control OpenPanel(Kernel kernel, XmlElement entry)
+        {
+            try
+            {
+                var control = (Control)kernel.CreatePanel(entry);
+                control.Dock = DockStyle.Fill;
+                return control;
+            }
+            catch (Exception ex)
+            {
+                return new Label { Dock = DockStyle.Fill, Text = ex.GetBaseException().Message };
+            }
+        }
+
+        private void Run(XmlElement function)
+        {
+            try
+            {
+                object result = kernel.RunFunction(function);
+                Log(function.GetAttribute("title") + ": " + Describe(result));
+            }
+            catch (Exception ex)
+            {
+                Log(function.GetAttribute("title") + " failed: " + ex.GetBaseException().Message);
+            }
+        }
+
+        private static string Describe(object result)
+        {
+            if (result is object[] values) return string.Join(", ", Array.ConvertAll(values, v => Convert.ToString(v)));
+            return Convert.ToString(result);
+        }
+
+        private void Log(string line) => log.AppendText(line + Environment.NewLine);
+    }
+}

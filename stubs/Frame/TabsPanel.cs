@@ -1,0 +1,85 @@
+// The host stand-in's tab handling: the device window's pages, driven by the tab-page messages and by the "DeviceView.TabsPanel.*" services.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using System.Xml;
+using ArchitectureLayer.Architecture;
+using CommonFmkMessages;
+
+namespace Frame
+{
+    public class TabsPanel : TabControl
+    {
+        private readonly Kernel kernel;
+        private readonly Dictionary<string, TabPage> pages = new Dictionary<string, TabPage>();
+        private readonly List<string> order = new List<string>();
+
+        public TabsPanel(Kernel kernel)
+        {
+            this.kernel = kernel;
+            Dock = DockStyle.Fill;
+            kernel.ServicesManager.Register("DeviceView.TabsPanel.ActivateTab", a => Handle(new ActivateTabPageAttribute { OwnerID = (string)a[0], TabPageID = (string)a[1] }));
+            kernel.ServicesManager.Register("DeviceView.TabsPanel.ChangeVisibilityOfTab", a => Handle(new ShowTabPageAttribute { OwnerID = (string)a[0], TabPageID = (string)a[1], ShowedState = Convert.ToBoolean(a[2]) }));
+            kernel.ServicesManager.Register("DeviceView.TabsPanel.EnableTab", a => Handle(new EnableTabPageAttribute { OwnerID = (string)a[0], TabPageID = (string)a[1], EnableState = Convert.ToBoolean(a[2]) }));
+        }
+
+        /// <summary>Pages that are shown, by their ids, in their order.</summary>
+        public IList<string> VisiblePageIds => order.Where(id => TabPages.Contains(pages[id])).ToList();
+
+        public string SelectedPageId => pages.FirstOrDefault(p => p.Value == SelectedTab).Key;
+
+        public bool IsPageEnabled(string tabPageId) => pages[tabPageId].Enabled;
+
+        /// <summary>Acts on one tab-page message; answers whether the page it names was found.</summary>
+        public bool Handle(object message)
+        {
+            switch (message)
+            {
+                case AddTabPageAttribute add:
+                    XmlElement entry = kernel.Panels.FirstOrDefault(p => p.GetAttribute("id") == add.PanelID);
+                    if (entry == null) return false;
+                    var page = new TabPage(add.TitleAttribute ?? entry.GetAttribute("title")) { Name = add.TabPageID };
+                    page.Controls.Add(DeviceWindow.OpenPanel(kernel, entry));
+                    pages[add.TabPageID] = page;
+                    order.Insert(Math.Min(Math.Max(add.TabOrder, 0), order.Count), add.TabPageID);
+                    if (add.Visible) Show(add.TabPageID, true);
+                    return true;
+                case RemoveTabPageAttribute remove:
+                    if (!pages.TryGetValue(remove.TabPageID, out TabPage removed)) return false;
+                    TabPages.Remove(removed);
+                    pages.Remove(remove.TabPageID);
+                    order.Remove(remove.TabPageID);
+                    return true;
+                case ActivateTabPageAttribute activate:
+                    if (!pages.TryGetValue(activate.TabPageID, out TabPage active) || !TabPages.Contains(active)) return false;
+                    SelectedTab = active;
+                    return true;
+                case ShowTabPageAttribute show:
+                    return Show(show.TabPageID, show.ShowedState);
+                case TabPageVisibilityChangeAttribute change:
+                    return Show(change.TabPageID, change.ShowedState);
+                case EnableTabPageAttribute enable:
+                    if (!pages.TryGetValue(enable.TabPageID, out TabPage enabled)) return false;
+                    enabled.Enabled = enable.EnableState;
+                    return true;
+                default:
+                    return false;
+            }
+        }
+
+        private bool Show(string tabPageId, bool shown)
+        {
+            if (!pages.TryGetValue(tabPageId, out TabPage page)) return false;
+            if (!shown)
+            {
+                TabPages.Remove(page);
+                return true;
+            }
+            if (TabPages.Contains(page)) return true;
+            int index = VisiblePageIds.Count(id => order.IndexOf(id) < order.IndexOf(tabPageId));
+            TabPages.Insert(index, page);
+            return true;
+        }
+    }
+}

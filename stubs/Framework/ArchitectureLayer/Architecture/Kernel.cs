@@ -1,0 +1,108 @@
+// Stand-in for the frame application's kernel: creates the plug-in's elements, services and panels by the ids and class names of a module description.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Xml;
+using ArchitectureLayer.Services;
+using KernelInterfaces.Architecture;
+
+namespace ArchitectureLayer.Architecture
+{
+    public class Kernel : IKernel
+    {
+        private readonly string binPath;
+
+        public Kernel(string binPath)
+        {
+            this.binPath = binPath;
+            ElementsProvider = new ElementsProvider();
+            ServicesManager = new ServicesManager();
+            FilesManager = new FilesManager(binPath);
+            DomainId = string.Empty;
+        }
+
+        public string DomainId { get; private set; }
+        public ElementsProvider ElementsProvider { get; }
+        public ServicesManager ServicesManager { get; }
+        public FilesManager FilesManager { get; }
+        public bool IsControlInterfacePlus { get; set; }
+        public bool IsControlInterface { get; set; }
+        public DtmMode DtmMode { get; set; }
+
+        /// <summary>The module description's panel entries, in their order.</summary>
+        public IList<XmlElement> Panels { get; } = new List<XmlElement>();
+
+        /// <summary>The module description's function entries (the device's menu), in their order.</summary>
+        public IList<XmlElement> Functions { get; } = new List<XmlElement>();
+
+        /// <summary>Turns a path written with backslashes into one of this machine.</summary>
+        public static string LocalPath(string path) => path?.Replace('\\', Path.DirectorySeparatorChar);
+
+        public string GetFullAbsoluteBinPath(string relativePath) => Path.Combine(binPath, LocalPath(relativePath ?? string.Empty));
+
+        public string GetFullAbsoluteDataPath(string module, string relativePath) => Path.Combine(binPath, LocalPath(relativePath ?? string.Empty));
+
+        public string GetProgramDataFolderPath(string relativePath)
+        {
+            string root = Environment.GetEnvironmentVariable("KALAMV_PROGRAMDATA") ?? Path.Combine(binPath, "ProgramData");
+            string path = Path.Combine(root, LocalPath(relativePath ?? string.Empty));
+            Directory.CreateDirectory(path);
+            return path;
+        }
+
+        /// <summary>Creates the elements, then the services, that the module description lists.</summary>
+        public void LoadModule(string moduleDescriptionPath)
+        {
+            var document = new XmlDocument();
+            document.Load(moduleDescriptionPath);
+            XmlElement root = document.DocumentElement;
+            DomainId = root.GetAttribute("domain");
+
+            var created = new List<Tuple<object, XmlElement>>();
+            foreach (XmlElement entry in root.SelectNodes("Element"))
+            {
+                object element = Activator.CreateInstance(FindType(entry.GetAttribute("type")));
+                ElementsProvider.RegisterElement(entry.GetAttribute("id"), element);
+                created.Add(Tuple.Create(element, entry));
+            }
+            foreach (var pair in created)
+            {
+                (pair.Item1 as IKernelElement)?.Attach(this, pair.Item2.GetAttribute("id"), pair.Item2);
+            }
+            foreach (XmlElement entry in root.SelectNodes("Service"))
+            {
+                object owner = ElementsProvider.GetElement(entry.GetAttribute("owner"));
+                Activator.CreateInstance(FindType(entry.GetAttribute("type")), owner);
+            }
+            foreach (XmlElement entry in root.SelectNodes("Panel")) Panels.Add(entry);
+            foreach (XmlElement entry in root.SelectNodes("Function")) Functions.Add(entry);
+        }
+
+        /// <summary>Creates the panel of a Panel entry and hands it the kernel.</summary>
+        public object CreatePanel(XmlElement panelEntry)
+        {
+            object panel = Activator.CreateInstance(FindType(panelEntry.GetAttribute("type")));
+            (panel as IHostedPanel)?.Attach(this, panelEntry.GetAttribute("id"));
+            return panel;
+        }
+
+        /// <summary>Runs the service of a Function entry with its arguments (separated by ';').</summary>
+        public object RunFunction(XmlElement functionEntry)
+        {
+            string args = functionEntry.GetAttribute("args");
+            object[] arguments = args.Length == 0 ? new object[0] : args.Split(';').Cast<object>().ToArray();
+            return ServicesManager.ExecuteInternalService(functionEntry.GetAttribute("service"), arguments);
+        }
+
+        public static Type FindType(string typeName)
+        {
+            Type type = Type.GetType(typeName, false);
+            if (type == null)
+            {
+                type = AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetType(typeName.Split(',')[0].Trim(), false)).FirstOrDefault(t => t != null);
+            }
+            return type ?? throw new TypeLoadException("Type not found: " + typeName);
+        }
+    }
+}

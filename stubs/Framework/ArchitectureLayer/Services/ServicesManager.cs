@@ -1,0 +1,44 @@
+// Stand-in for the kernel's services manager: services registered by their id, executed by id, errors and events published.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+
+namespace ArchitectureLayer.Services
+{
+    public class ServicesManager
+    {
+        private readonly Dictionary<string, Func<object[], object>> services = new Dictionary<string, Func<object[], object>>();
+        private bool paused;
+
+        /// <summary>Raised for each error the project notifies: level and text.</summary>
+        public event Action<ErrorLevel, string> ErrorNotified;
+
+        /// <summary>Raised for each event the project notifies: name and XML content.</summary>
+        public event Action<string, string> EventNotified;
+
+        public void Register(string serviceId, Func<object[], object> execute) => services[serviceId] = execute;
+
+        public bool SynchronousServiceRegistered(string serviceId) => serviceId != null && services.ContainsKey(serviceId);
+
+        public object ExecuteInternalService(string serviceId, params object[] arguments)
+        {
+            if (!services.TryGetValue(serviceId, out var execute))
+            {
+                throw new InvalidOperationException("No service registered under the id " + serviceId);
+            }
+            return execute(arguments ?? new object[0]);
+        }
+
+        public void NotifyError(ErrorLevel level, string message) => ErrorNotified?.Invoke(level, message);
+
+        public void NotifyEvent(string eventName, string content) => EventNotified?.Invoke(eventName, content);
+
+        public CultureInfo GetUICulture() => CultureInfo.CurrentUICulture;
+
+        public void Pause() => paused = true;
+
+        public void Continue() => paused = false;
+
+        public bool IsRunning => !paused;
+    }
+}
