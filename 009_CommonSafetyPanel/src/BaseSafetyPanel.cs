@@ -11,9 +11,7 @@ namespace CommonSafetyPanel
   using CommonDtmControls.CustomControls;
   using CommonDtmShared.CommonEnums;
   using CommonDtmShared.SafetyModule;
-  using CommonDtmShared.SafetyModule.SafetySLSIO.RestartAcknowledge;
   using CommonSafetyControls;
-  using GUIDeviceLibrary.MyDevice;
   using GUILibraryInterfaces.BaseClassContainer;
   using GUILibraryInterfaces.Common.PropertyModel;
   using GUILibraryInterfaces.UIPresenter;

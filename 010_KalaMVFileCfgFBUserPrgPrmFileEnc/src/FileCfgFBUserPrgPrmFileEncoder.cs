@@ -3,9 +3,9 @@ using FendeTro;
 namespace KalaMVFileCfgFBUserPrgPrmFileEncoder
 {
     /// <summary>
-    /// Adds no members; all encoding behaviour comes from KalaMVFileEncoder.
+    /// Adds no members; all encoding behaviour comes from JalnorelMVFileEncoder.
     /// </summary>
-    public class FileCfgFBUserPrgPrmFileEncoder : KalaMVFileEncoder
+    public class FileCfgFBUserPrgPrmFileEncoder : JalnorelMVFileEncoder
     {
         public FileCfgFBUserPrgPrmFileEncoder()
         {

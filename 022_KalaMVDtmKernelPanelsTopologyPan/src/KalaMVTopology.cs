@@ -7,7 +7,6 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
-using GUILibrary.Controls.WindowsForms.CommonInterfaces;
 using HMIDeviceLibrary.TopologyPanel;
 using GUILibraryInterfaces.UIPresenter;
 using HMIDeviceLibrary.Common;
@@ -17,6 +16,7 @@ using System.IO;
 using System.Drawing.Drawing2D;
 using KalaMVDtmKernelPanels.Properties;
 using KalaMVDtm.CommonUtilities.Helpers;
+using KalaMVDtm.CommonUtilities.Entities;
 using Microsoft.VisualBasic.PowerPacks;
 using System.Runtime.InteropServices;
 

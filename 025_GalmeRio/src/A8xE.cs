@@ -232,7 +232,7 @@ namespace GalmeRio
     /// decimals, sign, possible values and their dictionary name note a change only when the new
     /// value differs.
     /// </summary>
-    public class JalnorelMVParameter
+    public class KalaMVParameter
     {
         public string Mnemo
         {
@@ -276,7 +276,25 @@ namespace GalmeRio
             LIST_TYPE = 2,
             MIXED_TYPE = 3,
             REGISTER_TYPE = 4,
-            MULTIPLE_LIST_TYPE = 5
+            MULTIPLE_LIST_TYPE = 5,
+            // The names the model brick's switches use for the same types.
+            NONE = UNKNOWN_TYPE,
+            SIMPLE = NUMERICAL_TYPE,
+            LIST = LIST_TYPE,
+            MIXED = MIXED_TYPE,
+            BIT_FIELD = MULTIPLE_LIST_TYPE,
+            LCD_TYPE_NONE = UNKNOWN_TYPE,
+            LCD_TYPE_SIMPLE = NUMERICAL_TYPE,
+            LCD_TYPE_ENUM = LIST_TYPE,
+            LCD_TYPE_MIXED = MIXED_TYPE,
+            LCD_TYPE_REGISTER = REGISTER_TYPE,
+            LCD_TYPE_ENUM_CONST = MULTIPLE_LIST_TYPE,
+            eInt = NUMERICAL_TYPE,
+            eBoolean = LIST_TYPE,
+            eMixed = MIXED_TYPE,
+            eMSB = REGISTER_TYPE,
+            eBit = MULTIPLE_LIST_TYPE,
+            parameterfunction = 6
         }
 
         public enumType Type

@@ -1,18 +1,9 @@
 using System;
 using ParametersManager.Architecture;
-using CTC;
-using DesignHealthParameterTemplates;
-using ExtensionsManagement;
-using ParametersManager.ValueTypes;
 using ParametersManager.Valorizations.Attributes;
-using ParametersManager.BusinessObjects;
 using ParametersManager.Valorizations.Model;
-using ParametersManager.Valorizations.Containers;
-using ParametersManager.Valorizations.Containers.Composite;
 using ParametersManager.Valorizations.Parameters;
 using ParametersManager.Valorizations.Configurations;
-using ParametersManager.BaseTypes;
-using JalnorelSpecificParameterManager;
 namespace BralaDor
 {
 	public partial class BralaDorBrick : ParametersManagerBrick

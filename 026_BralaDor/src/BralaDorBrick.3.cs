@@ -49,7 +49,7 @@ namespace BralaDor
                 // The device brick is looked up only once. Its id is the deviceBrickId format
                 // filled with this kernel's DomainId. The DevicePMModelId lookup near the end
                 // relies on it being found.
-                this.dtmDeviceBrick = this.kernel.ElementsProvider.GetElement<DeviceBrick>(string.Format(this.deviceBrickId, kernel.DomainId));
+                this.dtmDeviceBrick = this.kernel.ElementsProvider.GetElement<DeviceBrick>(string.Format(deviceBrickId, kernel.DomainId));
             }
 
             if (this.systExtraPMPort != null)

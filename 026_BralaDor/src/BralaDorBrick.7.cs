@@ -1,22 +1,15 @@
 using CommonDtmShared;
 using CommonParameterTemplates;
-using CommonParametersManager.Architecture;
 using DD.SysDev.Architecture;
-using FunctionsManager.Actions;
 using GalmeRio;
-using GalmeRio.Types;
 using ParametersManager.Architecture;
 using ParametersManager.Valorizations;
 using ParametersManager.Valorizations.Attributes;
 using ParametersManager.Valorizations.Attributes.Enum;
 using ParametersManager.Valorizations.Attributes.Mixed;
-using ParametersManager.Valorizations.Attributes.Range;
 using ParametersManager.Valorizations.Configurations;
-using ParametersManager.Valorizations.File;
 using ParametersManager.Valorizations.Groups;
-using ParametersManager.Valorizations.ParameterAccesses;
 using ParametersManager.Valorizations.Parameters;
-using ParametersManager.Valorizations.ParameterValidations;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -184,7 +177,7 @@ namespace BralaDor
                     struct_GP aGP = dicoGpByConfId[gpId];
                     if (aGP != null)
                     {
-                        JalnorelMVParameter aJalnorelMVParameter = aGP.ps3Interpreter.GetParameter(deviceParameter.Id);
+                        KalaMVParameter aJalnorelMVParameter = aGP.ps3Interpreter.GetParameter(deviceParameter.Id);
                         if (aJalnorelMVParameter != null)
                         {
                             long minRawValue = aJalnorelMVParameter.MinValue;

@@ -14,14 +14,9 @@ using ParametersManager.Valorizations.Parameters;
 using ParametersManager.Valorizations.Attributes;
 using ParametersManager.Valorizations.Attributes.Enum;
 using ParametersManager.Valorizations.Attributes.Mixed;
-using ParametersManager.Valorizations.Attributes.AllModes;
 using ParametersManager.Valorizations.Configurations;
 using ParametersManager.Valorizations.Groups;
-using ParametersManager.Valorizations.Handlers;
 using ParametersManager.Services;
-using ParametersManager.Services.Architecture;
-using ParametersManager.Builder.Protocols;
-using GUIManager.Services;
 using System.Security.Cryptography;
 using GalmeRio;
 

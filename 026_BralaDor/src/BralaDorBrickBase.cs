@@ -6,10 +6,7 @@ namespace BralaDor
     using System.Globalization;
     using System.Linq;
     using System.Text;
-    using CommonDtmShared.Implementation;
-    using CommonDtmShared.Interface;
     using CommonParameterTemplates;
-    using FunctionsManager.Tools;
     using GalmeRio;
     using ParametersManager.Architecture;
     using ParametersManager.Tools;
@@ -18,8 +15,6 @@ namespace BralaDor
     using ParametersManager.Valorizations.Attributes.Mixed;
     using ParametersManager.Valorizations.Configurations;
     using ParametersManager.Valorizations.Parameters;
-    using SystemDevice.Implementation;
-    using SystemDevice.Interface;
 
     /// <summary>
     /// Parameters manager brick base.
@@ -40,7 +35,7 @@ namespace BralaDor
             IAttribute propertyValueModifiedEx = null;
 
             IExtendedAttribute attributeValue = null;
-            GalmeRio.IGalmeRio psInterpreter = null;
+            global::GalmeRio.IGalmeRio psInterpreter = null;
             if (parameter != null)
             {
                 attributeValue = parameter.GetAttribute(AttributeValue);
@@ -233,7 +228,7 @@ namespace BralaDor
             object sender, 
             string sMnemo, 
             IParameter parameter,
-            GalmeRio.IGalmeRio ps3Interpreter)
+            global::GalmeRio.IGalmeRio ps3Interpreter)
         {
             var deviceParameter = parameter as DeviceParameter;
             if (deviceParameter != null)
@@ -366,7 +361,7 @@ namespace BralaDor
             object sender, 
             string sMnemo, 
             IParameter parameter,
-            GalmeRio.IGalmeRio ps3Interpreter)
+            global::GalmeRio.IGalmeRio ps3Interpreter)
         {
             var deviceParameter = parameter as DeviceParameter;
             if (deviceParameter != null)
@@ -482,7 +477,7 @@ namespace BralaDor
             object sender, 
             string sMnemo, 
             IParameter parameter, 
-            GalmeRio.IGalmeRio ps3Interpreter)
+            global::GalmeRio.IGalmeRio ps3Interpreter)
         {
             // Update Parameter factory value
             this.UpdateParameterFactoryValueAttribute(sender, sMnemo, parameter, ps3Interpreter);
@@ -502,7 +497,7 @@ namespace BralaDor
             object sender,
             string sMnemo, 
             IParameter parameter,
-            GalmeRio.IGalmeRio ps3Interpreter)
+            global::GalmeRio.IGalmeRio ps3Interpreter)
         {
             var deviceParameter = parameter as DeviceParameter;
             if (deviceParameter != null)
@@ -522,7 +517,7 @@ namespace BralaDor
             object sender,
             string sMnemo, 
             IParameter parameter, 
-            GalmeRio.IGalmeRio ps3Interpreter)
+            global::GalmeRio.IGalmeRio ps3Interpreter)
         {
                 var deviceParameter = parameter as DeviceParameter;
                 if (deviceParameter != null)
@@ -542,7 +537,7 @@ namespace BralaDor
             object sender, 
             string sMnemo, 
             IParameter parameter, 
-            GalmeRio.IGalmeRio ps3Interpreter)
+            global::GalmeRio.IGalmeRio ps3Interpreter)
         {
             var sMaxValue = ps3Interpreter.GetNumericalParameterMaxValue(sMnemo).ToString(CultureInfo.InvariantCulture);
             var sMinValue = ps3Interpreter.GetNumericalParameterMinValue(sMnemo).ToString(CultureInfo.InvariantCulture);
@@ -570,7 +565,7 @@ namespace BralaDor
             object sender, 
             string sMnemo, 
             IParameter parameter, 
-            GalmeRio.IGalmeRio ps3Interpreter)
+            global::GalmeRio.IGalmeRio ps3Interpreter)
         {
             // With a null interpreter both bounds become null and the range reads "+[;]". The
             // possible-values loop below then throws, because foreach over a null collection
@@ -627,7 +622,7 @@ namespace BralaDor
             object sender, 
             string sMnemo, 
             IParameter parameter, 
-            GalmeRio.IGalmeRio ps3Interpreter)
+            global::GalmeRio.IGalmeRio ps3Interpreter)
         {
             // Listed mnemos keep their configured enum range.
             if (!this.ignoredEnumMnemosForRangeUpdate.Contains(sMnemo))

@@ -25,6 +25,8 @@ namespace Frame
             int tabOrder = 0;
             foreach (XmlElement entry in kernel.Panels)
             {
+                // Panels marked page="false" are sub-panels and dialog boxes, opened by id by the panels themselves.
+                if (entry.GetAttribute("page") == "false") continue;
                 Tabs.Handle(new AddTabPageAttribute { OwnerID = "DEV#Drive", TabPageID = entry.GetAttribute("id"), PanelID = entry.GetAttribute("id"), TabOrder = tabOrder++, Visible = true });
             }
 
@@ -56,6 +58,13 @@ namespace Frame
             {
                 var control = (Control)kernel.CreatePanel(entry);
                 control.Dock = DockStyle.Fill;
+                // A framework panel builds its layout when it is first shown (its handle is created).
+                if (control is GUILibraryInterfaces.BaseClassContainer.IPanelContainer panel)
+                {
+                    EventHandler build = null;
+                    build = (s, e) => { control.HandleCreated -= build; panel.BuildLayout(entry.GetAttribute("id")); };
+                    control.HandleCreated += build;
+                }
                 return control;
             }
             catch (Exception ex)

@@ -9,6 +9,7 @@ namespace CommonSafetyPanel.CIPDisplay
     using CommonSafetyControls;
     using CommonSafetyControls.src;
     using CommonSafetyPanel.Properties;
+    using CommonSafetyPanel.src.Profisafe.SafetyModuleOverview;
     using GUILibraryInterfaces.UIPresenter;
     using TableContentUserControlThreeLine = CommonSafetyControls.TableContentUserControlThreeLine;
 

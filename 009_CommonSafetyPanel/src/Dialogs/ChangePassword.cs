@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using GUILibraryInterfaces.DialogBox;
-using CommonDtmShared;
+using CommonEnums = CommonDtmShared.CommonEnums;
 using GUILibraryInterfaces.UIPresenter;
 using CommonSafetyPanel.Properties;
 

@@ -8,7 +8,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using static CommonDtmShared.CommonEnums;
+using CommonDtmShared.CommonEnums;
 
 namespace CommonSafetyPanel.Dialogs
 {

@@ -2,12 +2,7 @@ using GUILibraryInterfaces.BaseClassContainer;
 using GUILibraryInterfaces.UIPresenter;
 using KernelInterfaces.Techno;
 using UIMessagesLibrary;
-using UIMessagesLibrary.KeypadMessages;
-using UIMessagesLibrary.UIChannelProviderMessages;
-using UIMessagesLibrary.UIGenericMessages;
 using UIMessagesLibrary.UISpecificMessages;
-using UIMessagesLibrary.UIVariableMessages;
-using UIMessagesLibrary.UIViewMessages;
 
 namespace CommonSafetyPanel.Dialogs
 {

@@ -8,7 +8,6 @@ using CommonDtmShared.Common;
 using CommonDtmShared.CommonEnums;
 using CommonDtmPanels.Common;
 using CommonDtmControls.CustomControls;
-using CommonDtmShared.CommandHandling.ApplicationCommand.Commands.OperationCommands;
 using GUILibraryInterfaces.UIPresenter;
 using GUILibraryInterfaces.Enumerations;
 

@@ -13,14 +13,7 @@ using CommonSafetyPanel.src.Settings.Common;
 using CommonDtmShared.Common;
 using CommonSafetyPanel.Common;
 using CommonSafetyPanel.Properties;
-using CommonSafetyPanel.Settings.FSLogic;
-using GUILibraryInterfaces.UIPresenter.Common;
-using CommonSafetyControls.Graphics;
-using CommonDtmShared.FileExportImport;
 using GUILibraryInterfaces.BaseClassContainer;
-using GUILibraryInterfaces.Common.DataModel;
-using ParametersManager._Bol_ParameterClass;
-using ParametersManager._Bol_Entities;
 
 namespace CommonSafetyPanel.Settings
 {

@@ -9,18 +9,11 @@ using CommonSafetyPanel.Properties;
 using CommonSafetyPanel.Settings.Common;
 using CommonDtmShared.Common;
 using CommonDtmShared.CommonEnums;
-using CommonDtmShared.FileExportImport;
 using CommonSafetyPanel.Common;
 using CommonSafetyPanel.Settings;
-using CommonSafetyControls.Controls.Widget;
-using CommonSafetyControls.Graphics;
 using GUILibraryInterfaces.BaseClassContainer;
-using GUILibraryInterfaces.Common.DataModel;
 using GUILibraryInterfaces.UIPresenter;
-using GUILibraryInterfaces.UIPresenter.Common;
 using System.Linq;
-using ParametersManager._Bol_Entities;
-using CommonDtmShared.Common.PerformActionRequest;
 
 namespace CommonSafetyPanel.Settings
 {

@@ -4,11 +4,9 @@ using DD.SysDev.Architecture;
 using KernelInterfaces.Techno;
 using System.Collections.Generic;
 using System.Security.Policy;
-using GUILibraryInterfaces.DataObjects.Symbols;
 using ParametersManager.Valorizations;
 using ParametersManager.Valorizations.Attributes;
 using UIMessagesLibrary.UISpecificMessages;
-using ParametersManager.Valorizations.Paths;
 
 namespace KalaMVDrivePanelPresenters.FirmwareUpdate
 {

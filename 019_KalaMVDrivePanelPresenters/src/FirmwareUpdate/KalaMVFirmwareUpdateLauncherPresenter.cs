@@ -71,6 +71,26 @@ namespace KalaMVDrivePanelPresenters.FirmwareUpdate
         private IAttribute m_FwerAttribute;
 
         /// <summary>
+        /// Initialize the presenter with the drive, its system device, the FWST/FWER attributes and the synchronized state
+        /// </summary>
+        /// <param name="id">Panel id</param>
+        /// <returns>True if the presenter was initialized successfully</returns>
+        public override bool InitializePresenter(string id)
+        {
+            this.panelId = id;
+            this.deviceBrick = (DeviceBrick)GetDevice(this.kernel, DRIVE);
+            this.m_SystemDeviceBrick = (DeviceBrick)this.deviceBrick.ParentDevice;
+            this.deviceModel = this.deviceBrick.ParametersManager?.GetModel("DeviceParameters");
+            this.m_FwstAttribute = deviceModel?.GetConfiguration("RAM")?.GetParameter("FWST")?.GetAttribute("Value");
+            this.m_FwerAttribute = deviceModel?.GetConfiguration("RAM")?.GetParameter("FWER")?.GetAttribute("Value");
+            if (m_FwstAttribute != null) m_FwstAttribute.ValueChanged += OnFwParamChanged;
+            if (m_FwerAttribute != null) m_FwerAttribute.ValueChanged += OnFwParamChanged;
+            this._synchronizedAttribute = this.kernel.ElementsProvider.GetElement<ParametersManager.Architecture.ParametersManagerBrick>(this.kernel.DomainId + EnvironmentModuleElementId)?.parameterManagerPort?.GetAttribute(SynchronizedPath);
+            if (_synchronizedAttribute != null) _synchronizedAttribute.ValueChanged += SynchronizedAttributeValueChanged;
+            return base.InitializePresenter(id);
+        }
+
+        /// <summary>
         /// Used to implement UI messaging logic.
         /// Returns a response to the UI.
         /// </summary>

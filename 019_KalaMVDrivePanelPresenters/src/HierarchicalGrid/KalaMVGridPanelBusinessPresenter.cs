@@ -176,7 +176,7 @@ namespace KalaMVDrivePanelPresenters.HierarchicalGrid
             _functionManager = kernel.ElementsProvider.GetElement(kernel.DomainId + "#" + FunctionsManagerBrickPath) as FunctionsManagerBrick;
             // The lock attribute is only wired when the drive parameter model exists; otherwise
             // unlocking never triggers a read-only refresh.
-            if (kernel.ElementsProvider.ContainsElement("#DEV#Drive#DeviceModule.CD.ParameterModel"))
+            if (kernel.ElementsProvider.ContainsElement(kernel.DomainId + "#DEV#Drive#DeviceModule.CD.ParameterModel"))
             {
                 devicePm = kernel.ElementsProvider.GetElement<ParametersManagerBrick>(kernel.DomainId + "#DEV#Drive#DeviceModule.CD.ParameterModel") as BralaDorBrick;
 

@@ -28,7 +28,7 @@ namespace KalaMVDrivePanelPresenters.Operate
         private string CurrentAppFunctionDisplayParameters = "GetCurrentAppFunctionDisplayParameters";
         private string SupportedAppFunctionDisplayParameters = "GetSupportedAppFunctionDisplayParameters";
         private string CurrentMainsParameters = "GetCurrentMainsParameters";
-        private string SupportedMainsParameters = "GetSupportedMonitoringParameters";
+        private string SupportedMainsParameters = "GetSupportedMainsParameters";
         private string CurrentPowerFunctionsParameters = "GetCurrentPowerFunctionsParameters";
         private string SupportedPowerFunctionsParameters = "GetSupportedPowerFunctionsParameters";
         /// <summary>

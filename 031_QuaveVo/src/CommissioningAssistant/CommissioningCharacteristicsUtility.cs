@@ -1,11 +1,8 @@
-using DtmShared.Common.Characteristics;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using DtmShared.Common;
-using DtmShared.Extension.VSD;
 
 namespace QuaveVo.CommissioningAssistant
 {

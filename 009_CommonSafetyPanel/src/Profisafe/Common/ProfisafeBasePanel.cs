@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using CommonDtmPanels.Common;
-using CommonDtmPanels.Components.StatusOutputPanel;
 using GUILibraryInterfaces.BaseClassContainer;
 
 namespace CommonSafetyPanel.src.Profisafe.Common

@@ -6,12 +6,10 @@ using System.Drawing;
 using System.Linq;
 using CommonDtmPanels.Common;
 using CommonSafetyControls;
-using KernelInterfaces.DevicePackage.Common;
 using GUILibraryInterfaces.UIPresenter;
 using CommonSafetyPanel.src.Dialogs;
 using CommonSafetyPanel.Properties;
 using CommonSafetyControls.src;
-using CommonSafetyPanel.src.CustomEventArgs;
 
 namespace CommonSafetyPanel.src.Profisafe.ErrorSafetyStatus
 {

@@ -1,7 +1,5 @@
 using System;
-using KernelInterfaces.PackageContainer.Base;
 using CommonDtmPanels.Common;
-using CommonSafetyPanel.src.CustomEventArgs;
 using KernelInterfaces.Techno;
 using UIMessagesLibrary.UISpecificMessages;
 

@@ -3,7 +3,6 @@ namespace KalaMVDrivePanelPresenters.ExtPSGridGrouping.Model
     using CommonFmkBusinessLib.ExtPSGridGrouping.Model;
     using CommonParameterTemplates;
     using GUILibraryInterfaces.DataObjects;
-    using GUILibraryInterfaces.DataObjects.Common;
     using GUILibraryInterfaces.DataObjects.ExtPSGridGrouplingModel;
     using KalaMVDrivePanelPresenters.HierarchicalGrid;
     using KernelInterfaces.Techno;

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using DD.SysDev.Architecture;
 using DriveTransportServices;
 using DriveTransportServices.DriveTransportTypes;
-using KalaMVDriveCommon;
+using QuaveVo;
 using ParametersManager.Valorizations.Attributes;
 using ParametersManager.Valorizations.Attributes.Mixed;
 using System.Linq;

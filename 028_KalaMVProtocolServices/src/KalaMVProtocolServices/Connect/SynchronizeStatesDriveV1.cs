@@ -12,7 +12,6 @@ using ParametersManager.Valorizations.Configurations;
 using ParametersManager.Valorizations.Model;
 using ParametersManager.Valorizations.Parameters;
 using KalaMVProtocolServices.Common;
-using KernelInterfaces.Elements;
 using System.Globalization;
 
 namespace KalaMVProtocolServices.Connect

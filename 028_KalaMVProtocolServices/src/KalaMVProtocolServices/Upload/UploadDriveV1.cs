@@ -1,5 +1,4 @@
 using ArchitectureLayer.Architecture.Attributes;
-using ArchitectureLayer.BaseDevice;
 using ArchitectureLayer.Services;
 using CommonParameterTemplates;
 using DD.FM;

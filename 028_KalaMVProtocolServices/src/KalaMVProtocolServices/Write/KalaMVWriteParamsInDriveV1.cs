@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
-using ArchitectureLayer.Architecture.Event;
 using ArchitectureLayer.Services;
 using ArchitectureLayer.Architecture.Attributes;
-using CommonParametersManager.Exceptions;
 using DD.SysDev.Architecture;
 using DriveTransportServices.DriveTransportTypes;
 using ParametersManager.Architecture;

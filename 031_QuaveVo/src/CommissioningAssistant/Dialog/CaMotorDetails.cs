@@ -1,4 +1,3 @@
-using QuaveVo.CommissioningAssistant.SubClasses;
 using System;
 
 

@@ -1,5 +1,4 @@
 using System;
-using QuaveVo.CommissioningAssistant.SubClasses;
 using System.Collections.Generic;
 
 namespace QuaveVo.CommissioningAssistant.Dialog

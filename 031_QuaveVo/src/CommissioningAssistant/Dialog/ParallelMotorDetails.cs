@@ -1,5 +1,4 @@
 using System;
-using QuaveVo.CommissioningAssistant.SubClasses;
 
 namespace QuaveVo.CommissioningAssistant.Dialog
 {

@@ -1,5 +1,6 @@
 // Stand-in for the frame application's kernel interface: what the project's code reaches through the kernel.
 using KernelInterfaces.Architecture;
+using ArchitectureLayer.Architecture.ElementsProvider;
 using ArchitectureLayer.Services;
 
 namespace ArchitectureLayer.Architecture
@@ -7,10 +8,10 @@ namespace ArchitectureLayer.Architecture
     public interface IKernel
     {
         string DomainId { get; }
-        ElementsProvider ElementsProvider { get; }
+        KernelElementsProvider ElementsProvider { get; }
         ServicesManager ServicesManager { get; }
         FilesManager FilesManager { get; }
-        bool IsControlInterfacePlus { get; }
+        bool IsControlInterfacePlus { get; set; }
         bool IsControlInterface { get; }
         DtmMode DtmMode { get; }
         string GetFullAbsoluteBinPath(string relativePath);

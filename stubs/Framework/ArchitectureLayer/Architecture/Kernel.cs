@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Xml;
+using ArchitectureLayer.Architecture.ElementsProvider;
 using ArchitectureLayer.Services;
 using KernelInterfaces.Architecture;
 
@@ -16,14 +17,14 @@ namespace ArchitectureLayer.Architecture
         public Kernel(string binPath)
         {
             this.binPath = binPath;
-            ElementsProvider = new ElementsProvider();
+            ElementsProvider = new KernelElementsProvider();
             ServicesManager = new ServicesManager();
             FilesManager = new FilesManager(binPath);
             DomainId = string.Empty;
         }
 
         public string DomainId { get; private set; }
-        public ElementsProvider ElementsProvider { get; }
+        public KernelElementsProvider ElementsProvider { get; }
         public ServicesManager ServicesManager { get; }
         public FilesManager FilesManager { get; }
         public bool IsControlInterfacePlus { get; set; }

@@ -20,13 +20,15 @@ namespace ArchitectureLayer.Services
 
         public bool SynchronousServiceRegistered(string serviceId) => serviceId != null && services.ContainsKey(serviceId);
 
-        public object ExecuteInternalService(string serviceId, params object[] arguments)
+        /// <summary>Executes a service by its id; a service's single result comes back as a one-element array, as the framework answers.</summary>
+        public object[] ExecuteInternalService(string serviceId, params object[] arguments)
         {
             if (!services.TryGetValue(serviceId, out var execute))
             {
                 throw new InvalidOperationException("No service registered under the id " + serviceId);
             }
-            return execute(arguments ?? new object[0]);
+            object result = execute(arguments ?? new object[0]);
+            return result == null ? null : result as object[] ?? new[] { result };
         }
 
         public void NotifyError(ErrorLevel level, string message) => ErrorNotified?.Invoke(level, message);

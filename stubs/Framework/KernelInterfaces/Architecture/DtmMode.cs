@@ -6,6 +6,7 @@ namespace KernelInterfaces.Architecture
         Classic,
         Expert,
         Direct,
-        DtmModeOnline
+        DtmModeOnline,
+        Standalone
     }
 }

@@ -1,10 +1,10 @@
-// Stand-in for the kernel's element registry: bricks registered by id, found by id or by type.
+// Stand-in for the kernel's element registry (the framework names this namespace ArchitectureLayer.Architecture.ElementsProvider): bricks registered by id, found by id or by type.
 using System.Collections.Generic;
 using System.Linq;
 
-namespace ArchitectureLayer.Architecture
+namespace ArchitectureLayer.Architecture.ElementsProvider
 {
-    public class ElementsProvider
+    public class KernelElementsProvider
     {
         private readonly Dictionary<string, object> elements = new Dictionary<string, object>();
         private readonly List<string> order = new List<string>();

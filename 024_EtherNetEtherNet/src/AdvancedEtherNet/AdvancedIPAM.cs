@@ -1,0 +1,26 @@
+using ParametersManager.Valorizations.Model;
+using EtherNet.EtherNet;
+
+namespace EtherNet.AdvancedEtherNet
+{
+    /// <summary>
+    /// This class holds the IP address management section of the advanced etherNet Parameters.
+    /// </summary>
+    public class AdvancedIPAM : IPAM
+    {
+        #region Constructors
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="AdvancedIPAM"/> class.
+        /// </summary>
+        /// <param name="deviceParametersModel">deviceParametersModel</param>
+        /// <param name="etherNetConfConstants">etherNetConfConstants</param>
+        /// <param name="advancedBoardType">advancedBoardType</param>
+        public AdvancedIPAM(IModel deviceParametersModel, EtherNetConfConstants etherNetConfConstants, AdvancedBoardType advancedBoardType)
+            : base(deviceParametersModel, etherNetConfConstants, advancedBoardType)
+        {
+        }
+
+        #endregion Constructors
+    }
+}

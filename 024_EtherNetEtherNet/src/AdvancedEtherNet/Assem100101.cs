@@ -1,0 +1,25 @@
+using ParametersManager.Valorizations.Model;
+
+namespace EtherNet.AdvancedEtherNet
+{
+    /// <summary>
+    /// This class holds the assemblies 100/101 section of the advanced etherNet Parameters; its block is kept as read.
+    /// </summary>
+    public class Assem100101 : EtherNetSection
+    {
+        #region Constructors
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="Assem100101"/> class.
+        /// </summary>
+        /// <param name="deviceParametersModel">deviceParametersModel</param>
+        /// <param name="etherNetConfConstants">etherNetConfConstants</param>
+        /// <param name="advancedBoardType">advancedBoardType</param>
+        public Assem100101(IModel deviceParametersModel, EtherNetConfConstants etherNetConfConstants, AdvancedBoardType advancedBoardType)
+            : base(deviceParametersModel, etherNetConfConstants, advancedBoardType)
+        {
+        }
+
+        #endregion Constructors
+    }
+}

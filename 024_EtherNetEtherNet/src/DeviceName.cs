@@ -1,0 +1,25 @@
+using ParametersManager.Valorizations.Model;
+
+namespace EtherNet.EtherNet
+{
+    /// <summary>
+    /// This class holds the device name section of the etherNet Parameters; its block is kept as read.
+    /// </summary>
+    public class DeviceName : EtherNetSection
+    {
+        #region Constructors
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="DeviceName"/> class.
+        /// </summary>
+        /// <param name="deviceParametersModel">deviceParametersModel</param>
+        /// <param name="etherNetConfConstants">etherNetConfConstants</param>
+        /// <param name="advancedBoardType">advancedBoardType</param>
+        public DeviceName(IModel deviceParametersModel, EtherNetConfConstants etherNetConfConstants, AdvancedBoardType advancedBoardType)
+            : base(deviceParametersModel, etherNetConfConstants, advancedBoardType)
+        {
+        }
+
+        #endregion Constructors
+    }
+}

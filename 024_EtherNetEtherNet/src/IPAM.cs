@@ -1,0 +1,25 @@
+using ParametersManager.Valorizations.Model;
+
+namespace EtherNet.EtherNet
+{
+    /// <summary>
+    /// This class holds the IP address management section of the etherNet Parameters; its block is kept as read.
+    /// </summary>
+    public class IPAM : EtherNetSection
+    {
+        #region Constructors
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="IPAM"/> class.
+        /// </summary>
+        /// <param name="deviceParametersModel">deviceParametersModel</param>
+        /// <param name="etherNetConfConstants">etherNetConfConstants</param>
+        /// <param name="advancedBoardType">advancedBoardType</param>
+        public IPAM(IModel deviceParametersModel, EtherNetConfConstants etherNetConfConstants, AdvancedBoardType advancedBoardType)
+            : base(deviceParametersModel, etherNetConfConstants, advancedBoardType)
+        {
+        }
+
+        #endregion Constructors
+    }
+}

@@ -1,0 +1,31 @@
+// Stand-in for the framework's looping asynchronous service: runs DoOneStep again and again, a short pause between steps, until it is stopped.
+using System.Threading;
+using ArchitectureLayer.Architecture;
+
+namespace ArchitectureLayer.Services
+{
+    public abstract class AsynchronousServiceLoop : AsynchronousService
+    {
+        protected AsynchronousServiceLoop(string serviceId, IArchitectureElement serviceOwner)
+            : base(serviceId, serviceOwner)
+        {
+        }
+
+        /// <summary>Pause between two steps, in milliseconds.</summary>
+        public int StepPeriod { get; set; } = 100;
+
+        protected override void OnRun(params object[] arguments)
+        {
+            while (!StopRequested)
+            {
+                DoOneStep();
+                for (int waited = 0; waited < StepPeriod && !StopRequested; waited += 10)
+                {
+                    Thread.Sleep(10);
+                }
+            }
+        }
+
+        protected abstract void DoOneStep();
+    }
+}

@@ -1,0 +1,9 @@
+// Stand-in for the framework's kinds of dialog a panel asks the business side to show.
+namespace CommonDtmShared.CommonEnums
+{
+    public enum DialogType
+    {
+        ImportMotorEncoderConfig,
+        SavedSuccessfully
+    }
+}

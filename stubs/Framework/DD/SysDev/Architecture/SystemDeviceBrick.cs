@@ -1,0 +1,66 @@
+// Stand-in for the framework's system device brick: the root device, parent of the drive's device; applies the topology being edited (Topology model, System_Temp) as the current one (System_Current).
+using System;
+using ParametersManager.Valorizations.Attributes;
+using ParametersManager.Valorizations.Configurations;
+using ParametersManager.Valorizations.Model;
+using ParametersManager.Valorizations.Parameters;
+
+namespace DD.SysDev.Architecture
+{
+    public class SystemDeviceBrick : DeviceBrick, ISystemDevice
+    {
+        /// <summary>Raised once a topology has been applied.</summary>
+        public event Action TopologyApplied;
+
+        /// <summary>Whether a topology has been applied since the device was opened.</summary>
+        public bool IsTopologyInitialized { get; private set; }
+
+        /// <summary>Whether a topology was created (applied as a new one).</summary>
+        public bool TopologyCreated { get; set; }
+
+        /// <summary>Whether the device is being synchronized with the drive (going online).</summary>
+        public bool IsInSynchroMode { get; set; }
+
+        public bool IsLoadingTranslations { get; set; }
+
+        public bool NotifyFDTEnabled { get; set; }
+
+        public bool ModeChangingBetweenStandardAndExpert { get; set; }
+
+        /// <summary>Whether the host is the PS3 FDT frame (it isn't).</summary>
+        public bool IsPS3FDT() => false;
+
+        /// <summary>Copies the topology being edited (System_Temp) into the current one (System_Current), then tells the listeners.</summary>
+        public void ApplyTopology(bool topologyCreated)
+        {
+            IModel topology = ParametersManager?.GetModel("Topology");
+            IConfiguration edited = topology?.GetConfiguration("System_Temp");
+            IConfiguration current = topology?.GetConfiguration("System_Current");
+            if (edited != null && current != null)
+            {
+                Copy(edited, current);
+            }
+            IsTopologyInitialized = true;
+            if (topologyCreated) TopologyCreated = true;
+            TopologyApplied?.Invoke();
+        }
+
+        private void Copy(IConfiguration edited, IConfiguration current)
+        {
+            foreach (IParameter parameter in edited.GetParameters())
+            {
+                IParameter target = current.GetParameter(parameter.Id);
+                if (target == null) continue;
+                foreach (IExtendedAttribute attribute in parameter.GetAttributes())
+                {
+                    target.GetAttribute(attribute.Id)?.ChangeFrom(this, attribute.AsObject(), true);
+                }
+            }
+            foreach (IConfiguration sub in edited.GetSubConfigurations())
+            {
+                IConfiguration target = current.GetSubConfiguration(sub.Id.Replace("_Temp", "_Current"));
+                if (target != null) Copy(sub, target);
+            }
+        }
+    }
+}

@@ -1,0 +1,21 @@
+// Stand-in for the framework's business presenter of a sketch view panel: a presenter with a data linker whose linked model values,
+// when they change, come to NotificationLinkedDataHasChanged.
+using KernelInterfaces.Techno;
+
+namespace GUIDeviceLibrary.SketchView
+{
+    public class SketchViewBaseBusinessPresenter : BusinessPresenter
+    {
+        public SketchViewBaseBusinessPresenter()
+        {
+            Linker = new DataLinker(() => kernel, NotificationLinkedDataHasChanged);
+        }
+
+        protected DataLinker Linker { get; }
+
+        /// <summary>A linked value changed: the id it was linked under and its new displayed value.</summary>
+        public virtual void NotificationLinkedDataHasChanged(object objectId, object newValue)
+        {
+        }
+    }
+}

@@ -1,0 +1,94 @@
+// Stand-in for the framework's business presenter of a topology panel: answers the panel's GetInfo/SetInfo requests by InfoId
+// (through GetInfoIdValue/SetInfoIdValue), knows the system device and whether the topology is being created or modified, and
+// applies the topology the panel validated (action "ValidateTopology").
+using System.Xml;
+using ArchitectureLayer.Architecture;
+using DD.SysDev.Architecture;
+using KernelInterfaces.Techno;
+using UIMessagesLibrary.UISpecificMessages;
+
+namespace GUIDeviceLibrary.TopologyPanel2
+{
+    public class TopologyBusinessPresenter : BusinessPresenter
+    {
+        private const string SYSTEM_DEVICE_PATH = "#SystemDeviceModule#SystemDeviceModule.DD.SystemDevice";
+        private const string CREATION_MODE_ACTIVATED = "CreationModeActivated";
+        private const string VALIDATE_TOPOLOGY = "ValidateTopology";
+
+        /// <summary>The system device whose topology the panel edits.</summary>
+        protected IDeviceBrick systemDevice;
+
+        /// <summary>
+        /// True when the panel creates the topology (a new device), false when it modifies an existing one; the host opens
+        /// the panel in one mode or the other (attribute creationMode of the module description's entry, true when absent).
+        /// </summary>
+        public bool CreationMode { get; set; } = true;
+
+        public override void Attach(IKernel kernel, string id, XmlElement description)
+        {
+            string creationMode = description?.GetAttribute("creationMode");
+            if (!string.IsNullOrEmpty(creationMode))
+            {
+                CreationMode = bool.Parse(creationMode);
+            }
+            base.Attach(kernel, id, description);
+        }
+
+        public override bool InitializePresenter(string panelId)
+        {
+            base.InitializePresenter(panelId);
+            systemDevice = kernel?.ElementsProvider.GetElement(kernel.DomainId + SYSTEM_DEVICE_PATH) as IDeviceBrick;
+            return true;
+        }
+
+        public override UiResponseMessage TreatCurrentRequest(UiRequestMessage request)
+        {
+            switch (request)
+            {
+                case GetInfoRqst get:
+                    return GetInfoIdValue(get.InfoId);
+                case SetInfoRqst set:
+                    return SetInfoIdValue(set.InfoId, set.Value);
+                case PerformActionRqst action when action.ActionId == VALIDATE_TOPOLOGY:
+                    return new PerformActionRspExt(panelId) { ActionId = action.ActionId, Success = ValidateTopology(), Result = true };
+                case PerformActionRqst action:
+                    return new PerformActionRspExt(panelId) { ActionId = action.ActionId, Success = false };
+                default:
+                    return base.TreatCurrentRequest(request);
+            }
+        }
+
+        /// <summary>
+        /// The panel's OK, once the panel has written its choice into the topology being edited: the system device applies it as
+        /// the current topology, and from then on the panel modifies that topology.
+        /// </summary>
+        protected virtual bool ValidateTopology()
+        {
+            var device = systemDevice as SystemDeviceBrick;
+            if (device == null)
+            {
+                return false;
+            }
+            device.ApplyTopology(CreationMode);
+            CreationMode = false;
+            return true;
+        }
+
+        /// <summary>Answers a GetInfo request; the base knows whether the topology is being created.</summary>
+        protected virtual UiResponseMessage GetInfoIdValue(string infoId)
+        {
+            var response = new GetInfoRsp(panelId) { InfoId = infoId };
+            if (infoId == CREATION_MODE_ACTIVATED)
+            {
+                response.Value = CreationMode;
+            }
+            return response;
+        }
+
+        /// <summary>Answers a SetInfo request; the base handles none.</summary>
+        protected virtual UiResponseMessage SetInfoIdValue(string infoId, object newValue)
+        {
+            return new SetInfoRsp(panelId) { InfoId = infoId, Success = false };
+        }
+    }
+}

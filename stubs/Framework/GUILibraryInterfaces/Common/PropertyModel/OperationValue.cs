@@ -1,0 +1,41 @@
+// Stand-in for the framework's operation of a designer property binding; the project's designer files spell its members in many ways.
+namespace GUILibraryInterfaces.Common.PropertyModel
+{
+    public enum OperationValue
+    {
+        None,
+        ADD,
+        Add,
+        AddAndUpdate,
+        AddValue,
+        All,
+        ApplyUpdatedValue,
+        Assign,
+        Direct,
+        Equal,
+        Equals,
+        Get,
+        NONE,
+        NO_OPERATION,
+        NoChange,
+        NoOperation,
+        Noop,
+        Off,
+        OpNone,
+        Override,
+        Read,
+        Replace,
+        SET,
+        Set,
+        SetProperty,
+        SetonLoad,
+        Undefined,
+        Unknow,
+        Unknown,
+        UseAttributeValue,
+        UseMeAsIs,
+        Widget,
+        kNone,
+        value
+    }
+}

@@ -1,0 +1,99 @@
+// Stand-in for the framework's business presenter: created by the kernel from the module description (an Element entry whose
+// "panel" attribute names the panel it answers), it treats the panel's requests and pushes events to the panel's HMI presenter.
+using System;
+using System.Collections.Generic;
+using System.Xml;
+using ArchitectureLayer.Architecture;
+
+namespace KernelInterfaces.Techno
+{
+    public class BusinessPresenter : IKernelElement
+    {
+        protected IKernel kernel;
+        protected string panelId;
+
+        private Action<UiEventMessage[]> hmiEventOccured;
+        private readonly List<UiEventMessage[]> pendingEvents = new List<UiEventMessage[]>();
+
+        /// <summary>
+        /// Raised with the events the presenter notifies; the linked HMI presenter listens. Events notified while no panel
+        /// listens (before its panel is opened) are handed to the first listener when it comes.
+        /// </summary>
+        public event Action<UiEventMessage[]> HMIEventOccured
+        {
+            add
+            {
+                hmiEventOccured += value;
+                UiEventMessage[][] pending = pendingEvents.ToArray();
+                pendingEvents.Clear();
+                foreach (UiEventMessage[] events in pending) value?.Invoke(events);
+            }
+            remove
+            {
+                hmiEventOccured -= value;
+            }
+        }
+
+        public IKernel Kernel
+        {
+            get { return kernel; }
+            set { kernel = value; }
+        }
+
+        public string PanelId => panelId;
+
+        /// <summary>The entry of the module description that created this presenter.</summary>
+        protected XmlElement Description { get; private set; }
+
+        public virtual void Attach(IKernel kernel, string id, XmlElement description)
+        {
+            this.kernel = kernel;
+            Description = description;
+            InitializeBusinessModel();
+            InitializePresenter(description.GetAttribute("panel"));
+        }
+
+        /// <summary>Creates the model of the presenter's screen, if it has one; called once the kernel is set.</summary>
+        public virtual Operate.Common.BusinessModel InitializeBusinessModel() => null;
+
+        public virtual bool InitializePresenter(string panelId)
+        {
+            this.panelId = panelId;
+            return true;
+        }
+
+        public virtual bool ReleasePresenter() => true;
+
+        public virtual UiResponseMessage TreatCurrentRequest(UiRequestMessage request) => null;
+
+        /// <summary>Treats requests one by one, answering each in order.</summary>
+        public UiResponseMessage[] TreatRequests(UiRequestMessage[] requests)
+        {
+            var responses = new List<UiResponseMessage>();
+            foreach (UiRequestMessage request in requests ?? new UiRequestMessage[0])
+            {
+                responses.Add(TreatCurrentRequest(request));
+            }
+            return responses.ToArray();
+        }
+
+        public void NotifyHMIEventOccured(params UiEventMessage[] eventMessages)
+        {
+            if (hmiEventOccured != null) hmiEventOccured(eventMessages);
+            else pendingEvents.Add(eventMessages);
+        }
+
+        public void NotifyHMIEventOccured(UiEventMessage[] eventMessages, bool synchronous) => NotifyHMIEventOccured(eventMessages);
+
+        /// <summary>The business presenter the module description gives for a panel id, or null.</summary>
+        public static BusinessPresenter Find(IKernel kernel, string panelId)
+        {
+            if (kernel == null) return null;
+            foreach (BusinessPresenter presenter in kernel.ElementsProvider.GetElements<BusinessPresenter>())
+            {
+                if (presenter.PanelId == panelId) return presenter;
+            }
+            return null;
+        }
+    }
+}

@@ -1,0 +1,8 @@
+// Stand-in for the parameters manager's enumerated data type whose raw value is a UInt32.
+namespace ParametersManager.Descriptors.DataTypes.Enums
+{
+    public class UInt32EnumType : AbstractEnumType
+    {
+        public override string Name => "UInt32Enum";
+    }
+}

@@ -1,0 +1,8 @@
+// Stand-in for the parameters manager's data type of an attribute.
+namespace ParametersManager.Descriptors.DataTypes
+{
+    public interface IDataType
+    {
+        string Name { get; }
+    }
+}

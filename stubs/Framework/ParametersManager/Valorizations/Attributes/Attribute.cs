@@ -1,0 +1,195 @@
+// Stand-in for the parameters manager's attribute base: holds a typed value and its persisted value, converts them to and from text, raises ValueChanged, and holds its properties.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using System.Text;
+using ParametersManager.Descriptors.DataTypes;
+
+namespace ParametersManager.Valorizations.Attributes
+{
+    public abstract class Attribute : IExtendedAttribute
+    {
+        private readonly Dictionary<string, IAttribute> properties = new Dictionary<string, IAttribute>();
+        private readonly List<string> propertyOrder = new List<string>();
+        protected object value;
+        protected object persistedValue;
+
+        protected Attribute(string id, IElement parent)
+        {
+            Id = id;
+            Parent = parent;
+            Range = new AttributeRange();
+        }
+
+        public event IAttributeValueChangedHandler ValueChanged;
+
+        public string Id { get; }
+
+        public IElement Parent { get; set; }
+
+        public string Path => ElementPath.Combine(Parent, ElementPath.Attribute, Id);
+
+        public string PMId => Parent?.PMId;
+
+        public abstract IDataType DataType { get; }
+
+        public AttributeRange Range { get; private set; }
+
+        public bool Modified => !Equals(value, persistedValue);
+
+        /// <summary>Turns a text into the attribute's value type; throws FormatException when it can't.</summary>
+        protected abstract object Parse(string text);
+
+        /// <summary>Turns any value into the attribute's value type.</summary>
+        protected virtual object Coerce(object newValue)
+        {
+            if (newValue == null)
+            {
+                return null;
+            }
+            if (newValue is string text)
+            {
+                return Parse(text);
+            }
+            return Parse(Convert.ToString(newValue, CultureInfo.InvariantCulture));
+        }
+
+        protected virtual string Format(object stored) => stored == null ? null : Convert.ToString(stored, CultureInfo.InvariantCulture);
+
+        /// <summary>Sets the value with no event, as the model does when it is built or loaded.</summary>
+        public void Initialize(object initialValue)
+        {
+            value = Coerce(initialValue);
+            persistedValue = value;
+        }
+
+        public IElement GetChild(string relativePath)
+        {
+            if (ElementPath.IsKind(relativePath, ElementPath.Attribute, out string id))
+            {
+                return GetProperty(id);
+            }
+            return ElementPath.Walk(this, relativePath);
+        }
+
+        public IAttribute GetProperty(string propertyId)
+        {
+            return propertyId != null && properties.TryGetValue(propertyId, out IAttribute property) ? property : null;
+        }
+
+        public IList<IAttribute> GetProperties() => propertyOrder.Select(id => properties[id]).ToList();
+
+        public void AddProperty(IAttribute property)
+        {
+            if (!properties.ContainsKey(property.Id))
+            {
+                propertyOrder.Add(property.Id);
+            }
+            properties[property.Id] = property;
+        }
+
+        public virtual string AsString() => Format(value);
+
+        public virtual bool AsBoolean()
+        {
+            if (value is bool b)
+            {
+                return b;
+            }
+            string text = AsString();
+            if (bool.TryParse(text, out bool parsed))
+            {
+                return parsed;
+            }
+            return double.TryParse(text, NumberStyles.Any, CultureInfo.InvariantCulture, out double number) && number != 0;
+        }
+
+        public virtual object AsObject() => value;
+
+        public virtual byte[] AsBytes()
+        {
+            switch (value)
+            {
+                case null: return new byte[0];
+                case bool b: return BitConverter.GetBytes(b);
+                case short s: return BitConverter.GetBytes(s);
+                case ushort us: return BitConverter.GetBytes(us);
+                case int i: return BitConverter.GetBytes(i);
+                case uint ui: return BitConverter.GetBytes(ui);
+                case double d: return BitConverter.GetBytes(d);
+                case byte[] bytes: return bytes;
+                default: return Encoding.UTF8.GetBytes(AsString());
+            }
+        }
+
+        public virtual string AsDisplayedValue() => AsString();
+
+        public object PersistedValueAsObject() => persistedValue;
+
+        public string PersistedValueAsString() => Format(persistedValue);
+
+        public virtual string PersistedValueAsDisplayedValue() => Format(persistedValue);
+
+        public bool ChangeFrom(object sender, object newValue) => ChangeFrom(sender, newValue, false);
+
+        public virtual bool ChangeFrom(object sender, object newValue, bool force)
+        {
+            object coerced;
+            try
+            {
+                coerced = Coerce(newValue);
+            }
+            catch (Exception ex) when (ex is FormatException || ex is OverflowException || ex is InvalidCastException)
+            {
+                return false;
+            }
+            bool changed = !Equals(coerced, value);
+            value = coerced;
+            if (changed || force)
+            {
+                ValueChanged?.Invoke(sender, this);
+            }
+            return true;
+        }
+
+        public bool ChangeFromString(object sender, string text) => ChangeFrom(sender, text, false);
+
+        public bool ChangeFromString(object sender, string text, bool force) => ChangeFrom(sender, text, force);
+
+        public virtual bool ChangeFromDisplayedString(object sender, string displayedValue) => ChangeFrom(sender, displayedValue, false);
+
+        /// <summary>Changes the value from its displayed text; when forced, the change is notified even if the value stays the same.</summary>
+        public bool ChangeFromDisplayedString(object sender, string displayedValue, bool force)
+        {
+            object before = AsObject();
+            bool changed = ChangeFromDisplayedString(sender, displayedValue);
+            if (changed && force && Equals(before, AsObject()))
+            {
+                ValueChanged?.Invoke(sender, this);
+            }
+            return changed;
+        }
+
+        public void ApplyChanges() => persistedValue = value;
+
+        public void CancelChanges()
+        {
+            bool changed = !Equals(value, persistedValue);
+            value = persistedValue;
+            if (changed)
+            {
+                ValueChanged?.Invoke(this, this);
+            }
+        }
+
+        public virtual void UpdateRange(AttributeRange range)
+        {
+            Range = range ?? new AttributeRange();
+        }
+
+        public void UpdateRange(string range) => UpdateRange(AttributeRange.Parse(range));
+
+        public override string ToString() => AsString();
+    }
+}

@@ -1,0 +1,16 @@
+// Stand-in for the parameters manager's register attribute: a UInt32 bit field, shown raw.
+using ParametersManager.Descriptors.DataTypes;
+
+namespace ParametersManager.Valorizations.Attributes
+{
+    public class RegisterUInt32Attribute : UInt32Attribute
+    {
+        private static readonly IDataType Type = new RegisterDataTypeTemplate<uint>();
+
+        public RegisterUInt32Attribute(string id, IElement parent) : base(id, parent)
+        {
+        }
+
+        public override IDataType DataType => Type;
+    }
+}

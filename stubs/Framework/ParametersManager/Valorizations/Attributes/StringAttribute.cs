@@ -1,0 +1,20 @@
+// Stand-in for the parameters manager's text attribute.
+using ParametersManager.Descriptors.DataTypes;
+
+namespace ParametersManager.Valorizations.Attributes
+{
+    public class StringAttribute : Attribute
+    {
+        private static readonly IDataType Type = new StringType();
+
+        public StringAttribute(string id, IElement parent) : base(id, parent)
+        {
+        }
+
+        public override IDataType DataType => Type;
+
+        public string Value => value as string;
+
+        protected override object Parse(string text) => text;
+    }
+}

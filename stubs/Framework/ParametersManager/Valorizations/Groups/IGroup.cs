@@ -1,0 +1,45 @@
+// Stand-in for the parameters manager's group: a named list of parameters of the model's configurations, and sub-groups.
+using System.Collections.Generic;
+using ParametersManager.Valorizations.Attributes;
+using ParametersManager.Valorizations.Parameters;
+
+namespace ParametersManager.Valorizations.Groups
+{
+    public interface IGroup : IElement
+    {
+        event ParameterAdded OnParameterAdded;
+
+        event ParameterRemoved OnParameterRemoved;
+
+        event GroupCleared OnGroupCleared;
+
+        event SubGroupAdded OnSubGroupAdded;
+
+        event SubGroupRemoved OnSubGroupRemoved;
+
+        IList<IParameter> GetParameters();
+
+        IParameter GetParameter(string parameterId);
+
+        IList<IGroup> GetSubgroups();
+
+        IAttribute GetAttribute(string attributeId);
+
+        void AddParameter(IParameter parameter);
+
+        /// <summary>Adds the parameter, found in the group by its id.</summary>
+        void AddParameter(IParameter parameter, string parameterId);
+
+        void RemoveParameter(IParameter parameter);
+
+        void AddSubGroup(IGroup subGroup);
+
+        void RemoveSubGroup(IGroup subGroup);
+
+        void Clear();
+
+        bool Persisted { get; set; }
+
+        bool IsPersistent { get; }
+    }
+}

@@ -1,0 +1,192 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using ArchitectureLayer.Architecture;
+using CommonDtmPanels.Common;
+using CommonDtmPresenter.Safety;
+using CommonDtmShared.CommonEnums;
+using CommonSafetyPanel;
+using CommonSafetyPanel.CIPDisplay;
+using CommonSafetyPanel.Settings;
+using GUILibraryInterfaces.BaseClassContainer;
+using GUILibraryInterfaces.DialogBox;
+using GUILibraryInterfaces.UIPresenter;
+using UIMessagesLibrary.UISpecificMessages;
+using Tests.Common;
+using Xunit;
+
+namespace Tests.CommonSafetyPanelTests
+{
+    /// <summary>The safety panels' jobs, from the start: the home page "SafetyHome", its configuration panel and pages, the dialogs by id.</summary>
+    public class SafetyPanelTests : IDisposable
+    {
+        private const string Password = "Ab1!cd";
+        private readonly Kernel kernel = Start.Kernel();
+        private readonly Queue<Action<PSDialogBoxGeneric>> answers = new Queue<Action<PSDialogBoxGeneric>>();
+
+        public SafetyPanelTests()
+        {
+            PSDialogBoxGeneric.Answer = dialog => answers.Dequeue()(dialog);
+        }
+
+        public void Dispose() => PSDialogBoxGeneric.Answer = null;
+
+        private SafetyModule Module => kernel.ElementsProvider.GetElement<SafetyModule>("KALAMV#DEV#Drive#SafetyModule");
+
+        [Fact]
+        public void CreatingAConfigurationOpensItsPagesAndTheUserNavigatesThem()
+        {
+            BaseSafetyPanel configuration = CreateConfiguration();
+
+            Assert.Equal(Password, Module.Password);
+            Assert.Equal(new[] { "Motor / Encoder", "SLS", "SS1", "SMS", "PROFIsafe" }, PageButtons(configuration).Select(b => b.Text));
+            Assert.IsType<Motor_EncoderPanel>(Shown(configuration));
+
+            Click(PageButtons(configuration).Single(b => b.Text == "SLS"), configuration, "SelectionLayout_Click");
+            Assert.IsType<SlsSafetyPanel>(Shown(configuration));
+            Click(PageButtons(configuration).Single(b => b.Text == "SS1"), configuration, "SelectionLayout_Click");
+            Assert.IsType<Ss1SafetyPanel>(Shown(configuration));
+        }
+
+        [Fact]
+        public void ASafetyFunctionsParameterIsSetReadBackAndAValueOutOfItsLimitsRefused()
+        {
+            BaseSafetyPanel configuration = CreateConfiguration();
+            Click(PageButtons(configuration).Single(b => b.Text == "SLS"), configuration, "SelectionLayout_Click");
+            SketchviewUserControl speedLimit = Row(Shown(configuration), "SC40");
+
+            speedLimit.CommitValue("120");
+            Row(Shown(configuration), "SC39").CommitValue("Type 2");
+            Assert.Equal("120", Module.Parameter("SC40").Value);
+
+            Click(PageButtons(configuration).Single(b => b.Text == "SS1"), configuration, "SelectionLayout_Click");
+            Click(PageButtons(configuration).Single(b => b.Text == "SLS"), configuration, "SelectionLayout_Click");
+            Assert.Equal("120", Row(Shown(configuration), "SC40").Value);
+            Assert.Equal("2", ((SlsSafetyPanel)Shown(configuration)).GetEnumValueOfAttribute("SC39"));
+
+            speedLimit.CommitValue("900");
+            Assert.Equal("120", Module.Parameter("SC40").Value);
+            Assert.Equal("120", speedLimit.Value);
+        }
+
+        [Fact]
+        public void ThePasswordChangesOnlyWithTheRightCurrentPassword()
+        {
+            BaseSafetyPanel configuration = CreateConfiguration();
+
+            answers.Enqueue(dialog => ChangePassword(dialog, "Zz9!zz", "Xy2#zz"));
+            Invoke(configuration, "buttonModifyPassword_Click");
+            Assert.Equal(Password, Module.Password);
+
+            answers.Enqueue(dialog => ChangePassword(dialog, Password, "Xy2#zz"));
+            answers.Enqueue(dialog => ((SafetyMessageDialog)dialog).Reply(ModalResult.OK));
+            Invoke(configuration, "buttonModifyPassword_Click");
+            Assert.Equal("Xy2#zz", Module.Password);
+        }
+
+        [Fact]
+        public void ATransferredConfigurationIsApprovedOnlyByTheRightCrcKeyedIn()
+        {
+            BaseSafetyPanel configuration = CreateConfiguration();
+            Transfer(configuration);
+            string crc = (string)configuration.GetHMIPresenter(null).GetInfo("GetCRC1Value");
+            Assert.Equal("CRC1KeyinValidationAndCRC2Mismatch", Module.Status.ToString());
+
+            string wrong = ((Convert.ToUInt16(crc, 16) + 1) & 0xFFFF).ToString("X4");
+            Assert.False((bool)kernel.ServicesManager.ExecuteInternalService("SafetyModule.KeyInCrc", wrong));
+            Assert.Equal("CRC1KeyinValidationAndCRC2Mismatch", Module.Status.ToString());
+
+            Assert.True((bool)kernel.ServicesManager.ExecuteInternalService("SafetyModule.KeyInCrc", crc));
+            Assert.Equal("SafetyConfigurationValidationSuccess", Module.Status.ToString());
+            Assert.Equal("SafetyTransferApproved", Field<Label>(configuration, "lblTransferWarning").Text);
+        }
+
+        [Fact]
+        public void TheConfigurationIsExportedAndReported()
+        {
+            BaseSafetyPanel configuration = CreateConfiguration();
+            Transfer(configuration);
+            HMIPresenter presenter = configuration.GetHMIPresenter(null);
+            string export = Path.GetTempFileName();
+            string report = Path.GetTempFileName();
+
+            presenter.SendRequestsSync(new PerformActionRqst(presenter.PanelId) { ActionId = "ExportSafetyFunction", Arguments = export });
+            Assert.Contains("code=\"SC40\" value=\"120\"", File.ReadAllText(export));
+
+            Assert.Equal(false, presenter.GetInfo("GetIsDirtyStatus"));
+            var qrCode = (System.Drawing.Bitmap)typeof(BaseSafetyPanel).GetMethod("RenderQRCode", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(configuration, new object[] { "VW3A3809" });
+            presenter.SendRequestsSync(new PerformActionRqst(presenter.PanelId) { ActionId = "GenerateSafetyReport", Arguments = new List<object> { report, qrCode, new List<string> { "SLS" } } });
+            string html = File.ReadAllText(report);
+            Assert.Contains("SC40", html);
+            Assert.DoesNotContain("SC60", html);
+            Assert.Contains("data:image/png;base64,", html);
+        }
+
+        [Fact]
+        public void TheDiagnosticsPanelsShowTheModulesStatus()
+        {
+            var cip = (CIPSafetyDisplayPanel)PanelContainer.CreatePanel(kernel, "SafetyCipDiagnostics");
+            cip.CreateControl();
+            cip.BuildLayout("SafetyCipDiagnostics");
+            Assert.Equal("SCNA_NoPasswordConfigured", Field<TextBox>(cip, "SCNA_value").Text);
+            Assert.Equal("SSTA_SwitchOnDisabled", Field<TextBox>(cip, "SSTA_value").Text);
+
+            BaseSafetyPanel configuration = CreateConfiguration();
+            Transfer(configuration);
+            kernel.ServicesManager.ExecuteInternalService("SafetyModule.KeyInCrc", Module.Crc1.ToString("X4"));
+            Application.DoEvents();
+            Assert.Equal("SCNA_Approved", Field<TextBox>(cip, "SCNA_value").Text);
+            Assert.Equal("SSTA_ReadyToSwitchOn", Field<TextBox>(cip, "SSTA_value").Text);
+            Assert.Equal("SSM0_SSOExecuting", Field<TextBox>(cip, "SSM0Value").Text);
+        }
+
+        private BaseSafetyPanel CreateConfiguration()
+        {
+            var home = (SettingSafetyPanel2)PanelContainer.CreatePanel(kernel, "SafetyHome");
+            home.BuildLayout("SafetyHome");
+            answers.Enqueue(dialog => EnterPassword(dialog, Password));
+            Invoke(home, "BtnCreate_Click");
+            var configuration = (BaseSafetyPanel)PanelContainer.GetPanel(kernel, "SafetyBasePanelDirectLogic");
+            foreach (var value in new[] { ("SC02", "2"), ("SC40", "120"), ("SC60", "17") }) Module.SetValue(value.Item1, value.Item2);
+            return configuration;
+        }
+
+        private void Transfer(BaseSafetyPanel configuration)
+        {
+            answers.Enqueue(dialog => EnterPassword(dialog, Module.Password));
+            answers.Enqueue(dialog => Invoke(dialog, "AcceptAndCloseDialog"));
+            answers.Enqueue(dialog => ((SafetyMessageDialog)dialog).Reply(ModalResult.OK));
+            Invoke(configuration, "OnTransferButtonClicked");
+        }
+
+        private static void EnterPassword(PSDialogBoxGeneric dialog, string password)
+        {
+            Field<TextBox>(dialog, "txtPassword").Text = password;
+            Invoke(dialog, "BtnContinue_Click");
+        }
+
+        private static void ChangePassword(PSDialogBoxGeneric dialog, string current, string next)
+        {
+            Field<TextBox>(dialog, "txtCurrentPassword").Text = current;
+            Field<TextBox>(dialog, "txtNewPassword").Text = next;
+            Field<TextBox>(dialog, "txtConfirmPassowrd").Text = next;
+            Invoke(dialog, "BtnOK_Click");
+        }
+
+        private static IList<Button> PageButtons(BaseSafetyPanel configuration) => Field<FlowLayoutPanel>(configuration, "pnlSelectionLayout").Controls.OfType<Button>().ToList();
+
+        private static Control Shown(BaseSafetyPanel configuration) => Field<FlowLayoutPanel>(configuration, "pnlContents").Controls.Cast<Control>().Single();
+
+        private static SketchviewUserControl Row(Control page, string code) => ((SketchViewCommonPanel)page).SketchviewControls.Single(r => r.LinkedParameterName == code);
+
+        private static T Field<T>(object owner, string name) => (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+
+        private static void Invoke(object owner, string handler) => Click(null, owner, handler);
+
+        private static void Click(object sender, object owner, string handler) =>
+            owner.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).Invoke(owner, new[] { sender, EventArgs.Empty });
+    }
+}
