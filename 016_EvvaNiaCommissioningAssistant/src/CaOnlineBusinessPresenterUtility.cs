@@ -8,11 +8,9 @@ using ParametersManager.Valorizations.Configurations;
 using ParametersManager.Valorizations.Parameters;
 using ParametersManager.Valorizations.Attributes;
 using ParametersManager.Valorizations.Attributes.Enum;
-using ParametersManager.Valorizations.Functions;
 using ParametersManager.Valorizations.Groups;
 using ScopeCommon;
 using ScopeGUI;
-using SystemDevice.Device.Brick;
 
 namespace EvvaNia.CommissioningAssistant
 {

@@ -1,11 +1,7 @@
-using QuaveVo.CommissioningAssistant.Common.CaReferenceSelection;
 using QuaveVo.CommissioningAssistant;
 using QuaveVo.CommissioningAssistant.Dialog;
-using QuaveVo.CommissioningAssistant.Common;
-using QuaveVo.Common;
 using ParametersManager.Valorizations.Model;
 using EvvaNia.Properties;
-using QuaveVo.CommissioningAssistant.ConnectOnline;
 using Newtonsoft.Json;
 
 namespace EvvaNia.CommissioningAssistant

@@ -1492,6 +1492,8 @@ namespace KalaMVDtmKernelPanels.TopologyPanel
                 {
                     currencyManager.Refresh();
                     currencyManager.Position = list.IndexOf(value);
+                    // Mono's ComboBox drops its selection when its bound list is refreshed; it is given the position back.
+                    comboBox.SelectedIndex = currencyManager.Position;
                 }
             }
         }
@@ -1523,10 +1525,26 @@ namespace KalaMVDtmKernelPanels.TopologyPanel
         }
 
 
+        private bool updatingOptionBoardSlots = false;
+
         private void OnOptionBoardComboBoxSelectedIndexChanged(object sender, EventArgs e)
         {
-            UpdateOptionBoardSlotList(comboBoxOptionBoard2);
-            UpdateOptionBoardSlotList(comboBoxOptionBoard1);
+            // Mono's ComboBox raises SelectedIndexChanged again when UpdateOptionBoardSlotList refreshes its bound
+            // list (.NET's does not), so the slot lists are not rebuilt from within their own rebuild.
+            if (updatingOptionBoardSlots)
+            {
+                return;
+            }
+            updatingOptionBoardSlots = true;
+            try
+            {
+                UpdateOptionBoardSlotList(comboBoxOptionBoard2);
+                UpdateOptionBoardSlotList(comboBoxOptionBoard1);
+            }
+            finally
+            {
+                updatingOptionBoardSlots = false;
+            }
             ValidateOptionModules();
         }
 
@@ -1595,6 +1613,7 @@ namespace KalaMVDtmKernelPanels.TopologyPanel
                         // The earlier module is kept if it is still offered. Otherwise the slot
                         // falls back to None.
                         currencyManager.Position = (slotAlist.Contains(val) ? slotAlist.IndexOf(val) : slotAlist.IndexOf(None));
+                        comboBoxOptionBoard1.SelectedIndex = currencyManager.Position;
                     }
                     break;
 
@@ -1655,6 +1674,7 @@ namespace KalaMVDtmKernelPanels.TopologyPanel
                         if (isValidReference)
                         {
                             currencyManager1.Position = slotBlist.IndexOf(text);
+                            comboBoxOptionBoard2.SelectedIndex = currencyManager1.Position;
                         }
                      }
                     break;

@@ -89,25 +89,22 @@ namespace EtherNet
         }
 
         /// <summary>
-        /// Reads the section's block from the file buffer at the section's offset.
+        /// Reads the section's block from the file buffer at the section's offset. A file shorter
+        /// than the layout (drive-less degraded mode) gives only the bytes it holds.
         /// </summary>
         /// <param name="uploadedData">uploadedData</param>
         public virtual void DecodeData(ref byte[] uploadedData)
         {
-            Array.Copy(uploadedData, this.Offset, this.data, 0, this.DataSize);
+            Array.Copy(uploadedData, this.Offset, this.data, 0, Math.Max(0, Math.Min(this.DataSize, uploadedData.Length - this.Offset)));
         }
 
         /// <summary>
-        /// Tells whether the section's block of the file can be decoded.
+        /// Tells what decoding the section's block of the file would change.
         /// </summary>
         /// <param name="uploadedData">uploadedData</param>
-        /// <returns>valid when the block lies within the file</returns>
+        /// <returns>valid</returns>
         public virtual TypeOfDatasetChange ValidateDecodeData(ref byte[] uploadedData)
         {
-            if (uploadedData == null || uploadedData.Length < this.Offset + this.DataSize)
-            {
-                return TypeOfDatasetChange.invalid;
-            }
             return TypeOfDatasetChange.valid;
         }
 

@@ -59,7 +59,11 @@ namespace EtherNet.EtherNet
         public override TypeOfDatasetChange ValidateDecodeData(ref byte[] uploadedData)
         {
             TypeOfDatasetChange read = base.ValidateDecodeData(ref uploadedData);
-            if (read == TypeOfDatasetChange.valid)
+            if (uploadedData.Length < this.DataSize)
+            {
+                read = TypeOfDatasetChange.invalid;
+            }
+            else
             {
                 byte[] fileData = new byte[uploadedData.Length - this.DataSize];
                 Array.Copy(uploadedData, this.DataSize, fileData, 0, fileData.Length);

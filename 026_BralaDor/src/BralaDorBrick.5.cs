@@ -41,9 +41,8 @@ namespace BralaDor
                 // other layout, or a missing file, leaves it false.
                 bool isFactoryStarted = false;
                 string dllPath = Assembly.GetExecutingAssembly().Location;
-                // The directory is cut at the last backslash, so this path handling assumes
-                // Windows-style separators.
-                int indexLastDir = dllPath.LastIndexOf('\\');
+                // The directory is cut at the last directory separator.
+                int indexLastDir = dllPath.LastIndexOf(Path.DirectorySeparatorChar);
                 string factoryStartedLogFile = Path.Combine(dllPath.Substring(0, indexLastDir), "FullProdctCheck.txt");
                 if (File.Exists(factoryStartedLogFile))
                 {

@@ -38,8 +38,14 @@ namespace Frame
                 device.DropDownItems.Add(function.GetAttribute("title"), null, (s, e) => Run(function));
             }
             menu.Items.Add(device);
+            var project = new ToolStripMenuItem("Project");
+            project.DropDownItems.Add("Save project...", null, (s, e) => SaveProject());
+            project.DropDownItems.Add("Open project...", null, (s, e) => OpenProject());
+            project.DropDownItems.Add("Close project", null, (s, e) => Act("Close project", kernel.CloseProject));
+            menu.Items.Add(project);
 
             statusStrip.Items.Add(status);
+            foreach (string error in kernel.ServicesManager.NotifiedErrors) Log(error);
             kernel.ServicesManager.ErrorNotified += (level, message) => Log(level + ": " + message);
             kernel.ServicesManager.EventNotified += (name, content) => status.Text = name;
 
@@ -90,6 +96,35 @@ namespace Frame
         {
             if (result is object[] values) return string.Join(", ", Array.ConvertAll(values, v => Convert.ToString(v)));
             return Convert.ToString(result);
+        }
+
+        private void SaveProject()
+        {
+            using (var dialog = new SaveFileDialog { Filter = "Project (*.xml)|*.xml" })
+            {
+                if (dialog.ShowDialog(this) == DialogResult.OK) Act("Save project", () => kernel.SaveProject(dialog.FileName));
+            }
+        }
+
+        private void OpenProject()
+        {
+            using (var dialog = new OpenFileDialog { Filter = "Project (*.xml)|*.xml" })
+            {
+                if (dialog.ShowDialog(this) == DialogResult.OK) Act("Open project", () => kernel.OpenProject(dialog.FileName));
+            }
+        }
+
+        private void Act(string title, Action action)
+        {
+            try
+            {
+                action();
+                Log(title + ": done");
+            }
+            catch (Exception ex)
+            {
+                Log(title + " failed: " + ex.GetBaseException().Message);
+            }
         }
 
         private void Log(string line) => log.AppendText(line + Environment.NewLine);

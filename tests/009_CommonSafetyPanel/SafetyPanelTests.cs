@@ -96,10 +96,10 @@ namespace Tests.CommonSafetyPanelTests
             Assert.Equal("CRC1KeyinValidationAndCRC2Mismatch", Module.Status.ToString());
 
             string wrong = ((Convert.ToUInt16(crc, 16) + 1) & 0xFFFF).ToString("X4");
-            Assert.False((bool)kernel.ServicesManager.ExecuteInternalService("SafetyModule.KeyInCrc", wrong));
+            Assert.False((bool)kernel.ServicesManager.ExecuteInternalService("SafetyModule.KeyInCrc", wrong)[0]);
             Assert.Equal("CRC1KeyinValidationAndCRC2Mismatch", Module.Status.ToString());
 
-            Assert.True((bool)kernel.ServicesManager.ExecuteInternalService("SafetyModule.KeyInCrc", crc));
+            Assert.True((bool)kernel.ServicesManager.ExecuteInternalService("SafetyModule.KeyInCrc", crc)[0]);
             Assert.Equal("SafetyConfigurationValidationSuccess", Module.Status.ToString());
             Assert.Equal("SafetyTransferApproved", Field<Label>(configuration, "lblTransferWarning").Text);
         }

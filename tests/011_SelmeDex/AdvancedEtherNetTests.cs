@@ -59,6 +59,7 @@ namespace Tests.SelmeDexTests
             Assert.False(model.SetFileContent("EthernetEmb", "V1", MakeFile(2991), string.Empty, "ImportOptionFile"));
             EncoderModels.EnvironmentAttribute(kernel, "CFG#States|CFG#AdditionnalStates|CFG#CommunicationMode|PRM#DowngradedMode|ATB#value").ChangeFrom(this, "DRIVE_LESS");
             Assert.False(model.SetFileContent("EthernetEmb", "V1", MakeFile(3046), string.Empty, "ImportOptionFile"));
+            Assert.True(model.SetFileContent("EthernetEmb", "V1", MakeFile(2991), string.Empty, "ImportOptionFile"));
 
             // CRC: a byte changed after the header no longer matches the header's CRC.
             byte[] corrupted = MakeFile(2992);

@@ -83,5 +83,130 @@ namespace Tests.KalaMVDriveFunctionServicesTests
                 File.Delete(path);
             }
         }
+
+        /// <summary>Runs the fault-parameter function, the user acting on its dialog once it is shown.</summary>
+        private static object[] ConfigureFaultParameters(Kernel kernel, Action<Form> user)
+        {
+            FunctionsManagerBrick.DialogBoxShowing += user;
+            try
+            {
+                return Run(kernel, "ConfigureFaultParameterService");
+            }
+            finally
+            {
+                FunctionsManagerBrick.DialogBoxShowing -= user;
+            }
+        }
+
+        [Fact]
+        public void OpenTheFaultParameterDialogAndKeepTheChoice()
+        {
+            Kernel kernel = Start.Kernel();
+            IModel model = kernel.ElementsProvider.GetElement<IParametersManagerPort>(DevicePm).GetModel("DeviceParameters");
+            IGroup configured = model.GetGroup("DiagnosticCurrentFaultParameters");
+            List<string> offered = null;
+            Action<Form> choose = form => form.Shown += (s, e) =>
+            {
+                var tree = (TreeView)form.Controls.Find("tree", true)[0];
+                IEnumerable<TreeNode> parameters = tree.Nodes.Cast<TreeNode>().SelectMany(g => g.Nodes.Cast<TreeNode>());
+                offered = parameters.Where(p => p.Checked).Select(p => (string)p.Tag).ToList();
+                foreach (TreeNode parameter in parameters) parameter.Checked = parameter.Text == "LFT : Last fault" || parameter.Text == "RFR : Motor frequency";
+                ((Button)form.Controls.Find("ok", true)[0]).PerformClick();
+            };
+            Assert.Equal(new object[] { true }, ConfigureFaultParameters(kernel, choose));
+            Assert.Equal(new[] { "HSP", "LSP", "RFR" }, offered);
+            Assert.Equal(new[] { "RFR", "LFT" }, configured.GetParameters().Select(p => p.Id));
+        }
+
+        [Fact]
+        public void ACancelledFaultParameterDialogKeepsTheConfiguredParameters()
+        {
+            Kernel kernel = Start.Kernel();
+            IGroup configured = kernel.ElementsProvider.GetElement<IParametersManagerPort>(DevicePm).GetModel("DeviceParameters").GetGroup("DiagnosticCurrentFaultParameters");
+            configured.AddParameter(kernel.ElementsProvider.GetElement<IParametersManagerPort>(DevicePm).GetModel("DeviceParameters").GetConfiguration("RAM").GetParameter("ULN"));
+            List<string> offered = null;
+            Action<Form> cancel = form => form.Shown += (s, e) =>
+            {
+                var tree = (TreeView)form.Controls.Find("tree", true)[0];
+                offered = tree.Nodes.Cast<TreeNode>().SelectMany(g => g.Nodes.Cast<TreeNode>()).Where(p => p.Checked).Select(p => (string)p.Tag).ToList();
+                foreach (TreeNode group in tree.Nodes) group.Checked = true;
+                ((Button)form.Controls.Find("cancel", true)[0]).PerformClick();
+            };
+            Assert.Equal(new object[] { true }, ConfigureFaultParameters(kernel, cancel));
+            Assert.Equal(new[] { "ULN" }, offered);
+            Assert.Equal(new[] { "ULN" }, configured.GetParameters().Select(p => p.Id));
+        }
+
+        private static TabsPanel Tabs(Kernel kernel)
+        {
+            var tabs = new TabsPanel(kernel);
+            var document = new XmlDocument();
+            foreach (string id in new[] { "TopologyTabPage", "CommissionTab", "ServicesTabPage" })
+            {
+                XmlElement panel = document.CreateElement("Panel");
+                panel.SetAttribute("id", id);
+                panel.SetAttribute("title", id);
+                panel.SetAttribute("type", typeof(Panel).AssemblyQualifiedName);
+                kernel.Panels.Add(panel);
+                Assert.True(tabs.Handle(new AddTabPageAttribute { OwnerID = "DEV#Drive", TabPageID = id, PanelID = id, TabOrder = 9, Visible = true }));
+            }
+            return tabs;
+        }
+
+        [Fact]
+        public void TabsFollowThePasswordLevel()
+        {
+            Kernel kernel = Start.Kernel();
+            TabsPanel tabs = Tabs(kernel);
+            var functions = kernel.ElementsProvider.GetElement<FunctionsManagerBrick>("KALAMV#FunctionModule#FunctionModule.DD.UserFunctions");
+
+            Set(kernel, EnvironmentPm, PasswordLevel, "MvCustomerExpert");
+            Run(kernel, "DiagnosticServices");
+            Assert.Equal(new[] { "TopologyTabPage" }, tabs.VisiblePageIds);
+            Assert.False(functions.functionsProvider.IsFunctionEnabled("EditTopologyDialog"));
+            Assert.Equal("True", Get(kernel, EnvironmentPm, "MDL#Environment|CFG#States|CFG#ApplicativeStates|ATB#AllowModification"));
+            Assert.Equal("False", Get(kernel, EnvironmentPm, "MDL#Environment|CFG#ApplicativeStates|ATB#IsStandardUser"));
+            Assert.Equal("Yes", Get(kernel, TopologyPm, "MDL#Topology|CFG#System_Temp|CFG#Drive_Temp|CFG#Commissioning_Temp|PRM#Commissioning_Identification|ATB#Commissioning_CommissioningModuleLoaded"));
+
+            Set(kernel, EnvironmentPm, PasswordLevel, "MvCommissioningExpert");
+            Run(kernel, "DiagnosticServices");
+            Assert.Equal(new[] { "TopologyTabPage", "CommissionTab", "ServicesTabPage" }, tabs.VisiblePageIds);
+            Assert.Equal("TopologyTabPage", tabs.SelectedPageId);
+            Assert.True(functions.functionsProvider.IsFunctionEnabled("EditTopologyDialog"));
+
+            Set(kernel, EnvironmentPm, PasswordLevel, "None");
+            Run(kernel, "DiagnosticServices");
+            Assert.Equal(new[] { "TopologyTabPage", "ServicesTabPage" }, tabs.VisiblePageIds);
+            Assert.Equal("ServicesTabPage", tabs.SelectedPageId);
+        }
+
+        [Fact]
+        public void TopologyEditingStaysClosedOnlineAndRecoveryModeDisablesTheDeviceMenu()
+        {
+            Kernel kernel = Start.Kernel();
+            Tabs(kernel);
+            var functions = kernel.ElementsProvider.GetElement<FunctionsManagerBrick>("KALAMV#FunctionModule#FunctionModule.DD.UserFunctions");
+            functions.DisableFunctions("EditTopologyDialog");
+            Set(kernel, EnvironmentPm, "MDL#Environment|CFG#States|CFG#ApplicativeStates|PRM#Synchronized|ATB#value", "YES");
+            Set(kernel, EnvironmentPm, "MDL#Environment|CFG#ApplicativeStates|ATB#DeviceRecoveryMode", "true");
+            Set(kernel, EnvironmentPm, PasswordLevel, "MvCommissioningExpert");
+
+            Run(kernel, "DiagnosticServices");
+            Assert.False(functions.functionsProvider.IsFunctionEnabled("EditTopologyDialog"));
+            Assert.False(functions.functionsProvider.IsFunctionEnabled("PrmFileTransferService"));
+            Assert.False(functions.functionsProvider.IsFunctionEnabled("FirmwareUpdateService"));
+        }
+
+        [Fact]
+        public void TheRelayListFollowsTheOptionBoards()
+        {
+            Kernel kernel = Start.Kernel();
+            BusinessPresenter presenter = BusinessPresenter.Find(kernel, "MultiConfigurationSettingPanel");
+            List<string> Relays() => (List<string>)((GetInfoRsp)presenter.TreatCurrentRequest(new GetInfoRqst("MultiConfigurationSettingPanel") { InfoId = "RelayList" })).Value;
+            Assert.Equal(new[] { "R1", "R2", "R3", "R4", "R5", "R6", "DO1" }, Relays());
+
+            Set(kernel, TopologyPm, "MDL#Topology|CFG#System_Current|CFG#Drive_Current|PRM#Drive_Identification|ATB#Drive_O2CT", "133");
+            Assert.Equal(new[] { "R1", "R2", "R3", "R4", "R5", "R6", "DO1", "DO11", "DO12" }, Relays());
+        }
     }
 }

@@ -75,7 +75,7 @@ namespace BelneFen.CommissioningAssistant
 
                 // The result of enabling IN01 is handed to SetIr321Handler; the test only proceeds
                 // when that chain reports true.
-                bool b = new SetIr321Handler(kernel).HandleRequest(new EnableIn01PowerCellHandler(kernel).HandleRequest(isCommissioningParam: true));
+                bool b = new SetIr321Handler(kernel).HandleRequest(new EnableIn01PowerCellHandler(kernel).HandleRequest(isPreviousRequestHandled: true));
                 var responseArg = new object[] { "RES1" };
                 if (b && m_ReadParamsFromDriveHandler.ReadDriveParameters(responseArg))
                 {
@@ -125,7 +125,7 @@ namespace BelneFen.CommissioningAssistant
                     }
 
                     //Put back the value of RES1 as a default state.
-                    new DisableIn01PowerCellHandler(kernel).HandleRequest(isCommissioningParam: true);
+                    new DisableIn01PowerCellHandler(kernel).HandleRequest(isPreviousRequestHandled: true);
                 }
             }
             else

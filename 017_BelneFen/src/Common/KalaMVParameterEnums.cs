@@ -919,5 +919,7 @@ namespace BelneFen.Common
         Success = 0,
         TimeOut =1,
         NeedReConnect = 2,
+        OK = Success,
+        Ok = Success,
     }
 }

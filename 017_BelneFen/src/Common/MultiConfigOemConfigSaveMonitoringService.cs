@@ -3,15 +3,11 @@ using ArchitectureLayer.Services;
 using DD.SysDev.Architecture;
 using DriveTransportServices.DriveTransportTypes;
 using BelneFen.Common.PrmDestinations;
-using BelneFen.Common.PrmDestinations.Destinations;
-using BelneFen.Common.PrmDestinations.Destinations.Commands;
-using BelneFen.Common.PrmDestinations.Destinations.Registers;
 using ParametersManager.Architecture;
 using ParametersManager.Valorizations.Attributes;
 using ParametersManager.Valorizations.Configurations;
 using ParametersManager.Valorizations.Model;
 using ParametersManager.Valorizations.Parameters;
-using ProtocolsManager.Services.Protocols;
 using CommonParameterTemplates;
 
 

@@ -1,7 +1,6 @@
 using ArchitectureLayer.Services;
 using DD.SysDev.Architecture;
 using DD.SysDev.System;
-using DriveClientInterfaces;
 using BelneFen.Common;
 using BelneFen.Properties;
 using ParametersManager.Architecture;

@@ -2,9 +2,6 @@ using System;
 using System.Diagnostics;
 using ArchitectureLayer.Services;
 using DriveTransportServices.DriveTransportTypes;
-using BelneFen.CommonApplicationName;
-using BelneFen.CommonAppServices.Services;
-using JalnorelMVProtocolServices.JalnorelMVDrvTransporttypes;
 namespace BelneFen.Common
 {
     /// <summary>

@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using ArchitectureLayer.Services;
 using DriveTransportServices.DriveTransportTypes;
-using BelneFen.CommonApplicationName;
-using BelneFen.CommonAppServices.Services;
-using JalnorelMVProtocolServices.JalnorelMVDrvTransporttypes;
 using ParametersManager.Valorizations.Parameters;
 
 namespace BelneFen.Common

@@ -6,7 +6,6 @@ using DD.SysDev.Architecture;
 using DD.ProtMgr.Architecture;
 using ParametersManager.Valorizations;
 using ParametersManager.Valorizations.Attributes;
-using ParametersManager.Valorizations.Events;
 using ParametersManager.Valorizations.Parameters;
 using ParametersManager.Valorizations.Configurations;
 using ParametersManager.Valorizations.Groups;

@@ -9,7 +9,6 @@ using DD.ProtMgr.Architecture;
 using DD.SysDev.Architecture;
 using FMP.FileTransfert;
 using ParametersManager.Architecture;
-using ParametersManager.Valorizations.Events;
 using ParametersManager.Valorizations.Attributes;
 using ParametersManager.Valorizations;
 using ParametersManager.Valorizations.Parameters;

@@ -6,7 +6,7 @@ namespace BelneFen.EtherDiagnostic
     /// <summary>
     /// Description of EthernetDiagnosticsServiceLauncher.
     /// </summary>
-    public class EthernetDiagnosticsServiceLauncher : IN.SynchronousService, IN.IAsynchronousServiceLauncher
+    public class EthernetDiagnosticsServiceLauncher : IN.SynchronousService, IAsynchronousServiceLauncher
     {
         private const string ServiceId = "EthernetDiagnosticsServiceLauncher";
         /// <summary>

@@ -1,22 +1,17 @@
 using ArchitectureLayer.Architecture;
 using ArchitectureLayer.Architecture.Attributes;
 using ArchitectureLayer.Services;
-using DD.CommonFrameExtension.Extensibility.ToolSets;
 using DD.ProtMgr.Architecture;
-using DD.ProtMgr.Protocols;
 using DD.SysDev.Architecture;
 using DD.SysDev.Device;
 using BelneFen.Common;
 using ParametersManager.Architecture;
-using ParametersManager.Technologies.LV1;
 using ParametersManager.Valorizations;
 using ParametersManager.Valorizations.Attributes;
 using ParametersManager.Valorizations.Configurations;
 using ParametersManager.Valorizations.Groups;
 using ParametersManager.Valorizations.Model;
 using ParametersManager.Valorizations.Parameters;
-using ParametersManager.Valorizations.ParamPart;
-using ParametersManager.Valorizations.ParamPart.Enumerator;
 using System;
 using System.Collections.Generic;
 

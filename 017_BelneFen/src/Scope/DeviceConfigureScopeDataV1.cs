@@ -1,10 +1,7 @@
 using ArchitectureLayer.Architecture;
-using ArchitectureLayer.Scope.ScopeInterface;
 using ArchitectureLayer.Services;
 using DD.ProtMgr.Architecture;
-using DD.ProtMgr.Tools;
 using DD.SysDev.Architecture;
-using DD.SysDev.Scope.Params;
 using Kernel = ArchitectureLayer.Architecture.Kernel;
 using DD.SysDev.Scope.ScopeInterface;
 

@@ -1,7 +1,6 @@
 using System;
 using GUILibraryInterfaces.Common;
 using GUILibraryInterfaces.DialogBox;
-using GUILibraryInterfaces.GUIElements;
 
 namespace BelneFen.Scope
 {

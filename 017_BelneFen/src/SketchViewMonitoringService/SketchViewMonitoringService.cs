@@ -7,9 +7,7 @@ using BelneFen.Common;
 using ParametersManager.Valorizations.Parameters;
 using ParametersManager.Architecture;
 using ParametersManager.Valorizations.Attributes;
-using ParametersManager.Valorizations.Datatypes;
 using ParametersManager.Valorizations.Groups;
-using ParametersManager.Valorizations.Tools;
 using ParametersManager.Tools;
 
 

@@ -438,8 +438,8 @@ namespace KalaMVDrivePanelPresenters.FirmwareUpdate
                     {
                         // FWST and FWER are read together in one request, so the reply's order is
                         // status then error.
-                        ushort reqFwStatus = 0xFFFB; //65499 FWST
-                        ushort reqFwError = 0xFFF6; //65494 FWER
+                        ushort reqFwStatus = 0xFFDB; //65499 FWST
+                        ushort reqFwError = 0xFFD6; //65494 FWER
                         object[] addressList = new object[] { reqFwStatus, reqFwError };
                         try
                         {

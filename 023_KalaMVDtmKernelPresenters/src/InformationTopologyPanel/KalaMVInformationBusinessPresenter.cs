@@ -8,10 +8,6 @@ using CommonParameterTemplates;
 using DD.FM.Architecture;
 using DD.SysDev.Architecture;
 using KernelInterfaces.Techno;
-using KernelInterfaces.Views;
-using KernelUIInterfaces;
-using KernelUIParameterInterfaces;
-using KernelUIParameterInterfaces.DisplayController;
 using ParametersManager.Architecture;
 using ParametersManager.Valorizations.Attributes;
 using BralaDor;
@@ -159,6 +155,25 @@ namespace KalaMVDtmKernelPresenters.InformationTopologyPanel
                 }
             }
             return response;
+        }
+
+        /// <summary>
+        /// Finds the system device, the drive's model and the environment model, links the panel's identifiers to the
+        /// topology and project values, and shows the active configuration.
+        /// </summary>
+        public override bool InitializePresenter(string panelId)
+        {
+            base.InitializePresenter(panelId);
+            systemDevice = kernel.ElementsProvider.GetElement<DeviceBrick>(kernel.DomainId + SYSTEM_DEVICE_PATH) as SystemDeviceBrick;
+            parametersManagerBrick = kernel.ElementsProvider.GetElement<BralaDorBrick>(kernel.DomainId + "#DEV#Drive#DeviceModule.CD.ParameterModel");
+            parametersManager = kernel.ElementsProvider.GetElement<ParametersManagerBrick>(kernel.DomainId + environmentPM);
+            deviceNameAttribute = parametersManager?.GetAttribute("MDL#Environment|CFG#ProjectInformation|ATB#DeviceName");
+            LinkInformationTopologyInterface(true);
+            if (systemDevice != null)
+            {
+                UpdateTheConfImageIcons(systemDevice);
+            }
+            return true;
         }
 
         /// <summary>

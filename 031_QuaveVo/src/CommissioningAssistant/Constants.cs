@@ -1,6 +1,6 @@
 using System;
 
-namespace QuaveVo.CommissioningAssistant
+namespace QuaveVo
 {
     /// <summary>
     /// All members are const, so their values are compiled into every caller; a changed value only

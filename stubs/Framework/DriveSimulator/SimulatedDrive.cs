@@ -1,4 +1,4 @@
-// Stand-in for the medium-voltage drive itself: parameters by address, objects by id, files by path, a session, command rights and a motor state changed by the commands written to it.
+// Stand-in for the medium-voltage drive itself: parameters by address, objects by id, files by path, a session, command rights, an autotune and a motor state changed by the commands written to it.
 using System;
 using System.Collections.Generic;
 using System.Globalization;

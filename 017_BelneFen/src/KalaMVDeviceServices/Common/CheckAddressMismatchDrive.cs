@@ -17,7 +17,6 @@ using Tools.Xml;
 
 using System.Xml;
 using ParametersManager.Architecture;
-using ParametersManager.Valorizations.Models;
 using System.Text;
 using System.Globalization;
 

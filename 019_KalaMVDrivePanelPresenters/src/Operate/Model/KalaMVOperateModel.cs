@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using ArchitectureLayer.Architecture;
 using CommonParameterTemplates;
+using DD.SysDev.Architecture;
 using KernelInterfaces.Techno;
 using Operate.Common;
 using ParametersManager.Architecture;
@@ -21,6 +22,8 @@ namespace Operate.Model
     public class KalaMVOperateModel : BusinessModel
     {
         private const string DeviceModuleElementId = "#DEV#Drive#DeviceModule.CD.ParameterModel";
+        private const string DeviceBrickElementId = "#DEV#Drive#DeviceModule.DD.Device";
+        private const string MonitoringServiceLauncher = "OperateMonitoringServiceLauncher";
         private const string GroupPath = "MDL#DeviceParameters|GRP#";
         private const string MonitoringCurrentGroup = "OperateMonitoringCurrentParameters";
         private const string ValueAttribute = "Value";
@@ -32,6 +35,8 @@ namespace Operate.Model
         private const string AppFunctionDisplay = "AppFunctionDisplay";
 
         private readonly IParametersManagerPort devicePm;
+        private readonly IDeviceBrick device;
+        private bool monitoring;
 
         /// <summary>
         /// Attributes linked to the screen: section, then parameter id, then its Value attribute.
@@ -42,6 +47,7 @@ namespace Operate.Model
         {
             IKernel kernel = presenter.Kernel;
             devicePm = kernel.ElementsProvider.GetElement(kernel.DomainId + DeviceModuleElementId) as IParametersManagerPort;
+            device = kernel.ElementsProvider.GetElement(kernel.DomainId + DeviceBrickElementId) as IDeviceBrick;
         }
 
         public List<ParamControlInfo> GetCurrentDriveSystemStateParameters() => GetCurrentParameters(DriveSystemState);
@@ -96,6 +102,7 @@ namespace Operate.Model
         /// </summary>
         private List<ParamControlInfo> GetCurrentParameters(string section)
         {
+            StartMonitoring();
             var result = new List<ParamControlInfo>();
             IGroup current = GetGroup("Operate" + section + "CurrentParameters");
             if (current != null)
@@ -144,6 +151,18 @@ namespace Operate.Model
             }
 
             return GetCurrentParameters(section);
+        }
+
+        /// <summary>
+        /// Has the device read the shown parameters from the drive (its operate monitoring), once, when the screen first shows values.
+        /// </summary>
+        private void StartMonitoring()
+        {
+            if (!monitoring && device != null && device.SynchronousServiceExists(MonitoringServiceLauncher))
+            {
+                monitoring = true;
+                device.ExecuteSynchronousDeviceService(MonitoringServiceLauncher);
+            }
         }
 
         private void Link(string section, IParameter parameter)

@@ -382,7 +382,7 @@ namespace KalaMVProtocolServices.Common
         /// Same read-and-apply as ReadDriveParameters. It also returns {success flag, list of the
         /// value attributes involved}, so the caller can inspect the updated values.
         /// </summary>
-        public object[] ReadParamFromDevice(IDeviceBrick deviceBrick, object[] parameterIds)
+        public object[] ReadParamFromDevice(IDeviceBrick deviceBrick, params object[] parameterIds)
         {
             bool flag = false;
             List<IAttribute> list2 = new List<IAttribute>();

@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using GUILibraryInterfaces.Common.PropertyModel;
 using GUILibraryInterfaces.DialogBox;
+using CommonDtmShared.CommonEnums;
 
 namespace CybeVik.Common.DialogBox
 {

@@ -96,6 +96,42 @@ namespace ArchitectureLayer.Architecture
             return ServicesManager.ExecuteInternalService(functionEntry.GetAttribute("service"), arguments);
         }
 
+        /// <summary>
+        /// Saves the project as the host does: each element with project data (IProjectData) writes its part,
+        /// &lt;Project&gt;&lt;Data id="elementId"&gt;..&lt;/Data&gt;&lt;/Project&gt;.
+        /// </summary>
+        public void SaveProject(string projectPath)
+        {
+            var project = new XmlDocument();
+            XmlElement root = project.CreateElement("Project");
+            project.AppendChild(root);
+            foreach (IProjectData element in ElementsProvider.GetElements<IProjectData>())
+            {
+                root.AppendChild(element.SaveData(project));
+            }
+            project.Save(projectPath);
+        }
+
+        /// <summary>Opens a saved project as the host does: each &lt;Data id=".."&gt; goes to the element of that id.</summary>
+        public void OpenProject(string projectPath)
+        {
+            var project = new XmlDocument();
+            project.Load(projectPath);
+            foreach (XmlElement data in project.DocumentElement.SelectNodes("Data"))
+            {
+                (ElementsProvider.GetElement(data.GetAttribute("id")) as IProjectData)?.LoadData(data);
+            }
+        }
+
+        /// <summary>Closes the project as the host does: every element with project data is released.</summary>
+        public void CloseProject()
+        {
+            foreach (IProjectData element in ElementsProvider.GetElements<IProjectData>())
+            {
+                element.Release();
+            }
+        }
+
         public static Type FindType(string typeName)
         {
             Type type = Type.GetType(typeName, false);

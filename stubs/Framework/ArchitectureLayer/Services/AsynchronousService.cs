@@ -31,6 +31,9 @@ namespace ArchitectureLayer.Services
         /// <summary>True once a stop was asked for the current run.</summary>
         protected bool StopRequested => stopRequested;
 
+        /// <summary>Whether a stop was asked for the current run (the framework's method of StopRequested).</summary>
+        protected bool StopRequired() => stopRequested;
+
         /// <summary>Starts the service when BeforeRun allows it; the launcher (may be null) is told when it has finished.</summary>
         public bool Start(IAsynchronousServiceLauncher launcher, params object[] arguments)
         {

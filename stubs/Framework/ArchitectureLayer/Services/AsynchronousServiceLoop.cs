@@ -26,6 +26,12 @@ namespace ArchitectureLayer.Services
             }
         }
 
+        /// <summary>Sets the pause between two steps, in milliseconds.</summary>
+        protected void ChangeWaitTime(int waitTime)
+        {
+            StepPeriod = waitTime;
+        }
+
         protected abstract void DoOneStep();
     }
 }

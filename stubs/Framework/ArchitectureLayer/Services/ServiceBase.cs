@@ -8,9 +8,13 @@ namespace ArchitectureLayer.Services
         /// <summary>The kernel of the owner.</summary>
         protected IKernel kernel;
 
+        /// <summary>The service's id, as a field its subclasses may set.</summary>
+        protected string id;
+
         protected ServiceBase(string serviceId, IArchitectureElement serviceOwner)
         {
             Id = serviceId;
+            id = serviceId;
             ServiceOwner = serviceOwner;
             kernel = serviceOwner?.Kernel;
             (serviceOwner as IServiceOwner)?.RegisterService(this);

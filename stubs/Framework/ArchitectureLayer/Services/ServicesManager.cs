@@ -31,7 +31,25 @@ namespace ArchitectureLayer.Services
             return result == null ? null : result as object[] ?? new[] { result };
         }
 
-        public void NotifyError(ErrorLevel level, string message) => ErrorNotified?.Invoke(level, message);
+        /// <summary>The errors notified so far ("level: text"), those raised while the module loaded included.</summary>
+        /// <summary>Executes an owner's service (a device's service by its id) with its arguments; a service the owner doesn't hold is looked up by its id.</summary>
+        public object[] ExecuteInternalService(string serviceId, IServiceOwner owner, object[] arguments)
+        {
+            var device = owner as DD.SysDev.Architecture.IDeviceBrick;
+            if (device != null && device.SynchronousServiceExists(serviceId))
+            {
+                return device.ExecuteSynchronousDeviceService(serviceId, arguments);
+            }
+            return ExecuteInternalService(serviceId, arguments);
+        }
+
+        public IList<string> NotifiedErrors { get; } = new List<string>();
+
+        public void NotifyError(ErrorLevel level, string message)
+        {
+            NotifiedErrors.Add(level + ": " + message);
+            ErrorNotified?.Invoke(level, message);
+        }
 
         public void NotifyEvent(string eventName, string content) => EventNotified?.Invoke(eventName, content);
 

@@ -19,6 +19,12 @@ namespace ArchitectureLayer.Services
             return DoExecute(arguments);
         }
 
+        /// <summary>Runs the service once its BeforeExecute has already been run (by an Init of its device).</summary>
+        public object[] ExecutePrepared(params object[] arguments)
+        {
+            return DoExecute(arguments);
+        }
+
         public virtual bool BeforeExecute()
         {
             return true;

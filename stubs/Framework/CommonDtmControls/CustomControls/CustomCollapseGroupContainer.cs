@@ -16,6 +16,20 @@ namespace CommonDtmControls.CustomControls
             title.Click += (s, e) => Collapse = !Collapse;
         }
 
+        /// <summary>Lays the band and the content out once created (a container added to a window already shown is laid out here).</summary>
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            PerformLayout();
+        }
+
+        /// <summary>Keeps the title band docked first, so that a control filling the rest starts under it.</summary>
+        protected override void OnControlAdded(ControlEventArgs e)
+        {
+            base.OnControlAdded(e);
+            if (e.Control != title) title.SendToBack();
+        }
+
         public string LabelText { get => title.Text; set => title.Text = value; }
         public Color LabelTextBackColor { get => title.BackColor; set => title.BackColor = value; }
         public Color LabelTextForeColor { get => title.ForeColor; set => title.ForeColor = value; }

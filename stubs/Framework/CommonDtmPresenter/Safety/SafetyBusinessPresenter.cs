@@ -20,12 +20,21 @@ namespace CommonDtmPresenter.Safety
 {
     public class SafetyBusinessPresenter : BusinessPresenter
     {
+        private bool linked;
+
         public SafetyModule Module { get; private set; }
 
         public override void Attach(IKernel kernel, string id, XmlElement description)
         {
             base.Attach(kernel, id, description);
             Module = kernel.ElementsProvider.GetElement<SafetyModule>(description.GetAttribute("module"));
+        }
+
+        /// <summary>Once its panel is open, the module's events go to it (a panel reads the module's state when it opens).</summary>
+        protected override void OnPanelLinked()
+        {
+            if (linked) return;
+            linked = true;
             Module.Notified += (infoId, value) => NotifyHMIEventOccured(new EventInfo(panelId) { InfoId = infoId, Value = value });
         }
 

@@ -4,6 +4,15 @@ namespace DD.FM
     public enum MsgStyle
     {
         Information,
-        YesNo
+        YesNo,
+        Ok,
+        OkRetry,
+        Modal,
+        FullScreenWithBorder,
+        Black,
+        OK = Ok,
+        btnOK = Ok,
+        btnYesNo = YesNo,
+        YES = Ok
     }
 }

@@ -10,6 +10,8 @@ namespace DriveTransportServices.DriveTransportTypes
         READ_WRITE_OK = SUCCESS,
         cRdWrParamSuccess = SUCCESS,
         /// <summary>The drive holds nothing at the address or refuses the value.</summary>
-        READ_WRITE_ERROR = 1
+        READ_WRITE_ERROR = 1,
+        /// <summary>Request id of a write of the initial IP settings by the PC (in RAM).</summary>
+        RPW_RAM_MIO_DATA_PC_INITIAL_IP = 2
     }
 }

@@ -47,6 +47,14 @@ namespace GUIDeviceLibrary.SketchView
             }
         }
 
+        /// <summary>Reports the current value of every linked attribute under its id, as a change does.</summary>
+        public void NotifyAll()
+        {
+            List<KeyValuePair<string, Tuple<IAttribute, IAttributeValueChangedHandler>>> current;
+            lock (links) current = new List<KeyValuePair<string, Tuple<IAttribute, IAttributeValueChangedHandler>>>(links);
+            foreach (var link in current) link.Value.Item2(this, link.Value.Item1);
+        }
+
         public void UnRegisterAllLinks()
         {
             lock (links)

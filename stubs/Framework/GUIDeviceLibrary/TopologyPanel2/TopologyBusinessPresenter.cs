@@ -1,8 +1,10 @@
 // Stand-in for the framework's business presenter of a topology panel: answers the panel's GetInfo/SetInfo requests by InfoId
 // (through GetInfoIdValue/SetInfoIdValue), knows the system device and whether the topology is being created or modified, and
 // applies the topology the panel validated (action "ValidateTopology").
+using System;
 using System.Xml;
 using ArchitectureLayer.Architecture;
+using ArchitectureLayer.Services;
 using DD.SysDev.Architecture;
 using KernelInterfaces.Techno;
 using UIMessagesLibrary.UISpecificMessages;
@@ -69,9 +71,21 @@ namespace GUIDeviceLibrary.TopologyPanel2
             {
                 return false;
             }
-            device.ApplyTopology(CreationMode);
-            CreationMode = false;
-            return true;
+            try
+            {
+                device.ApplyTopology(CreationMode);
+                return true;
+            }
+            catch (Exception ex)
+            {
+                // As the host does with a brick's failure: the error goes to the log, the dialog stays validated.
+                kernel.ServicesManager.NotifyError(ErrorLevel.Error, "Topology applied with an error: " + ex.Message);
+                return false;
+            }
+            finally
+            {
+                CreationMode = false;
+            }
         }
 
         /// <summary>Answers a GetInfo request; the base knows whether the topology is being created.</summary>

@@ -39,6 +39,22 @@ namespace GUILibraryInterfaces.BaseClassContainer
             }
         }
 
+        /// <summary>
+        /// Lays the panel's controls out once it is created: a panel added to a window already shown (a sub-panel, a page
+        /// of a panel) is otherwise left with the layout its designer code suspended, under Mono.
+        /// </summary>
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            LayoutTree(this);
+        }
+
+        private static void LayoutTree(Control control)
+        {
+            control.PerformLayout();
+            foreach (Control child in control.Controls) LayoutTree(child);
+        }
+
         public virtual HMIPresenter CreateHMIPresenter(string id) => hmiPresenter;
 
         public virtual HMIPresenter GetHMIPresenter(string id) => hmiPresenter;

@@ -7,6 +7,7 @@ namespace KernelInterfaces.Architecture
         Expert,
         Direct,
         DtmModeOnline,
-        Standalone
+        Standalone,
+        OFFLINE
     }
 }

@@ -27,6 +27,7 @@ namespace KernelInterfaces.Techno
                 UiEventMessage[][] pending = pendingEvents.ToArray();
                 pendingEvents.Clear();
                 foreach (UiEventMessage[] events in pending) value?.Invoke(events);
+                OnPanelLinked();
             }
             remove
             {
@@ -63,6 +64,11 @@ namespace KernelInterfaces.Techno
         }
 
         public virtual bool ReleasePresenter() => true;
+
+        /// <summary>Called when a panel's HMI presenter starts listening to this presenter (the panel is opened).</summary>
+        protected virtual void OnPanelLinked()
+        {
+        }
 
         public virtual UiResponseMessage TreatCurrentRequest(UiRequestMessage request) => null;
 

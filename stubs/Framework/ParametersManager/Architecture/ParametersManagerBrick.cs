@@ -123,7 +123,7 @@ namespace ParametersManager.Architecture
         /// <summary>
         /// A model described in several files (each part shipping the entries it uses) is built from all of them: the
         /// descriptions of one model id, one a file (a file loaded again replaces its own), merged by configuration id
-        /// (and a parameter described in several files gets the attributes of each).
+        /// (and a parameter or an attribute described in several files gets the attributes or properties of each).
         /// </summary>
         private XmlElement Described(string file, XmlElement description)
         {
@@ -156,8 +156,13 @@ namespace ParametersManager.Architecture
                 {
                     into.AppendChild(into.OwnerDocument.ImportNode(child, true));
                 }
-                else if (child.Name == "Configuration" || child.Name == "Group" || child.Name == "Parameter")
+                else if (child.Name == "Configuration" || child.Name == "Group" || child.Name == "Parameter" || child.Name == "Attribute")
                 {
+                    // What the first description leaves unsaid (a parameter's template, unit, labels) comes from the others.
+                    foreach (XmlAttribute attribute in child.Attributes)
+                    {
+                        if (!same.HasAttribute(attribute.Name)) same.SetAttribute(attribute.Name, attribute.Value);
+                    }
                     Merge(same, child);
                 }
             }

@@ -45,6 +45,16 @@ namespace ParametersManager.Valorizations
                 {
                     return null;
                 }
+                if (step.Key.Length == 0 && step.Value.Length == 0)
+                {
+                    // A path may end with '|' ("...|PRM#Drive_Identification|"): the empty step names nothing more.
+                    continue;
+                }
+                if (step.Key.Length == 0 && step.Value.Length == 0)
+                {
+                    // A path ending in '|' ("..|PRM#Drive_Identification|") names the element before it.
+                    continue;
+                }
                 current = current.GetChild(step.Key + "#" + step.Value);
             }
             return current;

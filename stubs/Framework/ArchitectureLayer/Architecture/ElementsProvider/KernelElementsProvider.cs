@@ -23,9 +23,9 @@ namespace ArchitectureLayer.Architecture.ElementsProvider
 
         public bool ContainsElement(string id) => id != null && elements.ContainsKey(id);
 
-        public object GetElement(string id) => id != null && elements.TryGetValue(id, out var e) ? e : null;
+        public object GetElement(string path) => path != null && elements.TryGetValue(path, out var e) ? e : null;
 
-        public T GetElement<T>(string id) where T : class => GetElement(id) as T;
+        public T GetElement<T>(string path) where T : class => GetElement(path) as T;
 
         public IList<T> GetElements<T>() where T : class => order.Select(id => elements[id]).OfType<T>().ToList();
     }

@@ -53,6 +53,7 @@ namespace DD.FM.Architecture
                     child.Checked = configured.Contains(parameter.ParamId);
                 }
             }
+            tree.ExpandAll();
         }
 
         public object[] Result

@@ -1,4 +1,4 @@
-// Stand-in for the framework's functions manager brick: enables and disables the device's functions and opens the complex dialog boxes listed by id in the module description (<Dialog id=".." type=".."/>).
+// Stand-in for the framework's functions manager brick: enables and disables the device's functions and opens the complex dialog boxes listed by id in the module description (<Dialog id=".." type=".."/>) and its message boxes.
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
@@ -60,5 +60,39 @@ namespace DD.FM.Architecture
         }
 
         public object[] DisplayComplexDialogBoxNoBorder(string dialogId, params object[] arguments) => DisplayComplexDialogBox(dialogId, arguments);
+
+        /// <summary>Raised when a file dialog is asked for; a handler may answer it with the files the user chose (null: cancelled).</summary>
+        public static event Func<GUILibraryInterfaces.DialogBox.FileDialogSettings, string[]> FileDialogBoxShowing;
+
+        /// <summary>Shows an open-file dialog of the settings and answers the files chosen (empty when cancelled); a handler of FileDialogBoxShowing answers in its place.</summary>
+        public string[] DisplayOpenFileDialogBox(GUILibraryInterfaces.DialogBox.FileDialogSettings settings)
+        {
+            string[] files;
+            if (FileDialogBoxShowing != null)
+            {
+                files = FileDialogBoxShowing(settings) ?? new string[0];
+            }
+            else
+            {
+                using (var dialog = new OpenFileDialog { InitialDirectory = settings?.InitialDirectory ?? string.Empty, FileName = settings?.FileName ?? string.Empty, Filter = settings?.Filter ?? string.Empty, Multiselect = settings?.MultiSelect ?? false })
+                {
+                    files = dialog.ShowDialog() == DialogResult.OK ? dialog.FileNames : new string[0];
+                }
+            }
+            if (settings != null) settings.SelectedFiles = files;
+            return files;
+        }
+
+        /// <summary>Raised when a message box is asked for; a handler may answer it with the button the user clicked.</summary>
+        public static event Func<MsgConf, IList<string>, MsgBt?> MessageDialogBoxShowing;
+
+        /// <summary>Shows a message box: its title and lines go to the kernel's log, and it answers the button a handler gives, else its default button.</summary>
+        public MsgBt DisplayMessageDialogBox(MsgConf configuration, IList<string> messages)
+        {
+            string text = (configuration?.title ?? string.Empty) + ": " + string.Join(" ", messages ?? new List<string>());
+            Kernel?.ServicesManager.NotifyError(ArchitectureLayer.Services.ErrorLevel.Info, text);
+            MsgBt? answer = MessageDialogBoxShowing?.Invoke(configuration, messages);
+            return answer ?? configuration?.defaultResultButton ?? MsgBt.OK;
+        }
     }
 }

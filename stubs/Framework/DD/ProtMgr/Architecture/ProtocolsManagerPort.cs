@@ -15,13 +15,13 @@ using FMP.FileTransfert;
 
 namespace DD.ProtMgr.Architecture
 {
-    public class ProtocolsManagerPort : IProtocolsManagerPort, IKernelElement
+    public class ProtocolsManagerPort : global::Protocols.Valorizations.Protocols.IProtocolsManager, IKernelElement
     {
         /// <summary>The Modbus TCP protocol's id, the protocol the drive is reached by.</summary>
         public const string ModbusTcpProtocolId = "59629a41-285f-11db-a98b-0800200c9a66";
 
         private readonly object link = new object();
-        private readonly Dictionary<string, string> connectionInfo = new Dictionary<string, string> { { "address", "127.0.0.1" }, { "port", "502" } };
+        private readonly Dictionary<string, string> connectionInfo = new Dictionary<string, string> { { "address", "127.0.0.1" }, { "port", "502" }, { "unitid", "248" } };
         private readonly HashSet<string> physicalConnections = new HashSet<string>();
         private int connections;
         private bool inTimeout;
@@ -136,17 +136,20 @@ namespace DD.ProtMgr.Architecture
             }
             lock (link)
             {
-                foreach (XmlAttribute attribute in document.DocumentElement.Attributes) connectionInfo[attribute.Name] = attribute.Value;
+                foreach (XmlAttribute attribute in document.DocumentElement.Attributes) connectionInfo[InfoKey(attribute.Name)] = attribute.Value;
             }
             return true;
         }
 
-        /// <summary>The connection info as the protocol reads it: the address, then the TCP port.</summary>
+        /// <summary>The Modbus TCP names of the connection info (ipaddress, tcpport) stand for address and port.</summary>
+        private static string InfoKey(string name) => name == "ipaddress" ? "address" : name == "tcpport" ? "port" : name;
+
+        /// <summary>The connection info as the protocol reads it: the address, then the TCP port, then the unit id.</summary>
         public object[] GetUserConnectionInfoAsObjects()
         {
             lock (link)
             {
-                return new object[] { connectionInfo["address"], ushort.Parse(connectionInfo["port"]) };
+                return new object[] { connectionInfo["address"], ushort.Parse(connectionInfo["port"]), byte.Parse(connectionInfo["unitid"]) };
             }
         }
         #endregion

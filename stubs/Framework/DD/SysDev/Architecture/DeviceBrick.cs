@@ -12,6 +12,7 @@ namespace DD.SysDev.Architecture
     public class DeviceBrick : IDeviceBrick, IKernelElement
     {
         private readonly Dictionary<string, ServiceBase> services = new Dictionary<string, ServiceBase>();
+        private readonly HashSet<string> prepared = new HashSet<string>();
         private string parametersManagerId;
         private string extraDataParametersManagerId;
         private string protocolsManagerId;
@@ -62,6 +63,9 @@ namespace DD.SysDev.Architecture
 
         public IParametersManagerPort ParametersManager => Port(parametersManagerId);
 
+        /// <summary>The framework's field of the same model.</summary>
+        public IParametersManagerPort parametersManager => ParametersManager;
+
         public IParametersManagerPort ExtraDataParametersManager => Port(extraDataParametersManagerId);
 
         /// <summary>The framework's field of the same model.</summary>
@@ -77,8 +81,11 @@ namespace DD.SysDev.Architecture
 
         public FunctionsManagerBrick FunctionManager => Element<FunctionsManagerBrick>(functionManagerId);
 
+        /// <summary>The framework's field of the same functions manager.</summary>
+        public FunctionsManagerBrick functionManager => FunctionManager;
+
         /// <summary>The kernel's GUI manager (the first one registered), which holds the panels' functional properties.</summary>
-        public GUIManager.Architecture.GUIManagerBrick guiManager => System.Linq.Enumerable.FirstOrDefault(Kernel?.ElementsProvider.GetElements<GUIManager.Architecture.GUIManagerBrick>() ?? new GUIManager.Architecture.GUIManagerBrick[0]);
+        public GUIManager.Architecture.GUIManagerBrick guiManager => global::System.Linq.Enumerable.FirstOrDefault(Kernel?.ElementsProvider.GetElements<GUIManager.Architecture.GUIManagerBrick>() ?? new GUIManager.Architecture.GUIManagerBrick[0]);
 
         public IDeviceBrick ParentDevice => Element<IDeviceBrick>(parentDeviceId);
 
@@ -98,18 +105,23 @@ namespace DD.SysDev.Architecture
         /// <summary>Executes a synchronous service of the device; null when the device has no such service.</summary>
         public object[] ExecuteSynchronousDeviceService(string serviceId, params object[] arguments)
         {
-            return Service<SynchronousService>(serviceId)?.Execute(arguments);
+            SynchronousService service = Service<SynchronousService>(serviceId);
+            // A service prepared by InitSynchronousDeviceService is not prepared a second time.
+            return prepared.Contains(serviceId) ? service?.ExecutePrepared(arguments) : service?.Execute(arguments);
         }
 
         /// <summary>Prepares a synchronous service of the device for an execution; false when it has none or it refuses.</summary>
         public bool InitSynchronousDeviceService(string serviceId, params object[] arguments)
         {
             SynchronousService service = Service<SynchronousService>(serviceId);
-            return service != null && service.BeforeExecute();
+            bool ready = service != null && service.BeforeExecute();
+            if (ready) prepared.Add(serviceId);
+            return ready;
         }
 
         public void EndSynchronousDeviceService(string serviceId, params object[] arguments)
         {
+            prepared.Remove(serviceId);
             Service<SynchronousService>(serviceId)?.EndExecute();
         }
 
@@ -124,5 +136,8 @@ namespace DD.SysDev.Architecture
         {
             Service<AsynchronousService>(serviceId)?.Stop();
         }
+
+        /// <summary>Whether the device's asynchronous service of the id runs.</summary>
+        public bool IsServiceRunning(string serviceId) => Service<AsynchronousService>(serviceId)?.IsRunning ?? false;
     }
 }

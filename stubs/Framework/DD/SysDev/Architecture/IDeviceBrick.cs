@@ -24,5 +24,6 @@ namespace DD.SysDev.Architecture
         void EndSynchronousDeviceService(string serviceId, params object[] arguments);
         bool ExecuteAsynchronousDeviceService(string serviceId, IAsynchronousServiceLauncher launcher, params object[] arguments);
         void StopAsynchronousDeviceService(string serviceId);
+        bool IsServiceRunning(string serviceId);
     }
 }

@@ -30,19 +30,34 @@ namespace DD.SysDev.Architecture
         /// <summary>Whether the host is the PS3 FDT frame (it isn't).</summary>
         public bool IsPS3FDT() => false;
 
-        /// <summary>Copies the topology being edited (System_Temp) into the current one (System_Current), then tells the listeners.</summary>
+        /// <summary>
+        /// Tells the listeners that the topology being edited (System_Temp) is applied, then copies it into the current one
+        /// (System_Current): while they are told, the current topology is still the former one, which they compare with the
+        /// applied one (reference, firmware, option boards changed).
+        /// </summary>
         public void ApplyTopology(bool topologyCreated)
         {
             IModel topology = ParametersManager?.GetModel("Topology");
             IConfiguration edited = topology?.GetConfiguration("System_Temp");
             IConfiguration current = topology?.GetConfiguration("System_Current");
+            IsTopologyInitialized = true;
+            if (topologyCreated) TopologyCreated = true;
+            // Each listener is told in turn; one that fails is reported (trace) and does not stop the others.
+            foreach (Action listener in TopologyApplied?.GetInvocationList() ?? new Delegate[0])
+            {
+                try
+                {
+                    listener();
+                }
+                catch (Exception ex)
+                {
+                    global::System.Diagnostics.Trace.TraceError("Listener of the applied topology failed: " + ex);
+                }
+            }
             if (edited != null && current != null)
             {
                 Copy(edited, current);
             }
-            IsTopologyInitialized = true;
-            if (topologyCreated) TopologyCreated = true;
-            TopologyApplied?.Invoke();
         }
 
         private void Copy(IConfiguration edited, IConfiguration current)

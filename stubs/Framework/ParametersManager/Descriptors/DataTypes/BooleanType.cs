@@ -4,5 +4,7 @@ namespace ParametersManager.Descriptors.DataTypes
     public class BooleanType : IDataType
     {
         public string Name => "Boolean";
+
+        public string Id => Name;
     }
 }

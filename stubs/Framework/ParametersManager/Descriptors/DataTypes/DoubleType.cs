@@ -4,5 +4,7 @@ namespace ParametersManager.Descriptors.DataTypes
     public class DoubleType : IDataType
     {
         public string Name => "Double";
+
+        public string Id => Name;
     }
 }

@@ -4,5 +4,8 @@ namespace ParametersManager.Descriptors.DataTypes
     public interface IDataType
     {
         string Name { get; }
+
+        /// <summary>The type's identifier (its name: "UInt16", "Int32", ...).</summary>
+        string Id { get; }
     }
 }

@@ -4,5 +4,7 @@ namespace ParametersManager.Descriptors.DataTypes
     public class Int16Type : IDataType
     {
         public string Name => "Int16";
+
+        public string Id => Name;
     }
 }

@@ -4,5 +4,7 @@ namespace ParametersManager.Descriptors.DataTypes
     public class Int32Type : IDataType
     {
         public string Name => "Int32";
+
+        public string Id => Name;
     }
 }

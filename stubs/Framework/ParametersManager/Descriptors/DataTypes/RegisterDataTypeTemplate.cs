@@ -4,5 +4,7 @@ namespace ParametersManager.Descriptors.DataTypes
     public class RegisterDataTypeTemplate<T> : IDataType
     {
         public string Name => "Register" + typeof(T).Name;
+
+        public string Id => Name;
     }
 }

@@ -4,5 +4,7 @@ namespace ParametersManager.Descriptors.DataTypes
     public class StringType : IDataType
     {
         public string Name => "String";
+
+        public string Id => Name;
     }
 }

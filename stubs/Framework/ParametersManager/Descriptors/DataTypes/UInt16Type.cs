@@ -4,5 +4,7 @@ namespace ParametersManager.Descriptors.DataTypes
     public class UInt16Type : IDataType
     {
         public string Name => "UInt16";
+
+        public string Id => Name;
     }
 }

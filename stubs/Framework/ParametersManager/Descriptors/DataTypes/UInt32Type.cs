@@ -4,5 +4,7 @@ namespace ParametersManager.Descriptors.DataTypes
     public class UInt32Type : IDataType
     {
         public string Name => "UInt32";
+
+        public string Id => Name;
     }
 }

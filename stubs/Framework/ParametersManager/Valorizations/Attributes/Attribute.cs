@@ -66,11 +66,11 @@ namespace ParametersManager.Valorizations.Attributes
 
         public IElement GetChild(string relativePath)
         {
-            if (ElementPath.IsKind(relativePath, ElementPath.Attribute, out string id))
+            if (ElementPath.IsKind(relativePath, ElementPath.Attribute, out string id) || ElementPath.IsKind(relativePath, "PPT", out id))
             {
                 return GetProperty(id);
             }
-            return ElementPath.Walk(this, relativePath);
+            return relativePath != null && relativePath.Contains("|") ? ElementPath.Walk(this, relativePath) : null;
         }
 
         public IAttribute GetProperty(string propertyId)
@@ -148,7 +148,7 @@ namespace ParametersManager.Valorizations.Attributes
             value = coerced;
             if (changed || force)
             {
-                ValueChanged?.Invoke(sender, this);
+                RaiseValueChanged(sender);
             }
             return true;
         }
@@ -166,9 +166,33 @@ namespace ParametersManager.Valorizations.Attributes
             bool changed = ChangeFromDisplayedString(sender, displayedValue);
             if (changed && force && Equals(before, AsObject()))
             {
-                ValueChanged?.Invoke(sender, this);
+                RaiseValueChanged(sender);
             }
             return changed;
+        }
+
+        /// <summary>
+        /// Tells each listener in turn; a listener that fails is reported (trace) and does not stop the others or
+        /// the writer, as the model notifies its listeners independently.
+        /// </summary>
+        private void RaiseValueChanged(object sender)
+        {
+            IAttributeValueChangedHandler handlers = ValueChanged;
+            if (handlers == null)
+            {
+                return;
+            }
+            foreach (IAttributeValueChangedHandler handler in handlers.GetInvocationList())
+            {
+                try
+                {
+                    handler(sender, this);
+                }
+                catch (Exception ex)
+                {
+                    System.Diagnostics.Trace.TraceError("Listener of " + Path + " failed: " + ex);
+                }
+            }
         }
 
         public void ApplyChanges() => persistedValue = value;
@@ -179,7 +203,7 @@ namespace ParametersManager.Valorizations.Attributes
             value = persistedValue;
             if (changed)
             {
-                ValueChanged?.Invoke(this, this);
+                RaiseValueChanged(this);
             }
         }
 

@@ -25,6 +25,8 @@ namespace ParametersManager.Valorizations.Attributes
                 case "UInt32Enum": return new UInt32EnumAttribute(id, parent);
                 case "Int16Mixed": return new Int16MixedAttribute(id, parent);
                 case "Int32Mixed": return new Int32MixedAttribute(id, parent);
+                case "UInt16Mixed": return new UInt16MixedAttribute(id, parent);
+                case "UInt32Mixed": return new UInt32MixedAttribute(id, parent);
                 case "":
                 case null:
                 case "String": return new StringAttribute(id, parent);

@@ -4,7 +4,7 @@ using ParametersManager.Descriptors.DataTypes.Enums;
 
 namespace ParametersManager.Valorizations.Attributes
 {
-    public class Int16EnumAttribute : EnumAttribute
+    public class Int16EnumAttribute : EnumAttribute<short>
     {
         private static readonly IDataType Type = new Int16EnumType();
 

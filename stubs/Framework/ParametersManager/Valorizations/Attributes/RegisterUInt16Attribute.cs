@@ -3,7 +3,7 @@ using ParametersManager.Descriptors.DataTypes;
 
 namespace ParametersManager.Valorizations.Attributes
 {
-    public class RegisterUInt16Attribute : UInt16Attribute
+    public class RegisterUInt16Attribute : UInt16Attribute, RegisterBaseAttribute
     {
         private static readonly IDataType Type = new RegisterDataTypeTemplate<ushort>();
 
@@ -12,5 +12,16 @@ namespace ParametersManager.Valorizations.Attributes
         }
 
         public override IDataType DataType => Type;
+
+        /// <summary>The raw value as a plain UInt16 attribute (not part of the model).</summary>
+        IAttribute RegisterBaseAttribute.Value
+        {
+            get
+            {
+                Attribute raw = AttributeFactory.Create("UInt16", Id, null);
+                raw.Initialize(AsString());
+                return raw;
+            }
+        }
     }
 }

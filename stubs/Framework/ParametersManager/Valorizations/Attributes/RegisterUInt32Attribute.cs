@@ -3,7 +3,7 @@ using ParametersManager.Descriptors.DataTypes;
 
 namespace ParametersManager.Valorizations.Attributes
 {
-    public class RegisterUInt32Attribute : UInt32Attribute
+    public class RegisterUInt32Attribute : UInt32Attribute, RegisterBaseAttribute
     {
         private static readonly IDataType Type = new RegisterDataTypeTemplate<uint>();
 
@@ -12,5 +12,16 @@ namespace ParametersManager.Valorizations.Attributes
         }
 
         public override IDataType DataType => Type;
+
+        /// <summary>The raw value as a plain UInt32 attribute (not part of the model).</summary>
+        IAttribute RegisterBaseAttribute.Value
+        {
+            get
+            {
+                Attribute raw = AttributeFactory.Create("UInt32", Id, null);
+                raw.Initialize(AsString());
+                return raw;
+            }
+        }
     }
 }

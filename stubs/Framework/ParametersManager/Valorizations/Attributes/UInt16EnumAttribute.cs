@@ -4,7 +4,7 @@ using ParametersManager.Descriptors.DataTypes.Enums;
 
 namespace ParametersManager.Valorizations.Attributes
 {
-    public class UInt16EnumAttribute : EnumAttribute
+    public class UInt16EnumAttribute : EnumAttribute<ushort>
     {
         private static readonly IDataType Type = new UInt16EnumType();
 

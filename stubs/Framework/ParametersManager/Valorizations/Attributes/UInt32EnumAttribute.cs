@@ -4,7 +4,7 @@ using ParametersManager.Descriptors.DataTypes.Enums;
 
 namespace ParametersManager.Valorizations.Attributes
 {
-    public class UInt32EnumAttribute : EnumAttribute
+    public class UInt32EnumAttribute : EnumAttribute<uint>
     {
         private static readonly IDataType Type = new UInt32EnumType();
 

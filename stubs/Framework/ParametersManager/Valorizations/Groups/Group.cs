@@ -46,6 +46,9 @@ namespace ParametersManager.Valorizations.Groups
 
         public IList<IGroup> GetSubgroups() => subGroups.ToList();
 
+        /// <summary>The sub-group of that id, null when the group has none.</summary>
+        public IGroup GetSubgroup(string subgroupId) => subGroups.FirstOrDefault(g => g.Id == subgroupId);
+
         public void AddAttribute(IAttribute attribute) => attributes[attribute.Id] = attribute;
 
         public IAttribute GetAttribute(string attributeId)
@@ -86,9 +89,14 @@ namespace ParametersManager.Valorizations.Groups
 
         public void Clear()
         {
+            Clear(true);
+        }
+
+        public void Clear(bool notify)
+        {
             parameters.Clear();
             subGroups.Clear();
-            OnGroupCleared?.Invoke(this);
+            if (notify) OnGroupCleared?.Invoke(this);
         }
 
         public IElement GetChild(string relativePath)

@@ -23,6 +23,9 @@ namespace ParametersManager.Valorizations.Groups
 
         IList<IGroup> GetSubgroups();
 
+        /// <summary>The sub-group of that id, null when the group has none.</summary>
+        IGroup GetSubgroup(string subgroupId);
+
         IAttribute GetAttribute(string attributeId);
 
         void AddParameter(IParameter parameter);
@@ -37,6 +40,9 @@ namespace ParametersManager.Valorizations.Groups
         void RemoveSubGroup(IGroup subGroup);
 
         void Clear();
+
+        /// <summary>Removes every parameter and sub-group; the listeners are told only when notify is true.</summary>
+        void Clear(bool notify);
 
         bool Persisted { get; set; }
 

@@ -72,7 +72,7 @@ namespace ParametersManager.Valorizations.Parameters
             {
                 return GetAttribute(id);
             }
-            return ElementPath.Walk(this, relativePath);
+            return relativePath != null && relativePath.Contains("|") ? ElementPath.Walk(this, relativePath) : null;
         }
 
         public virtual bool HasAttribute(string attributeId) => attributes.ContainsKey(attributeId);

@@ -1,7 +1,7 @@
-// Stand-in for the frame application's project handling of a parameters manager brick: its saved values are loaded from and saved into the project, and it is released when the project closes.
+// Stand-in for the frame application's project handling: an element whose values are loaded from and saved into the project, and that is released when the project closes.
 using System.Xml;
 
-namespace ParametersManager.Architecture
+namespace ArchitectureLayer.Architecture
 {
     public interface IProjectData
     {

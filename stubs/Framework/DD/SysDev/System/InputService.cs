@@ -1,7 +1,8 @@
 // Stand-in for the framework's input service: a synchronous service that decodes its arguments, executes, then encodes its result.
 using ArchitectureLayer.Architecture;
+using ArchitectureLayer.Services;
 
-namespace ArchitectureLayer.Services
+namespace DD.SysDev.System
 {
     public abstract class InputService : SynchronousService
     {

@@ -1,5 +1,5 @@
-// Stand-in for the framework's safety popup arguments: the kind of hazard, title, buttons and statements a safety dialog shows.
-namespace GUIDeviceLibrary.SafetyPopup
+// Stand-in for the functions manager's safety dialog arguments: the kind of hazard, title, buttons and statements the safety warning dialog shows.
+namespace DD.FM.Architecture
 {
     public class SafetyParams
     {
@@ -7,13 +7,28 @@ namespace GUIDeviceLibrary.SafetyPopup
         {
             Danger,
             Warning,
-            Notice
+            Notice,
+            ESTOP,
+            SPARE,
+            POTENTIAL_INJURY,
+            PowerCable,
+            OkCancel,
+            nkSafetyTypeWarning,
+            E_Danger = Danger
         }
 
         public enum ePopupButtonType
         {
             OkCancel,
-            YesAndNo
+            Cancel,
+            eOKButton,
+            OkFeedback,
+            UD_CLOSE,
+            KALA_VERIFY_MOTOR_ROTATION,
+            YesAndNo,
+            nkPopupDialog_YesNo,
+            default1,
+            OKCancel = OkCancel
         }
 
         public SafetyParams(eSafetyType safetyType, string title, ePopupButtonType buttonType, string statementOfHazard, string statementOfAvoidance, string statementOfConsequence, string additionalText)

@@ -1,0 +1,15 @@
+using System;
+
+namespace QuaveVo.CommissioningAssistant.PreConditionStartUp
+{
+    /// <summary>
+    /// One confirmation check box: its label text and whether it is ticked.
+    /// </summary>
+    [Serializable]
+    public class CheckBoxDetails
+    {
+        public string Label { get; set; }
+
+        public bool IsCheckBoxChecked { get; set; }
+    }
+}

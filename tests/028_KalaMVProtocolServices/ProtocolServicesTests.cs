@@ -1,0 +1,171 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text;
+using ArchitectureLayer.Architecture;
+using DD.ProtMgr.Architecture;
+using DD.SysDev.Architecture;
+using DriveSimulator;
+using ParametersManager.Architecture;
+using ParametersManager.Valorizations.Parameters;
+using Tests.Common;
+using Xunit;
+
+namespace Tests.KalaMVProtocolServicesTests
+{
+    /// <summary>The protocol services' jobs (028), from the start: the device menu's connect, download and disconnect, and the drive's
+    /// upload as the system's upload runs it, against the simulated drive.</summary>
+    public class ProtocolServicesTests
+    {
+        private const string DeviceId = "KALAMV#DEV#Drive#DeviceModule.DD.Device";
+        private const string EnvironmentId = "KALAMV#SystemDeviceModule#SystemDeviceModule.CD.ExtraData.ParameterModel";
+        private const string Ram = "MDL#DeviceParameters|CFG#RAM|PRM#";
+        private const string Conf0Name = "MDL#DeviceParameters|CFG#DeviceConfigStateManagement|PRM#DeviceConfigStatePrm|ATB#Conf0Name";
+        private const string Synchronized = "MDL#Environment|CFG#States|CFG#ApplicativeStates|PRM#Synchronized|ATB#value";
+        private const string MotorRunning = "MDL#Environment|CFG#DeviceStates|PRM#MotorRunning|ATB#value";
+        private const string ConfPackagePath = "User:/Drive/Conf/ConfPackage.cfg";
+        private const ushort IthAddress = 9622;
+
+        private readonly Kernel kernel = Start.Kernel();
+
+        private DeviceBrick Device => kernel.ElementsProvider.GetElement<DeviceBrick>(DeviceId);
+
+        private ProtocolsManagerPort Protocols => (ProtocolsManagerPort)Device.ProtocolsManager;
+
+        private SimulatedDrive Drive => Protocols.Drive;
+
+        private IParametersManagerPort Environment => kernel.ElementsProvider.GetElement<IParametersManagerPort>(EnvironmentId);
+
+        private object[] Run(string serviceId, params object[] arguments) => kernel.ServicesManager.ExecuteInternalService(serviceId, arguments);
+
+        private string Value(string parameter) => Device.ParametersManager.GetAttribute(Ram + parameter + "|ATB#Value").AsString();
+
+        private IParameter Parameter(string parameter) => (IParameter)Device.ParametersManager.GetElement(Ram + parameter);
+
+        /// <summary>The drive's upload, as the system's upload runs it on the drive's device: prepared, executed, ended.</summary>
+        private object[] Upload()
+        {
+            Assert.True(Device.InitSynchronousDeviceService("UploadDevice"));
+            object[] result = Device.ExecuteSynchronousDeviceService("UploadDevice");
+            Device.EndSynchronousDeviceService("UploadDevice");
+            return result;
+        }
+
+        [Fact]
+        public void ConnectSynchronisesTheDrivesStates()
+        {
+            Drive.SetParameter(3240, 1);
+            Drive.TakeCommandRights();
+            Drive.WriteCommand(true, false, false, 300, false);
+
+            Assert.Equal(new object[] { true }, Run("Connect"));
+
+            Assert.Equal("YES", Environment.GetAttribute(Synchronized).AsString());
+            Assert.Equal("RUN", Value("HMIS"));
+            Assert.True(Environment.GetAttribute(MotorRunning).AsBoolean());
+        }
+
+        [Fact]
+        public void UploadBringsTheDrivesFilesAndValuesIntoTheProject()
+        {
+            Drive.SetParameter(IthAddress, 455);
+            Drive.SetFile(ConfPackagePath, ConfPackage(("/Custom/ConfCmn/CfgHmiConfigurationsNameVar.cfg", ConfigurationNames("Line1", "Mixer"))));
+            Run("Connect");
+
+            Assert.Equal(new object[] { true }, Upload());
+
+            Assert.Equal("455", Value("ITH"));
+            Assert.Equal("Line1", Device.ParametersManager.GetAttribute(Conf0Name).AsString());
+            Assert.Contains("UploadFile " + ConfPackagePath, Drive.Log);
+        }
+
+        [Fact]
+        public void ChangedValuesAreDownloadedToTheDrive()
+        {
+            Run("Connect");
+            Device.ParametersManager.GetAttribute(Ram + "ITH|ATB#Value").ChangeFromString(null, "480");
+
+            Assert.Equal(new object[] { true }, Run("DownloadDevice"));
+
+            Assert.Equal(480u, Drive.GetParameter(IthAddress));
+        }
+
+        [Fact]
+        public void AnUploadWithoutAConfigurationPackageChangesNothing()
+        {
+            Drive.SetParameter(IthAddress, 455);
+            Run("Connect");
+
+            Assert.Equal(new object[] { false }, Upload());
+
+            Assert.Equal("500", Value("ITH"));
+        }
+
+        [Fact]
+        public void NothingIsWrittenOnceDisconnected()
+        {
+            Run("Connect");
+            Assert.Equal(new object[] { true }, Run("Disconnect"));
+            Device.ParametersManager.GetAttribute(Ram + "ITH|ATB#Value").ChangeFromString(null, "480");
+
+            Assert.Equal(new object[] { false }, Run("DownloadDevice"));
+
+            Assert.Equal("NO", Environment.GetAttribute(Synchronized).AsString());
+            Assert.Null(Protocols.GetActiveProtocol());
+            Assert.Equal(520u, Drive.GetParameter(IthAddress));
+        }
+
+        [Fact]
+        public void AValueTheDriveRefusesIsReportedWithItsParameter()
+        {
+            Run("Connect");
+            Drive.SetParameter(IthAddress, 520, true);
+            Device.ParametersManager.GetAttribute(Ram + "ITH|ATB#Value").ChangeFromString(null, "480");
+
+            object[] result = Device.ExecuteSynchronousDeviceService("WriteSynchronizedParameters", new List<IParameter> { Parameter("ITH"), Parameter("FRS") });
+
+            Assert.Equal(false, result[0]);
+            Assert.Equal(new[] { "ITH" }, ((List<IParameter>)result[1]).Select(p => p.Id));
+            Assert.Equal(520u, Drive.GetParameter(IthAddress));
+        }
+
+        /// <summary>The drive's configuration package: a zip of Conf.pck (records of a path length, the path, a big-endian size and the data) and two more files.</summary>
+        private static byte[] ConfPackage(params (string Path, byte[] Data)[] files)
+        {
+            var pck = new MemoryStream();
+            foreach (var file in files)
+            {
+                byte[] path = Encoding.ASCII.GetBytes(file.Path);
+                pck.WriteByte((byte)path.Length);
+                pck.Write(path, 0, path.Length);
+                pck.Write(new[] { (byte)(file.Data.Length >> 24), (byte)(file.Data.Length >> 16), (byte)(file.Data.Length >> 8), (byte)file.Data.Length }, 0, 4);
+                pck.Write(file.Data, 0, file.Data.Length);
+            }
+            using (var package = new MemoryStream())
+            {
+                using (var zip = new Ionic.Zip.ZipOutputStream(package, true))
+                {
+                    zip.PutNextEntry("Conf.pck");
+                    zip.Write(pck.ToArray(), 0, (int)pck.Length);
+                    foreach (string other in new[] { "Version.txt", "ConfPreset.ini" })
+                    {
+                        zip.PutNextEntry(other);
+                        zip.Write(new byte[] { 49 }, 0, 1);
+                    }
+                }
+                return package.ToArray();
+            }
+        }
+
+        /// <summary>The configuration names file: its header, then four 13-byte name slots.</summary>
+        private static byte[] ConfigurationNames(params string[] names)
+        {
+            var slots = new byte[52];
+            for (int i = 0; i < names.Length; i++)
+            {
+                Encoding.ASCII.GetBytes(names[i]).CopyTo(slots, 13 * i);
+            }
+            return new byte[] { 4, 0, 52, 0 }.Concat(slots).ToArray();
+        }
+    }
+}
