@@ -143,7 +143,7 @@ namespace CommonSafetyPanel.Dialogs
             // 
             this.errorHistoryDataGridView.AllowUserToAddRows = false;
             this.errorHistoryDataGridView.AllowUserToDeleteRows = false;
-            this.errorHistoryDataGridView.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+            this.errorHistoryDataGridView.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
             this.errorHistoryDataGridView.BackgroundColor = Color.White;
             this.errorHistoryDataGridView.Location = new Point(20, 70);
             this.errorHistoryDataGridView.Name = "errorHistoryDataGridView";

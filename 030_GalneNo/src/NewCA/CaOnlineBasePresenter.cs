@@ -5,15 +5,12 @@ using System.Linq;
 using System.Text;
 using ArchitectureLayer.SecureCommunication;
 using CommonParametersManager;
-using CommonParametersManager.IO;
 using CommonParameterTemplates;
-using DD.FM.Architecture.SafetyParams;
+using static DD.FM.Architecture.SafetyParams;
 using DD.SysDev.Architecture;
 using GUILibraryInterfaces;
 using EvvaNia;
 using EvvaNia.CommissioningAssistant;
-using KalaMVDriveCommon;
-using KalaMVParameterTemplates.ParameterBehaviorsDataType.MVParameterDataTypeContainer;
 using BralaDor;
 using QuaveVo.CommissioningAssistant;
 using QuaveVo.NewCA;
@@ -26,14 +23,11 @@ using ParametersManager.Valorizations;
 using ParametersManager.Valorizations.Attributes;
 using ParametersManager.Valorizations.Attributes.Enum;
 using ParametersManager.Valorizations.Attributes.Mixed;
-using ParametersManager.Valorizations.Enums;
 using ParametersManager.Valorizations.Groups;
 using ParametersManager.Valorizations.Parameters;
 using ScopeGUI;
-using UIMessagesLibrary.Primitives;
 using UIMessagesLibrary.UISpecificMessages;
 using DeviceBrick = DD.SysDev.Architecture.DeviceBrick;
-using FaultsRspUiMsg = UIMessagesLibrary.UISpecificMessages.FaultsRspUiMsg;
 
 
 namespace GalneNo.NewCA

@@ -140,7 +140,7 @@ namespace TorriTia.CommissioningAssistant.BeforeYouStartUC
         /// <param name="e">The e.</param>
         /// <param name="wizardPageInfo">The wizard page information.</param>
         /// <param name="parentControl">The parent control.</param>
-        public override void OnSetActive(CancelEventArgs e, IWizardHeaderInfo wizardPageInfo, Common.BaseWizardPanel parentControl)
+        public override void OnSetActive(CancelEventArgs e, IWizardHeaderInfo wizardPageInfo, GUILibrary.WizardComponent.BaseWizardPanel parentControl)
         {
             // Base activation runs first, then the control information is populated, and only then
             // is the data model applied to the rows.

@@ -64,7 +64,7 @@ namespace TorriTia.ControlCommissioningUC.MechControlCommissioningWithLoad
             this.referenceFreq.MinSupportedValue = 0;
             this.referenceFreq.Name = "referenceFreq";
             this.referenceFreq.RoundingDecimalCharacters = 2;
-            this.referenceFreq.SupportedValues = CommissioningAssistant.ValueHolder.Decimal;
+            this.referenceFreq.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.Decimal;
             this.referenceFreq.SuspendEvent = false;
             this.referenceFreq.TextBackColor = SystemColors.Window;
             this.referenceFreq.TextBoxMaxSupportedCharacters = 10;
@@ -98,7 +98,7 @@ namespace TorriTia.ControlCommissioningUC.MechControlCommissioningWithLoad
             this.chkSetRefFreq.MaxSupportedValue = 0u;
             this.chkSetRefFreq.MinSupportedValue = 0;
             this.chkSetRefFreq.Name = "chkSetRefFreq";
-            this.chkSetRefFreq.SupportedValues = CommissioningAssistant.ValueHolder.None;
+            this.chkSetRefFreq.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.None;
             this.chkSetRefFreq.SuspendEvent = false;
             this.chkSetRefFreq.TooltipText = "For the best test result the cell bypass should be activated at high speed with nominal load.";
             this.chkSetRefFreq.TooltipTime = 30000;
@@ -127,7 +127,7 @@ namespace TorriTia.ControlCommissioningUC.MechControlCommissioningWithLoad
             this.chkEnablePocDiagnostics.MaxSupportedValue = 0u;
             this.chkEnablePocDiagnostics.MinSupportedValue = 0;
             this.chkEnablePocDiagnostics.Name = "chkEnablePocDiagnostics";
-            this.chkEnablePocDiagnostics.SupportedValues = CommissioningAssistant.ValueHolder.None;
+            this.chkEnablePocDiagnostics.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.None;
             this.chkEnablePocDiagnostics.SuspendEvent = false;
             this.chkEnablePocDiagnostics.Tag = "";
             this.chkEnablePocDiagnostics.TextBoxReadonly = true;
@@ -162,7 +162,7 @@ namespace TorriTia.ControlCommissioningUC.MechControlCommissioningWithLoad
             this.byp3Control.MinSupportedValue = 0;
             this.byp3Control.Name = "byp3Control";
             this.byp3Control.PreviousValue = "";
-            this.byp3Control.SupportedValues = CommissioningAssistant.ValueHolder.Integer;
+            this.byp3Control.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.Integer;
             this.byp3Control.SuspendEvent = false;
             this.byp3Control.TextBoxBackColor = SystemColors.Window;
             this.byp3Control.TextBoxTextColor = Color.Black;
@@ -200,7 +200,7 @@ namespace TorriTia.ControlCommissioningUC.MechControlCommissioningWithLoad
             this.byp4Control.MinSupportedValue = 0;
             this.byp4Control.Name = "byp4Control";
             this.byp4Control.PreviousValue = "";
-            this.byp4Control.SupportedValues = CommissioningAssistant.ValueHolder.Integer;
+            this.byp4Control.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.Integer;
             this.byp4Control.SuspendEvent = false;
             this.byp4Control.TextBoxBackColor = SystemColors.Window;
             this.byp4Control.TextBoxTextColor = Color.Black;
@@ -238,7 +238,7 @@ namespace TorriTia.ControlCommissioningUC.MechControlCommissioningWithLoad
             this.byp2Control.MinSupportedValue = 0;
             this.byp2Control.Name = "byp2Control";
             this.byp2Control.PreviousValue = "";
-            this.byp2Control.SupportedValues = CommissioningAssistant.ValueHolder.None;
+            this.byp2Control.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.None;
             this.byp2Control.SuspendEvent = false;
             this.byp2Control.TextBoxBackColor = SystemColors.Window;
             this.byp2Control.TextBoxTextColor = Color.Black;
@@ -296,7 +296,7 @@ namespace TorriTia.ControlCommissioningUC.MechControlCommissioningWithLoad
             this.byp1Control.MinSupportedValue = 0;
             this.byp1Control.Name = "byp1Control";
             this.byp1Control.PreviousValue = "";
-            this.byp1Control.SupportedValues = CommissioningAssistant.ValueHolder.Integer;
+            this.byp1Control.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.Integer;
             this.byp1Control.SuspendEvent = false;
             this.byp1Control.TextBoxBackColor = SystemColors.Window;
             this.byp1Control.TextBoxTextColor = Color.Black;
@@ -330,7 +330,7 @@ namespace TorriTia.ControlCommissioningUC.MechControlCommissioningWithLoad
             this.chkOscilloCellBypass.MaxSupportedValue = 0u;
             this.chkOscilloCellBypass.MinSupportedValue = 0;
             this.chkOscilloCellBypass.Name = "chkOscilloCellBypass";
-            this.chkOscilloCellBypass.SupportedValues = CommissioningAssistant.ValueHolder.None;
+            this.chkOscilloCellBypass.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.None;
             this.chkOscilloCellBypass.SuspendEvent = false;
             this.chkOscilloCellBypass.TooltipText = "Oscilloscope trigger must be set to 'Normal' if Replay function is available, otherwise use 'Single' (we want to check the current waveform during the power cell bypass).";
             this.chkOscilloCellBypass.TooltipTime = 30000;
@@ -357,7 +357,7 @@ namespace TorriTia.ControlCommissioningUC.MechControlCommissioningWithLoad
             this.chkServiceBoradLoadRun.MaxSupportedValue = 0u;
             this.chkServiceBoradLoadRun.MinSupportedValue = 0;
             this.chkServiceBoradLoadRun.Name = "chkServiceBoradLoadRun";
-            this.chkServiceBoradLoadRun.SupportedValues = CommissioningAssistant.ValueHolder.None;
+            this.chkServiceBoradLoadRun.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.None;
             this.chkServiceBoradLoadRun.SuspendEvent = false;
             this.chkServiceBoradLoadRun.TooltipText = null;
             this.chkServiceBoradLoadRun.TooltipTime = 30000;
@@ -384,7 +384,7 @@ namespace TorriTia.ControlCommissioningUC.MechControlCommissioningWithLoad
             this.chkPowerCellBypass.MaxSupportedValue = 0u;
             this.chkPowerCellBypass.MinSupportedValue = 0;
             this.chkPowerCellBypass.Name = "chkPowerCellBypass";
-            this.chkPowerCellBypass.SupportedValues = CommissioningAssistant.ValueHolder.None;
+            this.chkPowerCellBypass.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.None;
             this.chkPowerCellBypass.SuspendEvent = false;
             this.chkPowerCellBypass.TooltipText = "For more information look to the expert programming manual.";
             this.chkPowerCellBypass.TooltipTime = 30000;
@@ -452,7 +452,7 @@ namespace TorriTia.ControlCommissioningUC.MechControlCommissioningWithLoad
             this.chkStartCommand.MaxSupportedValue = 0u;
             this.chkStartCommand.MinSupportedValue = 0;
             this.chkStartCommand.Name = "chkStartCommand";
-            this.chkStartCommand.SupportedValues = CommissioningAssistant.ValueHolder.None;
+            this.chkStartCommand.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.None;
             this.chkStartCommand.SuspendEvent = false;
             this.chkStartCommand.TooltipText = null;
             this.chkStartCommand.TooltipTime = 30000;
@@ -479,7 +479,7 @@ namespace TorriTia.ControlCommissioningUC.MechControlCommissioningWithLoad
             this.chkRefFreqReached.MaxSupportedValue = 0u;
             this.chkRefFreqReached.MinSupportedValue = 0;
             this.chkRefFreqReached.Name = "chkRefFreqReached";
-            this.chkRefFreqReached.SupportedValues = CommissioningAssistant.ValueHolder.None;
+            this.chkRefFreqReached.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.None;
             this.chkRefFreqReached.SuspendEvent = false;
             this.chkRefFreqReached.TooltipText = null;
             this.chkRefFreqReached.TooltipTime = 30000;
@@ -530,7 +530,7 @@ namespace TorriTia.ControlCommissioningUC.MechControlCommissioningWithLoad
             this.txtPocIssueDetection.MinSupportedValue = 0;
             this.txtPocIssueDetection.Name = "txtPocIssueDetection";
             this.txtPocIssueDetection.RichTextBoxValue = "Fill in the details how you were able to solve the catch on fly issue(s).";
-            this.txtPocIssueDetection.SupportedValues = CommissioningAssistant.ValueHolder.None;
+            this.txtPocIssueDetection.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.None;
             this.txtPocIssueDetection.SuspendEvent = false;
             this.txtPocIssueDetection.TooltipText = null;
             this.txtPocIssueDetection.ToolTipVisible = false;
@@ -555,7 +555,7 @@ namespace TorriTia.ControlCommissioningUC.MechControlCommissioningWithLoad
             this.chkPocSeGhd.MaxSupportedValue = 0u;
             this.chkPocSeGhd.MinSupportedValue = 0;
             this.chkPocSeGhd.Name = "chkPocSeGhd";
-            this.chkPocSeGhd.SupportedValues = CommissioningAssistant.ValueHolder.None;
+            this.chkPocSeGhd.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.None;
             this.chkPocSeGhd.SuspendEvent = false;
             this.chkPocSeGhd.TooltipText = null;
             this.chkPocSeGhd.TooltipTime = 30000;
@@ -581,7 +581,7 @@ namespace TorriTia.ControlCommissioningUC.MechControlCommissioningWithLoad
             this.chkPocOvma.MaxSupportedValue = 0u;
             this.chkPocOvma.MinSupportedValue = 0;
             this.chkPocOvma.Name = "chkPocOvma";
-            this.chkPocOvma.SupportedValues = CommissioningAssistant.ValueHolder.None;
+            this.chkPocOvma.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.None;
             this.chkPocOvma.SuspendEvent = false;
             this.chkPocOvma.TooltipText = null;
             this.chkPocOvma.TooltipTime = 30000;
@@ -607,7 +607,7 @@ namespace TorriTia.ControlCommissioningUC.MechControlCommissioningWithLoad
             this.chkPocCurrentLimit.MaxSupportedValue = 0u;
             this.chkPocCurrentLimit.MinSupportedValue = 0;
             this.chkPocCurrentLimit.Name = "chkPocCurrentLimit";
-            this.chkPocCurrentLimit.SupportedValues = CommissioningAssistant.ValueHolder.None;
+            this.chkPocCurrentLimit.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.None;
             this.chkPocCurrentLimit.SuspendEvent = false;
             this.chkPocCurrentLimit.TooltipText = null;
             this.chkPocCurrentLimit.TooltipTime = 30000;
@@ -633,7 +633,7 @@ namespace TorriTia.ControlCommissioningUC.MechControlCommissioningWithLoad
             this.chkPocTuningValues.MaxSupportedValue = 0u;
             this.chkPocTuningValues.MinSupportedValue = 0;
             this.chkPocTuningValues.Name = "chkPocTuningValues";
-            this.chkPocTuningValues.SupportedValues = CommissioningAssistant.ValueHolder.None;
+            this.chkPocTuningValues.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.None;
             this.chkPocTuningValues.SuspendEvent = false;
             this.chkPocTuningValues.TooltipText = null;
             this.chkPocTuningValues.TooltipTime = 30000;
@@ -659,7 +659,7 @@ namespace TorriTia.ControlCommissioningUC.MechControlCommissioningWithLoad
             this.chkPocBraFunc.MaxSupportedValue = 0u;
             this.chkPocBraFunc.MinSupportedValue = 0;
             this.chkPocBraFunc.Name = "chkPocBraFunc";
-            this.chkPocBraFunc.SupportedValues = CommissioningAssistant.ValueHolder.None;
+            this.chkPocBraFunc.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.None;
             this.chkPocBraFunc.SuspendEvent = false;
             this.chkPocBraFunc.TooltipText = null;
             this.chkPocBraFunc.TooltipTime = 30000;
@@ -685,7 +685,7 @@ namespace TorriTia.ControlCommissioningUC.MechControlCommissioningWithLoad
             this.chkPocRegulationParam.MaxSupportedValue = 0u;
             this.chkPocRegulationParam.MinSupportedValue = 0;
             this.chkPocRegulationParam.Name = "chkPocRegulationParam";
-            this.chkPocRegulationParam.SupportedValues = CommissioningAssistant.ValueHolder.None;
+            this.chkPocRegulationParam.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.None;
             this.chkPocRegulationParam.SuspendEvent = false;
             this.chkPocRegulationParam.TooltipText = null;
             this.chkPocRegulationParam.TooltipTime = 30000;
@@ -711,7 +711,7 @@ namespace TorriTia.ControlCommissioningUC.MechControlCommissioningWithLoad
             this.chkPocByp1Setting.MaxSupportedValue = 0u;
             this.chkPocByp1Setting.MinSupportedValue = 0;
             this.chkPocByp1Setting.Name = "chkPocByp1Setting";
-            this.chkPocByp1Setting.SupportedValues = CommissioningAssistant.ValueHolder.None;
+            this.chkPocByp1Setting.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.None;
             this.chkPocByp1Setting.SuspendEvent = false;
             this.chkPocByp1Setting.TooltipText = null;
             this.chkPocByp1Setting.TooltipTime = 30000;
@@ -737,7 +737,7 @@ namespace TorriTia.ControlCommissioningUC.MechControlCommissioningWithLoad
             this.alertIssueDetected.MaxSupportedValue = 0u;
             this.alertIssueDetected.MinSupportedValue = 0;
             this.alertIssueDetected.Name = "alertIssueDetected";
-            this.alertIssueDetected.SupportedValues = CommissioningAssistant.ValueHolder.None;
+            this.alertIssueDetected.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.None;
             this.alertIssueDetected.SuspendEvent = false;
             this.alertIssueDetected.Value = null;
             // 
@@ -762,7 +762,7 @@ namespace TorriTia.ControlCommissioningUC.MechControlCommissioningWithLoad
             this.btnPocIssueRetry.MaxSupportedValue = 0u;
             this.btnPocIssueRetry.MinSupportedValue = 0;
             this.btnPocIssueRetry.Name = "btnPocIssueRetry";
-            this.btnPocIssueRetry.SupportedValues = CommissioningAssistant.ValueHolder.None;
+            this.btnPocIssueRetry.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.None;
             this.btnPocIssueRetry.SuspendEvent = false;
             this.btnPocIssueRetry.TextBoxReadonly = true;
             this.btnPocIssueRetry.TextBoxVisible = false;
@@ -795,7 +795,7 @@ namespace TorriTia.ControlCommissioningUC.MechControlCommissioningWithLoad
             this.bypmControl.MinSupportedValue = 0;
             this.bypmControl.Name = "bypmControl";
             this.bypmControl.PreviousValue = "";
-            this.bypmControl.SupportedValues = CommissioningAssistant.ValueHolder.None;
+            this.bypmControl.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.None;
             this.bypmControl.SuspendEvent = false;
             this.bypmControl.TextBoxBackColor = SystemColors.Window;
             this.bypmControl.TextBoxTextColor = Color.Black;
@@ -860,7 +860,7 @@ namespace TorriTia.ControlCommissioningUC.MechControlCommissioningWithLoad
             this.byp0AlertMessage.MaxSupportedValue = 0u;
             this.byp0AlertMessage.MinSupportedValue = 0;
             this.byp0AlertMessage.Name = "byp0AlertMessage";
-            this.byp0AlertMessage.SupportedValues = CommissioningAssistant.ValueHolder.None;
+            this.byp0AlertMessage.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.None;
             this.byp0AlertMessage.SuspendEvent = false;
             this.byp0AlertMessage.Value = null;
             // 
@@ -886,7 +886,7 @@ namespace TorriTia.ControlCommissioningUC.MechControlCommissioningWithLoad
             this.byp0Control.MinSupportedValue = 0;
             this.byp0Control.Name = "byp0Control";
             this.byp0Control.PreviousValue = "";
-            this.byp0Control.SupportedValues = CommissioningAssistant.ValueHolder.None;
+            this.byp0Control.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.None;
             this.byp0Control.SuspendEvent = false;
             this.byp0Control.TextBoxBackColor = SystemColors.Window;
             this.byp0Control.TextBoxTextColor = Color.Black;
@@ -977,7 +977,7 @@ namespace TorriTia.ControlCommissioningUC.MechControlCommissioningWithLoad
             this.lrdRemoteSequenceCheckWarning.MaxSupportedValue = 0u;
             this.lrdRemoteSequenceCheckWarning.MinSupportedValue = 0;
             this.lrdRemoteSequenceCheckWarning.Name = "lrdRemoteSequenceCheckWarning";
-            this.lrdRemoteSequenceCheckWarning.SupportedValues = CommissioningAssistant.ValueHolder.None;
+            this.lrdRemoteSequenceCheckWarning.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.None;
             this.lrdRemoteSequenceCheckWarning.SuspendEvent = false;
             this.lrdRemoteSequenceCheckWarning.Value = null;
             // 
@@ -1000,7 +1000,7 @@ namespace TorriTia.ControlCommissioningUC.MechControlCommissioningWithLoad
             this.lrdCurrentBalancedWarning2.MaxSupportedValue = 0u;
             this.lrdCurrentBalancedWarning2.MinSupportedValue = 0;
             this.lrdCurrentBalancedWarning2.Name = "lrdCurrentBalancedWarning2";
-            this.lrdCurrentBalancedWarning2.SupportedValues = CommissioningAssistant.ValueHolder.None;
+            this.lrdCurrentBalancedWarning2.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.None;
             this.lrdCurrentBalancedWarning2.SuspendEvent = false;
             this.lrdCurrentBalancedWarning2.Value = null;
             // 
@@ -1023,7 +1023,7 @@ namespace TorriTia.ControlCommissioningUC.MechControlCommissioningWithLoad
             this.lrdCurrentBalancedWarning.MaxSupportedValue = 0u;
             this.lrdCurrentBalancedWarning.MinSupportedValue = 0;
             this.lrdCurrentBalancedWarning.Name = "lrdCurrentBalancedWarning";
-            this.lrdCurrentBalancedWarning.SupportedValues = CommissioningAssistant.ValueHolder.None;
+            this.lrdCurrentBalancedWarning.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.None;
             this.lrdCurrentBalancedWarning.SuspendEvent = false;
             this.lrdCurrentBalancedWarning.Value = null;
             // 

@@ -3,7 +3,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using QuaveVo.NewCA;
-using TorriTia.NewCA.Common;
 
 namespace TorriTia.NewCA.Controls
 {

@@ -1,5 +1,4 @@
 using QuaveVo.NewCA;
-using TorriTia.NewCA.Common;
 using System;
 using System.ComponentModel;
 using System.Drawing;

@@ -96,7 +96,7 @@ namespace TorriTia.NewCA.Controls
 
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel;
         private System.Windows.Forms.Label customLabel;
-        private Controls.WaterMarkRichTextBox customWmRichTextBox;
+        private TorriTia.Controls.WaterMarkRichTextBox customWmRichTextBox;
         private System.Windows.Forms.Label mandatorySymbol;
         private System.Windows.Forms.PictureBox pbInfo;
         private System.Windows.Forms.ToolTip InfoToolTip;

@@ -95,7 +95,7 @@ namespace TorriTia.NewCA.Controls
 
         private System.Windows.Forms.TextBox textBoxWithoutBorder;
         private System.Windows.Forms.PictureBox pic_Remove;
-        private Controls.WaterMarkRichTextBox customWmRichTextBox;
+        private TorriTia.Controls.WaterMarkRichTextBox customWmRichTextBox;
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel_EditableLabelRichTextBox;
         private System.Windows.Forms.Label lblMandatory;
     }

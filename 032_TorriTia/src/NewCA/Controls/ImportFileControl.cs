@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using QuaveVo.NewCA;
 using TorriTia.Properties;
-using TorriTiaControls.NewCA.Controls.Base;
 
 namespace TorriTia.NewCA.Controls
 {

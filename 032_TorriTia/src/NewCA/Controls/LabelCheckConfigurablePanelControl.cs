@@ -6,7 +6,6 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using QuaveVo;
-using QuaveVo.Common;
 using TorriTia.Controls;
 using TorriTia.Properties;
 using System.Globalization;
@@ -517,7 +516,7 @@ namespace TorriTia.NewCA.Controls
         /// </summary>
         [Description("The type of the value holder")]
         [Browsable(true)]
-        public CommissioningAssistant.ValueHolder SupportedValues { get; set; }
+        public QuaveVo.CommissioningAssistant.ValueHolder SupportedValues { get; set; }
 
         /// <summary>
         /// The Max Supported Value get and set
@@ -829,7 +828,7 @@ namespace TorriTia.NewCA.Controls
             {
                 if (!string.IsNullOrEmpty(m_TextBox.Text.Trim()))
                 {
-                    if (SupportedValues == CommissioningAssistant.ValueHolder.ValueHolderDouble || SupportedValues == CommissioningAssistant.ValueHolder.ValueHolderUInt32 || SupportedValues == CommissioningAssistant.ValueHolder.ValueHolderInt32)
+                    if (SupportedValues == QuaveVo.CommissioningAssistant.ValueHolder.ValueHolderDouble || SupportedValues == QuaveVo.CommissioningAssistant.ValueHolder.ValueHolderUInt32 || SupportedValues == QuaveVo.CommissioningAssistant.ValueHolder.ValueHolderInt32)
                     {
                         // Text that does not parse as a number becomes 0 and is then range-checked
                         // as 0. Parsing uses the current culture, but the stored text always uses
@@ -870,7 +869,7 @@ namespace TorriTia.NewCA.Controls
             {
                 if (!string.IsNullOrEmpty(m_WaterMarkRichTextBox.Text.Trim()))
                 {
-                    if (SupportedValues == CommissioningAssistant.ValueHolder.ValueHolderDouble || SupportedValues == CommissioningAssistant.ValueHolder.ValueHolderUInt32 || SupportedValues == CommissioningAssistant.ValueHolder.ValueHolderInt32)
+                    if (SupportedValues == QuaveVo.CommissioningAssistant.ValueHolder.ValueHolderDouble || SupportedValues == QuaveVo.CommissioningAssistant.ValueHolder.ValueHolderUInt32 || SupportedValues == QuaveVo.CommissioningAssistant.ValueHolder.ValueHolderInt32)
                     {
                         // Unlike the plain text box, unparsable text here is replaced by the
                         // watermark text instead of being checked as 0.

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using QuaveVo.NewCA;
 using TorriTia.Properties;
-using TorriTiaControls.NewCA.Controls.Base;
 using SystemFonts = System.Drawing.SystemFonts;
 
 namespace TorriTia.NewCA.Controls

@@ -440,9 +440,9 @@ namespace TorriTia.NewCA.Controls
                     // Rounding and the range check run only for non-empty text in decimal, integer
                     // or natural mode.
                     if (!string.IsNullOrEmpty(TextBox.Text.Trim()) &&
-                        (this.SupportedValues == CommissioningAssistant.ValueHolder.DecimalValue ||
-                         this.SupportedValues == CommissioningAssistant.ValueHolder.IntegerValue ||
-                         this.SupportedValues == CommissioningAssistant.ValueHolder.NaturalValue))
+                        (this.SupportedValues == QuaveVo.CommissioningAssistant.ValueHolder.DecimalValue ||
+                         this.SupportedValues == QuaveVo.CommissioningAssistant.ValueHolder.IntegerValue ||
+                         this.SupportedValues == QuaveVo.CommissioningAssistant.ValueHolder.NaturalValue))
                     {
                         // Parsing uses the current culture, and text that fails to parse becomes
                         // 0. Output is formatted invariant, so "1,5" under a comma-decimal culture
@@ -467,9 +467,9 @@ namespace TorriTia.NewCA.Controls
                     UpdateCaControlValueInCaControlInfo(LinkedValueAttributeName, TextBox.Text.Trim());
                     break;
                 case CustomValueControlType.RichTextBox:
-                    if (this.SupportedValues == CommissioningAssistant.ValueHolder.DecimalValue ||
-                        this.SupportedValues == CommissioningAssistant.ValueHolder.IntegerValue ||
-                        this.SupportedValues == CommissioningAssistant.ValueHolder.NaturalValue)
+                    if (this.SupportedValues == QuaveVo.CommissioningAssistant.ValueHolder.DecimalValue ||
+                        this.SupportedValues == QuaveVo.CommissioningAssistant.ValueHolder.IntegerValue ||
+                        this.SupportedValues == QuaveVo.CommissioningAssistant.ValueHolder.NaturalValue)
                     {
                         // Empty numeric text leaves Value and ValidationText unchanged, but an
                         // empty string is still written to the model.

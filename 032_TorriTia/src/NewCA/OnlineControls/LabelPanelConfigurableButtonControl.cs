@@ -266,7 +266,7 @@ namespace TorriTia.NewCA.OnlineControls
         [Description("The type of the value holder")]
         [Browsable(true)]
         //The Supported CommissioningAssistantField
-        public CommissioningAssistant.ValueHolder SupportedValues { get; set; }
+        public QuaveVo.CommissioningAssistant.ValueHolder SupportedValues { get; set; }
         /// <summary>
         /// Gets or set the  Max Supported Value
         /// </summary>
@@ -566,7 +566,7 @@ namespace TorriTia.NewCA.OnlineControls
             {
                 // Only non-empty text for these three holder types is range-checked. Any other
                 // text is stored trimmed.
-                if (!string.IsNullOrEmpty(m_TextBox.Text.Trim()) && ((SupportedValues == CommissioningAssistant.ValueHolder.LabelString) || (SupportedValues == CommissioningAssistant.ValueHolder.Integer) || (SupportedValues == CommissioningAssistant.ValueHolder.HexAdecimal)))
+                if (!string.IsNullOrEmpty(m_TextBox.Text.Trim()) && ((SupportedValues == QuaveVo.CommissioningAssistant.ValueHolder.LabelString) || (SupportedValues == QuaveVo.CommissioningAssistant.ValueHolder.Integer) || (SupportedValues == QuaveVo.CommissioningAssistant.ValueHolder.HexAdecimal)))
                 {
                     double tempDouble;
                     // Text that does not parse gives 0, which is then range-checked. Parsing uses

@@ -85,7 +85,7 @@ namespace TorriTia.NewCA.OnlineControls
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel;
         private System.Windows.Forms.Label customLabel;
         private System.Windows.Forms.Label mandatorySymbol;
-        private Controls.WaterMarkRichTextBox customWmRichTextBox;
+        private TorriTia.Controls.WaterMarkRichTextBox customWmRichTextBox;
         private System.Windows.Forms.ToolTip InfoToolTip;
     }
 }

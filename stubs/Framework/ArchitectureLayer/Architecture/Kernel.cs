@@ -88,9 +88,20 @@ namespace ArchitectureLayer.Architecture
             return panel;
         }
 
-        /// <summary>Runs the service of a Function entry with its arguments (separated by ';').</summary>
+        /// <summary>Runs the service of a Function entry with its arguments (separated by ';'); an entry with end="true" ends the
+        /// service instead (a device's synchronous service by its EndExecute, an asynchronous one by stopping it).</summary>
         public object RunFunction(XmlElement functionEntry)
         {
+            if (functionEntry.GetAttribute("end") == "true")
+            {
+                string serviceId = functionEntry.GetAttribute("service");
+                foreach (DD.SysDev.Architecture.IDeviceBrick device in ElementsProvider.GetElements<DD.SysDev.Architecture.IDeviceBrick>())
+                {
+                    if (device.SynchronousServiceExists(serviceId)) device.EndSynchronousDeviceService(serviceId);
+                    else if (device.AsynchronousServiceExists(serviceId)) device.StopAsynchronousDeviceService(serviceId);
+                }
+                return null;
+            }
             string args = functionEntry.GetAttribute("args");
             object[] arguments = args.Length == 0 ? new object[0] : args.Split(';').Cast<object>().ToArray();
             return ServicesManager.ExecuteInternalService(functionEntry.GetAttribute("service"), arguments);

@@ -24,6 +24,12 @@ namespace CommonDtmPanels.Common
             set => base.hmiPresenter = value;
         }
 
+        /// <summary>A panel that brings no presenter of its own gets the common one.</summary>
+        public override GUILibraryInterfaces.UIPresenter.HMIPresenter CreateHMIPresenter(string id)
+        {
+            return hmiPresenter ?? (hmiPresenter = new SketchViewCommonHMIPresenter(id, this));
+        }
+
         public List<SketchviewUserControl> SketchviewControls { get; } = new List<SketchviewUserControl>();
 
         /// <summary>Takes in the parameter rows placed on the panel and asks the business side for each row's value.</summary>

@@ -177,7 +177,7 @@ namespace CommonDtmPanels.Common
             textBox.SetBounds(x, 4, (int)valueControlWidth, h);
             comboBox.SetBounds(x, 4, (int)valueControlWidth, h);
             radioYes.Location = new Point(x, 4);
-            radioNo.Location = new Point(x + 70, 4);
+            radioNo.Location = new Point(x + radioYes.Width + 10, 4);
             if (!string.IsNullOrEmpty(InfoToolTipText)) toolTip.SetToolTip(label, InfoToolTipText);
         }
     }

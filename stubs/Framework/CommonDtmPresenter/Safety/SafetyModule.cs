@@ -64,6 +64,7 @@ namespace CommonDtmPresenter.Safety
             bool accepted = parameter != null && parameter.Accepts(value);
             if (accepted) parameter.Value = value;
             if (parameter != null) Notify(code, parameter.ToControlInfo());
+            Notify("UpdateButtonStates", UserActionStates());
             return accepted;
         }
 

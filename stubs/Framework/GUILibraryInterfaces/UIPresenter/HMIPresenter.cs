@@ -36,6 +36,12 @@ namespace GUILibraryInterfaces.UIPresenter
             return BusinessPresenter?.TreatRequests(requests) ?? new UiResponseMessage[0];
         }
 
+        /// <summary>Sends requests and answers them; answered at once here (the flag asks for an asynchronous answer).</summary>
+        public UiResponseMessage[] SendRequestsSync(UiRequestMessage[] requests, bool asynchronous)
+        {
+            return SendRequestsSync(requests);
+        }
+
         public object GetInfo(string infoId)
         {
             return (SendRequestsSync(new GetInfoRqst(panelId) { InfoId = infoId }).FirstOrDefault() as GetInfoRsp)?.Value;
@@ -56,6 +62,18 @@ namespace GUILibraryInterfaces.UIPresenter
         public object SendSetInfoRequest(string infoId, object value)
         {
             return (SendRequestsSync(new SetInfoRqst(panelId) { InfoId = infoId, Value = value }).FirstOrDefault() as SetInfoRsp)?.Success;
+        }
+
+        /// <summary>Asks the business presenter for the value of an InfoId, with arguments; answered at once here (the flag asks for an asynchronous answer).</summary>
+        public object SendGetInfoRequest(string infoId, object[] arguments, bool asynchronous)
+        {
+            return (SendRequestsSync(new GetInfoRqst(panelId) { InfoId = infoId, arguments = arguments }).FirstOrDefault() as GetInfoRsp)?.Value;
+        }
+
+        /// <summary>Hands the business presenter a value for an InfoId; answered at once here (the flag asks for an asynchronous answer).</summary>
+        public object SendSetInfoRequest(string infoId, object value, bool asynchronous)
+        {
+            return SendSetInfoRequest(infoId, value);
         }
 
         /// <summary>Asks the business presenter to perform an action; answers its result (null when none answers).</summary>

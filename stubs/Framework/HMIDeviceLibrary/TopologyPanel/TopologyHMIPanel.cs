@@ -44,6 +44,8 @@ namespace HMIDeviceLibrary.TopologyPanel
         /// <summary>Creates and links the HMI presenter, then builds the layout.</summary>
         public override void Attach(IKernel kernel, string panelId)
         {
+            // The panel's tag names its help topic: the panel's id unless the panel gave one.
+            Tag = Tag ?? panelId;
             base.Attach(kernel, panelId);
             BuildLayout(panelId);
         }

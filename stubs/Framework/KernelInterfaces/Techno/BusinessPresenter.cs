@@ -14,6 +14,7 @@ namespace KernelInterfaces.Techno
 
         private Action<UiEventMessage[]> hmiEventOccured;
         private readonly List<UiEventMessage[]> pendingEvents = new List<UiEventMessage[]>();
+        private const int MaxPendingEvents = 256;
 
         /// <summary>
         /// Raised with the events the presenter notifies; the linked HMI presenter listens. Events notified while no panel
@@ -86,7 +87,12 @@ namespace KernelInterfaces.Techno
         public void NotifyHMIEventOccured(params UiEventMessage[] eventMessages)
         {
             if (hmiEventOccured != null) hmiEventOccured(eventMessages);
-            else pendingEvents.Add(eventMessages);
+            else
+            {
+                // A presenter whose panel never opens keeps only its latest events.
+                if (pendingEvents.Count >= MaxPendingEvents) pendingEvents.RemoveAt(0);
+                pendingEvents.Add(eventMessages);
+            }
         }
 
         public void NotifyHMIEventOccured(UiEventMessage[] eventMessages, bool synchronous) => NotifyHMIEventOccured(eventMessages);

@@ -47,11 +47,6 @@ namespace ParametersManager.Valorizations
                 }
                 if (step.Key.Length == 0 && step.Value.Length == 0)
                 {
-                    // A path may end with '|' ("...|PRM#Drive_Identification|"): the empty step names nothing more.
-                    continue;
-                }
-                if (step.Key.Length == 0 && step.Value.Length == 0)
-                {
                     // A path ending in '|' ("..|PRM#Drive_Identification|") names the element before it.
                     continue;
                 }

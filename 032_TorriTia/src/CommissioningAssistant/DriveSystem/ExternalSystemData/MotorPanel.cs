@@ -59,7 +59,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ExternalSystemData
         /// <summary>
         /// This method is called when panel gets activated
         /// </summary>
-        public override void OnSetActive(CancelEventArgs e, QuaveVo.AssistantViewBuilder.IWizardHeaderInfo wizardPageInfo, BaseWizardPanel parentControl)
+        public override void OnSetActive(CancelEventArgs e, GUILibraryInterfaces.WizardComponent.IWizardHeaderInfo wizardPageInfo, BaseWizardPanel parentControl)
         {
             base.OnSetActive(e, wizardPageInfo, parentControl);
 

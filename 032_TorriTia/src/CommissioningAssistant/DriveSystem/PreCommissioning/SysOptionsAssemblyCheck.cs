@@ -36,7 +36,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.PreCommissioning
         /// <param name="e">An object that contains the event data.</param>
         /// <param name="wizardPageInfo">An interface which provide the information about wizard headers.</param>
         /// <param name="parentControl">An object that contains the base wizard panel data.</param>
-        public override void OnSetActive(CancelEventArgs e, IWizardHeaderInfo wizardPageInfo, TorriTia.NewCA.Controls.BaseWizardPanel parentControl)
+        public override void OnSetActive(CancelEventArgs e, IWizardHeaderInfo wizardPageInfo, GUILibrary.WizardComponent.BaseWizardPanel parentControl)
         {
             base.OnSetActive(e, wizardPageInfo, parentControl);
             // Clears both thumbnail holders and drops their codes from CaParamCtrlDict, so each

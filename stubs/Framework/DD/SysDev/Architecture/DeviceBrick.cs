@@ -137,6 +137,9 @@ namespace DD.SysDev.Architecture
             Service<AsynchronousService>(serviceId)?.Stop();
         }
 
+        /// <summary>The device's service of the id (null when it has none).</summary>
+        public ServiceBase GetService(string serviceId) => Service<ServiceBase>(serviceId);
+
         /// <summary>Whether the device's asynchronous service of the id runs.</summary>
         public bool IsServiceRunning(string serviceId) => Service<AsynchronousService>(serviceId)?.IsRunning ?? false;
     }

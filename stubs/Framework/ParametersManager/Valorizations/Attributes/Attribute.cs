@@ -52,6 +52,11 @@ namespace ParametersManager.Valorizations.Attributes
             {
                 return Parse(text);
             }
+            if (newValue is System.Enum)
+            {
+                // An enumerated value stands for its number.
+                return Parse(Convert.ToString(Convert.ToInt64(newValue, CultureInfo.InvariantCulture), CultureInfo.InvariantCulture));
+            }
             return Parse(Convert.ToString(newValue, CultureInfo.InvariantCulture));
         }
 

@@ -1,0 +1,256 @@
+using System.Collections.Generic;
+using System.Linq;
+using DD.FM.Architecture;
+using DD.SysDev.Architecture;
+using EvvaNia;
+using EvvaNia.CommissioningAssistant;
+using KernelInterfaces.Techno;
+using ParametersManager.Valorizations.Attributes;
+using ParametersManager.Valorizations.Configurations;
+using ParametersManager.Valorizations.Groups;
+using ParametersManager.Valorizations.Model;
+using ParametersManager.Valorizations.Parameters;
+using QuaveVo.CommissioningAssistant;
+using QuaveVo.NewCA;
+using UIMessagesLibrary.UISpecificMessages;
+
+namespace GalneNo.NewCA
+{
+    /// <summary>
+    /// Business presenter of a commissioning assistant page: the page's controls are linked to the parameters of the CA model's
+    /// CAM configuration (one attribute a value of a control), gathered in the model group named by <see cref="GroupId"/>.
+    /// It answers the page's requests by InfoId; the pages' presenters override the hooks.
+    /// </summary>
+    public class CABasePresenter : BusinessPresenter
+    {
+        /// <summary>The page's group in the CA model (its linked parameters and its IsConfigured attribute).</summary>
+        protected virtual string GroupId => string.Empty;
+
+        protected CaBusinessPresenterUtility CaBusinessPresenterUtility;
+
+        protected IModel DeviceModel => CaBusinessPresenterUtility?.DeviceModel;
+
+        protected IConfiguration CamConfiguration => CaBusinessPresenterUtility?.CamConfiguration;
+
+        protected SystemDeviceBrick SystemDevice => CaBusinessPresenterUtility?.SystemDevice;
+
+        protected FunctionsManagerBrick FunctionsManagerBrick => CaBusinessPresenterUtility?.FunctionsManagerBrick;
+
+        protected IConfiguration RamConfiguration => CaBusinessPresenterUtility?.RamConfiguration;
+
+        protected IGroup CurrentGroup => DeviceModel?.GetGroup(GroupId);
+
+        /// <summary>Whether the page is the one the wizard shows (told by the page through "IsActivePage").</summary>
+        protected bool IsPageActive;
+
+        /// <summary>The ids of the page's CAM parameters that mirror drive parameters.</summary>
+        protected List<string> CamDeviceParameterIds;
+
+        /// <summary>For an enumerated linked parameter, its possible values by code.</summary>
+        protected Dictionary<string, Dictionary<string, int>> PossibleCodeVsValuesOfEnumerableAttributes;
+
+        public override bool InitializePresenter(string id)
+        {
+            bool result = base.InitializePresenter(id);
+            if (kernel != null)
+            {
+                CaBusinessPresenterUtility = GetBusinessPresenterUtility();
+                Initialize();
+                PreTreatModelData();
+            }
+            return result;
+        }
+
+        public override bool ReleasePresenter()
+        {
+            TearDown();
+            return base.ReleasePresenter();
+        }
+
+        /// <summary>The utility the presenter reads and writes the models through.</summary>
+        protected virtual CaBusinessPresenterUtility GetBusinessPresenterUtility()
+        {
+            return new CaBusinessPresenterUtility(kernel);
+        }
+
+        protected virtual void Initialize()
+        {
+        }
+
+        protected virtual void PreTreatModelData()
+        {
+        }
+
+        protected virtual void TearDown()
+        {
+        }
+
+        protected virtual void OnActiveTabValueChanged()
+        {
+        }
+
+        protected virtual void UpdateActivePageEventValue(bool isActivePage)
+        {
+            IsPageActive = isActivePage;
+        }
+
+        /// <summary>Tells the page a value by its InfoId.</summary>
+        protected void SendInfoToHmi(string infoId, object value)
+        {
+            NotifyHMIEventOccured(new EventInfo(panelId) { InfoId = infoId, Value = value });
+        }
+
+        protected IAttribute GetAttributeOfParameterFromLinkedConf(string parameterId, string attributeId)
+        {
+            return CaBusinessPresenterUtility?.GetAttributeOfParameterFromLinkedConf(parameterId, attributeId);
+        }
+
+        protected void SetLinkedParamAttributeValue(string linkedParameterName, string attributeId, object value)
+        {
+            CaBusinessPresenterUtility?.SetLinkedParamAttributeValue(linkedParameterName, attributeId, value);
+        }
+
+        protected virtual void InitializeCharacteristicsHolder(DeviceTopologyCharacteristics deviceCharacteristicsData)
+        {
+        }
+
+        /// <summary>Whether a linked parameter's values are shown with their units.</summary>
+        protected virtual bool ValueHasUnits(IParameter parameter) => false;
+
+        protected virtual bool PerformCopyPaste(string sourceThumbnailLinkedParameter, string destinationThumbnailLinkedParameter) => false;
+
+        /// <summary>Empties the values of a linked parameter (its name is the argument).</summary>
+        protected virtual bool ClearDataInModel(object linkedParam)
+        {
+            IParameter parameter = CamConfiguration?.GetParameter(linkedParam as string);
+            if (parameter == null)
+            {
+                return false;
+            }
+
+            foreach (var attribute in parameter.GetAttributes())
+            {
+                parameter.SetAttributeValue(attribute.Id, string.Empty);
+            }
+
+            return true;
+        }
+
+        public override UiResponseMessage TreatCurrentRequest(UiRequestMessage request)
+        {
+            switch (request)
+            {
+                case GetInfoRqst getInfo:
+                    return GetInfoIdValue(getInfo.InfoId, getInfo.arguments);
+                case SetInfoRqst setInfo:
+                    return SetInfoIdValue(setInfo.InfoId, setInfo.Value);
+                case PerformActionRqst performAction:
+                    return PerformAction(performAction.ActionId, performAction.Arguments);
+            }
+
+            return base.TreatCurrentRequest(request);
+        }
+
+        protected virtual UiResponseMessage GetInfoIdValue(string infoId, object[] arguments)
+        {
+            var response = new GetInfoRsp(panelId) { InfoId = infoId };
+            switch (infoId)
+            {
+                case "GetAssociatedControlInfo":
+                    response.Value = GetAssociatedControlInfo(arguments?.FirstOrDefault() as string);
+                    break;
+                case "UpdateDataModelToUi":
+                    response.Value = CurrentGroup?.GetParameters().Select(parameter => GetAssociatedControlInfo(parameter.Id)).Where(info => info != null).ToList();
+                    break;
+                case "IsPanelConfigured":
+                    response.Value = IsPageConfigured();
+                    break;
+                case "AttachmentPaths":
+                    response.Value = CaBusinessPresenterUtility?.GetAttachmentPaths(arguments);
+                    break;
+                case "GetWorkSpacePath":
+                    response.Value = CaBusinessPresenterUtility?.GetWorkspacePath();
+                    break;
+            }
+
+            return response;
+        }
+
+        protected virtual UiResponseMessage SetInfoIdValue(string infoId, object arguments)
+        {
+            var response = new SetInfoRsp(panelId) { InfoId = infoId };
+            switch (infoId)
+            {
+                case "CommissioningAssistantControls_ValueModified":
+                    response.Success = UpdateControlInfoToModel(arguments as CommissioningAssistantControlInfo);
+                    break;
+                case "ClearDataInModel":
+                    response.Success = ClearDataInModel(arguments);
+                    break;
+                case "IsActivePage":
+                    UpdateActivePageEventValue(arguments is bool isActivePage && isActivePage);
+                    response.Success = true;
+                    break;
+                case "DisplayErrorMessage":
+                    CaBusinessPresenterUtility?.DisplayErrorMessage(arguments as string);
+                    response.Success = true;
+                    break;
+            }
+
+            return response;
+        }
+
+        protected virtual UiResponseMessage PerformAction(string performActionRequestId, object arguments)
+        {
+            return new PerformActionRspExt(panelId) { ActionId = performActionRequestId, Success = false };
+        }
+
+        /// <summary>The values of a linked parameter, one a CAM attribute, as the page's controls take them.</summary>
+        protected CommissioningAssistantControlInfo GetAssociatedControlInfo(string linkedParameter)
+        {
+            IParameter parameter = CamConfiguration?.GetParameter(linkedParameter);
+            if (parameter == null)
+            {
+                return null;
+            }
+
+            return new CommissioningAssistantControlInfo
+            {
+                Id = linkedParameter,
+                ParameterCode = linkedParameter,
+                IsWritable = true,
+                ValuesHasUnits = ValueHasUnits(parameter),
+                Value = parameter.GetAttributes()
+                    .Select(attribute => new CaControlValue { AttributeId = attribute.Id, Value = attribute.AsString() })
+                    .ToList()
+            };
+        }
+
+        /// <summary>Writes the values of a page's control into its linked parameter's CAM attributes.</summary>
+        protected bool UpdateControlInfoToModel(CommissioningAssistantControlInfo controlInfo)
+        {
+            IParameter parameter = CamConfiguration?.GetParameter(controlInfo?.Id);
+            if (parameter == null || !(controlInfo.Value is List<CaControlValue> controlValues))
+            {
+                return false;
+            }
+
+            bool written = true;
+            foreach (CaControlValue controlValue in controlValues)
+            {
+                if (parameter.GetAttribute(controlValue.AttributeId) != null)
+                {
+                    written &= parameter.SetAttributeValue(controlValue.AttributeId, controlValue.Value?.ToString() ?? string.Empty);
+                }
+            }
+
+            return written;
+        }
+
+        /// <summary>Whether the page's group says it is configured (its IsConfigured attribute).</summary>
+        protected virtual bool IsPageConfigured()
+        {
+            return CurrentGroup?.GetAttribute("IsConfigured")?.AsBoolean() ?? false;
+        }
+    }
+}

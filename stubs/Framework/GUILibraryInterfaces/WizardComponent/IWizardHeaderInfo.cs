@@ -1,0 +1,13 @@
+// Stand-in for the framework's wizard page header (GUILibraryInterfaces.WizardComponent.IWizardHeaderInfo): a page's panel id, its
+// title and the model path that tells whether it is configured.
+namespace GUILibraryInterfaces.WizardComponent
+{
+    public interface IWizardHeaderInfo
+    {
+        string PanelId { get; }
+
+        string PanelHeaderName { get; }
+
+        string ModelObjectPath { get; }
+    }
+}
