@@ -2,111 +2,20 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using ATVCommonResources;
-using GUILibraryInterfaces.Resources;
-using GUILibrary.Services.ErrorHandling;
-using GUILibrary.Controls.WindowsForms.Tooltip;
+using KalaMVDtmKernelPanels.TopologyPanel;
 using KernelInterfaces;
 using UIMessagesLibrary;
 
 using Microsoft.VisualBasic.PowerPacks;
-using HMI.CommonServicesPanel.Modules.DK6DriveConfigProject;
 using HMIDeviceLibrary;
-using GUILibraryInterfaces.DataGrid;
 using GUILibraryInterfaces.UIPresenter;
 using HMIDeviceLibrary.SketchView;
-using GUILibrary.Controls.WindowsForms.LeftNavigator;
-using GUILibraryInterfaces.HMIControl;
-using GUILibrary.Services.HMIControl;
-using GUILibraryInterfaces.TextBox;
-using GUILibraryInterfaces.LanguageResources;
-using GUILibrary.Services.LanguageResources;
-using GUILibrary.Services.DeviceAccess;
-using HMIMessages.Dialog;
-using GUILibraryInterfaces.Services.ErrorHandling;
 
 
 namespace CommonServicesPanel.DriveIdentificationChange
 {
     public partial class CommonTopologyPanel : SketchViewBase
     {
-        #region Controls Declaration
-        /// <summary>
-        /// Assigned only in CreateHMIPresenter, when that method creates the presenter.
-        /// </summary>
-        private CommonTopologyHMIPresenter neraTopologyHmiPresenter;
-        private List<string> singlePhaseVoltageList = null;
-        private List<string> threePhaseVoltageList = null;
-        private List<string> powerList = null;
-        private List<string> hpList = null;
-        private List<string> currentList = null;
-        private List<string> firmwareList = null;
-        private List<string> ipList = null;
-        private List<string> countryStandardList = null;
-        private List<string> seriesList = null;
-        private List<string> pwicList = null;
-        private List<ReferenceInfo> refInfoList = null;
-        private ReferenceFilterUtility referenceFilterUtility = new ReferenceFilterUtility();
-        private ListBox lstBox;
-        private ComboBox cmbBoxVersion;
-        private ComboBox cmbBoxCurrent;
-        private ComboBox cmbBoxPower;
-        private RadioButton rdBtnHP;
-        private RadioButton rdBtnKW;
-        private GroupBox grpBox2phase;
-        private RadioButton radioBtn3phaseO1;
-        private RadioButton radioBtn3phaseO2;
-        private ComboBox cmbBoxIP;
-        private Label lblIP;
-        private ComboBox cmbBoxStandard;
-        private Label lblCountryStd;
-        private RadioButton radioBtn3phaseO3;
-        private ComboBox cmbCStandard;
-        private RadioButton radioBtn3phaseO4;
-        private RadioButton radioBtn3phaseO5;
-        private RadioButton radioBtn3phaseO6;
-        private CheckBox chkBxSFE1;
-        private RadioButton radioButtonFSP;
-        private GUILibrary.Controls.WindowsForms.CollapsablePanel.CustomPanel pnlFSP;
-        private Button btnFSP;
-        private Label lblAVLLH;
-        private RadioButton radioBtnAVLLH;
-        private GUILibrary.Controls.WindowsForms.CollapsablePanel.CustomPanel pnlAVLLH;
-        private Button btnAVLLH;
-        private RadioButton rbAPMLowHarmonic;
-        private RadioButton rbAPMLC;
-        private RadioButton radioBtnAPMStandard;
-        private Label lblAPMLowHarmonic;
-        private GUILibrary.Controls.WindowsForms.CollapsablePanel.CustomPanel pnlAPMLowHarmonic;
-        private Button btnAPMLowHarmonic;
-        private Label lblAPMLC;
-        private Label lblAPMStandard;
-        private GUILibrary.Controls.WindowsForms.CollapsablePanel.CustomPanel pnlAPMLC;
-        private Button btnAPMLC;
-        private GUILibrary.Controls.WindowsForms.CollapsablePanel.CustomPanel pnlAPMStandard;
-        private Button btnAPMStandard;
-        private RadioButton rbMultiDrive;
-        private Label lblMultiDrive;
-        private GUILibrary.Controls.WindowsForms.CollapsablePanel.CustomPanel pnlMultiDrive;
-        private Button btnMultiDrive;
-        private RadioButton radioBtnMCELH;
-        private RadioButton radioBtnMCECompact;
-        private Label lblMCE;
-        private GUILibrary.Controls.WindowsForms.CollapsablePanel.CustomPanel pnlMCELH;
-        private GUILibrary.Controls.WindowsForms.CollapsablePanel.CustomPanel pnlMCECompact;
-        private Label lblMCECompact;
-        private Label lblStandard;
-        private Button btnStd;
-        private ComboBox cmbSeries;
-        private Label lblFSP;
-        /// <summary>
-        /// Must be created before any Populate method runs, since those methods clear and refill it
-        /// but never create it. It keeps every ReferenceInfo, while lstBox shows each reference
-        /// name once.
-        /// </summary>
-        private List<ReferenceInfo> tempReferenceList;
-        private string selectedFamily;
-        #endregion
 
         #region Update Control Handlers
         /// <summary>

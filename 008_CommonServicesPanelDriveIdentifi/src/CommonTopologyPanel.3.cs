@@ -3,18 +3,12 @@ using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.Globalization;
 using System.Windows.Forms;
+using KalaMVDtm.CommonUtilities.Helpers;
+using KalaMVDtmKernelPanels.TopologyPanel;
 using CommonDtmShared.Common;
-using CommonDtmShared.Existing;
-using CommonDTMShared.Common.EventArgs;
-using CommonServices.JavaContentsConversion;
-using CommonDtmShared.DataModel;
 using System.Linq;
 using GUILibrary;
-using GUILibrary.Image;
-using GUILibrary.TextWrappers;
 using HMIDeviceLibrary.SketchView;
-using KERNELInterfaces;
-using UIMessagesLibrary.Enums;
 using MessageBox = System.Windows.Forms.MessageBox;
 
 namespace CommonServicesPanel.DriveIdentificationChange

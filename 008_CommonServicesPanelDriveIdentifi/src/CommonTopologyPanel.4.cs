@@ -6,14 +6,12 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using KalaMVDtm.CommonUtilities.Helpers;
 using System.Drawing;
 using CommonDtmShared.Common;
-using CommonDtmShared.DTMBase;
-using CommonDtmShared.PanelBuilder;
 using CommonServicesPanel.Properties;
 using GUILibrary.Controls.WindowsForms.CollapsablePanel;
 using HMIDeviceLibrary.SketchView;
-using UIMessagesLibrary.Interface;
 
 namespace CommonServicesPanel.DriveIdentificationChange
 {

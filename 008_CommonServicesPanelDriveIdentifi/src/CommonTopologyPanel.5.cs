@@ -1,12 +1,11 @@
 using System;
 using System.Windows.Forms;
+using HMIDeviceLibrary.Common;
+using KalaMVDtmKernelPanels.TopologyPanel;
 using HMIDeviceLibrary.SketchView;
 using System.Drawing;
 using CommonDtmShared.Common;
-using CommonDtmShared.UIMessageMangement;
-using CommonDTMShared;
 using CommonDtmShared;
-using NERALogFileManagement;
 using HMIDeviceLibrary;
 using System.Collections.Generic;
 using System.Linq;

@@ -6,13 +6,9 @@ using System.Reflection;
 using System.Resources;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
-using CommonDtmShared.APMSpecificClasses;
-using CommonDtmShared.PanelBuilder;
-using CommonServicesPanel.ServicesSparepartReplacement.CompactPanel.View;
-using HMIDeviceLibrary.Interfaces;
+using KalaMVDtm.CommonUtilities.Helpers;
 using HMIDeviceLibrary.SketchView;
 using Microsoft.VisualBasic.PowerPacks;
-using CommonDtmShared.RegistrationDataRecovery;
 
 namespace CommonServicesPanel.DriveIdentificationChange
 {
@@ -121,9 +117,9 @@ namespace CommonServicesPanel.DriveIdentificationChange
                     selectedData.BAFC = chosenReference.BAFC;
                     selectedData.PWIC = chosenReference.PWIC;
 
-                    // PWVU is passed through UpdateBitForPwvu only when isSolnodexSelected is set.
+                    // PWVU is passed through UpdateBitForPwvu only when isMistubishiSelected is set.
                     // Otherwise the reference value is sent unchanged.
-                    if (isSolnodexSelected)
+                    if (isMistubishiSelected)
                     {
                         selectedData.PWVU = UpdateBitForPwvu(chosenReference.PWVU);
                     }

@@ -5,18 +5,12 @@ using System.Drawing;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using KalaMVDtm.CommonUtilities.Helpers;
+using KalaMVDtmKernelPanels.TopologyPanel;
 using CommonDtmShared.Common;
-using CommonDtmShared.PanelBuilder;
-using CommonServicesPanel.DriveIdentificationChange.Extension;
-using CommonServicesPanel.DriveIdentificationChange.ServerOperation;
 using GUILibrary.Controls.WindowsForms.CollapsablePanel;
 using HMIDeviceLibrary.SketchView;
-using Zallanex.AV.CE.KernelInterfaces.UiMessages;
 using VisualBasic = Microsoft.VisualBasic;
-using UIMesg = Zallanex.AV.CE.UiMessages;
-using CommonServicesPanel.DriveIdentificationChange.Model;
-using CommonServicesPanel.DriveIdentificationChange.Utility;
-using CommonDtmShared.Obj;
 
 namespace CommonServicesPanel.DriveIdentificationChange
 {

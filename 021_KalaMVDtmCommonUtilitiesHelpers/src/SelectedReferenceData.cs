@@ -61,5 +61,29 @@ namespace KalaMVDtm.CommonUtilities.Helpers
         public string SerialNo { get; set; }
         public string SelectedNCVDisplayed { get; set; }
         public string SelectedNCV { get; set; }
+        /// <summary>
+        /// The identification the drive identification change panel sets (low voltage families): its family series,
+        /// supply voltage and phases ("voltage/phase"), power ("kW/hp"), current, country standard, the installed brick
+        /// masks (PWIC inverter, PWRC and PWRCV rectifier, BAFC capacitor), PWVU, VOPT, WCAL, SFE1 and the drive's C1Ct. The
+        /// series, voltage, power, current and country standard are empty until set: the panel reads them as text.
+        /// </summary>
+        public string Series { get; set; } = string.Empty;
+        public string Voltage { get; set; } = string.Empty;
+        public string Power { get; set; } = string.Empty;
+        public string Current { get; set; } = string.Empty;
+        public string CountryStnadard { get; set; } = string.Empty;
+        public string PWIC { get; set; }
+        public string PWRC { get; set; }
+        public string PWRCV { get; set; }
+        public string BAFC { get; set; }
+        public string PWVU { get; set; }
+        public string VOPT { get; set; }
+        public string WCAL { get; set; }
+        public string SFE1 { get; set; }
+        public string C1Ct { get; set; }
+        /// <summary>
+        /// Whether applying the identification rewrites the registration text or only the PRT bit.
+        /// </summary>
+        public RegistrationTextUpdateDecider RegistrationTextUpdateDecider { get; set; }
     }
 }

@@ -14,7 +14,7 @@ namespace KalaMVDtmKernelPanels.TopologyPanel
     /// <summary>
     /// This class expose all functions and properties related to topology (reference and identification)
     /// </summary>
-    public class ReferenceFilterUtility
+    public partial class ReferenceFilterUtility
     {
         private string displayRefrence = "ATV6000";
         private int referenceLength = 22;

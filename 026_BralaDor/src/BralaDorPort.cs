@@ -58,6 +58,22 @@ namespace BralaDor
 
         public void LoadAdditionalModelFromResource(string moduleId, string modelBufferFilePath) => brick.LoadAdditionalModelFromResource(moduleId, modelBufferFilePath);
 
+        public List<string> GetEthernetBasicList => brick.GetEthernetBasicList;
+
+        public List<string> GetEthernetAdvanceList => brick.GetEthernetAdvanceList;
+
+        public List<string> GetEthernetDeviceParametersBasicList => brick.GetEthernetDeviceParametersBasicList;
+
+        public List<string> GetPumpProtectionList => brick.GetPumpProtectionList;
+
+        public List<string> GetPumpFunctionsList => brick.GetPumpFunctionsList;
+
+        public List<string> GetProfinetParametersList => brick.GetProfinetParametersList;
+
+        public List<string> GetSecurityParams => brick.SecurityParams;
+
+        public bool Released => brick.Released;
+
         public bool EnableConsistency() => brick.EnableConsistency();
 
         public bool DisableConsistency() => brick.DisableConsistency();

@@ -1,6 +1,5 @@
 using UIMessagesLibrary.UISpecificMessages;
 using KernelInterfaces.Techno;
-using ApplicativeFunctionsPresenter.Common.Utility;
 using CommonDtmPresenter.Common;
 
 namespace GalneNo

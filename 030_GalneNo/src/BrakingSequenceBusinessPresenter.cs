@@ -1,13 +1,11 @@
 using System;
 
-using ApplicativeFunctionsPresenter;
 
 using ArchitectureLayer.Services;
 
 using CommonDtmPresenter.Common;
 
 using CommonDtmShared.MessageIds.Actions;
-using CommonDtmShared.Narrow;
 
 using KernelInterfaces.Techno;
 

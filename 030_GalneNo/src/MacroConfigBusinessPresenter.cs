@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using ApplicativeFunctionsPresenter.Common.Utility;
 using ArchitectureLayer.Services;
 using CommonDtmPresenter.Common;
 
@@ -11,7 +10,6 @@ using KernelInterfaces.Techno;
 using ParametersManager.Architecture;
 using ParametersManager.Valorizations.Attributes;
 using ParametersManager.Valorizations.Parameters;
-using ParametersManager.Valorizations.Signal;
 
 using UIMessagesLibrary.UISpecificMessages;
 

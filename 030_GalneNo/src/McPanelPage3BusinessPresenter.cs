@@ -17,7 +17,6 @@ using KernelInterfaces.Techno;
 using ParametersManager.Architecture;
 using ParametersManager.Valorizations.Attributes;
 using ParametersManager.Valorizations.Attributes.Enum;
-using ParametersManager.Valorizations.Signal;
 
 using UIMessagesLibrary.UISpecificMessages;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using ApplicativeFunctionsPresenter.Common.Utility;
 
 using ArchitectureLayer.Services;
 
@@ -9,9 +8,7 @@ using CommonDtmPresenter.Common;
 
 using CommonDtmShared.MessageIds.Actions;
 
-using FunctionsManager;
-using FunctionsManager.Architecture;
-using FunctionsManager.Messages.Requests;
+
 
 using GalneNo.Properties;
 
@@ -20,7 +17,6 @@ using KernelInterfaces.Techno;
 using ParametersManager.Architecture;
 using ParametersManager.Valorizations.Attributes;
 using ParametersManager.Valorizations.Parameters;
-using ParametersManager.Valorizations.Signal;
 
 using UIMessagesLibrary.UISpecificMessages;
 

@@ -8,7 +8,6 @@ using GUIManager.Common;
 using GUILibraryInterfaces.UIPresenter;
 using QuaveVo;
 using KernelInterfaces.Techno;
-using KernelInterfaces.Unity;
 using ParametersManager.Architecture;
 using ParametersManager.Valorizations.Attributes;
 using ParametersManager.Valorizations.Attributes.Enum;

@@ -158,12 +158,12 @@ namespace GalneNo
                 if (data != null)
                 {
 
-                    ApplicationFunctionBusinessPresenter applicationFunctionBusinessPresenter = data.Presenter as ApplicationFunctionBusinessPresenter;
+                    ApplicativeFunctions.ApplicativeFunctionsBusinessPresenter applicationFunctionBusinessPresenter = data.Presenter as ApplicativeFunctions.ApplicativeFunctionsBusinessPresenter;
 
 
                     if (applicationFunctionBusinessPresenter != null)
                     {
-                        ApplicationFunctionBusinessPresenter appFuncPres = applicationFunctionBusinessPresenter;
+                        ApplicativeFunctions.ApplicativeFunctionsBusinessPresenter appFuncPres = applicationFunctionBusinessPresenter;
 
                         if (appFuncPres != null)
                         {

@@ -47,6 +47,8 @@ namespace Frame
             statusStrip.Items.Add(status);
             foreach (string error in kernel.ServicesManager.NotifiedErrors) Log(error);
             kernel.ServicesManager.ErrorNotified += (level, message) => Log(level + ": " + message);
+            // As the host does, an error a panel lets through is written in the log instead of ending the program.
+            Application.ThreadException += (s, e) => Log("Error: " + e.Exception.GetBaseException().Message);
             kernel.ServicesManager.EventNotified += (name, content) => status.Text = name;
 
             Controls.Add(Tabs);

@@ -84,6 +84,35 @@ namespace Tests.KalaMVDriveFunctionServicesTests
             }
         }
 
+        [Fact]
+        public void ThePrmFileCarriesTheCustomConfigurationsAndTheOemSettings()
+        {
+            Kernel kernel = Start.Kernel();
+            const string reference = "MDL#Topology|CFG#System_Temp|CFG#Drive_Temp|PRM#Drive_Identification|ATB#Drive_Reference";
+            Set(kernel, TopologyPm, reference, "REF0001A1234567890123");
+            kernel.ElementsProvider.GetElement<IParametersManagerPort>(TopologyPm).GetAttribute(reference).ApplyChanges();
+            Set(kernel, EnvironmentPm, "MDL#Environment|CFG#States|CFG#DeviceStates|PRM#CusConf1Value|ATB#value", "true");
+            Set(kernel, DevicePm, "MDL#DeviceParameters|CFG#RAM|PRM#CGTY|ATB#Value", "OEM");
+            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".prm");
+            try
+            {
+                Assert.Equal(new object[] { true }, Run(kernel, "PrmFileTransferService", path));
+                byte[] prm = File.ReadAllBytes(path);
+                Assert.Equal(new byte[22], prm.Skip(4).Take(22).ToArray());
+
+                Dictionary<string, byte[]> files = Files(prm);
+                Assert.Contains("/Custom/Conf1/Consistent.log", files.Keys);
+                Assert.Contains("/Custom/Conf1/CfgNetPrm.cfg", files.Keys);
+                Assert.DoesNotContain("/Custom/Conf2/Consistent.log", files.Keys);
+                Assert.Contains("/OEM/Conf0/Consistent.log", files.Keys);
+                Assert.Equal(new byte[] { 0x00, 0x01, 0x07, 0x10, 0x00, 0x03, 0x0, 0x01, 0x0A, 0x12, 0xB6, 0xD9, 0xC1 }, files["/Common/CfgBaseNotFactVar.cfg"]);
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
+
         /// <summary>Runs the fault-parameter function, the user acting on its dialog once it is shown.</summary>
         private static object[] ConfigureFaultParameters(Kernel kernel, Action<Form> user)
         {

@@ -69,7 +69,7 @@ namespace Tests.KalaMVProtocolServicesTests
         public void UploadBringsTheDrivesFilesAndValuesIntoTheProject()
         {
             Drive.SetParameter(IthAddress, 455);
-            Drive.SetFile(ConfPackagePath, ConfPackage(("/Custom/ConfCmn/CfgHmiConfigurationsNameVar.cfg", ConfigurationNames("Line1", "Mixer"))));
+            Drive.SetFile(ConfPackagePath, DrivePackages.ConfPackage(("/Custom/ConfCmn/CfgHmiConfigurationsNameVar.cfg", DrivePackages.ConfigurationNames("Line1", "Mixer"))));
             Run("Connect");
 
             Assert.Equal(new object[] { true }, Upload());
@@ -127,45 +127,6 @@ namespace Tests.KalaMVProtocolServicesTests
             Assert.Equal(false, result[0]);
             Assert.Equal(new[] { "ITH" }, ((List<IParameter>)result[1]).Select(p => p.Id));
             Assert.Equal(520u, Drive.GetParameter(IthAddress));
-        }
-
-        /// <summary>The drive's configuration package: a zip of Conf.pck (records of a path length, the path, a big-endian size and the data) and two more files.</summary>
-        private static byte[] ConfPackage(params (string Path, byte[] Data)[] files)
-        {
-            var pck = new MemoryStream();
-            foreach (var file in files)
-            {
-                byte[] path = Encoding.ASCII.GetBytes(file.Path);
-                pck.WriteByte((byte)path.Length);
-                pck.Write(path, 0, path.Length);
-                pck.Write(new[] { (byte)(file.Data.Length >> 24), (byte)(file.Data.Length >> 16), (byte)(file.Data.Length >> 8), (byte)file.Data.Length }, 0, 4);
-                pck.Write(file.Data, 0, file.Data.Length);
-            }
-            using (var package = new MemoryStream())
-            {
-                using (var zip = new Ionic.Zip.ZipOutputStream(package, true))
-                {
-                    zip.PutNextEntry("Conf.pck");
-                    zip.Write(pck.ToArray(), 0, (int)pck.Length);
-                    foreach (string other in new[] { "Version.txt", "ConfPreset.ini" })
-                    {
-                        zip.PutNextEntry(other);
-                        zip.Write(new byte[] { 49 }, 0, 1);
-                    }
-                }
-                return package.ToArray();
-            }
-        }
-
-        /// <summary>The configuration names file: its header, then four 13-byte name slots.</summary>
-        private static byte[] ConfigurationNames(params string[] names)
-        {
-            var slots = new byte[52];
-            for (int i = 0; i < names.Length; i++)
-            {
-                Encoding.ASCII.GetBytes(names[i]).CopyTo(slots, 13 * i);
-            }
-            return new byte[] { 4, 0, 52, 0 }.Concat(slots).ToArray();
         }
     }
 }

@@ -130,6 +130,10 @@ namespace KalaMVDtmKernelPresenters.TopologyPanel
         /// UpdateValueToModel
         /// </summary>
         private const string UPDATE_VALUE_TO_MODEL = "updateValueToModel";
+        /// <summary>
+        /// The identification change panel (008) applies its selection under this id.
+        /// </summary>
+        private const string UPDATE_VALUE_TO_DRIVE = "updateValueToDrive";
 
         /// <summary>
         /// Check current option board selection between ethernet and others
@@ -433,6 +437,7 @@ namespace KalaMVDtmKernelPresenters.TopologyPanel
                 {
                     // Update Main User selected Reference value to ParameterModel
                     case UPDATE_VALUE_TO_MODEL:
+                    case UPDATE_VALUE_TO_DRIVE:
                         var selectedReferenceData = newValue as SelectedReferenceData;
                         UpdateValueToModel(selectedReferenceData);
                         m_response.Success = true;

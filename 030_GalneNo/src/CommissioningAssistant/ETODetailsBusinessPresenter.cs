@@ -1,14 +1,8 @@
 using CommonDtmPresenter.Common;
-using BralaDor.Operations;
 using KalaMVProtocolServices;
 using GalneNo.NewCA;
-using QuaveVo.Business;
 using KernelInterfaces.Techno;
-using Address = KalaMVParameterTemplates.Address;
-using KDtm.Platform;
-using ParametersManager.FlatParameters;
 using UIMessagesLibrary.UISpecificMessages;
-using UIMessagesLibrary.UISpecificMessages.CustomActionMsgs;
 
 namespace GalneNo.CommissioningAssistant
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Threading;
-using CommonFmkBusinessLib.UIPresenter_cs;
 using GUIDeviceLibrary.SketchView;
 using GUILibraryInterfaces.UIPresenter;
 using KernelInterfaces.Architecture;
@@ -17,7 +16,6 @@ using ParametersManager.Valorizations.Configurations;
 using ParametersManager.Valorizations.Groups;
 using ParametersManager.Valorizations.Parameters;
 using DD.SysDev.Architecture;
-using KernelInterfaces.Services;
 
 namespace GalneNo.MonitoringParameterGrid
 {

@@ -6,6 +6,7 @@ using EvvaNia;
 using EvvaNia.CommissioningAssistant;
 using KernelInterfaces.Techno;
 using ParametersManager.Valorizations.Attributes;
+using ParametersManager.Valorizations.Attributes.Enum;
 using ParametersManager.Valorizations.Configurations;
 using ParametersManager.Valorizations.Groups;
 using ParametersManager.Valorizations.Model;
@@ -112,6 +113,82 @@ namespace GalneNo.NewCA
 
         protected virtual void InitializeCharacteristicsHolder(DeviceTopologyCharacteristics deviceCharacteristicsData)
         {
+        }
+
+        /// <summary>The file of the drives' characteristics (one entry a drive reference), in the module's data.</summary>
+        private const string CharacteristicsRelativeFilePath = "data\\KalaMVCommissioningModule\\VsdCharacteristics\\VsdCharacterstics.json";
+
+        /// <summary>The drive's identification in the topology being edited.</summary>
+        protected IParameter DriveTempIdentificationParameter =>
+            SystemDevice?.ParametersManager?.GetElement("MDL#Topology|CFG#Drive_Temp|PRM#Drive_Identification|") as IParameter;
+
+        /// <summary>The drive's identification in the topology applied.</summary>
+        protected IParameter DriveCurrentIdentificationParameter =>
+            SystemDevice?.ParametersManager?.GetElement("MDL#Topology|CFG#Drive_Current|PRM#Drive_Identification|") as IParameter;
+
+        /// <summary>Reads the characteristics of the drive's reference (at most its first 16 characters, without spaces) and hands them to <see cref="InitializeCharacteristicsHolder"/>.</summary>
+        protected void InitializeJsonData()
+        {
+            var characteristicsUtility = new CommissioningCharacteristicsUtility();
+            characteristicsUtility.LoadVsdCharacteristics(kernel?.GetFullAbsoluteDataPath(null, CharacteristicsRelativeFilePath));
+            string reference = DriveCurrentIdentificationParameter?.GetAttribute("Drive_Reference")?.AsString()?.Replace(" ", string.Empty);
+            string key = reference?.Length >= 16 ? reference.Substring(0, 16) : reference;
+            DeviceTopologyCharacteristics characteristics = null;
+            if (key != null)
+            {
+                characteristicsUtility.DeviceTopologyCharacteristics?.TryGetValue(key, out characteristics);
+            }
+
+            InitializeCharacteristicsHolder(characteristics);
+        }
+
+        /// <summary>Whether the drive's reference of the topology being edited differs from the applied one (spaces and case left out).</summary>
+        protected bool IsDeviceReferenceChanged() => IsIdentificationChanged("Drive_Reference");
+
+        /// <summary>Whether the drive's firmware of the topology being edited differs from the applied one (spaces and case left out).</summary>
+        protected bool IsDeviceFirmwareChanged() => IsIdentificationChanged("Drive_Firmware Version");
+
+        private bool IsIdentificationChanged(string attributeId)
+        {
+            string current = DriveCurrentIdentificationParameter?.GetAttribute(attributeId)?.AsString()?.Replace(" ", string.Empty);
+            string temp = DriveTempIdentificationParameter?.GetAttribute(attributeId)?.AsString()?.Replace(" ", string.Empty);
+            return !string.Equals(current, temp, System.StringComparison.OrdinalIgnoreCase);
+        }
+
+        /// <summary>Whether the drive is a UL reference: bits 2 and 3 of its Drive_PRT2 identification.</summary>
+        protected bool IsUlReference()
+        {
+            return ushort.TryParse(DriveCurrentIdentificationParameter?.GetAttribute("Drive_PRT2")?.AsString(), out ushort value)
+                && new List<int> { 3, 4, 5, 6, 7, 8 }.Contains(value >> 2 & 3);
+        }
+
+        /// <summary>The values of a linked parameter as its control takes them.</summary>
+        protected CommissioningAssistantControlInfo GetControlInfoByParameterId(string parameterId) => GetAssociatedControlInfo(parameterId);
+
+        /// <summary>
+        /// For each of the page's linked parameters that mirrors an enumerated drive parameter (its "Code" attribute names it), the values
+        /// it may take; their codes are kept in <see cref="PossibleCodeVsValuesOfEnumerableAttributes"/>.
+        /// </summary>
+        protected Dictionary<string, List<string>> GetEnumerableParametersPossibleValues()
+        {
+            var possibleValues = new Dictionary<string, List<string>>();
+            PossibleCodeVsValuesOfEnumerableAttributes = new Dictionary<string, Dictionary<string, int>>();
+            foreach (IParameter parameter in CurrentGroup?.GetParameters() ?? new List<IParameter>())
+            {
+                string code = parameter.GetAttribute("Code")?.AsString();
+                if (string.IsNullOrEmpty(code)
+                    || !(CaBusinessPresenterUtility?.GetAttributeFromRamConfiguration(code, "Value") is IEnumerableAttribute enumerableAttribute))
+                {
+                    continue;
+                }
+
+                List<string> values = CaBusinessPresenterUtility.GetPossibleValuesOfAttribute(enumerableAttribute);
+                possibleValues[parameter.Id] = values;
+                PossibleCodeVsValuesOfEnumerableAttributes[parameter.Id] = values.Select((value, index) => new { value, index })
+                    .GroupBy(item => item.value).ToDictionary(group => group.Key, group => group.First().index);
+            }
+
+            return possibleValues;
         }
 
         /// <summary>Whether a linked parameter's values are shown with their units.</summary>

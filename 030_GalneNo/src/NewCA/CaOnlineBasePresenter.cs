@@ -1205,7 +1205,7 @@ namespace GalneNo.NewCA
                 {
                     // Each attribute is set to the displayed value of each of its properties in
                     // turn. With several properties, the last one that is not NA wins.
-                    foreach (IExtendedAttribute attribute in parameter.GetAttributes().Values)
+                    foreach (IExtendedAttribute attribute in parameter.GetAttributes())
                     {
                         foreach (IAttribute property in attribute.GetProperties())
                         {

@@ -2,8 +2,6 @@ using System;
 using GUILibraryInterfaces.UIPresenter;
 using KernelInterfaces.Techno;
 using ServicesPanelPresenter;
-using UIMessagesLibrary.FrameworkMessages;
-using UIMessagesLibrary.GenericMessages;
 using ParametersManager.Valorizations.Attributes;
 using UIMessagesLibrary.UISpecificMessages;
 using ParametersManager.Architecture;

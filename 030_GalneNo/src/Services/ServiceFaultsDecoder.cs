@@ -10,6 +10,7 @@ namespace GalneNo.Services
     using ArchitectureLayer.Architecture;
     using ParametersManager.Architecture;
     using BralaDor;
+    using QuaveVo;
 
     /// <summary>
     /// Turns a fault history buffer of fixed 8-byte records into ErrorData entries, dropping

@@ -8,6 +8,7 @@ namespace GalneNo.Services
     using ParametersManager.Services;
     using ParametersManager.Valorizations;
     using ParametersManager.Valorizations.Parameters;
+    using ParametersManager.Valorizations.Model;
 
     /// <summary>
     /// Decodes a logged parameter snapshot into DiagnosticLogParameter entries, matched to the

@@ -10,6 +10,9 @@ namespace QuaveVo
     public class Constants
     {
         //! Attribute/Parameter constants
+        /// <summary>Index and count values the pages compare with.</summary>
+        public const int ZERO = 0;
+        public const int ONE = 1;
         public const char PathSeparator = '§';
         /// <summary>
         /// This is a stored attribute key. Renaming the constant is harmless, but changing the text

@@ -10,6 +10,11 @@ namespace QuaveVo.CommissioningAssistant
         /// </summary>
         Enabled,
         NotEnabled,
-        EnabledWithRedFrame
+        EnabledWithRedFrame,
+        Assigned,
+        NotAssigned,
+        NotInstalled,
+        Default,
+        AnalogInput
     }
 }

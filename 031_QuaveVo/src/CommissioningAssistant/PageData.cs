@@ -81,11 +81,11 @@ namespace QuaveVo.CommissioningAssistant
     {
         public SystemVersionGrid(string component, string version)
         {
-            Component = component;
+            Target = component;
             Version = version;
         }
 
-        public string Component { get; set; }
+        public string Target { get; set; }
         public string Version { get; set; }
     }
 
@@ -214,5 +214,100 @@ namespace QuaveVo.CommissioningAssistant
         public bool YesSelectedControlsVisibility { get; set; }
         public bool NoSelectedControlsVisibility { get; set; }
         public bool DefaultPasswordImageVisibility { get; set; }
+    }
+}
+
+namespace QuaveVo.CommissioningAssistant
+{
+    /// <summary>
+    /// The test state of each power cell, by phase and cell number, of the optical fibre test.
+    /// </summary>
+    [Serializable]
+    public class PowerCellOpticalFiberData
+    {
+        public System.Collections.Generic.Dictionary<Phase, System.Collections.Generic.Dictionary<int, PowerCellStatus>> PhaseVsStatusData { get; set; }
+    }
+
+    /// <summary>
+    /// The LED registers of the power cells of phases U, V and W (IN02, IN03, IN04).
+    /// </summary>
+    public class PowerCellValues
+    {
+        public ushort In02 { get; set; }
+        public ushort In03 { get; set; }
+        public ushort In04 { get; set; }
+    }
+
+    /// <summary>
+    /// The state of the QF1-to-VSD section of the MV circuit breaker interface verification.
+    /// </summary>
+    public class MvcbInterfaceVerificationQf1ToVsdSectionVisibility
+    {
+        public bool IsSaveAndUnAssignedPressed { get; set; }
+        public bool IsQf1ToVsdRestoreGreen { get; set; }
+    }
+
+    /// <summary>
+    /// An option module of a slot: its state and the value selected for it.
+    /// </summary>
+    [Serializable]
+    public class OccXModuleProperties
+    {
+        public OccXModuleState OccXModuleState { get; set; }
+        public string ModuleSelectedValue { get; set; }
+    }
+
+    /// <summary>
+    /// The scope a page acquires with.
+    /// </summary>
+    public enum ScopeType
+    {
+        FastScope,
+        SlowScope,
+        Aquisition,
+        Fast = FastScope,
+        Slow = SlowScope
+    }
+}
+
+namespace QuaveVo.CommissioningAssistant
+{
+    /// <summary>
+    /// The option modules of the miscellaneous configuration page (by control id) and which of its
+    /// containers are shown. Stored as JSON.
+    /// </summary>
+    [Serializable]
+    public class MiscellaneousConfigurationControlDetails
+    {
+        public System.Collections.Generic.Dictionary<string, OccXModuleProperties> RedundantFansModuleDetails { get; set; } = new System.Collections.Generic.Dictionary<string, OccXModuleProperties>();
+        public System.Collections.Generic.Dictionary<string, OccXModuleProperties> SynchronousBypassModuleDetails { get; set; } = new System.Collections.Generic.Dictionary<string, OccXModuleProperties>();
+        public System.Collections.Generic.Dictionary<string, OccXModuleProperties> EcostruxureAssetAdvisorModuleDetails { get; set; } = new System.Collections.Generic.Dictionary<string, OccXModuleProperties>();
+        public bool RedundantFansContainerVisibility { get; set; }
+        public bool SynchronousBypassContainerVisibility { get; set; }
+        public bool EcostruxureAssetAdvisorContainerVisibility { get; set; }
+        public bool FanControlContainerVisibility { get; set; }
+        public bool IsThm0ConfigurationVisible { get; set; }
+        public bool IsEcoStruxureAssetAdvisorMacHasRedFrame { get; set; }
+        public bool RedundantFansRack2Visibility { get; set; }
+        public bool SynchronousBypassRack2Visibility { get; set; }
+        public bool EcoStruxureAssetAdvisorRack2Visibility { get; set; }
+    }
+
+    /// <summary>
+    /// The option modules of the additional ETO cabinet of the hardwired interface page (by control
+    /// id) and which of its sections are shown. Stored as JSON.
+    /// </summary>
+    [Serializable]
+    public class HardwiredInterfaceToDcsControlDetails
+    {
+        public System.Collections.Generic.Dictionary<string, OccXModuleProperties> AdditionalCabinetEtoModuleDetails { get; set; } = new System.Collections.Generic.Dictionary<string, OccXModuleProperties>();
+        public System.Collections.Generic.Dictionary<string, OccXModuleProperties> AdditionalCabinetEtoAoModuleDetails { get; set; } = new System.Collections.Generic.Dictionary<string, OccXModuleProperties>();
+        public bool AdditionalCabinetEtoAnalogInputs { get; set; }
+        public bool AdditionalCabinetEtoAnalogOutputs { get; set; }
+        public bool IsOutputRelayModuleSlotSelected { get; set; }
+        public bool IsDigitalAnalogIoModuleSlotSelected { get; set; }
+        public bool AdditionalCabinetEtoAiRack2Visibility { get; set; }
+        public bool AdditionalCabinetEtoAoRack2Visibility { get; set; }
+        public bool AnalogIsolatorVisibility { get; set; }
     }
 }

@@ -9,6 +9,23 @@ namespace QuaveVo.CommissioningAssistant
         /// None is value zero and the default; add new panel values after PrintIcon.
         /// </summary>
         None,
-        PrintIcon
+        PrintIcon,
+
+        /// <summary>
+        /// The spelling the controls use for PrintIcon.
+        /// </summary>
+        Print = PrintIcon,
+
+        /// <summary>
+        /// An empty value panel.
+        /// </summary>
+        Blank = 2,
+
+        /// <summary>
+        /// The other kinds of control value the pages set (no icon of their own in the control).
+        /// </summary>
+        Img_CheckBox,
+        OffValue,
+        OffLine
     }
 }

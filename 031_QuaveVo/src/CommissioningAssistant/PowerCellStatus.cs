@@ -10,7 +10,15 @@ namespace QuaveVo.CommissioningAssistant
         /// </summary>
         Configured,
         ConfigurationInProgress,
-        NotConfigured
+        NotConfigured,
+        Disabled,
+        FatalError,
+        Status,
+        None,
+        AvailableConfigured = Configured,
+        AvailableConfiguring = ConfigurationInProgress,
+        InProgress = ConfigurationInProgress,
+        AvailableNotConfigured = NotConfigured
 
     }
 }

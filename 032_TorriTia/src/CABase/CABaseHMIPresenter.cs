@@ -23,6 +23,30 @@ namespace TorriTia.CommissioningAssistant
         /// <summary>The page's data as the business presenter last gave it (a list of control infos).</summary>
         public object CurrentPageData { get; private set; }
 
+        /// <summary>Asks the business presenter for the value of an InfoId, with arguments.</summary>
+        public new object SendGetInfoRequest(string infoId, object[] arguments, bool returnResponse)
+        {
+            return base.SendGetInfoRequest(infoId, arguments, returnResponse);
+        }
+
+        /// <summary>Asks the business presenter for the value of an InfoId, with arguments.</summary>
+        public object SendGetInfoRequest(string infoId, object[] arguments)
+        {
+            return base.SendGetInfoRequest(infoId, arguments, false);
+        }
+
+        /// <summary>Tells the business presenter a value by its InfoId (the pages name the wait in two ways; the requests are answered in turn).</summary>
+        public object SendSetInfoRequest(string infoId, object value = null, bool waitForCompletion = true, bool doNotBlockUi = false)
+        {
+            return base.SendSetInfoRequest(infoId, value);
+        }
+
+        /// <summary>Asks the business presenter to perform an action and answers its result.</summary>
+        public object PerformAction(string actionId, object arguments = null, bool doNotBlockUi = false, bool onlyForCurrentPage = false)
+        {
+            return this.SendPerformActionRequest(actionId, arguments);
+        }
+
         /// <summary>Reads the page's data from its business presenter and shows it.</summary>
         public void UpdateDataModelToUi()
         {
@@ -37,6 +61,10 @@ namespace TorriTia.CommissioningAssistant
                 if (eventMessage is EventInfo eventInfo && eventInfo.InfoId == "UpdateGui")
                 {
                     this.CaBasePanel?.UpdateGui(eventInfo.Value);
+                }
+                else if (eventMessage is EventInfo synchronizedInfo && synchronizedInfo.InfoId == "IsSynchronized")
+                {
+                    this.CaBasePanel?.SynchronizedStateChanged(synchronizedInfo.Value is bool online && online);
                 }
             }
         }

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.ComponentModel;
 using System.Windows.Forms;
 using ArchitectureLayer.Architecture;
@@ -48,12 +49,39 @@ namespace TorriTia.CommissioningAssistant
             this.HmiPresenter?.SetInfo("IsActivePage", false);
         }
 
-        public override bool IsPageConfigured()
+        protected override bool IsPageConfigured()
         {
             return this.HmiPresenter?.SendGetInfoRequest("IsPanelConfigured", null, false) is bool configured && configured;
         }
 
         public bool IsActivePage() => this.m_IsActivePage;
+
+        /// <summary>Whether the page was found configured (<see cref="IsCurrentPageConfigured"/>).</summary>
+        public bool IsConfigured { get; set; }
+
+        /// <summary>Finds whether the page is configured: each of its mandatory controls is.</summary>
+        public virtual void IsCurrentPageConfigured()
+        {
+            this.IsConfigured = this.CaParamCtrlDict.Values.Where(control => control.IsMandatoryField).All(control => control.IsConfigured);
+        }
+
+        /// <summary>Shows or hides the controls that depend on others' values.</summary>
+        public virtual void UpdateDependentControlsVisibility()
+        {
+        }
+
+        /// <summary>Checks the page's confirmation controls of the preparation step.</summary>
+        public virtual void ValidatePreparationConfirmationControls()
+        {
+        }
+
+        /// <summary>Shows a value the business presenter gives for one attribute of a control.</summary>
+        public virtual void UpdateControl(object value, string attributeId)
+        {
+        }
+
+        /// <summary>The folder under the workspace where a control's attachments are kept.</summary>
+        protected virtual string GetAssociatedFolderPathForAttachmentControl(string linkedParameter) => string.Empty;
 
         /// <summary>Finds the page's controls (in all its containers) linked to a CA parameter.</summary>
         public void PopulateControlInformation(Control.ControlCollection controls)
@@ -96,6 +124,39 @@ namespace TorriTia.CommissioningAssistant
             }
         }
 
+        /// <summary>Asks the business presenter to attach files to a control's parameter (it copies them under the folder) and answers the paths.</summary>
+        protected string GetAttachmentPaths(CommissioningBaseControl control, string attachmentPaths, string folderName)
+        {
+            var attachmentDetails = new QuaveVo.CommissioningAssistant.AttachmentDetails
+            {
+                AttachmentPaths = attachmentPaths, LinkedParameterId = control.LinkedParameterName, FolderName = folderName
+            };
+            return this.HmiPresenter?.SendGetInfoRequest("AttachmentPaths", new object[] { attachmentDetails }, false)?.ToString();
+        }
+
+        /// <summary>The folder where the page saves the reports it prints (under the workspace).</summary>
+        protected string DefaultCustomerReportDirectory { get; set; }
+
+        /// <summary>Creates the page's report folder under the workspace, named after the page.</summary>
+        protected virtual void CreteCustomerReportDirectory()
+        {
+            string workSpacePath = this.HmiPresenter?.SendGetInfoRequest("GetWorkSpacePath", null, false) as string;
+            if (workSpacePath != null && System.IO.Directory.Exists(workSpacePath))
+            {
+                this.DefaultCustomerReportDirectory = System.IO.Path.Combine(workSpacePath, this.GetType().Name);
+                System.IO.Directory.CreateDirectory(this.DefaultCustomerReportDirectory);
+            }
+        }
+
+        /// <summary>Sends the values of the controls filled beforehand (IsAutoPopulatedData) to the business presenter, as if the user had entered them.</summary>
+        protected void UpdateAutoFilledData()
+        {
+            foreach (var control in this.CaParamCtrlDict.Values.Where(control => control.IsAutoPopulatedData))
+            {
+                control.ValidatePrefilledControl(control, System.EventArgs.Empty);
+            }
+        }
+
         public virtual void OnOkClick()
         {
         }
@@ -104,6 +165,7 @@ namespace TorriTia.CommissioningAssistant
         {
         }
 
-        public override HMIPresenter CreateHMIPresenter(string id) => this.HmiPresenter;
+        /// <summary>The page's HMI presenter: a page that makes none of its own gets the base one.</summary>
+        public override HMIPresenter CreateHMIPresenter(string id) => this.HmiPresenter ?? (this.HmiPresenter = new CABaseHMIPresenter(id, this));
     }
 }

@@ -9,7 +9,6 @@ using QuaveVo.NewCA;
 using System.Linq;
 using CommonDtmControls;
 using GUILibraryInterfaces.Common.PropertyModel;
-using QuaveVo.Common;
 using TorriTia.Properties;
 using TorriTia.NewCA.Controls;
 

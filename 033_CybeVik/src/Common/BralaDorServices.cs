@@ -8,7 +8,6 @@ using DD.FM;
 using DD.FM.Architecture;
 using DD.SysDev.Architecture;
 using FMP.FileTransfert;
-using GUILibraryInterfaces.DataObjects.Common;
 using QuaveVo.CommissioningAssistant;
 using KernelInterfaces.Techno;
 using ParametersManager.Architecture;
@@ -109,7 +108,7 @@ namespace CybeVik.Common
         else if (Enum.IsDefined(typeof (CommissioningAssistantConstValues.PMServicesTypeExtended), arguments[0]))
         {
           object[] fromEnumCode = (object[]) null;
-          if ((CommissioningAssistantConstValues.PMServicesTypeExtended) arguments[0] == CommissioningAssistantConstValues.PMServicesTypeExtended.KalaMVPmGetEnumRawValueFromEnumCode)
+          if ((CommissioningAssistantConstValues.PMServicesTypeExtended) arguments[0] == CommissioningAssistantConstValues.PMServicesTypeExtended.EnumRawValueFromEnumCode)
             fromEnumCode = this.GetEnumRawValueFromEnumCode(arguments);
           return fromEnumCode;
         }

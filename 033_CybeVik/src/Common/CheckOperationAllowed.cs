@@ -19,12 +19,9 @@ using DD.FM.Architecture;
 using ParametersManager.Architecture;
 using CybeVik.Common.DialogBox;
 using BralaDor;
-using ElectronParameterTemplates;
 using ParametersManager.Valorizations;
 using ParametersManager.Valorizations.Attributes;
 using Attributes = ParametersManager.Valorizations.Attributes;
-using DD.SysDev.Architecture.ValueObjects;
-using CommonDtmShared.CommonEnums.FolderPath;
 using CommonDtmShared.FactoryClasses;
 using Ionic.Zip;
 using CommonDtmShared;
@@ -106,7 +103,7 @@ namespace CybeVik.Common
             if (_systemDevice != null)
             {
                 _protocolsManager = _systemDevice.protocolsManager;                
-                ParametersManagerBrick deviceParametersManager = _systemDevice.ParametersManager.GetModel("DeviceParameters");
+                var deviceParametersManager = _systemDevice.ParametersManager.GetModel("DeviceParameters");
                 _dtmGuiVisible = _systemDevice.ExtraDataParametersManager.GetAttribute(UI_VISITED);
                 currentOperationAttrib = (IAttribute)_systemDevice.ExtraDataParametersManager.GetElement(CurrentOperation);
             }
@@ -350,7 +347,7 @@ namespace CybeVik.Common
                                     MsgConf messageConf = new MsgConf(MsgIco.WRN, MsgStyle.OK, MsgBt.RetryCancel, "ATV6000");
                                     List<string> message = new List<string>() { Resources.Message_Warn_NotCommissioned };
                                     functionManager = kernel.ElementsProvider.GetElement<FunctionsManagerBrick>(kernel.DomainId + FUNCTION_BRICK_PATH);
-                                    object[] msgReturnResult = functionManager.DisplayMessageDialogBox(messageConf, message);
+                                    var msgReturnResult = functionManager.DisplayMessageDialogBox(messageConf, message);
 
                                     // display the message only once
                                     _driveCommissionedNotificationFlagAttr?.ChangeFrom(this, false);

@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 using ArchitectureLayer.Services;
 using ArchitectureLayer.Architecture;
-using ArchitectureLayer.ParametersAndCstes;
 using DD.SysDev.Architecture;
 using DD.SysDev.System;
-using DD.SysDev.System.SignatureService;
 using ParametersManager.Architecture;
 using ParametersManager.Valorizations.Attributes;
 

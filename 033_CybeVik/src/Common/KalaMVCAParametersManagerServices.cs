@@ -1,4 +1,3 @@
-using ArchitectureLayer.Services.MetaData;
 using ArchitectureLayer.Services;
 
 namespace CybeVik.Common

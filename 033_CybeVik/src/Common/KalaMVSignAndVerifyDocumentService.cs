@@ -1,6 +1,5 @@
 using ArchitectureLayer.Architecture;
 using DD.SysDev.Architecture;
-using DD.SysDev.System.SignatureService;
 using System.Reflection;
 
 namespace CybeVik.Common

@@ -8,7 +8,6 @@ using ParametersManager.Services;
 using ParametersManager.Valorizations.Attributes;
 using ParametersManager.Valorizations.Configurations;
 using ParametersManager.Valorizations.Groups;
-using ParametersManager.Valorizations.Models;
 using ParametersManager.Valorizations.Parameters;
 
 namespace CybeVik.Compare

@@ -126,7 +126,7 @@ namespace CybeVik.Compare
                         var parameterIdAttribute = xmlResult.CreateAttribute("id");
                         parameterIdAttribute.Value = parameter.Id;
                         parameterNode.Attributes.Append(parameterIdAttribute);
-                        foreach (var attr in parameter.GetAttributes().Values)
+                        foreach (var attr in parameter.GetAttributes())
                         {
                             var attrNode = xmlResult.CreateElement("Attribute");
                             var valueAttr = xmlResult.CreateAttribute("value");

@@ -1,7 +1,5 @@
 using ArchitectureLayer.Architecture.Attributes;
-using ArchitectureLayer.Kernel;
 using ArchitectureLayer.Services;
-using ProtocolsManager;
 using System;
 using DD.SysDev.Architecture;
 

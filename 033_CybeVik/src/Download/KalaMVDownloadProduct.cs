@@ -2,17 +2,14 @@ using System;
 using System.Collections.Generic;
 using ArchitectureLayer.Architecture.Attributes;
 using ArchitectureLayer.Services;
-using DD.LMA.IAManager;
 using DD.SysDev.Architecture;
 using DD.SysDev.System;
-using DD.SysDev.System.HardwareManager.Services;
 using ParametersManager.Valorizations.Attributes;
 using ParametersManager.Valorizations.Parameters;
 using DD.FM;
 using CybeVik.Properties;
 using ParametersManager.Valorizations;
 using System.Windows.Forms;
-using ParametersManager.Valorizations.Constants;
 
 namespace CybeVik.Download
 {

@@ -3,10 +3,8 @@ using ArchitectureLayer.Services;
 using System;
 using MireLia;
 using ParametersManager.Architecture;
-using ArchitectureLayer.Kernel;
 using DD.SysDev.Architecture;
 using ArchitectureLayer.Languages;
-using ParametersManager.Architecture.ReadOnly;
 using ParametersManager.Valorizations;
 using ParametersManager.Valorizations.Attributes;
 

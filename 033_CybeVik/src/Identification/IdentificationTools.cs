@@ -1,7 +1,6 @@
 #region
 
 using DriveTransportServices.DriveTransportTypes;
-using EvvaNia.Extensions;
 using QuaveVo.Topology;
 using CybeVik.Properties;
 using ParametersManager.Architecture;
@@ -16,9 +15,9 @@ using System.Text.RegularExpressions;
 using ParametersManager.Valorizations.Parameters;
 
 using ArchitectureLayer.Architecture;
-using EvviTiaDtmKernelPanels.TopologyPanel;
+using KalaMVDtmKernelPanels.TopologyPanel;
+using KalaMVDtm.CommonUtilities.Entities;
 using BralaDor;
-using BralaDor.Extensions;
 
 #endregion
 
@@ -32,6 +31,11 @@ namespace CybeVik.Identification
     public class IdentificationTools
     {
         #region Members
+
+        /// <summary>
+        /// The reference-dependency data file, under data\TopologyFiles.
+        /// </summary>
+        internal const string IdentificationFileName = "IdentificationParameters";
 
         private DD.SysDev.Architecture.IDeviceBrick _deviceBrick;
         /// <summary>

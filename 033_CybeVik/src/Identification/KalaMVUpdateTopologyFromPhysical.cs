@@ -1,4 +1,5 @@
 using ArchitectureLayer.Architecture.Attributes;
+using ArchitectureLayer.Services;
 using DD.SysDev.Architecture;
 using DD.SysDev.Environment;
 using DD.SysDev.System;

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using DD.SysDev.Architecture;
-using DD.SysDev.Extensions;
-using DD.SysDev.Parameters;
 using KalaMVDtmKernelPanels.TopologyPanel;
 
 namespace CybeVik.ImportExport

@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using ArchitectureLayer.Architecture;
 using ArchitectureLayer.Services;
 using CommonDtmShared;
+using CommonEnums = CommonDtmShared.CommonEnums;
 using DD.FM.Architecture;
 using DD.SysDev.Architecture;
 using ParametersManager.Architecture;

@@ -1,7 +1,4 @@
-using DD.FM.Tools.WpfHighlightingTag;
-using KernelInterfaces.Enumerations;
 using KernelInterfaces.Techno;
-using KernelServices;
 using ParametersManager.Valorizations.Attributes;
 using ParametersManager.Valorizations.Parameters;
 using System;
@@ -10,15 +7,11 @@ using ParametersManager.Valorizations.Groups;
 using System.Linq;
 using UIMessagesLibrary;
 using UIMessagesLibrary.UISpecificMessages;
-using DD.FM.Identities;
 using DD.FM;
 using QuaveVo.Properties;
-using Hierarchy = KernelInterfaces.Techno.Hierarchy;
 using IAttribute = ParametersManager.Valorizations.Attributes.IAttribute;
 using SketchConstants = QuaveVo.SketchConstants;
 using System.IO;
-using ParameterTemplates;
-using KernelInterfaces.UIMessages;
 
 namespace GalneNo.NewCA.ConnectionChecksLV
 {

@@ -11,7 +11,6 @@ using DD.FM.Architecture;
 using DD.SysDev.Architecture;
 
 using EvvaNia.CommissioningAssistant;
-using EvvaNia.DtmWriteJob.Implementation.DiagnosticConfiguration;
 
 using GalneNo.CommonUtility;
 using GalneNo.Properties;

@@ -2,7 +2,6 @@ using EvvaNia.CommissioningAssistant;
 using KalaMVParameterTemplates;
 using QuaveVo.CommissioningAssistant;
 using QuaveVo.CommissioningAssistant.Dialog;
-using QuaveVo.CommissioningAssistant.SubPageReadyForConnection;
 using QuaveVo.Properties;
 using KernelInterfaces.Techno;
 using Newtonsoft.Json;

@@ -16,7 +16,6 @@ namespace GalneNo.NewCA.ConnectionChecksLV
     using CommonParameterTemplates;
     using DD.SysDev.Architecture;
     using DllCheckSumManager;
-    using Interpreter;
     using MireLia;
     using EvvaNia;
     using EvvaNia.CommissioningAssistant;
@@ -26,18 +25,12 @@ namespace GalneNo.NewCA.ConnectionChecksLV
     using QuaveVo.CommissioningAssistant;
     using QuaveVo.Properties;
     using QuaveVo.Services;
-    using Kernel.DataSession;
     using KernelInterfaces;
-    using KernelInterfaces.LogsManager;
     using KernelInterfaces.Techno;
-    using KernelInterfaces.Tools;
-    using PanelLayer.NonVisuals;
     using ParametersManager.Valorizations;
     using ParametersManager.Valorizations.Attributes;
-    using ParametersManager.Valorizations.Attributes.BitArray;
     using ParametersManager.Valorizations.Attributes.Enum;
     using ParametersManager.Valorizations.Parameters;
-    using Scripts;
     using UIMessagesLibrary.UISpecificMessages;
     using GalneNo.NewCA.ConnectionChecksLV;
 

@@ -14,10 +14,8 @@ using ParametersManager.Valorizations.Attributes.Enum;
 using System;
 using QuaveVo.CommissioningAssistant.PreConditionStartUp;
 using ParametersManager.Valorizations.Parameters;
-using ParametersManager.Valorizations.Parameters.ConfigurationParameters;
 using KernelInterfaces.Techno;
 using UIMessagesLibrary.UISpecificMessages;
-using EvvaNia.ModbusTcp;
 
 namespace GalneNo.NewCA.Dialogs
 {

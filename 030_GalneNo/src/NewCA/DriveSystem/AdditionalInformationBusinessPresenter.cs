@@ -1,6 +1,5 @@
 using DD.SysDev.Architecture;
 using KernelInterfaces.Techno;
-using JalnorelMVSketchViewSession;
 using ParametersManager.Valorizations.Attributes;
 using ParametersManager.Valorizations.Groups;
 using ParametersManager.Valorizations.Parameters;
@@ -9,7 +8,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using UIMessagesLibrary.UISpecificMessages;
-using JalnorelMVParameterTemplates;
+using KalaMVParameterTemplates;
 using QuaveVo.NewCA;
 using QuaveVo.CommissioningAssistant;
 

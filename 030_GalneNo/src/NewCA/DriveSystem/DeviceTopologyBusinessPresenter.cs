@@ -1,16 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
-using DD.FM.Architecture.Boot.BaseType.Components.Technological;
 using DD.SysDev.Architecture;
 using KernelInterfaces.Techno;
-using KernelInterfaces.Techno.ServicesPlugin;
-using KernelInterfaces.Techno.ServicesPlugin.Log;
-using KernelInterfaces.Techno.ServicesPlugin.Message;
-using KernelInterfaces.Techno.ServicesPlugin.Protocols.ParameterValorizationProtocol.DescriptorExchanger.WordInterpreter;
-using KernelInterfaces.Techno.ServicesPlugin.SafePerformanceCounterService;
-using KernelInterfaces.Techno.ServicesPlugin.Templates.Commissioning;
-using KernelInterfaces.Techno.ServicesPlugin.Templates.Commissioning.CheckBox;
-using KernelInterfaces.Techno.ServicesPlugin.Templates.Commissioning.ListPopUp;
 using KalaMVParameterTemplates;
 using QuaveVo.CommissioningAssistant;
 using QuaveVo.NewCA;

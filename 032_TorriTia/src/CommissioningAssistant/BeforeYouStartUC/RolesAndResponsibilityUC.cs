@@ -1,4 +1,3 @@
-using CommDtmPnlCommon;
 using GUILibraryInterfaces.UIPresenter;
 using QuaveVo;
 using QuaveVo.CommissioningAssistant;

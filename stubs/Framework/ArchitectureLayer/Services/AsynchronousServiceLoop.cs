@@ -14,11 +14,14 @@ namespace ArchitectureLayer.Services
         /// <summary>Pause between two steps, in milliseconds.</summary>
         public int StepPeriod { get; set; } = 100;
 
+        /// <summary>While true the loop runs on without doing its steps (the services manager's Pause/Continue).</summary>
+        public bool Paused { get; set; }
+
         protected override void OnRun(params object[] arguments)
         {
             while (!StopRequested)
             {
-                DoOneStep();
+                if (!Paused) DoOneStep();
                 for (int waited = 0; waited < StepPeriod && !StopRequested; waited += 10)
                 {
                     Thread.Sleep(10);

@@ -9,6 +9,7 @@ namespace ArchitectureLayer.Services
         INFO = Info,
         WARNING = Warning,
         ERROR = Error,
+        error = Error,
         Information = Info,
         RECOVERABLE,
         FatalError

@@ -5,7 +5,7 @@ using System.Globalization;
 
 namespace ArchitectureLayer.Services
 {
-    public class ServicesManager
+    public class ServicesManager : IServicesManager
     {
         private readonly Dictionary<string, Func<object[], object>> services = new Dictionary<string, Func<object[], object>>();
         private bool paused;
@@ -60,5 +60,21 @@ namespace ArchitectureLayer.Services
         public void Continue() => paused = false;
 
         public bool IsRunning => !paused;
+
+        /// <summary>Pauses the running looping asynchronous service of the id (it does no step until it continues); false when none runs.</summary>
+        public bool Pause(string serviceId) => SetPaused(serviceId, true);
+
+        /// <summary>Lets a paused looping asynchronous service step again; false when none runs.</summary>
+        public bool Continue(string serviceId) => SetPaused(serviceId, false);
+
+        private bool SetPaused(string serviceId, bool pause)
+        {
+            if (serviceId != null && services.TryGetValue(serviceId, out var execute) && execute.Target is AsynchronousServiceLoop loop && loop.IsRunning)
+            {
+                loop.Paused = pause;
+                return true;
+            }
+            return false;
+        }
     }
 }

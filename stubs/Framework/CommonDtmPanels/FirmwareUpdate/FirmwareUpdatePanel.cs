@@ -24,10 +24,10 @@ namespace CommonDtmPanels.FirmwareUpdate
         private readonly PictureBox deviceImage = new PictureBox { Location = new Point(20, 50), Size = new Size(160, 160), SizeMode = PictureBoxSizeMode.Zoom, BorderStyle = BorderStyle.FixedSingle };
         private readonly Label packageLabel = new Label { AutoSize = true, Location = new Point(200, 55), Text = "Firmware package" };
         private readonly TextBox packagePath = new TextBox { Location = new Point(320, 52), Width = 420, Name = "packagePath" };
-        private readonly Button launchButton = new Button { Location = new Point(200, 90), Width = 160, Text = "Launch update", Name = "launchButton" };
-        private readonly Button applyButton = new Button { Location = new Point(370, 90), Width = 110, Text = "Apply", Name = "applyButton" };
-        private readonly Button finishButton = new Button { Location = new Point(490, 90), Width = 110, Text = "Finish", Name = "finishButton" };
-        private readonly Button abortButton = new Button { Location = new Point(610, 90), Width = 110, Text = "Abort", Name = "abortButton" };
+        private readonly Button launchButton = new Button { Location = new Point(200, 90), Size = new Size(160, 28), Text = "Launch update", Name = "launchButton" };
+        private readonly Button applyButton = new Button { Location = new Point(370, 90), Size = new Size(110, 28), Text = "Apply", Name = "applyButton" };
+        private readonly Button finishButton = new Button { Location = new Point(490, 90), Size = new Size(110, 28), Text = "Finish", Name = "finishButton" };
+        private readonly Button abortButton = new Button { Location = new Point(610, 90), Size = new Size(110, 28), Text = "Abort", Name = "abortButton" };
         private readonly Label resultLabel = new Label { AutoSize = true, Location = new Point(200, 130), Name = "resultLabel" };
         private readonly Label statusLabel = new Label { AutoSize = true, Location = new Point(200, 155), Name = "statusLabel" };
         private readonly Label footerTopLabel = new Label { AutoSize = true, Location = new Point(20, 360) };

@@ -7,6 +7,9 @@ namespace CommonDtmShared.SingleEntryPointInformation
     {
         public string Id { get; set; }
 
+        /// <summary>Whether the values of the group may not be changed in the window (lockedForChanges).</summary>
+        public bool LockedForUiChanges { get; set; }
+
         public List<ControlParameter> ControlParameters { get; set; } = new List<ControlParameter>();
     }
 }

@@ -12,6 +12,7 @@ namespace DD.FM
         Ok = OK,
         btnOK = OK,
         btnYes = Yes,
-        BTN1 = OK
+        BTN1 = OK,
+        Btn_OK = OK
     }
 }

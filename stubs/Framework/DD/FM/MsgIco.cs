@@ -12,6 +12,8 @@ namespace DD.FM
         question = Question,
         icoInformation = Information,
         icoWarning = Warning,
-        INFORMATION = Information
+        INFORMATION = Information,
+        Error,
+        Msg_Error = Error
     }
 }

@@ -13,6 +13,7 @@ namespace DD.FM
         OK = Ok,
         btnOK = Ok,
         btnYesNo = YesNo,
-        YES = Ok
+        YES = Ok,
+        Msg_OK = Ok
     }
 }

@@ -47,6 +47,15 @@ namespace GUIDeviceLibrary.SketchView
             }
         }
 
+        /// <summary>The displayed value of the attribute linked under an id, null when nothing is linked under it.</summary>
+        public string GetLinkedValue(string objectId)
+        {
+            lock (links)
+            {
+                return objectId != null && links.TryGetValue(objectId, out var link) ? link.Item1.AsDisplayedValue() : null;
+            }
+        }
+
         /// <summary>Reports the current value of every linked attribute under its id, as a change does.</summary>
         public void NotifyAll()
         {

@@ -17,5 +17,11 @@ namespace GUIDeviceLibrary.SketchView
         public virtual void NotificationLinkedDataHasChanged(object objectId, object newValue)
         {
         }
+
+        /// <summary>The displayed value of the attribute linked under an id (null when nothing is linked under it).</summary>
+        protected virtual UiResponseMessage GetInfoIdValue(string infoId)
+        {
+            return new UIMessagesLibrary.UISpecificMessages.GetInfoRsp(panelId) { InfoId = infoId, Value = Linker.GetLinkedValue(infoId) };
+        }
     }
 }

@@ -2,6 +2,7 @@
 // (through GetInfoIdValue/SetInfoIdValue), knows the system device and whether the topology is being created or modified, and
 // applies the topology the panel validated (action "ValidateTopology").
 using System;
+using System.Linq;
 using System.Xml;
 using ArchitectureLayer.Architecture;
 using ArchitectureLayer.Services;
@@ -16,6 +17,10 @@ namespace GUIDeviceLibrary.TopologyPanel2
         private const string SYSTEM_DEVICE_PATH = "#SystemDeviceModule#SystemDeviceModule.DD.SystemDevice";
         private const string CREATION_MODE_ACTIVATED = "CreationModeActivated";
         private const string VALIDATE_TOPOLOGY = "ValidateTopology";
+        private const string ONLINE_STATUS = "ONLINE_STATUS";
+        private const string IS_EXPERT_LEVEL = "IsExpertLevel";
+        private const string IS_DTR_ENABLED = "IsDtrEnabled";
+        private const string GET_VGP = "GET_VGP";
 
         /// <summary>The system device whose topology the panel edits.</summary>
         protected IDeviceBrick systemDevice;
@@ -26,6 +31,15 @@ namespace GUIDeviceLibrary.TopologyPanel2
         /// </summary>
         public bool CreationMode { get; set; } = true;
 
+        /// <summary>
+        /// The host's settings the common panels ask their presenter for, given by the module description's entry (false when
+        /// absent): the user works at expert level (expertLevel), the host's DTR mode is on (dtrEnabled), the drive's
+        /// firmware lets the IGBT make be chosen (vgp).
+        /// </summary>
+        public bool ExpertLevel { get; set; }
+        public bool DtrEnabled { get; set; }
+        public bool Vgp { get; set; }
+
         public override void Attach(IKernel kernel, string id, XmlElement description)
         {
             string creationMode = description?.GetAttribute("creationMode");
@@ -33,6 +47,9 @@ namespace GUIDeviceLibrary.TopologyPanel2
             {
                 CreationMode = bool.Parse(creationMode);
             }
+            ExpertLevel = description?.GetAttribute("expertLevel") == "true";
+            DtrEnabled = description?.GetAttribute("dtrEnabled") == "true";
+            Vgp = description?.GetAttribute("vgp") == "true";
             base.Attach(kernel, id, description);
         }
 
@@ -88,13 +105,28 @@ namespace GUIDeviceLibrary.TopologyPanel2
             }
         }
 
-        /// <summary>Answers a GetInfo request; the base knows whether the topology is being created.</summary>
+        /// <summary>Answers a GetInfo request; the base knows whether the topology is being created, whether the device is online and the host's settings.</summary>
         protected virtual UiResponseMessage GetInfoIdValue(string infoId)
         {
             var response = new GetInfoRsp(panelId) { InfoId = infoId };
-            if (infoId == CREATION_MODE_ACTIVATED)
+            switch (infoId)
             {
-                response.Value = CreationMode;
+                case CREATION_MODE_ACTIVATED:
+                    response.Value = CreationMode;
+                    break;
+                case ONLINE_STATUS:
+                    // Online while a protocols manager of the module holds a connection to the device.
+                    response.Value = kernel?.ElementsProvider.GetElements<DD.ProtMgr.Architecture.ProtocolsManagerPort>().Any(p => p.IsConnected) ?? false;
+                    break;
+                case IS_EXPERT_LEVEL:
+                    response.Value = ExpertLevel;
+                    break;
+                case IS_DTR_ENABLED:
+                    response.Value = DtrEnabled;
+                    break;
+                case GET_VGP:
+                    response.Value = Vgp;
+                    break;
             }
             return response;
         }

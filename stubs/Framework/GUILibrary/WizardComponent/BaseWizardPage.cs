@@ -19,7 +19,10 @@ namespace GUILibrary.WizardComponent
         }
 
         /// <summary>Whether the page holds all it needs (the wizard's header marks it).</summary>
-        public virtual bool IsPageConfigured() => false;
+        protected virtual bool IsPageConfigured() => false;
+
+        /// <summary>Whether the page holds all it needs, as the page's own rule (IsPageConfigured) finds it: what the wizard's header shows.</summary>
+        public bool IsConfiguredForHeader => IsPageConfigured();
 
         public virtual void OnNextClick()
         {

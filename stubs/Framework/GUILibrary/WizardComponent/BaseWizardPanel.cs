@@ -78,6 +78,28 @@ namespace GUILibrary.WizardComponent
             return true;
         }
 
+        /// <summary>Shows the page of a panel id (the wizard's pages by the ids of their Panel entries).</summary>
+        public bool ActivatePanel(string panelId)
+        {
+            int index = TotalWizardHeaderInfos.FindIndex(header => header.PanelId == panelId);
+            return ShowPage(index);
+        }
+
+        /// <summary>The pages marked as no longer configured (the menu shows them with the "not configured" picture).</summary>
+        public HashSet<string> NonConfiguredPanelIds { get; } = new HashSet<string>();
+
+        /// <summary>Asks the shown page's presenter, by an InfoId, for the ids of the pages it makes unconfigured, and marks them.</summary>
+        public void UpdateMenuLayoutPicToNonConfiguredImage(string infoId)
+        {
+            if (CurrentPage?.GetHMIPresenter(CurrentPage.PanelId)?.SendGetInfoRequest(infoId) is IEnumerable<string> panelIds)
+            {
+                foreach (string panelId in panelIds)
+                {
+                    NonConfiguredPanelIds.Add(panelId);
+                }
+            }
+        }
+
         public bool Next()
         {
             CurrentPage?.OnNextClick();

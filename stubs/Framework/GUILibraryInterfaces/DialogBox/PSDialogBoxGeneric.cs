@@ -22,6 +22,9 @@ namespace GUILibraryInterfaces.DialogBox
 
         public bool IsClosed { get; private set; }
 
+        /// <summary>The dialog's title (the caption of the window that shows it).</summary>
+        public string Title { get; set; }
+
         public virtual void SetUserData(params object[] userData)
         {
             UserData = userData;
@@ -55,7 +58,7 @@ namespace GUILibraryInterfaces.DialogBox
                 Answer(this);
                 return Result;
             }
-            using (hostForm = new Form { FormBorderStyle = FormBorderStyle.None, StartPosition = FormStartPosition.CenterScreen, ShowInTaskbar = false })
+            using (hostForm = new Form { FormBorderStyle = FormBorderStyle.None, StartPosition = FormStartPosition.CenterScreen, ShowInTaskbar = false, Text = Title ?? string.Empty })
             {
                 hostForm.ClientSize = new Size(Math.Max(Width, 100), Math.Max(Height, 60));
                 Dock = DockStyle.Fill;

@@ -73,6 +73,15 @@ namespace KernelInterfaces.Techno
 
         public virtual UiResponseMessage TreatCurrentRequest(UiRequestMessage request) => null;
 
+        /// <summary>The properties set on the presenter's panel by name (SetPropertyValue).</summary>
+        protected Dictionary<string, object> PanelProperties { get; } = new Dictionary<string, object>();
+
+        /// <summary>Sets a property of the presenter's panel.</summary>
+        public virtual void SetPropertyValue(string panelIdentification, string propertyName, object propertyValue)
+        {
+            if (propertyName != null) PanelProperties[propertyName] = propertyValue;
+        }
+
         /// <summary>Treats requests one by one, answering each in order.</summary>
         public UiResponseMessage[] TreatRequests(UiRequestMessage[] requests)
         {

@@ -9,5 +9,8 @@ namespace KernelInterfaces.Techno
         }
 
         public string PanelId { get; set; }
+
+        /// <summary>The value the answer carries (a GetInfo answer's value).</summary>
+        public object Value { get; set; }
     }
 }

@@ -4,9 +4,13 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using ArchitectureLayer.Services;
+using DD.SysDev.Architecture;
+using KernelInterfaces.Architecture;
 using KernelInterfaces.Techno;
+using ParametersManager.Architecture;
 using ParametersManager.Valorizations.Attributes;
 using ParametersManager.Valorizations.Configurations;
+using ParametersManager.Valorizations.Model;
 using ParametersManager.Valorizations.Parameters;
 
 namespace ParametersManager.Services
@@ -136,6 +140,77 @@ namespace ParametersManager.Services
         protected virtual bool OnCancelActionRequest() => true;
 
         protected virtual bool IsPersistable(IAttribute relatedAttribute, IConfiguration configuration) => true;
+
+        protected virtual bool IsPersistable(string attributeId, IConfiguration configuration) => true;
+
+        private const string SynchronizedPath = "MDL#Environment|CFG#States|CFG#ApplicativeStates|PRM#Synchronized|ATB#value";
+
+        private readonly HashSet<string> blockingElements = new HashSet<string>();
+
+        /// <summary>The host's working mode as the device's code names it ("DIRECT_MODE" in direct mode).</summary>
+        protected string dtmMode => kernel == null ? null : kernel.DtmMode == DtmMode.Direct ? "DIRECT_MODE" : kernel.DtmMode.ToString();
+
+        /// <summary>The system's Synchronized state (YES when online).</summary>
+        protected IAttribute synchroModeAttr => kernel?.ElementsProvider.GetElements<SystemDeviceBrick>().FirstOrDefault()?.ExtraDataParametersManager?.GetAttribute(SynchronizedPath);
+
+        /// <summary>Whether the changes are told to the container later (then a persisted change is only recorded).</summary>
+        protected bool DelayNotificationsToContainer { get; set; }
+
+        protected bool valueChangedWhenNotificationDelayed;
+
+        /// <summary>Whether values are changed and neither applied nor cancelled (the window blocks other actions then).</summary>
+        protected bool IsInBlockedMode => blockingElements.Count > 0;
+
+        /// <summary>The attribute blocks while its value differs from its persisted value.</summary>
+        protected void ManageBlockedMode(IAttribute relatedAttribute)
+        {
+            if (relatedAttribute == null) return;
+            if (relatedAttribute.Modified) blockingElements.Add(relatedAttribute.Path);
+            else blockingElements.Remove(relatedAttribute.Path);
+        }
+
+        /// <summary>The custom parameter blocks while one of its attributes is modified.</summary>
+        protected void ManageBlockedMode(ICustomParameter customParameter, string attributeId, bool modified)
+        {
+            if (customParameter == null) return;
+            if (modified) blockingElements.Add(customParameter.Path);
+            else blockingElements.Remove(customParameter.Path);
+        }
+
+        /// <summary>The models of the kernel's parameter model bricks.</summary>
+        private IEnumerable<IModel> Models()
+        {
+            if (kernel == null) return Enumerable.Empty<IModel>();
+            return kernel.ElementsProvider.GetElements<ParametersManagerBrick>().SelectMany(brick => brick.GetModels());
+        }
+
+        private static IEnumerable<IParameter> Parameters(IConfiguration configuration) =>
+            configuration.GetParameters().Concat(configuration.GetSubConfigurations().SelectMany(Parameters));
+
+        /// <summary>The attributes (of the models' parameters) whose value differs from their persisted value.</summary>
+        protected List<IAttribute> GetListOfModifiedParameters() =>
+            Models().SelectMany(m => m.GetConfigurations()).SelectMany(Parameters).Where(p => !(p is Parameter))
+                .SelectMany(p => p.GetAttributes()).Where(a => a.Modified).Cast<IAttribute>().ToList();
+
+        /// <summary>The parameters of a template class (custom parameters) with a modified attribute.</summary>
+        protected List<ICustomParameter> GetListOfModifiedCustomParameters() =>
+            Models().SelectMany(m => m.GetConfigurations()).SelectMany(Parameters).OfType<Parameter>()
+                .Where(p => p.GetAttributes().Any(a => a.Modified)).Cast<ICustomParameter>().ToList();
+
+        protected void RemoveAppliedParametersFromModifiedList(List<ICustomParameter> customParameters)
+        {
+            foreach (ICustomParameter customParameter in customParameters) blockingElements.Remove(customParameter.Path);
+        }
+
+        /// <summary>The parameters' attributes take back their persisted values.</summary>
+        protected void CancelCustomParametersModification(List<ICustomParameter> customParameters)
+        {
+            foreach (ICustomParameter customParameter in customParameters)
+            {
+                foreach (IExtendedAttribute attribute in customParameter.GetAttributes()) attribute.CancelChanges();
+                blockingElements.Remove(customParameter.Path);
+            }
+        }
 
         protected virtual void OnAttributeValueChanged(object sender, IAttribute relatedAttribute, bool persistedValueChanged)
         {

@@ -11,6 +11,6 @@ namespace UIMessagesLibrary.UISpecificMessages
         }
 
         public string InfoId { get; set; }
-        public object Value { get; set; }
+        public new object Value { get => base.Value; set => base.Value = value; }
     }
 }

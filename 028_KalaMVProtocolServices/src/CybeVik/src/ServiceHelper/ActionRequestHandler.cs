@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using System.Text;
 using ParametersManager.Architecture;
 using ParametersManager.Valorizations.Attributes;
-using CommonParametersManagerInterface;
 
 namespace CybeVik.src.ServiceHelper
 {

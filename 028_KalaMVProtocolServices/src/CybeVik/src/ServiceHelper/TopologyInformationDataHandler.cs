@@ -1,13 +1,10 @@
-using CommonParametersManagerInterface;
 using DD.SysDev.Architecture;
-using DD.SysDev.DeviceExplorer.LocalDevice;
 using DriveTransportServices;
 using DriveTransportServices.DriveTransportTypes;
 using KernelInterfaces;
 using ParametersManager.Architecture;
 using ParametersManager.Valorizations.Attributes;
 using ParametersManager.Valorizations.Configurations;
-using ParametersManager.Valorizations.Enumerations;
 using ParametersManager.Valorizations.Parameters;
 using System;
 using System.Collections.Generic;

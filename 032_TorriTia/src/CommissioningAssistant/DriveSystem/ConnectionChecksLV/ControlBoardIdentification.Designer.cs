@@ -69,11 +69,11 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.autoTickMasterControl = new TorriTia.NewCA.Controls.AutoTickLabelPictureBoxControl();
             this.applyImportConfigrationGropContainer = new CommonDtmControls.CustomControls.CustomCollapseGroupContainer();
             this.applyImportConfigurationTableLayout = new System.Windows.Forms.TableLayoutPanel();
-            this.applyAutoTickControl = new TorriTia.NewCA.OnlineControls.AutoTickLabelTextBoxButton();
+            this.applyAutoTickControl = new TorriTia.NewCA.Controls.AutoTickLabelTextBoxButton();
             this.importConfigurationGroupContainer = new CommonDtmControls.CustomControls.CustomCollapseGroupContainer();
             this.importConfigurationTableLayout = new System.Windows.Forms.TableLayoutPanel();
             this.importProjectAttachment = new TorriTia.NewCA.Controls.LabelAttachmentAutomaticTickControl();
-            this.importProjectApplyButton = new TorriTia.NewCA.OnlineControls.AutoTickLabelTextBoxButton();
+            this.importProjectApplyButton = new TorriTia.NewCA.Controls.AutoTickLabelTextBoxButton();
             this.importConfigurationComboBox = new TorriTia.NewCA.Controls.LabelComboBoxControl();
             this.collapseGroupContainer_ConnectionConfiguration.SuspendLayout();
             this.tableLayoutPanel_DtmConnectionConfig.SuspendLayout();
@@ -1413,11 +1413,11 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
         private System.Windows.Forms.TableLayoutPanel masterControllerFwVersionstableLayoutPanel;
         private CommonDtmControls.CustomControls.CustomCollapseGroupContainer applyImportConfigrationGropContainer;
         private System.Windows.Forms.TableLayoutPanel applyImportConfigurationTableLayout;
-        private TorriTia.NewCA.OnlineControls.AutoTickLabelTextBoxButton applyAutoTickControl;
+        private TorriTia.NewCA.Controls.AutoTickLabelTextBoxButton applyAutoTickControl;
         private CommonDtmControls.CustomControls.CustomCollapseGroupContainer importConfigurationGroupContainer;
         private System.Windows.Forms.TableLayoutPanel importConfigurationTableLayout;
         private TorriTia.NewCA.Controls.LabelAttachmentAutomaticTickControl importProjectAttachment;
-        private TorriTia.NewCA.OnlineControls.AutoTickLabelTextBoxButton importProjectApplyButton;
+        private TorriTia.NewCA.Controls.AutoTickLabelTextBoxButton importProjectApplyButton;
         private TorriTia.NewCA.Controls.LabelComboBoxControl importConfigurationComboBox;
     }
 }

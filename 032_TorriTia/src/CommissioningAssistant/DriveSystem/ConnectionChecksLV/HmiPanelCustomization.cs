@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using GUILibraryInterfaces.Common.PropertyModel;
 using QuaveVo;
 using QuaveVo.NewCA;
-using TorriTia.CommissioningAssistant.Common;
 using TorriTia.NewCA;
 using TorriTia.NewCA.Controls;
 using TorriTia.NewCA.OnlineControls;

@@ -8,8 +8,6 @@ using GUILibraryInterfaces.UIPresenter;
 using QuaveVo;
 using QuaveVo.CommissioningAssistant;
 using QuaveVo.NewCA;
-using TorriTia.Controllers;
-using TorriTia.Controllers.GuiStingValue;
 using TorriTia.Properties;
 using UIMessagesLibrary;
 using TorriTia.Common;

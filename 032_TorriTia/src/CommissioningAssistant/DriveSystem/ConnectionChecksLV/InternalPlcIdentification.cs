@@ -12,13 +12,8 @@ using QuaveVo.NewCA;
 using QuaveVo.Properties;
 using TorriTia.Common;
 using TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV;
-using TorriTia.GenericPages;
-using TorriTia.GenericPages.Graph;
-using TorriTia.GenericPages.List;
-using TorriTia.GenericPages.List.Model;
 using TorriTia.NewCA.Controls;
 using TorriTia.NewCA.OnlineControls;
-using TorriTia.VCPFiles.Operate.HMIControls.Generic.Common;
 
 namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV;
 

@@ -2,14 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Architecture.Common;
 using CommonDtmControls.CustomControls;
 using QuaveVo.CommissioningAssistant;
 using QuaveVo.NewCA;
 using TorriTia.NewCA.Controls;
 using TorriTia.NewCA.OnlineControls;
 using GUILibraryInterfaces.UIPresenter;
-using TorriTia.CommissioningAssistant.Diagnostics.ParametersList;
 using TorriTia.Common;
 using TorriTia.Properties;
 

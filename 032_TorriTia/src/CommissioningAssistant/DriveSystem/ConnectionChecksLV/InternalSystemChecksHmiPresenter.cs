@@ -1,5 +1,4 @@
 #region << Using >>
-using TorriTia.CommissioningAssistantViews;
 using System;
 using KernelInterfaces.Techno;
 using UIMessagesLibrary.UISpecificMessages;

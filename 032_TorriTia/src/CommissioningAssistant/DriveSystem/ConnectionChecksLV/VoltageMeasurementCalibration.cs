@@ -5,11 +5,7 @@ using System.Windows.Forms;
 
 using GUILibraryInterfaces.Common.PropertyModel;
 
-using CommonFmkHmiLib.Message;
-using CommonFmkHmiLib.Presenter;
-using CommonFmkHmiLib.util;
 
-using CommonShared.Message;
 
 using CommonDtmControls.CustomControls;
 
@@ -18,7 +14,6 @@ using QuaveVo;
 using QuaveVo.CommissioningAssistant;
 using QuaveVo.NewCA;
 
-using TorriTia.CommissioningAssistant.DriveSystem.Panels;
 using TorriTia.Common;
 using TorriTia.NewCA.Controls;
 using TorriTia.NewCA.OnlineControls;

@@ -6,21 +6,15 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using CommonDtmPanels;
-using GUILibraryInterfaces.PanelDatatypes;
-using GUILibraryInterfaces.PanelInterface;
 using QuaveVo;
 using QuaveVo.NewCA;
 using TorriTia.NewCA.Controls;
 using TorriTia.NewCA.OnlineControls;
-using TorriTia.Presenter.NewCa;
-using TorriTia.Presenter.NewCa.DriveSystem;
 using TorriTia.Properties;
-using TorriTia.Presenter.CommissioningAssistant;
 using QuaveVo.CommissioningAssistant;
 using TorriTia.Common;
 using CommonDtmControls.CustomControls;
 using GUILibraryInterfaces.Common.PropertyModel;
-using TorriTia.NewCA.CheckUnknownFault;
 using CommonResources = QuaveVo.Properties.Resources;
 
 namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV

@@ -7,9 +7,7 @@ using System.Windows.Forms;
 using CommonDtmControls.CustomControls;
 using QuaveVo;
 using QuaveVo.NewCA;
-using TorriTia.MainWindow;
 using TorriTia.NewCA.Controls;
-using TorriTia.NewCA.PresentationHelpers;
 using Newtonsoft.Json;
 
 namespace TorriTia.CommissioningAssistant.DriveSystem.IdentificationAndScheduling

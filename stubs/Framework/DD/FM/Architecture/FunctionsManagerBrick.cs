@@ -83,10 +83,25 @@ namespace DD.FM.Architecture
             return files;
         }
 
+        /// <summary>Shows the file dialog of the settings: answers its result and, when files were chosen, the settings holding them (else null).</summary>
+        public object[] DisplayFileDialogBox(GUILibraryInterfaces.DialogBox.FileDialogSettings settings)
+        {
+            string[] files = DisplayOpenFileDialogBox(settings);
+            bool chosen = files != null && files.Length > 0;
+            return new object[] { chosen ? DialogResult.OK : DialogResult.Cancel, chosen ? settings : null };
+        }
+
         /// <summary>Raised when a message box is asked for; a handler may answer it with the button the user clicked.</summary>
         public static event Func<MsgConf, IList<string>, MsgBt?> MessageDialogBoxShowing;
 
         /// <summary>Shows a message box: its title and lines go to the kernel's log, and it answers the button a handler gives, else its default button.</summary>
+        /// <summary>Runs the function of that id (the service it names), as the menu does; null when no service has that id.</summary>
+        public object[] ExecuteFunctionId(string functionId, object sender)
+        {
+            if (Kernel == null || !Kernel.ServicesManager.SynchronousServiceRegistered(functionId)) return null;
+            return Kernel.ServicesManager.ExecuteInternalService(functionId);
+        }
+
         public MsgBt DisplayMessageDialogBox(MsgConf configuration, IList<string> messages)
         {
             string text = (configuration?.title ?? string.Empty) + ": " + string.Join(" ", messages ?? new List<string>());

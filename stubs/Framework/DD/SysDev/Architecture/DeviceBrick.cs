@@ -23,6 +23,9 @@ namespace DD.SysDev.Architecture
 
         public string DeviceId { get; private set; }
 
+        /// <summary>Whether changes of the device parameters are told to the host.</summary>
+        public bool NotifyFDTEnabled { get; set; } = true;
+
         /// <summary>
         /// Reads the device's id in the topology (attribute deviceId, e.g. "DEV#Drive"; the element id when absent) and
         /// the ids of the device's bricks from its entry (attributes parametersManager, extraDataParametersManager,

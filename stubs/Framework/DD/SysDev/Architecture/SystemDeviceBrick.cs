@@ -23,8 +23,6 @@ namespace DD.SysDev.Architecture
 
         public bool IsLoadingTranslations { get; set; }
 
-        public bool NotifyFDTEnabled { get; set; }
-
         public bool ModeChangingBetweenStandardAndExpert { get; set; }
 
         /// <summary>Whether the host is the PS3 FDT frame (it isn't).</summary>
@@ -57,6 +55,18 @@ namespace DD.SysDev.Architecture
             if (edited != null && current != null)
             {
                 Copy(edited, current);
+            }
+        }
+
+        /// <summary>Starts an edition of the topology: the current one (System_Current) is copied into the one being edited (System_Temp).</summary>
+        public void PrepareForEditTopology(bool fromCurrent)
+        {
+            IModel topology = ParametersManager?.GetModel("Topology");
+            IConfiguration edited = topology?.GetConfiguration("System_Temp");
+            IConfiguration current = topology?.GetConfiguration("System_Current");
+            if (fromCurrent && edited != null && current != null)
+            {
+                Copy(current, edited);
             }
         }
 

@@ -28,6 +28,8 @@ namespace DD.SysDev.System
 
         protected IAttribute autotuneRunning => State("MDL#Environment|CFG#States|CFG#AdditionnalStates|CFG#AutotuneStates|PRM#Running|ATB#value");
 
+        protected IAttribute inFault => State("MDL#Environment|CFG#DeviceStates|PRM#InFault|ATB#value");
+
         protected IAttribute localModeForced => State("MDL#Environment|CFG#DeviceStates|PRM#LocalModeForced|ATB#value");
 
         protected IAttribute isControlPanelActive => State("MDL#Environment|CFG#ATVCommandState|PRM#State_IsConnected|ATB#command.state");

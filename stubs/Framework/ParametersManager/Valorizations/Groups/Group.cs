@@ -51,9 +51,9 @@ namespace ParametersManager.Valorizations.Groups
 
         public void AddAttribute(IAttribute attribute) => attributes[attribute.Id] = attribute;
 
-        public IAttribute GetAttribute(string attributeId)
+        public IExtendedAttribute GetAttribute(string attributeId)
         {
-            return attributeId != null && attributes.TryGetValue(attributeId, out IAttribute attribute) ? attribute : null;
+            return attributeId != null && attributes.TryGetValue(attributeId, out IAttribute attribute) ? attribute as IExtendedAttribute : null;
         }
 
         public void AddParameter(IParameter parameter)

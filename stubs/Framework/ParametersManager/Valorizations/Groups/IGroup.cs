@@ -26,7 +26,7 @@ namespace ParametersManager.Valorizations.Groups
         /// <summary>The sub-group of that id, null when the group has none.</summary>
         IGroup GetSubgroup(string subgroupId);
 
-        IAttribute GetAttribute(string attributeId);
+        IExtendedAttribute GetAttribute(string attributeId);
 
         void AddParameter(IParameter parameter);
 

@@ -196,7 +196,7 @@ namespace ParametersManager.Valorizations.Model
         public IElement GetChild(string relativePath)
         {
             if (ElementPath.IsKind(relativePath, ElementPath.Configuration, out string id)) return GetConfiguration(id) ?? FindConfiguration(configurations, id);
-            if (ElementPath.IsKind(relativePath, ElementPath.Group, out id)) return groups.FirstOrDefault(g => g.Id == id);
+            if (ElementPath.IsKind(relativePath, ElementPath.Group, out id)) return groups.FirstOrDefault(g => g.Id == id) ?? FindGroup(groups, id);
             return relativePath != null && relativePath.Contains("|") ? ElementPath.Walk(this, relativePath) : null;
         }
 

@@ -1,0 +1,56 @@
+// Stand-in for the framework's business presenter of the service tab: a tree of service nodes, the groups of its services model
+// (the entry's "dataSource": a model brick; "group": the tree's root group path), a node shown while its group's "Visibility"
+// attribute is true. GetInfo "Nodes" answers the ids of the nodes shown; the panel registering ("REGISTER_CLIENT#..") is a property.
+using System.Collections.Generic;
+using KernelInterfaces.Techno;
+using ParametersManager.Architecture;
+using ParametersManager.Valorizations.Attributes;
+using ParametersManager.Valorizations.Groups;
+using UIMessagesLibrary.UISpecificMessages;
+
+namespace ServicesPanelPresenter
+{
+    public class ServicesPanelBusinessPresenter : BusinessPresenter
+    {
+        public const string NodesInfoId = "Nodes";
+
+        public override bool InitializePresenter(string id)
+        {
+            bool result = base.InitializePresenter(id);
+            SetPropertyValue(id, "REGISTER_CLIENT#DEV#Drive$DEV#Services", true);
+            return result;
+        }
+
+        public override UiResponseMessage TreatCurrentRequest(UiRequestMessage request)
+        {
+            if (request is GetInfoRqst get && get.InfoId == NodesInfoId)
+            {
+                return new GetInfoRsp(panelId) { InfoId = get.InfoId, Value = VisibleNodes() };
+            }
+            return base.TreatCurrentRequest(request);
+        }
+
+        /// <summary>The ids of the tree's nodes whose Visibility is true (a node without it is shown), depth first.</summary>
+        public List<string> VisibleNodes()
+        {
+            var nodes = new List<string>();
+            var brick = Description == null ? null : kernel.ElementsProvider.GetElement(Description.GetAttribute("dataSource")) as IParametersManagerPort;
+            if (brick?.GetElement(Description.GetAttribute("group")) is IGroup root)
+            {
+                Collect(root, nodes);
+            }
+            return nodes;
+        }
+
+        private static void Collect(IGroup group, List<string> nodes)
+        {
+            foreach (IGroup node in group.GetSubgroups())
+            {
+                IAttribute visibility = node.GetAttribute("Visibility");
+                if (visibility != null && !visibility.AsBoolean()) continue;
+                nodes.Add(node.Id);
+                Collect(node, nodes);
+            }
+        }
+    }
+}

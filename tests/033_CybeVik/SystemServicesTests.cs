@@ -1,0 +1,172 @@
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using ArchitectureLayer.Architecture;
+using DD.ProtMgr.Architecture;
+using DD.SysDev.Architecture;
+using DD.SysDev.System;
+using DriveSimulator;
+using KalaMVDtm.CommonUtilities.Helpers;
+using Tests.Common;
+using Xunit;
+using static QuaveVo.CommissioningAssistant.CommissioningAssistantConstValues;
+
+namespace Tests.CybeVikTests
+{
+    /// <summary>The system services' jobs (033), from the start, by their ids, against the simulated drive.</summary>
+    public class SystemServicesTests
+    {
+        private const string SystemId = "KALAMV#SystemDeviceModule#SystemDeviceModule.DD.SystemDevice";
+        private const string DeviceId = "KALAMV#DEV#Drive#DeviceModule.DD.Device";
+        private const string CurrentIdentification = "MDL#Topology|CFG#System_Current|CFG#Drive_Current|PRM#Drive_Identification|ATB#";
+        private const ushort IthAddress = 9622;
+
+        private readonly Kernel kernel = Start.Kernel();
+
+        private SystemDeviceBrick System => kernel.ElementsProvider.GetElement<SystemDeviceBrick>(SystemId);
+
+        private DeviceBrick Device => kernel.ElementsProvider.GetElement<DeviceBrick>(DeviceId);
+
+        private SimulatedDrive Drive => ((ProtocolsManagerPort)Device.ProtocolsManager).Drive;
+
+        private object[] Run(string serviceId, params object[] arguments) => kernel.ServicesManager.ExecuteInternalService(serviceId, arguments);
+
+        [Fact]
+        public void TheSystemsUploadBringsTheDrivesValuesIntoTheModel()
+        {
+            Drive.SetParameter(IthAddress, 455);
+            Drive.SetFile("User:/Drive/Conf/ConfPackage.cfg", DrivePackages.ConfPackage());
+            Run("Connect");
+
+            Assert.Equal(new object[] { true }, Run("UploadSystem"));
+            for (int i = 0; i < 200 && System.IsServiceRunning("UploadSystem"); i++) Thread.Sleep(50);
+
+            Assert.Equal("455", Device.ParametersManager.GetAttribute("MDL#DeviceParameters|CFG#RAM|PRM#ITH|ATB#Value").AsString());
+        }
+
+        [Fact]
+        public void TheCompareWithTheDriveShowsTheValueThatDiffers()
+        {
+            // The drive's side, as the host gets it: another instance uploaded from the drive, its data by "GetCurrentInstanceData".
+            Kernel driveInstance = Start.Kernel();
+            var driveDevice = driveInstance.ElementsProvider.GetElement<DeviceBrick>(DeviceId);
+            ((ProtocolsManagerPort)driveDevice.ProtocolsManager).Drive.SetParameter(IthAddress, 455);
+            ((ProtocolsManagerPort)driveDevice.ProtocolsManager).Drive.SetFile("User:/Drive/Conf/ConfPackage.cfg", DrivePackages.ConfPackage());
+            driveInstance.ServicesManager.ExecuteInternalService("Connect");
+            driveInstance.ServicesManager.ExecuteInternalService("UploadSystem");
+            var driveSystem = driveInstance.ElementsProvider.GetElement<SystemDeviceBrick>(SystemId);
+            for (int i = 0; i < 200 && driveSystem.IsServiceRunning("UploadSystem"); i++) Thread.Sleep(50);
+            var driveData = (string)driveInstance.ServicesManager.ExecuteInternalService("GetCurrentInstanceData")[0];
+
+            var arguments = new object[] { driveData, "PROJECT_COMPARE", "Drive", 0, null };
+            Assert.Equal(new object[] { false }, Run("CompareCurrentInstanceData", arguments));
+
+            string ith = "MDL#DeviceParameters|CFG#RAM|PRM#ITH|ATB#";
+            string frs = "MDL#DeviceParameters|CFG#RAM|PRM#FRS|ATB#";
+            Assert.True(Device.ParametersManager.GetAttribute(ith + "IsDifferentFromValue").AsBoolean());
+            Assert.Equal("455 A", Device.ParametersManager.GetAttribute(ith + "CompareValue").AsString());
+            Assert.False(Device.ParametersManager.GetAttribute(frs + "IsDifferentFromValue").AsBoolean());
+            Assert.Equal(1, arguments[3]);
+            Assert.Equal("CompareValue", System.guiManager.GetFunctionalProperty(string.Empty, "ShowColumn"));
+        }
+
+        [Fact]
+        public void TheExportOfTheConfigurationPackageStopsAtTheZipToolsIntegrityCheck()
+        {
+            // Refused until the window was visited once.
+            Assert.Equal(new object[] { false }, Run("ExportDtmDataService"));
+
+            System.ExtraDataParametersManager.GetAttribute("MDL#Environment|CFG#States|CFG#AdditionnalStates|CFG#UIVisited|PRM#UIVisitedOnce|ATB#value").ChangeFrom(this, true, true);
+            var shown = new List<string>();
+            var timer = new global::System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    shown.Add(box.Text);
+                    box.Close();
+                }
+            };
+            timer.Start();
+            object[] result = Run("ExportDtmDataService");
+            timer.Stop();
+
+            Assert.Empty(result);
+            Assert.Equal(new[] { "Warning_Title" }, shown);
+        }
+
+        [Fact]
+        public void TheTopologyIsUpdatedFromTheDrivesIdentification()
+        {
+            // The compatibility data ("AT", "V6", ..., word 9 = 0x694B), the product code and extended identification, the vendor and the control board (serial at 30).
+            var compatibility = new byte[50];
+            new byte[] { 0x41, 0x54, 0x56, 0x36 }.CopyTo(compatibility, 0);
+            compatibility[18] = 0x69;
+            compatibility[19] = 0x4B;
+            Drive.SetObject(0x90, compatibility);
+            Drive.SetObject(1, Encoding.ASCII.GetBytes("ATV6000C160A3333SN2713"));
+            Drive.SetObject(128, Encoding.ASCII.GetBytes("ATV6000C160A3333SN2713"));
+            Drive.SetObject(0, Encoding.ASCII.GetBytes("VENDOR"));
+            var controlBoard = new byte[50];
+            Encoding.ASCII.GetBytes("8B1234567890ABCDEFGH").CopyTo(controlBoard, 30);
+            Drive.SetObject(141, controlBoard);
+            Run("Connect");
+
+            Assert.Equal(new object[] { true }, Run("UpdateTopologyFromPhysical"));
+
+            string edited = "MDL#Topology|CFG#System_Temp|CFG#Drive_Temp|PRM#Drive_Identification|ATB#";
+            Assert.Equal("ATV6000C160A3333SN2713", System.ParametersManager.GetAttribute(edited + "Drive_Reference").AsString());
+            Assert.Equal("8B1234567890ABCDEFGH", System.ParametersManager.GetAttribute(edited + "Drive_Internal Card 1 Info.SerialNumber").AsString());
+            Assert.Equal("VENDOR", System.ParametersManager.GetAttribute(edited + "Drive_VendorName").AsString());
+        }
+
+        [Fact]
+        public void TheParametersManagerServicesGiveTheRawValueOfAnEnumerationCode()
+        {
+            Assert.Equal(new object[] { true, 2u }, Run("ParametersManagerServices", PMServicesTypeExtended.EnumRawValueFromEnumCode, "CNFS", "CNF1"));
+            Assert.Null(Run("ParametersManagerServices", PMServicesTypeExtended.EnumRawValueFromEnumCode, "CNFS", "CNF9"));
+        }
+
+        [Fact]
+        public void AReferenceIsValidatedAgainstTheReferenceData()
+        {
+            var good = (SelectedReferenceData)Run("ValidateReference", "ATV6000C160A3333SN2713", null)[0];
+            var bad = (SelectedReferenceData)Run("ValidateReference", "ATV6000C160", null)[0];
+
+            Assert.True(good.IsRefrenceValid);
+            Assert.False(bad.IsRefrenceValid);
+        }
+
+        [Fact]
+        public void AutotuneIsRefusedOutOfSynchroAndWhileTheMotorRuns()
+        {
+            Assert.Equal(new object[] { ServiceResult.NotAuthorized }, Run("CheckIsServiceAuthorized", "AutotuneCommandService"));
+
+            Drive.SetParameter(3240, 1);
+            Drive.TakeCommandRights();
+            Drive.WriteCommand(true, false, false, 300, false);
+            Run("Connect");
+
+            Assert.Equal(new object[] { ServiceResult.NotAuthorized }, Run("CheckIsServiceAuthorized", "AutotuneCommandService"));
+            Assert.Equal(new object[] { ServiceResult.Authorized }, Run("CheckIsServiceAuthorized", "ServiceWithoutRule"));
+        }
+
+        [Fact]
+        public void ThePrintedTopologyTableShowsTheCurrentTopology()
+        {
+            System.ParametersManager.GetAttribute(CurrentIdentification + "Drive_Displayed Reference").ChangeFrom(this, "ATV6000C160A3333SN2713", true);
+            System.ParametersManager.GetAttribute(CurrentIdentification + "Drive_Internal Card 1 Info.SerialNumber").ChangeFrom(this, "8B1234", true);
+
+            var table = (DataTable)Run("GetTopologyTableToPrint")[0];
+            var rows = table.Rows.Cast<DataRow>().Select(r => ((string)r["Label"], (string)r["Value"])).ToList();
+
+            Assert.Equal(("Print_Reference", "ATV6000C160A3333SN2713"), rows[1]);
+            Assert.Contains(("Print_Device", "ATV6000C160A3333SN2713"), rows);
+            Assert.Contains(("Print_Serial_Number", "8B1234"), rows);
+            Assert.Contains(("Print_Device_Name", "ATV6000"), rows);
+        }
+    }
+}
