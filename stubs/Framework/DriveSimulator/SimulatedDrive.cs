@@ -25,7 +25,6 @@ namespace DriveSimulator
         private readonly HashSet<ushort> readOnly = new HashSet<ushort>();
         private readonly Dictionary<ushort, byte[]> objects = new Dictionary<ushort, byte[]>();
         private readonly Dictionary<string, byte[]> files = new Dictionary<string, byte[]>(StringComparer.OrdinalIgnoreCase);
-        private readonly Dictionary<string, byte[]> physicalAnswers = new Dictionary<string, byte[]>(StringComparer.OrdinalIgnoreCase);
         private readonly List<string> log = new List<string>();
 
         /// <summary>Whether the drive is plugged in and powered: a drive that is not answers nothing.</summary>
@@ -91,11 +90,6 @@ namespace DriveSimulator
                 parameters[address] = value;
                 if (isReadOnly) readOnly.Add(address); else readOnly.Remove(address);
             }
-        }
-
-        public bool HasParameter(ushort address)
-        {
-            lock (sync) return parameters.ContainsKey(address);
         }
 
         public uint GetParameter(ushort address)
@@ -365,18 +359,14 @@ namespace DriveSimulator
         #endregion
 
         #region Physical requests
-        /// <summary>Sets the bytes the drive answers to a raw request (function code and payload).</summary>
-        public void SetPhysicalAnswer(int function, string payload, byte[] answer)
-        {
-            lock (sync) physicalAnswers[function + ":" + payload] = answer;
-        }
-
+        /// <summary>Logs a raw request (function code and payload); the simulated drive answers none.</summary>
         public bool TryPhysicalRequest(int function, string payload, out byte[] answer)
         {
             lock (sync)
             {
                 log.Add("Physical " + function + " " + payload);
-                return physicalAnswers.TryGetValue(function + ":" + payload, out answer);
+                answer = null;
+                return false;
             }
         }
         #endregion

@@ -77,8 +77,6 @@ namespace CommonDtmPanels.HierarchicalGrid
             return row == null ? null : Convert.ToString(row.Cells[column].Value);
         }
 
-        public string ColumnHeader(string column) => grid.Columns[column].Visible ? grid.Columns[column].HeaderText : null;
-
         /// <summary>Sends a current value typed in the row of a parameter code; answers whether the presenter took it.</summary>
         public bool EditCurrentValue(string code, string value)
         {
