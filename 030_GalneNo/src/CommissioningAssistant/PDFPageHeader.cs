@@ -5,9 +5,7 @@ using System.IO;
 using Syncfusion.Pdf;
 using Syncfusion.Pdf.Grid;
 using Syncfusion.Pdf.Graphics;
-using Syncfusion.Pdf.Lists;
 using Syncfusion.Pdf.Interactive;
-using Syncfusion.Pdf.Tables;
 namespace GalneNo.CommissioningAssistant
 {
     /// <summary>

@@ -26,6 +26,7 @@ namespace DriveSimulator
         private readonly Dictionary<ushort, byte[]> objects = new Dictionary<ushort, byte[]>();
         private readonly Dictionary<string, byte[]> files = new Dictionary<string, byte[]>(StringComparer.OrdinalIgnoreCase);
         private readonly List<string> log = new List<string>();
+        private int links;
 
         /// <summary>Whether the drive is plugged in and powered: a drive that is not answers nothing.</summary>
         public bool Present { get; set; } = true;
@@ -60,19 +61,28 @@ namespace DriveSimulator
             get { lock (sync) return log.ToList(); }
         }
 
+        /// <summary>Opens one more link (a drive answers several tools, or instances of one, at once).</summary>
         public bool Connect()
         {
             lock (sync)
             {
+                if (Present) links++;
                 Connected = Present;
                 return Connected;
             }
         }
 
+        /// <summary>Closes one link; the last one ends the tool's session and command rights.</summary>
         public void Disconnect()
         {
             lock (sync)
             {
+                if (links > 1)
+                {
+                    links--;
+                    return;
+                }
+                links = 0;
                 Connected = false;
                 if (SessionOwner == "PC") SessionOwner = null;
                 CommandRightsTaken = false;

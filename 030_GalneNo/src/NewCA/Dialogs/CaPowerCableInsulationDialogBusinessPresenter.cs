@@ -6,12 +6,10 @@ using ParametersManager.Valorizations;
 using UIMessagesLibrary.UISpecificMessages;
 using QuaveVo.CommissioningAssistant.PreConditionStartUp;
 using Newtonsoft.Json;
-using CommonDtmPresenter.FunctionsManager;
 using KernelInterfaces.Techno;
 using ParametersManager.Valorizations.Parameters;
 using ParametersManager.Valorizations.Attributes;
 using QuaveVo;
-using ParametersManager.Valorizations.Parameters.ConfigurationParameters;
 
 
 namespace GalneNo.NewCA.Dialogs

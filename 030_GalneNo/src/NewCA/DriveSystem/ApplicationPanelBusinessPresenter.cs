@@ -1,4 +1,3 @@
-using DeviceSystem;
 using KernelInterfaces.Techno;
 using ParametersManager;
 using ParametersManager.Valorizations.Groups;

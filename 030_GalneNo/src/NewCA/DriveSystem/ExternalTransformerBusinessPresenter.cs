@@ -1,27 +1,15 @@
-using KernelInterfaces.Techno.ServicesPlugin.Log;
-using KernelInterfaces.Techno.ServicesPlugin.Message;
-using KernelInterfaces.Techno.ServicesPlugin.Templates;
-using KernelInterfaces.Techno.ServicesPlugin.Templates.Commissioning;
-using KernelInterfaces.Techno.ServicesPlugin.Templates.Commissioning.CheckBox;
 using UIMessagesLibrary.UISpecificMessages;
 using System.Linq;
 using QuaveVo.NewCA;
 using KernelInterfaces.Techno;
-using KernelInterfaces.Techno.ServicesPlugin;
-using KernelInterfaces.Techno.ServicesPlugin.Protocols.ParameterValorizationProtocol.DescriptorExchanger.WordInterpreter;
-using KernelInterfaces.Techno.ServicesPlugin.SafePerformanceCounterService;
-using KernelInterfaces.Techno.ServicesPlugin.Templates.Commissioning.ListPopUp;
 using ParametersManager.Valorizations.Attributes;
 using ParametersManager.Valorizations.Parameters;
 
 using KalaMVParameterTemplates;
 using QuaveVo.CommissioningAssistant;
 using Newtonsoft.Json;
-using DD.FM.Architecture.Boot.BaseType.Components.Technological;
 using DD.SysDev.Architecture;
 using QuaveVo.Properties;
-using DD.FM.Architecture.BootIO.Interfaces;
-using DD.FM.Architecture.SafetyParams;
 
 namespace GalneNo.NewCA.DriveSystem
 {

@@ -1,6 +1,5 @@
 using DD.SysDev.Architecture;
 using KernelInterfaces.Techno;
-using JalnorelMVSketchViewSession;
 using ParametersManager.Valorizations.Parameters;
 using ParametersManager.Valorizations.Attributes;
 using UIMessagesLibrary.UISpecificMessages;

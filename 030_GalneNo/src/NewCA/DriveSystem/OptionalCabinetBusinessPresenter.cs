@@ -1,11 +1,7 @@
 using KernelInterfaces.Techno;
 using UIMessagesLibrary.UISpecificMessages;
-using QuaveVo.MLMV;
-using UIMessagesLibrary.ApplicativeTasks;
 using System;
 using ParametersManager.Valorizations.Attributes;
-using KalaMVParameterTemplates.ParameterClasses;
-using CommonDtmShared.Messages.BaseMessage;
 
 namespace GalneNo.NewCA.DriveSystem
 {

@@ -1,13 +1,7 @@
-using ArchitectureLayer.Views;
 using QuaveVo.CommissioningAssistant.DriveSystem;
 using KernelInterfaces.Techno;
 using QuaveVo.CommissioningAssistant.Dialog;
 using UIMessagesLibrary.UISpecificMessages;
-using QuaveVo.FunctionViews;
-using UIMessagesLibrary.DeviceMessages;
-using QuaveVo.ExecutionSettings;
-using UIMessagesLibrary.Common;
-using UIMessagesLibrary.ApplicativeTasks;
 
 
 namespace GalneNo.NewCA.DriveSystem

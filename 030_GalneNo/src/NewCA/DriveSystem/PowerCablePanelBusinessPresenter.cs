@@ -2,7 +2,6 @@ using Newtonsoft.Json;
 using ParametersManager.Valorizations;
 using ParametersManager.Valorizations.Attributes;
 using ParametersManager.Valorizations.Parameters;
-using ProtocolsManager.Common.Parameters;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,16 +1,12 @@
 using ParametersManager.Valorizations.Attributes;
 using EvvaNia.CommissioningAssistant;
-using static KalaMVParameterTemplates.ApplicationConfigurationServiceParameterFactory;
 using ParametersManager.Valorizations.Groups;
 using ParametersManager.Tools;
 using ParametersManager.Valorizations.Parameters;
 using ParametersManager.Valorizations;
-using KernelInterfaces.Tools;
 using QuaveVo.Properties;
 using UIMessagesLibrary.UISpecificMessages;
 using KernelInterfaces.Techno;
-using ArchitectureLayer.TopologyMessages;
-using KernelInterfaces.New_Dd_Interface_Ca;
 using QuaveVo.NewCA;
 
 namespace GalneNo.NewCA.PreCommissioning

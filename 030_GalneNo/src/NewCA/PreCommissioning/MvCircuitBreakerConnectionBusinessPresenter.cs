@@ -1,15 +1,11 @@
 using ParametersManager.Valorizations.Attributes;
 using QuaveVo.CommissioningAssistant;
-using static KalaMVParameterTemplates.ApplicationConfigurationServiceParameterFactory;
 using ParametersManager.Tools;
 using ParametersManager.Valorizations.Parameters;
 using ParametersManager.Valorizations;
-using KernelInterfaces.Tools;
 using QuaveVo.Properties;
 using UIMessagesLibrary.UISpecificMessages;
 using KernelInterfaces.Techno;
-using ArchitectureLayer.TopologyMessages;
-using KernelInterfaces.New_Dd_Interface_Ca;
 
 namespace GalneNo.NewCA.PreCommissioning
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using EvvaNia.CommissioningAssistant;
 using QuaveVo.CommissioningAssistant.Dialog;
 using KernelInterfaces.Techno;
-using KernelInterfaces.Tools;
 using ParametersManager.Valorizations.Groups;
 using ParametersManager.Valorizations.Parameters;
 using UIMessagesLibrary.UISpecificMessages;

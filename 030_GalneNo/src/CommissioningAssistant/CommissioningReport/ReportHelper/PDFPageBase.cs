@@ -8,7 +8,6 @@ using Syncfusion.Pdf.Parsing;
 using Syncfusion.Pdf;
 using System.Drawing;
 using QuaveVo.CommissioningAssistant.Dialog;
-using QuaveVo.CommissioningAssistant.Drawing;
 using System.Text.RegularExpressions;
 using GalneNo.Properties;
 

@@ -27,11 +27,17 @@ namespace DD.ProtMgr.Architecture
         private bool inTimeout;
 
         /// <summary>The drive at the other end of the link.</summary>
-        public SimulatedDrive Drive { get; } = new SimulatedDrive();
+        public SimulatedDrive Drive { get; private set; } = new SimulatedDrive();
 
-        /// <summary>Loads the drive's contents from the description its entry names (attribute drive, relative to the binaries), when there is one.</summary>
+        /// <summary>Loads the drive's contents from the description its entry names (attribute drive, relative to the binaries), when there is one;
+        /// in a second instance the host opened beside another (Kernel.SourceInstance), links to that instance's drive instead.</summary>
         public void Attach(IKernel kernel, string id, XmlElement description)
         {
+            if ((kernel as Kernel)?.SourceInstance?.ElementsProvider.GetElement(id) is ProtocolsManagerPort source)
+            {
+                Drive = source.Drive;
+                return;
+            }
             string drive = description?.GetAttribute("drive");
             if (!string.IsNullOrEmpty(drive)) Drive.Load(kernel.GetFullAbsoluteBinPath(drive));
         }

@@ -2,6 +2,7 @@
 using System;
 using System.Globalization;
 using System.Xml;
+using ParametersManager.Valorizations.Attributes.Enum;
 using ParametersManager.Valorizations.Attributes.Mixed;
 
 namespace ParametersManager.Valorizations.Attributes

@@ -2,7 +2,7 @@
 using ParametersManager.Descriptors.DataTypes;
 using ParametersManager.Descriptors.DataTypes.Enums;
 
-namespace ParametersManager.Valorizations.Attributes
+namespace ParametersManager.Valorizations.Attributes.Enum
 {
     public class UInt32EnumAttribute : EnumAttribute<uint>
     {
