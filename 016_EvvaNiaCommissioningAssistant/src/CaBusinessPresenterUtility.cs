@@ -1157,9 +1157,8 @@ namespace EvvaNia.CommissioningAssistant
 
             if (!string.IsNullOrEmpty(rootPath))
             {
-                // The root is removed with Replace, which removes every occurrence of the root
-                // text, not only the leading one.
-                var uncRemovedPath = folderPath.Replace(rootPath, string.Empty).Split('\\', '/');
+                // The leading root is cut off (a root of "/" also stands inside the path).
+                var uncRemovedPath = folderPath.Substring(rootPath.Length).Split('\\', '/');
 
                 foreach (var path in uncRemovedPath)
                 {
@@ -1534,7 +1533,7 @@ namespace EvvaNia.CommissioningAssistant
         /// AttachmentFilter argument replaces the filter and the multi-select flag; any failure
         /// returns an empty array.
         /// </summary>
-        public string[] ShowOpenFileDialog(object arguments, string previousFolderPath)
+        public string[] ShowOpenFileDialog(object arguments, string previousFolderPath = null)
         {
             string[] selectedFilePaths = new string[0];
 

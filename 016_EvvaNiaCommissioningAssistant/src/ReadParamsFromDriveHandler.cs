@@ -29,7 +29,7 @@ namespace EvvaNia
         /// Reads the parameters (ids of the RAM configuration) from the drive into their Value
         /// attributes; true when the drive answered.
         /// </summary>
-        public bool ReadDriveParameters(object[] parameterIds)
+        public bool ReadDriveParameters(params object[] parameterIds)
         {
             return m_ReadParamsUtility.ReadDriveParameters(DeviceBrick, parameterIds);
         }

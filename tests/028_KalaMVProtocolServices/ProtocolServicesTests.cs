@@ -93,6 +93,7 @@ namespace Tests.KalaMVProtocolServicesTests
         [Fact]
         public void AnUploadWithoutAConfigurationPackageChangesNothing()
         {
+            Drive.TryDeleteFile(ConfPackagePath);
             Drive.SetParameter(IthAddress, 455);
             Run("Connect");
 

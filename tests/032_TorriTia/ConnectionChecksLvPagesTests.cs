@@ -1,4 +1,8 @@
+using System;
 using System.Linq;
+using CommonDtmShared.Ethernet;
+using DD.FM;
+using DD.FM.Architecture;
 using DD.ProtMgr.Architecture;
 using DD.SysDev.Architecture;
 using GUILibrary.WizardComponent;
@@ -34,12 +38,20 @@ namespace Tests.TorriTiaTests
 
         private static CABaseHMIPresenter Page(BaseWizardPanel wizard) => ((CABasePanel)wizard.CurrentPage).HmiPresenter;
 
+        private static ProtocolsManagerPort GoOnline(ArchitectureLayer.Architecture.Kernel kernel)
+        {
+            var protocols = (ProtocolsManagerPort)kernel.ElementsProvider.GetElement<DeviceBrick>(DeviceId).ProtocolsManager;
+            Assert.True(protocols.Connect());
+            kernel.ElementsProvider.GetElement<ParametersManagerBrick>(EnvironmentId).GetAttribute(Synchronized).ChangeFromString(null, "YES");
+            return protocols;
+        }
+
         [Fact]
         public void TheConnectionCheckPagesComeInTheWizard()
         {
             var kernel = Start.Kernel();
             var wizard = (BaseWizardPanel)PanelContainer.CreatePanel(kernel, "CommissioningAssistant");
-            foreach (var id in new[] { "VoltageMeasurementCalibrationUC", "CurrentMeasurementCalibration", "WebServerCustomization", "CabinetAndMotorOptions" })
+            foreach (var id in new[] { "ControlBoardIdentification", "HmiPanelIdentification", "HmiPanelCustomization", "InternalPlcIdentification", "InternalSystemChecks", "VoltageMeasurementCalibrationUC", "CurrentMeasurementCalibration", "PocOpticalFiberConnectionUc", "WebServerCustomization", "CabinetAndMotorOptions" })
             {
                 Assert.True(wizard.ActivatePanel(id));
                 Assert.IsAssignableFrom<CABasePanel>(wizard.CurrentPage);
@@ -96,6 +108,109 @@ namespace Tests.TorriTiaTests
             Assert.Equal(1010u, protocols.Drive.GetParameter(14950));
             Assert.Equal("1010", shown);
             Assert.Equal("1010", kernel.ElementsProvider.GetElement<ParametersManagerBrick>(DriveModelId).GetAttribute("MDL#DeviceParameters|CFG#RAM|PRM#GVL1|ATB#Value").AsString());
+        }
+
+        [Fact]
+        public void TheControlBoardIsIdentifiedFromTheDrive()
+        {
+            var kernel = Start.Kernel();
+            GoOnline(kernel);
+            var page = Page(WizardAt(kernel, "ControlBoardIdentification"));
+
+            page.SendGetInfoRequest("ReadControlBoardParams", null);
+
+            // The drive's identification object (1) read by "ReadObjects", its bytes as characters.
+            Assert.Equal("ATV6000", CaValue(kernel, "CBI_DriveReference", "DeviceValue"));
+            Assert.Equal("ATV6000", CaValue(kernel, "CBI_DriveReference", "Value"));
+        }
+
+        [Fact]
+        public void IpSettingsAreWrittenToTheDriveAndANamelessDeviceIsRefusedWhenTheUserSaysYes()
+        {
+            var kernel = Start.Kernel();
+            var protocols = GoOnline(kernel);
+            var page = Page(WizardAt(kernel, "ControlBoardIdentification"));
+            IpSettingsInfo Settings(string deviceName) => new IpSettingsInfo
+            {
+                EthernetInfo = new EthernetInfo { DeviceName = deviceName, IPAddess = "127.0.0.2", SubnetMask = "255.0.0.0", Gateway = "127.0.0.1" },
+                IpAddressBytes = new byte[] { 127, 0, 0, 2 },
+                SubnetMaskBytes = new byte[] { 255, 0, 0, 0 },
+                GateWayAddressBytes = new byte[] { 127, 0, 0, 1 }
+            };
+
+            Func<MsgConf, System.Collections.Generic.IList<string>, MsgBt?> yes = (configuration, lines) => MsgBt.Yes;
+            FunctionsManagerBrick.MessageDialogBoxShowing += yes;
+            try
+            {
+                page.SendSetInfoRequest("ApplyIpSettings", Settings(string.Empty));
+            }
+            finally
+            {
+                FunctionsManagerBrick.MessageDialogBoxShowing -= yes;
+            }
+            Assert.Equal(0u, protocols.Drive.GetParameter(64001));
+
+            page.SendSetInfoRequest("ApplyIpSettings", Settings("DRIVE02"));
+            Assert.Equal(new uint[] { 127, 0, 0, 2 }, new ushort[] { 64001, 64002, 64003, 64004 }.Select(protocols.Drive.GetParameter));
+            Assert.Equal(new uint[] { 127, 0, 0, 1 }, new ushort[] { 64009, 64010, 64011, 64012 }.Select(protocols.Drive.GetParameter));
+        }
+
+        [Fact]
+        public void TheHmiPanelAndTheInternalPlcAreIdentifiedByTheirStatesOnTheDrive()
+        {
+            var kernel = Start.Kernel();
+            var protocols = GoOnline(kernel);
+            protocols.Drive.SetParameter(15101, 0);   // OD1T: the HMI panel not identified
+
+            var hmi = Page(WizardAt(kernel, "HmiPanelIdentification"));
+            hmi.SendGetInfoRequest("ReadHmiPanelIdentificationGridParams", new object[] { false });
+            Assert.Equal("True", CaValue(kernel, "HPI_AlertHmiNotIdentified", "IsVisible"));
+
+            var plc = Page(WizardAt(kernel, "InternalPlcIdentification"));
+            plc.SendGetInfoRequest("ReadInternalPlcIdentificationParams", null);
+            Assert.Equal("False", CaValue(kernel, "InternalPlc_InternalPlcNotIdentified", "IsVisible"));   // OD2T 2: identified
+        }
+
+        [Fact]
+        public void TheInternalSystemChecksStopTheCoolingFansAndGiveBackTheirControls()
+        {
+            var kernel = Start.Kernel();
+            var protocols = GoOnline(kernel);
+            var page = Page(WizardAt(kernel, "InternalSystemChecks"));
+
+            page.SendGetInfoRequest("WriteFclVales", null);
+            Assert.Equal(new uint[] { 1, 1 }, new ushort[] { 15121, 15122 }.Select(protocols.Drive.GetParameter));
+            Assert.Equal("3", CaValue(kernel, "ISC_CaFcl1", "Value"));
+
+            page.SendGetInfoRequest("WriteBackSavedCaFclVales", null);
+            Assert.Equal(new uint[] { 3, 4 }, new ushort[] { 15121, 15122 }.Select(protocols.Drive.GetParameter));
+        }
+
+        [Fact]
+        public void TheOpticalFibreTestFindsTheReceiverOfACellThatAnswers()
+        {
+            var kernel = Start.Kernel();
+            GoOnline(kernel);
+            var page = Page(WizardAt(kernel, "PocOpticalFiberConnectionUc"));
+
+            var answered = page.PerformAction("ReadSelectedResParameter", new object[] { Phase.L1, 0 });
+            var silent = page.PerformAction("ReadSelectedResParameter", new object[] { Phase.L1, 1 });
+
+            Assert.Equal(new object[] { true }, answered);
+            Assert.Equal(new object[] { false }, silent);
+        }
+
+        [Fact]
+        public void TheThermalConfigurationDialogOfTheInternalPlcShowsTheWindingsTheDriveHolds()
+        {
+            var kernel = Start.Kernel();
+            GoOnline(kernel);   // OCT2 0 on the drive: neither transformer's thermal winding (bits 13, 15) is used
+
+            var dialog = (TorriTia.CommissioningAssistant.DialogWizard.ConnectionCheckLv.Oct2With2TransformersDialog)PanelContainer.CreatePanel(kernel, "Oct2With2TransformersDialog");
+            dialog.SetUserData();
+
+            Assert.Equal(0, dialog.ThermalWindingTransformer1Value);
+            Assert.Equal(0, ((TorriTia.NewCA.OnlineControls.VerticalTwoRadioButtonsControl)dialog.Controls.Find("verticalTwoRbtn_ThermalWindingT2", true).Single()).SelectedOption);
         }
     }
 }

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
+using System.Xml;
 using ArchitectureLayer.Architecture;
 using DD.ProtMgr.Architecture;
 using DD.SysDev.Architecture;
@@ -50,27 +51,36 @@ namespace Tests.CybeVikTests
         [Fact]
         public void TheCompareWithTheDriveShowsTheValueThatDiffers()
         {
-            // The drive's side, as the host gets it: another instance uploaded from the drive, its data by "GetCurrentInstanceData".
-            Kernel driveInstance = Start.Kernel();
-            var driveDevice = driveInstance.ElementsProvider.GetElement<DeviceBrick>(DeviceId);
-            ((ProtocolsManagerPort)driveDevice.ProtocolsManager).Drive.SetParameter(IthAddress, 455);
-            ((ProtocolsManagerPort)driveDevice.ProtocolsManager).Drive.SetFile("User:/Drive/Conf/ConfPackage.cfg", DrivePackages.ConfPackage());
-            driveInstance.ServicesManager.ExecuteInternalService("Connect");
-            driveInstance.ServicesManager.ExecuteInternalService("UploadSystem");
-            var driveSystem = driveInstance.ElementsProvider.GetElement<SystemDeviceBrick>(SystemId);
-            for (int i = 0; i < 200 && driveSystem.IsServiceRunning("UploadSystem"); i++) Thread.Sleep(50);
-            var driveData = (string)driveInstance.ServicesManager.ExecuteInternalService("GetCurrentInstanceData")[0];
+            // The device menu's entry, as the host runs it: a second instance uploaded from the same drive hands its data to this one.
+            Drive.SetParameter(IthAddress, 455);
+            XmlElement compare = kernel.Functions.Single(f => f.GetAttribute("service") == "CompareCurrentInstanceData");
 
-            var arguments = new object[] { driveData, "PROJECT_COMPARE", "Drive", 0, null };
-            Assert.Equal(new object[] { false }, Run("CompareCurrentInstanceData", arguments));
+            Assert.Equal(new object[] { false }, kernel.RunFunction(compare));
 
             string ith = "MDL#DeviceParameters|CFG#RAM|PRM#ITH|ATB#";
             string frs = "MDL#DeviceParameters|CFG#RAM|PRM#FRS|ATB#";
             Assert.True(Device.ParametersManager.GetAttribute(ith + "IsDifferentFromValue").AsBoolean());
             Assert.Equal("455 A", Device.ParametersManager.GetAttribute(ith + "CompareValue").AsString());
             Assert.False(Device.ParametersManager.GetAttribute(frs + "IsDifferentFromValue").AsBoolean());
-            Assert.Equal(1, arguments[3]);
             Assert.Equal("CompareValue", System.guiManager.GetFunctionalProperty(string.Empty, "ShowColumn"));
+        }
+
+        [Fact]
+        public void ADownloadIsRefusedToAnObserverAndWhileTheMotorRuns()
+        {
+            string states = "MDL#Environment|CFG#States|";
+            System.ExtraDataParametersManager.GetAttribute(states + "CFG#AdditionnalStates|CFG#UIVisited|PRM#UIVisitedOnce|ATB#value").ChangeFrom(this, true, true);
+            Run("Connect");
+            Assert.Equal(new object[] { false }, Run("CheckOperationAllowed", "Download"));
+
+            System.ExtraDataParametersManager.GetAttribute(states + "CFG#ApplicativeStates|ATB#AllowModification").ChangeFrom(this, true, true);
+            Assert.Equal(new object[] { true }, Run("CheckOperationAllowed", "Download"));
+
+            Drive.SetParameter(3240, 1);
+            Drive.TakeCommandRights();
+            Drive.WriteCommand(true, false, false, 300, false);
+            Assert.Equal(new object[] { false }, Run("CheckOperationAllowed", "Download"));
+            Assert.Equal(new object[] { true }, Run("CheckOperationAllowed", "Upload"));
         }
 
         [Fact]

@@ -10,7 +10,8 @@ namespace GalneNo.CommissioningAssistant
         /// </summary>
         Stopped,
         Started,
-        Paused
+        Paused,
+        NotStarted
     }
 
 }

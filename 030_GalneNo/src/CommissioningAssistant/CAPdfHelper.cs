@@ -172,7 +172,7 @@ namespace GalneNo.CommissioningAssistant
             graphics.DrawString(value, font,pdfBrush, point);
         }
 
-        public void DrawCheckbox(PdfGraphics graphics, PointF point,PdfFont font, bool isCheckBoxChecked, string checkBoxLabel)
+        public void DrawCheckbox(PdfGraphics graphics, PointF point,PdfFont font, bool isCheckBoxChecked, string checkBoxLabel = "")
         {
             DrawCheckBoxImage(graphics,point, isCheckBoxChecked);
             // Label starts 18 points right of the 13-point box, a 5-point gap.

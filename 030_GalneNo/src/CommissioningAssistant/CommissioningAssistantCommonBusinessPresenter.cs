@@ -3,9 +3,7 @@ using ParametersManager.Valorizations;
 using UIMessagesLibrary.UISpecificMessages;
 using KernelInterfaces.Techno;
 using ParametersManager.Architecture;
-using CommonDtmPresenter.Common.CommonBusinessPresenter;
 using ParametersManager.Valorizations.Attributes;
-using ParametersManager.Valorizations.Enumerations;
 using CommonDtmPresenter.Common;
 
 namespace GalneNo.CommissioningAssistant

@@ -14,7 +14,6 @@ namespace GalneNo.CommissioningAssistant
     using ParametersManager.Valorizations.Parameters;
 	using System.Reflection;
 	using KalaMVProtocolServices.Common;
-    using KalaMVDriveCommon;
     #endregion
 
     /// <summary>

@@ -7,7 +7,6 @@ namespace GalneNo.CommissioningAssistant
 	using ParametersManager.Architecture;
 	using ParametersManager.Valorizations.Attributes;
 	using ParametersManager.Valorizations.Parameters;
-	using SystemDevice;
 	using System;
 	using System.Collections.Generic;
 	using CommonParameterTemplates;

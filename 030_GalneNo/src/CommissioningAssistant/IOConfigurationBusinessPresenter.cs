@@ -8,7 +8,6 @@ namespace GalneNo.CommissioningAssistant
     using ParametersManager.Valorizations.Attributes;
     using ParametersManager.Valorizations.Parameters;
     using ServicesPanelPresenter;
-	using SystemDevice;
     using System;
     using System.Collections.Generic;
     using System.Linq;

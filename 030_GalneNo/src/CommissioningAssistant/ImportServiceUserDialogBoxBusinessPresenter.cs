@@ -1,11 +1,9 @@
 using KernelInterfaces.Techno;
 using UIMessagesLibrary.UISpecificMessages;
 using GUILibraryInterfaces.UIPresenter;
-using GUILibraryInterfaces.UIView;
 using DD.SysDev.Architecture;
 using DD.FM.Architecture;
 using KalaMVDtm.CommonUtilities.Helpers;
-using EvvaNia.Equipment;
 
 namespace GalneNo.CommissioningAssistant
 

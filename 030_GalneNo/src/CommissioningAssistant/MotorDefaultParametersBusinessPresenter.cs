@@ -3,23 +3,15 @@ using ParametersManager.Architecture;
 using ParametersManager.Valorizations.Attributes;
 using KernelInterfaces.Techno;
 using System.IO;
-using FilesManager;
-using ParametersManager.Common.StorageTechno;
 using DD.SysDev.Architecture;
 using DD.FM.Architecture;
-using GUILibraryInterfaces.PropertyGrid;
-using KalaMVProtocolServices.Components;
 using KalaMVParameterTemplates;
 using KalaMVDtm.CommonUtilities;
 using BralaDor;
 using UIMessagesLibrary.UISpecificMessages;
 using UIMessagesLibrary;
 using KalaMVProtocolServices.Common;
-using UIMessagesLibrary.UIChangeGroupBoxVisibilityMessages;
-using UIMessagesLibrary.UIChangeLanguageMessages;
 using GUILibraryInterfaces;
-using UIMessagesLibrary.UIMessageBoxDisplayMessages;
-using UIMessagesLibrary.UINotifyWindowOpstatusService;
 using GUILibraryInterfaces.UIPresenter;
 
 namespace GalneNo.CommissioningAssistant

@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using UIMessagesLibrary;
-using UIMessagesLibrary.CommonAssistant;
 using UIMessagesLibrary.UISpecificMessages;
 
 namespace GalneNo.CommissioningAssistant

@@ -2,8 +2,6 @@ using System;
 using CommonDtmPresenter.Common;
 using ParametersManager.Architecture;
 using KernelInterfaces.Techno;
-using FilesManager;
-using ParametersManager.Common.StorageTechno;
 using ParametersManager.Valorizations.Attributes;
 using UIMessagesLibrary.UISpecificMessages;
 using UIMessagesLibrary;

@@ -4,8 +4,6 @@ using KernelInterfaces.Techno;
 using CommonDtmPresenter.Common;
 
 using UIMessagesLibrary.UISpecificMessages;
-using UIMessagesLibrary.CommonMessages;
-using GUILibraryInterfaces.UIView;
 
 using DD.FM.Architecture;
 

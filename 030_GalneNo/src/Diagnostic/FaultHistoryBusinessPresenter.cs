@@ -15,7 +15,7 @@ using ParametersManager.Valorizations.Configurations;
 using ParametersManager.Valorizations.Groups;
 using ParametersManager.Valorizations.Model;
 using ParametersManager.Valorizations.Parameters;
-using DiagnosticCommon;
+using QuaveVo.Services;
 #endregion
 
 namespace GalneNo.Diagnostic

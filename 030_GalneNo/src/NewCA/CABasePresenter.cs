@@ -101,6 +101,71 @@ namespace GalneNo.NewCA
             NotifyHMIEventOccured(new EventInfo(panelId) { InfoId = infoId, Value = value });
         }
 
+        /// <summary>The pages of the CA model not yet configured (a group whose IsConfigured is false), by their wizard model path
+        /// ("GRP#" and the group's id), numbered in the model's order: a print (e.g. "PreparationPrint") lists them before printing.</summary>
+        protected Dictionary<string, int> GetNonConfiguredScreenListArray(string printId)
+        {
+            var notConfiguredPanels = new Dictionary<string, int>();
+            foreach (IGroup group in DeviceModel?.GetGroups() ?? new List<IGroup>())
+            {
+                var isConfigured = group.GetAttribute("IsConfigured");
+                if (isConfigured != null && !isConfigured.AsBoolean())
+                {
+                    notConfiguredPanels["GRP#" + group.Id] = notConfiguredPanels.Count;
+                }
+            }
+            return notConfiguredPanels;
+        }
+
+        /// <summary>Tells the page a value by an InfoId, handed to it before the call returns.</summary>
+        protected void SendInfoToHmiSync(string infoId, object value)
+        {
+            NotifyHMIEventOccured(new UiEventMessage[] { new EventInfo(panelId) { InfoId = infoId, Value = value } }, true);
+        }
+
+        /// <summary>Opens a printed PDF in the system's viewer; false when the file is missing or nothing opens it.</summary>
+        protected bool PreviewPdfFile(string filePath)
+        {
+            if (string.IsNullOrEmpty(filePath) || !System.IO.File.Exists(filePath))
+            {
+                return false;
+            }
+            try
+            {
+                System.Diagnostics.Process.Start(filePath);
+                return true;
+            }
+            catch (System.Exception)
+            {
+                return false;
+            }
+        }
+
+        /// <summary>Removes a control's attachments: deletes its attached files from the workspace folder named and clears its
+        /// AttachmentPath (after the user's yes when the details ask for a confirmation).</summary>
+        protected void ResetAttachmentControlAttributes(AttachmentDetails attachmentDetails)
+        {
+            if (attachmentDetails == null)
+            {
+                return;
+            }
+            if (attachmentDetails.AskForConfirmationBeforeDelete && FunctionsManagerBrick?.DisplayMessageDialogBox(
+                    new DD.FM.MsgConf { buttonsList = DD.FM.MsgStyle.YesNo, iconType = DD.FM.MsgIco.Question, defaultResultButton = DD.FM.MsgBt.No, title = "Confirmation" },
+                    new List<string> { QuaveVo.Properties.Resources.CVH_RemoveAttachmentConfirmationMessage }) != DD.FM.MsgBt.Yes)
+            {
+                return;
+            }
+            string attachedFiles = CaBusinessPresenterUtility?.GetAttachmentPaths(new object[] { attachmentDetails }) as string;
+            foreach (string attachedFile in (attachedFiles ?? string.Empty).Split(new[] { CaBusinessPresenterUtility.PathSeparator }, System.StringSplitOptions.RemoveEmptyEntries))
+            {
+                if (System.IO.File.Exists(attachedFile))
+                {
+                    System.IO.File.Delete(attachedFile);
+                }
+            }
+            SetLinkedParamAttributeValue(attachmentDetails.LinkedParameterId, "AttachmentPath", string.Empty);
+        }
+
         protected IAttribute GetAttributeOfParameterFromLinkedConf(string parameterId, string attributeId)
         {
             return CaBusinessPresenterUtility?.GetAttributeOfParameterFromLinkedConf(parameterId, attributeId);
@@ -196,6 +261,47 @@ namespace GalneNo.NewCA
 
         protected virtual bool PerformCopyPaste(string sourceThumbnailLinkedParameter, string destinationThumbnailLinkedParameter) => false;
 
+        /// <summary>
+        /// The details a thumbnail's dialog keeps (JSON in the thumbnail's ThumbnailDetails attribute); false when the thumbnail
+        /// has no such attribute or its details can't be read. A thumbnail not yet filled gives true and no details.
+        /// </summary>
+        protected bool TryGetThumbnailDetailsForCopyPaste<T>(string thumbnailLinkedParameter, ref T thumbnailDetails) where T : class
+        {
+            IAttribute detailsAttribute = GetAttributeOfParameterFromLinkedConf(thumbnailLinkedParameter, "ThumbnailDetails");
+            if (detailsAttribute == null)
+            {
+                return false;
+            }
+
+            string json = detailsAttribute.AsString();
+            if (string.IsNullOrEmpty(json))
+            {
+                return true;
+            }
+
+            try
+            {
+                thumbnailDetails = Newtonsoft.Json.JsonConvert.DeserializeObject<T>(json);
+                return true;
+            }
+            catch (Newtonsoft.Json.JsonException)
+            {
+                return false;
+            }
+        }
+
+        /// <summary>One value (by its attribute) of a linked parameter as its control takes it.</summary>
+        protected CaControlValue GetCaControlValueByParameterAndAttribute(string linkedParameter, string attributeId)
+        {
+            return (GetAssociatedControlInfo(linkedParameter)?.Value as List<CaControlValue>)?.FirstOrDefault(value => value.AttributeId == attributeId);
+        }
+
+        /// <summary>Writes a control's values into its linked parameter (as "CommissioningAssistantControls_ValueModified").</summary>
+        protected bool UpdateCommissioningAssistantControls_ModifiedValue(CommissioningAssistantControlInfo controlInfo)
+        {
+            return UpdateControlInfoToModel(controlInfo);
+        }
+
         /// <summary>Empties the values of a linked parameter (its name is the argument).</summary>
         protected virtual bool ClearDataInModel(object linkedParam)
         {
@@ -268,6 +374,12 @@ namespace GalneNo.NewCA
                     UpdateActivePageEventValue(arguments is bool isActivePage && isActivePage);
                     response.Success = true;
                     break;
+                case "PasteThumbnailData":
+                    response.Success = arguments is List<string> copyData && copyData.Count == 2 && PerformCopyPaste(copyData[0], copyData[1]);
+                    break;
+                case "UpdateConfirmationControlToSigningMatrix":
+                    response.Success = CaBusinessPresenterUtility?.UpdateConfirmationControlToSigningMatrix(arguments) ?? false;
+                    break;
                 case "DisplayErrorMessage":
                     CaBusinessPresenterUtility?.DisplayErrorMessage(arguments as string);
                     response.Success = true;
@@ -279,7 +391,22 @@ namespace GalneNo.NewCA
 
         protected virtual UiResponseMessage PerformAction(string performActionRequestId, object arguments)
         {
+            if (performActionRequestId == "DisplayThumbnailDialog" && arguments is QuaveVo.CommissioningAssistant.Dialog.ThumbnailDialogToDisplayDataHolder dialogData)
+            {
+                return new PerformActionRspExt(panelId) { ActionId = performActionRequestId, Success = true, Result = DisplayThumbnailDialog(dialogData) };
+            }
+
             return new PerformActionRspExt(panelId) { ActionId = performActionRequestId, Success = false };
+        }
+
+        /// <summary>
+        /// Opens the detail dialog a thumbnail names (DialogToDisplay) with the details kept in the thumbnail's linked parameter; the dialog
+        /// keeps what the user enters through its own business presenter. Answers the dialog's result.
+        /// </summary>
+        protected virtual object[] DisplayThumbnailDialog(QuaveVo.CommissioningAssistant.Dialog.ThumbnailDialogToDisplayDataHolder dialogData)
+        {
+            dialogData.ThumbnailDetails = GetAttributeOfParameterFromLinkedConf(dialogData.LinkedParameterName, "ThumbnailDetails")?.AsString();
+            return FunctionsManagerBrick?.DisplayComplexDialogBoxNoBorder(dialogData.DialogToDisplay, new object[] { dialogData });
         }
 
         /// <summary>The values of a linked parameter, one a CAM attribute, as the page's controls take them.</summary>
@@ -322,6 +449,22 @@ namespace GalneNo.NewCA
             }
 
             return written;
+        }
+
+        /// <summary>The parameters of a group and of all its sub-groups, in order (none for no group).</summary>
+        protected List<IParameter> GetAllParameters(IGroup group)
+        {
+            var parameters = new List<IParameter>();
+            if (group != null)
+            {
+                parameters.AddRange(group.GetParameters());
+                foreach (IGroup subGroup in group.GetSubgroups())
+                {
+                    parameters.AddRange(GetAllParameters(subGroup));
+                }
+            }
+
+            return parameters;
         }
 
         /// <summary>Whether the page's group says it is configured (its IsConfigured attribute).</summary>

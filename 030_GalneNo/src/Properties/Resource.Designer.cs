@@ -51,6 +51,12 @@ namespace GalneNo.Properties {
             }
         }
         
+        public static string Yes {
+            get {
+                return ResourceManager.GetString("Yes", resourceCulture);
+            }
+        }
+        
         public static string AttachmentFailed_DirectoryNotFoundException {
             get {
                 return ResourceManager.GetString("AttachmentFailed_DirectoryNotFoundException", resourceCulture);
@@ -81,6 +87,12 @@ namespace GalneNo.Properties {
             }
         }
         
+        public static string DefaultString {
+            get {
+                return ResourceManager.GetString("DefaultString", resourceCulture);
+            }
+        }
+        
         public static string JSON_FILTER {
             get {
                 return ResourceManager.GetString("JSON_FILTER", resourceCulture);
@@ -96,6 +108,820 @@ namespace GalneNo.Properties {
         public static string WarningTitle {
             get {
                 return ResourceManager.GetString("WarningTitle", resourceCulture);
+            }
+        }
+        public static string ApplicationBearingLabel {
+            get {
+                return ResourceManager.GetString("ApplicationBearingLabel", resourceCulture);
+            }
+        }
+        
+        public static string BeforeYouStart {
+            get {
+                return ResourceManager.GetString("BeforeYouStart", resourceCulture);
+            }
+        }
+        
+        public static string CommissioningCheckLV {
+            get {
+                return ResourceManager.GetString("CommissioningCheckLV", resourceCulture);
+            }
+        }
+        
+        public static string ConnectionCheckLV {
+            get {
+                return ResourceManager.GetString("ConnectionCheckLV", resourceCulture);
+            }
+        }
+        
+        public static string ControlBoardIdentificationString {
+            get {
+                return ResourceManager.GetString("ControlBoardIdentificationString", resourceCulture);
+            }
+        }
+        
+        public static string CoolingSystemData {
+            get {
+                return ResourceManager.GetString("CoolingSystemData", resourceCulture);
+            }
+        }
+        
+        public static string CubicalSpaceHeaterLabel {
+            get {
+                return ResourceManager.GetString("CubicalSpaceHeaterLabel", resourceCulture);
+            }
+        }
+        
+        public static string CustomerConfirmationText {
+            get {
+                return ResourceManager.GetString("CustomerConfirmationText", resourceCulture);
+            }
+        }
+        
+        public static string DRIVESYSTEMStr {
+            get {
+                return ResourceManager.GetString("DRIVESYSTEMStr", resourceCulture);
+            }
+        }
+        
+        public static string Details {
+            get {
+                return ResourceManager.GetString("Details", resourceCulture);
+            }
+        }
+        
+        public static string Disabled {
+            get {
+                return ResourceManager.GetString("Disabled", resourceCulture);
+            }
+        }
+        
+        public static string ETODetailsStr {
+            get {
+                return ResourceManager.GetString("ETODetailsStr", resourceCulture);
+            }
+        }
+        
+        public static string ElectricalConnectionCheck {
+            get {
+                return ResourceManager.GetString("ElectricalConnectionCheck", resourceCulture);
+            }
+        }
+        
+        public static string Enabled {
+            get {
+                return ResourceManager.GetString("Enabled", resourceCulture);
+            }
+        }
+        
+        public static string Excellent {
+            get {
+                return ResourceManager.GetString("Excellent", resourceCulture);
+            }
+        }
+        
+        public static string ExternalSystemTechnicalData {
+            get {
+                return ResourceManager.GetString("ExternalSystemTechnicalData", resourceCulture);
+            }
+        }
+        
+        public static string ExternalSystemdata {
+            get {
+                return ResourceManager.GetString("ExternalSystemdata", resourceCulture);
+            }
+        }
+        
+        public static string HmiPanelCustomization {
+            get {
+                return ResourceManager.GetString("HmiPanelCustomization", resourceCulture);
+            }
+        }
+        
+        public static string IT_TestFailed {
+            get {
+                return ResourceManager.GetString("IT_TestFailed", resourceCulture);
+            }
+        }
+        
+        public static string IdentificationAndScheduling {
+            get {
+                return ResourceManager.GetString("IdentificationAndScheduling", resourceCulture);
+            }
+        }
+        
+        public static string InsulationTest {
+            get {
+                return ResourceManager.GetString("InsulationTest", resourceCulture);
+            }
+        }
+        
+        public static string InternalTransformerInsulation {
+            get {
+                return ResourceManager.GetString("InternalTransformerInsulation", resourceCulture);
+            }
+        }
+        
+        public static string MIT_DctestFailed {
+            get {
+                return ResourceManager.GetString("MIT_DctestFailed", resourceCulture);
+            }
+        }
+        
+        public static string MIT_VlfTestFailed {
+            get {
+                return ResourceManager.GetString("MIT_VlfTestFailed", resourceCulture);
+            }
+        }
+        
+        public static string MSS_NoSensorsText {
+            get {
+                return ResourceManager.GetString("MSS_NoSensorsText", resourceCulture);
+            }
+        }
+        
+        public static string MVCircuitBreakerstr {
+            get {
+                return ResourceManager.GetString("MVCircuitBreakerstr", resourceCulture);
+            }
+        }
+        
+        public static string MechanicalSpeedSensorLabel {
+            get {
+                return ResourceManager.GetString("MechanicalSpeedSensorLabel", resourceCulture);
+            }
+        }
+        
+        public static string Motor {
+            get {
+                return ResourceManager.GetString("Motor", resourceCulture);
+            }
+        }
+        
+        public static string MotorBearingLabel {
+            get {
+                return ResourceManager.GetString("MotorBearingLabel", resourceCulture);
+            }
+        }
+        
+        public static string MotorInsulationLabel {
+            get {
+                return ResourceManager.GetString("MotorInsulationLabel", resourceCulture);
+            }
+        }
+        
+        public static string MotorLubricationLabel {
+            get {
+                return ResourceManager.GetString("MotorLubricationLabel", resourceCulture);
+            }
+        }
+        
+        public static string MotorUnitCheck {
+            get {
+                return ResourceManager.GetString("MotorUnitCheck", resourceCulture);
+            }
+        }
+        
+        public static string No {
+            get {
+                return ResourceManager.GetString("No", resourceCulture);
+            }
+        }
+        
+        public static string NoOfApplications {
+            get {
+                return ResourceManager.GetString("NoOfApplications", resourceCulture);
+            }
+        }
+        
+        public static string NumberOfMotorsLabel {
+            get {
+                return ResourceManager.GetString("NumberOfMotorsLabel", resourceCulture);
+            }
+        }
+        
+        public static string Other {
+            get {
+                return ResourceManager.GetString("Other", resourceCulture);
+            }
+        }
+        
+        public static string PIT_TestFailed {
+            get {
+                return ResourceManager.GetString("PIT_TestFailed", resourceCulture);
+            }
+        }
+        
+        public static string PdfContinuation {
+            get {
+                return ResourceManager.GetString("PdfContinuation", resourceCulture);
+            }
+        }
+        
+        public static string PowerCableInsulationnTest {
+            get {
+                return ResourceManager.GetString("PowerCableInsulationnTest", resourceCulture);
+            }
+        }
+        
+        public static string PowerCableType_MultiCore {
+            get {
+                return ResourceManager.GetString("PowerCableType_MultiCore", resourceCulture);
+            }
+        }
+        
+        public static string PowerCableType_SingleCore {
+            get {
+                return ResourceManager.GetString("PowerCableType_SingleCore", resourceCulture);
+            }
+        }
+        
+        public static string PowerCablesstr {
+            get {
+                return ResourceManager.GetString("PowerCablesstr", resourceCulture);
+            }
+        }
+        
+        public static string PowerCellConnection {
+            get {
+                return ResourceManager.GetString("PowerCellConnection", resourceCulture);
+            }
+        }
+        
+        public static string PreCommissioning {
+            get {
+                return ResourceManager.GetString("PreCommissioning", resourceCulture);
+            }
+        }
+        
+        public static string PreConditionStartUp {
+            get {
+                return ResourceManager.GetString("PreConditionStartUp", resourceCulture);
+            }
+        }
+        
+        public static string Questionable {
+            get {
+                return ResourceManager.GetString("Questionable", resourceCulture);
+            }
+        }
+        
+        public static string RolesResponsibilityStr {
+            get {
+                return ResourceManager.GetString("RolesResponsibilityStr", resourceCulture);
+            }
+        }
+        
+        public static string RoomCoolingSystemCheck {
+            get {
+                return ResourceManager.GetString("RoomCoolingSystemCheck", resourceCulture);
+            }
+        }
+        
+        public static string SOAC_HeadingLabel {
+            get {
+                return ResourceManager.GetString("SOAC_HeadingLabel", resourceCulture);
+            }
+        }
+        
+        public static string Schedulinglable {
+            get {
+                return ResourceManager.GetString("Schedulinglable", resourceCulture);
+            }
+        }
+        
+        public static string Soac_NoCabinets {
+            get {
+                return ResourceManager.GetString("Soac_NoCabinets", resourceCulture);
+            }
+        }
+        
+        public static string Soac_NoMotors {
+            get {
+                return ResourceManager.GetString("Soac_NoMotors", resourceCulture);
+            }
+        }
+        
+        public static string TN_Type0 {
+            get {
+                return ResourceManager.GetString("TN_Type0", resourceCulture);
+            }
+        }
+        
+        public static string TN_Type1 {
+            get {
+                return ResourceManager.GetString("TN_Type1", resourceCulture);
+            }
+        }
+        
+        public static string TN_Type2 {
+            get {
+                return ResourceManager.GetString("TN_Type2", resourceCulture);
+            }
+        }
+        
+        public static string VSDAssemblyCheck {
+            get {
+                return ResourceManager.GetString("VSDAssemblyCheck", resourceCulture);
+            }
+        }
+        
+        public static string WebServerCustomization {
+            get {
+                return ResourceManager.GetString("WebServerCustomization", resourceCulture);
+            }
+        }
+        
+        public static System.Drawing.Bitmap Application_grey {
+            get {
+                object obj = ResourceManager.GetObject("Application_grey", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap CheckBox_Checked {
+            get {
+                object obj = ResourceManager.GetObject("CheckBox_Checked", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap CheckBox_Unchecked {
+            get {
+                object obj = ResourceManager.GetObject("CheckBox_Unchecked", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap Commissioning_Context_Image {
+            get {
+                object obj = ResourceManager.GetObject("Commissioning_Context_Image", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap ControlBoardIdentification {
+            get {
+                object obj = ResourceManager.GetObject("ControlBoardIdentification", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap Converter_Assembly {
+            get {
+                object obj = ResourceManager.GetObject("Converter_Assembly", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap CoolingSystem {
+            get {
+                object obj = ResourceManager.GetObject("CoolingSystem", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap CurrentVerificationPDF {
+            get {
+                object obj = ResourceManager.GetObject("CurrentVerificationPDF", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap CustomerConfirmationPdf {
+            get {
+                object obj = ResourceManager.GetObject("CustomerConfirmationPdf", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap CustomerHandover {
+            get {
+                object obj = ResourceManager.GetObject("CustomerHandover", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap DCS_icon {
+            get {
+                object obj = ResourceManager.GetObject("DCS_icon", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap DefaultParametersGrey {
+            get {
+                object obj = ResourceManager.GetObject("DefaultParametersGrey", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap DriveSystem {
+            get {
+                object obj = ResourceManager.GetObject("DriveSystem", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap ETOdetails {
+            get {
+                object obj = ResourceManager.GetObject("ETOdetails", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap Electrical_Connection_Grey {
+            get {
+                object obj = ResourceManager.GetObject("Electrical_Connection_Grey", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap Equipement_used_for_commissioning {
+            get {
+                object obj = ResourceManager.GetObject("Equipement_used_for_commissioning", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap ExternalTransformer {
+            get {
+                object obj = ResourceManager.GetObject("ExternalTransformer", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap FieldbusInterface {
+            get {
+                object obj = ResourceManager.GetObject("FieldbusInterface", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap HMiIdentification {
+            get {
+                object obj = ResourceManager.GetObject("HMiIdentification", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap HardwiredinterfacetoDCS {
+            get {
+                object obj = ResourceManager.GetObject("HardwiredinterfacetoDCS", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap InternalPlcPdfImage {
+            get {
+                object obj = ResourceManager.GetObject("InternalPlcPdfImage", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap Internal_Transformer_Insulation {
+            get {
+                object obj = ResourceManager.GetObject("Internal_Transformer_Insulation", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap LineImagePath {
+            get {
+                object obj = ResourceManager.GetObject("LineImagePath", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap MVCircuitBreaker {
+            get {
+                object obj = ResourceManager.GetObject("MVCircuitBreaker", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap MechanicalControlPreset {
+            get {
+                object obj = ResourceManager.GetObject("MechanicalControlPreset", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap MechanicalPeformanceCriteria {
+            get {
+                object obj = ResourceManager.GetObject("MechanicalPeformanceCriteria", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap Mechanical_SpeedSensor {
+            get {
+                object obj = ResourceManager.GetObject("Mechanical_SpeedSensor", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap Mechanical_Speed_Sensor_Icon {
+            get {
+                object obj = ResourceManager.GetObject("Mechanical_Speed_Sensor_Icon", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap MiscConfiguration {
+            get {
+                object obj = ResourceManager.GetObject("MiscConfiguration", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap MotorControlVerificationPdf {
+            get {
+                object obj = ResourceManager.GetObject("MotorControlVerificationPdf", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap Motor_Icon {
+            get {
+                object obj = ResourceManager.GetObject("Motor_Icon", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap Motor_Insulation_Grey {
+            get {
+                object obj = ResourceManager.GetObject("Motor_Insulation_Grey", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap OptinTest_Simulation_png {
+            get {
+                object obj = ResourceManager.GetObject("OptinTest_Simulation_png", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap OptionalCabinet {
+            get {
+                object obj = ResourceManager.GetObject("OptionalCabinet", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap Power_Cable_Insulation_Grey {
+            get {
+                object obj = ResourceManager.GetObject("Power_Cable_Insulation_Grey", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap Power_Cell_Connection {
+            get {
+                object obj = ResourceManager.GetObject("Power_Cell_Connection", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap Precondition {
+            get {
+                object obj = ResourceManager.GetObject("Precondition", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap PreparationPDF {
+            get {
+                object obj = ResourceManager.GetObject("PreparationPDF", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap PresetSettings {
+            get {
+                object obj = ResourceManager.GetObject("PresetSettings", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap RadioButton_Checked {
+            get {
+                object obj = ResourceManager.GetObject("RadioButton_Checked", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap RadioButton_Unchecked {
+            get {
+                object obj = ResourceManager.GetObject("RadioButton_Unchecked", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap RectangleStrip {
+            get {
+                object obj = ResourceManager.GetObject("RectangleStrip", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap ReportFinalizationPdf {
+            get {
+                object obj = ResourceManager.GetObject("ReportFinalizationPdf", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap RolesResponsibility {
+            get {
+                object obj = ResourceManager.GetObject("RolesResponsibility", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap RotortimeConstant {
+            get {
+                object obj = ResourceManager.GetObject("RotortimeConstant", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap Save {
+            get {
+                object obj = ResourceManager.GetObject("Save", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap Scheduling {
+            get {
+                object obj = ResourceManager.GetObject("Scheduling", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap Spare_Part {
+            get {
+                object obj = ResourceManager.GetObject("Spare_Part", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap SpeedLoopVerif_wLoad {
+            get {
+                object obj = ResourceManager.GetObject("SpeedLoopVerif_wLoad", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap SpeedProfileConf {
+            get {
+                object obj = ResourceManager.GetObject("SpeedProfileConf", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap TuningInRotation {
+            get {
+                object obj = ResourceManager.GetObject("TuningInRotation", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap internalSystemChecks {
+            get {
+                object obj = ResourceManager.GetObject("internalSystemChecks", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap powercables {
+            get {
+                object obj = ResourceManager.GetObject("powercables", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static string None {
+            get {
+                return ResourceManager.GetString("None", resourceCulture);
+            }
+        }
+        
+        public static string OK {
+            get {
+                return ResourceManager.GetString("OK", resourceCulture);
+            }
+        }
+        
+        public static string Warning {
+            get {
+                return ResourceManager.GetString("Warning", resourceCulture);
+            }
+        }
+        
+        public static string MessageBeforeApplyIpSetting {
+            get {
+                return ResourceManager.GetString("MessageBeforeApplyIpSetting", resourceCulture);
+            }
+        }
+        
+        public static string MessageBeforeApplyTopology {
+            get {
+                return ResourceManager.GetString("MessageBeforeApplyTopology", resourceCulture);
+            }
+        }
+        
+        public static string Apply_ImportedInfo {
+            get {
+                return ResourceManager.GetString("Apply_ImportedInfo", resourceCulture);
+            }
+        }
+        
+        public static string Rev6 {
+            get {
+                return ResourceManager.GetString("Rev6", resourceCulture);
+            }
+        }
+        
+        public static string Rev7 {
+            get {
+                return ResourceManager.GetString("Rev7", resourceCulture);
+            }
+        }
+        
+        public static string Attachement_FileLocationChange {
+            get {
+                return ResourceManager.GetString("Attachement_FileLocationChange", resourceCulture);
+            }
+        }
+        
+        public static string ApplicationNotSupported {
+            get {
+                return ResourceManager.GetString("ApplicationNotSupported", resourceCulture);
+            }
+        }
+        
+        public static string All_Types_FILE_FILTER {
+            get {
+                return ResourceManager.GetString("All_Types_FILE_FILTER", resourceCulture);
+            }
+        }
+        
+        public static string Information {
+            get {
+                return ResourceManager.GetString("Information", resourceCulture);
+            }
+        }
+        
+        public static string PC_statementOfAvoidance {
+            get {
+                return ResourceManager.GetString("PC_statementOfAvoidance", resourceCulture);
+            }
+        }
+        
+        public static string PC_statementOfHazard {
+            get {
+                return ResourceManager.GetString("PC_statementOfHazard", resourceCulture);
+            }
+        }
+        
+        public static string statementOfConsequence {
+            get {
+                return ResourceManager.GetString("statementOfConsequence", resourceCulture);
+            }
+        }
+        
+        public static string ISC_statementOfAvoidance {
+            get {
+                return ResourceManager.GetString("ISC_statementOfAvoidance", resourceCulture);
+            }
+        }
+        
+        public static string ISC_statementOfHazard {
+            get {
+                return ResourceManager.GetString("ISC_statementOfHazard", resourceCulture);
             }
         }
     }

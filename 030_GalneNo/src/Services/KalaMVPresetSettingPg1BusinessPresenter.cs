@@ -1,5 +1,4 @@
 using CommonDtmPresenter.Services.PresetSetting;
-using CommonDtmShared.Services.PresetSetting;
 using DD.SysDev.Architecture;
 using KernelInterfaces.Techno;
 using UIMessagesLibrary.UISpecificMessages;

@@ -1,7 +1,5 @@
 using CommonDtmPresenter.DiagnosticServices;
 using KernelInterfaces.Techno;
-using UIMessagesLibrary.DiagnosticMessages;
-using UIMessagesLibrary.GenericMessages;
 using UIMessagesLibrary.UISpecificMessages;
 
 namespace GalneNo.Services

@@ -13,7 +13,14 @@ namespace QuaveVo.CommissioningAssistant
             Max2ResponseTime,
             MaxAllowedOvershoot,
             MaxSteadyStateError,
-            MaxFollowingError
+            MaxFollowingError,
+            // The names the criteria pages use for the same criteria.
+            Maximum95ResponseTime = Max95ResponseTime,
+            Maximum2ResponseTime = Max2ResponseTime,
+            MaximumAllowedOvershoot = MaxAllowedOvershoot,
+            MaximumSteadyStateError = MaxSteadyStateError,
+            MaxSteadyState = MaxSteadyStateError,
+            MaximumFollowingError = MaxFollowingError
         }
     }
 }

@@ -11,5 +11,15 @@ namespace QuaveVo.CommissioningAssistant
         Error,
         Good,
         Zero,
+
+        // The spellings the colour-coded text box uses: out of range, in range, no value.
+        Default = Error,
+        Configured = Good,
+        NotConfigured = Zero,
+
+        /// <summary>
+        /// A check still running: neither good nor in error.
+        /// </summary>
+        Checking
     }
 }

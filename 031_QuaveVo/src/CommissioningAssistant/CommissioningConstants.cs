@@ -123,7 +123,11 @@ namespace QuaveVo.CommissioningAssistant
         {
             Both,
             After,
-            Before
+            Before,
+            Complete,
+            Negative,
+            Positive,
+            Short
         }
 
         /// <summary>

@@ -7,6 +7,13 @@ namespace QuaveVo.CommissioningAssistant
     {
         GrayFan,
         GreenFan,
-        BlueFan
+        BlueFan,
+
+        // The spellings the fan control and pages use.
+        Off = GrayFan,
+        None = GrayFan,
+        Running = GreenFan,
+        Green = GreenFan,
+        NotApplicable = BlueFan
     }
 }

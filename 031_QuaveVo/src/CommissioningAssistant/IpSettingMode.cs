@@ -9,6 +9,10 @@ namespace QuaveVo.CommissioningAssistant
         /// Standard is value zero, so it is the default when nothing is set.
         /// </summary>
         Standard,
-        Custom
+        Custom,
+        /// <summary>
+        /// The address is set by the controller or by the DTM: the fields are read only.
+        /// </summary>
+        ControllerOrDtmMode
     }
 }

@@ -15,6 +15,28 @@ namespace QuaveVo.CommissioningAssistant
         NotAssigned,
         NotInstalled,
         Default,
-        AnalogInput
+        AnalogInput,
+
+        // The spellings the OCCx module control uses (plain and red-framed image).
+        VALID = Enabled,
+        CONFIGURED_INVALID = EnabledWithRedFrame,
+
+        /// <summary>
+        /// The input module control's own states (plain and red-framed image).
+        /// </summary>
+        Disabled,
+        Configured,
+
+        /// <summary>
+        /// The other states the pages and dialogs set (a module bypassed, inserted, completed, ...).
+        /// </summary>
+        Bypassed,
+        Inserted,
+        Completed,
+        ConfiguredOccxModule,
+        HasNoModule,
+        Unknown,
+        None,
+        OCCVALUETYPE_NONE = None
     }
 }

@@ -10,6 +10,7 @@ namespace QuaveVo.CommissioningAssistant
         /// </summary>
         Add,
         Edit,
-        Delete
+        Delete,
+        Remove
     }
 }

@@ -26,6 +26,24 @@ namespace QuaveVo.CommissioningAssistant
         /// </summary>
         Img_CheckBox,
         OffValue,
-        OffLine
+        OffLine,
+        Attachment,
+        ControlSendAndGetInfo,
+        MultipleControlGetInfo,
+        NoneROCustomField,
+        CommissioningAssistant,
+        NotSet,
+        StreamReportToPrinter,
+        SingleValue,
+        NA,
+        MotorCurrentDependency,
+        Image_Or_Video,
+        Button,
+        BULLETIN_MODE,
+
+        /// <summary>
+        /// The spelling some pages use for None.
+        /// </summary>
+        NONE = None
     }
 }

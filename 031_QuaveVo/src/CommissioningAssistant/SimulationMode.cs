@@ -6,6 +6,8 @@ namespace QuaveVo.CommissioningAssistant
     public enum SimulationMode
     {
         EnableSimulation,
-        DisableSimulation
+        DisableSimulation,
+        Enable = EnableSimulation,
+        Disable = DisableSimulation
     }
 }

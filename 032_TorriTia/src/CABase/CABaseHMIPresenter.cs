@@ -35,6 +35,12 @@ namespace TorriTia.CommissioningAssistant
             return base.SendGetInfoRequest(infoId, arguments, false);
         }
 
+        /// <summary>Asks the business presenter for the value of an InfoId, with one argument.</summary>
+        public object SendGetInfoRequest(string infoId, object argument)
+        {
+            return base.SendGetInfoRequest(infoId, new[] { argument }, false);
+        }
+
         /// <summary>Tells the business presenter a value by its InfoId (the pages name the wait in two ways; the requests are answered in turn).</summary>
         public object SendSetInfoRequest(string infoId, object value = null, bool waitForCompletion = true, bool doNotBlockUi = false)
         {
@@ -47,11 +53,24 @@ namespace TorriTia.CommissioningAssistant
             return this.SendPerformActionRequest(actionId, arguments);
         }
 
+        /// <summary>Asks the business presenter to perform an action without waiting for it: its answer is handed to
+        /// NotifyAsyncRequestFinish when it comes.</summary>
+        public void PerformActionAsync(string actionId, object arguments = null)
+        {
+            var request = new PerformActionRqst(this.PanelId) { ActionId = actionId, Arguments = arguments };
+            System.Threading.Tasks.Task.Run(() => this.NotifyAsyncRequestFinish(this.SendRequestsSync(new UiRequestMessage[] { request }, true)));
+        }
+
         /// <summary>Reads the page's data from its business presenter and shows it.</summary>
         public void UpdateDataModelToUi()
         {
             this.CurrentPageData = this.SendGetInfoRequest("UpdateDataModelToUi", null, false) as List<CommissioningAssistantControlInfo>;
             this.CaBasePanel?.UpdateGui(this.CurrentPageData);
+        }
+
+        /// <summary>A page's own handling of the other event infos its business presenter sends (none here).</summary>
+        protected virtual void SetEventInfoIdValueExtended(string infoId, object value)
+        {
         }
 
         public override void SetMessagesFromExternal(UiEventMessage[] eventMessages)
@@ -65,6 +84,10 @@ namespace TorriTia.CommissioningAssistant
                 else if (eventMessage is EventInfo synchronizedInfo && synchronizedInfo.InfoId == "IsSynchronized")
                 {
                     this.CaBasePanel?.SynchronizedStateChanged(synchronizedInfo.Value is bool online && online);
+                }
+                else if (eventMessage is EventInfo otherInfo)
+                {
+                    this.SetEventInfoIdValueExtended(otherInfo.InfoId, otherInfo.Value);
                 }
             }
         }

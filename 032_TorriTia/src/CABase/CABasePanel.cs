@@ -22,6 +22,9 @@ namespace TorriTia.CommissioningAssistant
         /// <summary>The page's controls by their linked parameter.</summary>
         public Dictionary<string, CommissioningBaseControl> CaParamCtrlDict { get; } = new Dictionary<string, CommissioningBaseControl>();
 
+        /// <summary>The page's confirmation controls of the preparation step, with their check box details.</summary>
+        protected Dictionary<Control, QuaveVo.CommissioningAssistant.PreConditionStartUp.CheckBoxDetails> PreparationConfirmationControls;
+
         public CABaseHMIPresenter HmiPresenter
         {
             get { return this.hmiPresenter as CABaseHMIPresenter; }
@@ -65,9 +68,66 @@ namespace TorriTia.CommissioningAssistant
             this.IsConfigured = this.CaParamCtrlDict.Values.Where(control => control.IsMandatoryField).All(control => control.IsConfigured);
         }
 
+        /// <summary>Whether each mandatory linked control in a container (and its inner containers) is configured.</summary>
+        protected bool IsContainerControlsConfigured(Control.ControlCollection controls)
+        {
+            foreach (Control control in controls)
+            {
+                if (control is CommissioningBaseControl caControl && !string.IsNullOrEmpty(caControl.LinkedParameterName))
+                {
+                    if (caControl.IsMandatoryField && !caControl.IsConfigured) return false;
+                }
+                else if (control.HasChildren && !this.IsContainerControlsConfigured(control.Controls))
+                {
+                    return false;
+                }
+            }
+            return true;
+        }
+
+        /// <summary>The drive's VGP version as the business presenter reads it ("GetVgpVersionInfo"); 0 when it answers none.</summary>
+        protected int GetVgpVersionInfo()
+        {
+            return this.HmiPresenter?.SendGetInfoRequest("GetVgpVersionInfo", null, false) is int vgpVersion ? vgpVersion : 0;
+        }
+
         /// <summary>Shows or hides the controls that depend on others' values.</summary>
         public virtual void UpdateDependentControlsVisibility()
         {
+        }
+
+        /// <summary>The page's confirmation controls, with their check box details (filled by the page before it validates them).</summary>
+        protected Dictionary<Control, QuaveVo.CommissioningAssistant.PreConditionStartUp.CheckBoxDetails> ConfirmationControls;
+
+        /// <summary>Sends the page's visible and hidden confirmation controls to be kept in the signing matrix.</summary>
+        public virtual void ValidateConfirmationControls()
+        {
+            if (this.ConfirmationControls == null)
+            {
+                return;
+            }
+
+            var visibleConfirmationControls = this.ConfirmationControls.Where(item => item.Key.Visible).Select(item => item.Value).ToList();
+            var notVisibleConfirmationControls = this.ConfirmationControls.Where(item => !item.Key.Visible).Select(item => item.Value).ToList();
+            this.HmiPresenter?.SendSetInfoRequest("UpdateConfirmationControlToSigningMatrix",
+                new List<object> { visibleConfirmationControls, notVisibleConfirmationControls }, false);
+        }
+
+        /// <summary>The page's confirmation controls of the finalization step, with their check box details (filled by the page before it validates them).</summary>
+        protected Dictionary<Control, QuaveVo.CommissioningAssistant.PreConditionStartUp.CheckBoxDetails> FinalizationConfirmationControls;
+
+        /// <summary>Sends the page's visible and hidden finalization confirmation controls to be kept in the signing matrix.</summary>
+        public virtual void ValidateFinalizationConfirmationControls()
+        {
+            if (this.FinalizationConfirmationControls == null)
+            {
+                return;
+            }
+
+            var visibleConfirmationControls = this.FinalizationConfirmationControls.Where(item => item.Key.Visible).Select(item => item.Value).ToList();
+            var notVisibleConfirmationControls = this.FinalizationConfirmationControls.Where(item => !item.Key.Visible).Select(item => item.Value).ToList();
+            this.HmiPresenter?.SendSetInfoRequest("UpdateConfirmationControlToSigningMatrix",
+                new List<object> { visibleConfirmationControls, notVisibleConfirmationControls }, false);
         }
 
         /// <summary>Checks the page's confirmation controls of the preparation step.</summary>
@@ -116,7 +176,7 @@ namespace TorriTia.CommissioningAssistant
         }
 
         /// <summary>Hands a control info to the control linked to its parameter.</summary>
-        public void InitializeValuesInControl(CommissioningAssistantControlInfo controlInfo)
+        protected virtual void InitializeValuesInControl(CommissioningAssistantControlInfo controlInfo)
         {
             if (controlInfo?.ParameterCode != null && this.CaParamCtrlDict.TryGetValue(controlInfo.ParameterCode, out var control))
             {

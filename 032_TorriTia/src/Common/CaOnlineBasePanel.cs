@@ -32,6 +32,15 @@ namespace TorriTia.Common
             }
         }
 
+        /// <summary>Finds again whether the page is configured once one of its controls changed.</summary>
+        protected void UpdateControlIsPanelConfigured(TorriTia.NewCA.Controls.CommissioningOnlineBaseControl control)
+        {
+            if (control != null)
+            {
+                this.IsCurrentPageConfigured();
+            }
+        }
+
         /// <summary>Enables or disables the direct children of a container.</summary>
         protected void SetIsEnableForContainers(Control.ControlCollection controls, bool isEnabled)
         {

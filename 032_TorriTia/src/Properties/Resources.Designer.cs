@@ -1456,9 +1456,10 @@ namespace TorriTia.Properties {
             }
         }
         
-        public static string OccXWithArrowPlain {
+        public static System.Drawing.Bitmap OccXWithArrowPlain {
             get {
-                return ResourceManager.GetString("OccXWithArrowPlain", resourceCulture);
+                object obj = ResourceManager.GetObject("OccXWithArrowPlain", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -2023,9 +2024,10 @@ namespace TorriTia.Properties {
             }
         }
         
-        public static string WarningSym {
+        public static System.Drawing.Bitmap WarningSym {
             get {
-                return ResourceManager.GetString("WarningSym", resourceCulture);
+                object obj = ResourceManager.GetObject("WarningSym", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         

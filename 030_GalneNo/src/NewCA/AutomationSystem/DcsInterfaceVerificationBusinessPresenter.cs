@@ -338,7 +338,7 @@ namespace GalneNo.NewCA.AutomationSystem
             // value parses as false, which gives 1.
             var isDummyActionSimulationForDCSTestingRequired = true; //By default it is true
             var assemblyLocation = Assembly.GetExecutingAssembly().Location;
-            var lastIndex = assemblyLocation.LastIndexOf('\\');
+            var lastIndex = assemblyLocation.LastIndexOf(Path.DirectorySeparatorChar);
             // The file is looked up in the folder of the running assembly.
             var configurationPathFile = Path.Combine(assemblyLocation.Substring(0, lastIndex), "FullProdctCheck.txt");
             if (File.Exists(configurationPathFile))

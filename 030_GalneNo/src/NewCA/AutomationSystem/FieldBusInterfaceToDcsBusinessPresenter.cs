@@ -4,8 +4,6 @@ namespace GalneNo.NewCA.AutomationSystem
 
     using System;
     using System.Collections.Generic;
-    using DD.DeviceModule;
-    using Interfaces;
     using EvvaNia.CommissioningAssistant;
     using KernelInterfaces.Techno;
     using QuaveVo.CommissioningAssistant;
@@ -27,7 +25,6 @@ namespace GalneNo.NewCA.AutomationSystem
     using EvvaNia;
     using KalaMVParameterTemplates;
     using GalneNo.CommonUtility;
-    using UIContainers;
     using UIMessagesLibrary.UISpecificMessages;
 
     #endregion

@@ -1,10 +1,5 @@
 using System.Xml.Serialization;
 using GalneNo.NewCA;
-using GalneNo.NewCA.Realization;
-using CommonUtilities.SharedClasses;
-using GUILibraryInterfaces.GUIInterfaces;
-using CrossCuttingDevice;
-using CommonParameters.ParametersManagement;
 
 namespace GalneNo.NewCA.AutomationSystem
 {

@@ -1,11 +1,10 @@
-using CommonDtmPresenter.Common.SketchViewCommonBusinessPresenter;
+using static CommonDtmPresenter.Common.SketchViewCommonBusinessPresenter;
 using CommonDtmShared.PleaseWaitDialogBox;
 using DD.SysDev.Architecture;
 using EvvaNia.CommissioningAssistant;
 using KalaMVParameterTemplates;
 using QuaveVo.CommissioningAssistant;
 using KernelInterfaces.Techno;
-using KernelInterfaces.UI;
 using Newtonsoft.Json;
 using ParametersManager.Valorizations;
 using ParametersManager.Valorizations.Attributes;
@@ -1710,7 +1709,7 @@ namespace GalneNo.NewCA.AutomationSystem
         private IoStatus GetStatusBasedOnParameterStateAndValue(string currentRamParameter, bool relayState)
         {
             var currentRelayParameterAttribute = CaBusinessPresenterUtility?.GetAttributeFromRamConfiguration(currentRamParameter, "Value");
-            string currentValue = (CaBusinessPresenterUtility as CaOnlineBusinessPresenterUtility)?.GetRawValueFromParameterDisplayedValue(currentRelayParameterAttribute);
+            string currentValue = (CaBusinessPresenterUtility as CaOnlineBusinessPresenterUtility)?.GetRawValueFromDisplayedValue(currentRelayParameterAttribute);
             IoStatus returnValue;
             // An unassigned relay (raw value "0") is None; otherwise the live bit picks High or
             // Low.
@@ -1819,7 +1818,7 @@ namespace GalneNo.NewCA.AutomationSystem
             IAttribute? assignedValueOfDoValue =
                 CaBusinessPresenterUtility?.GetAttributeFromRamConfiguration(ramParameterId, "Value");
 
-            string rawValue = (CaBusinessPresenterUtility as CaOnlineBusinessPresenterUtility)?.GetRawValueFromParameterDisplayedValue(assignedValueOfDoValue);
+            string rawValue = (CaBusinessPresenterUtility as CaOnlineBusinessPresenterUtility)?.GetRawValueFromDisplayedValue(assignedValueOfDoValue);
 
             if (rawValue != "0" && isDoStateIsActive)
             {
@@ -1985,7 +1984,7 @@ namespace GalneNo.NewCA.AutomationSystem
             IAttribute? r6VsdAttributeValue = CaBusinessPresenterUtility?.GetAttributeFromRamConfiguration(parameterId, "Value");
 
             // getting raw value here
-            string r6VsdValue = (CaBusinessPresenterUtility as CaOnlineBusinessPresenterUtility)?.GetRawValueFromParameterDisplayedValue(r6VsdAttributeValue);
+            string r6VsdValue = (CaBusinessPresenterUtility as CaOnlineBusinessPresenterUtility)?.GetRawValueFromDisplayedValue(r6VsdAttributeValue);
 
             m_CabinetEtoIoOutputsStatus[etoToBeUpdatedImageControlName] = GetIoStatus(r6VsdValue, switchedState);
 
@@ -2081,7 +2080,7 @@ namespace GalneNo.NewCA.AutomationSystem
             IAttribute? currentAttribute = RamConfiguration?.GetParameter(ramParameter)?.GetAttribute("Value");
 
             // we need to get the rawValue so that we can differentiate if V or mA is selected
-            string ax3tAttributeValue = (CaBusinessPresenterUtility as CaOnlineBusinessPresenterUtility)?.GetRawValueFromParameterDisplayedValue(currentAttribute);
+            string ax3tAttributeValue = (CaBusinessPresenterUtility as CaOnlineBusinessPresenterUtility)?.GetRawValueFromDisplayedValue(currentAttribute);
             // Raw 1 shows the voltage limits (UOL/UOH); raw 2 shows the current limits (AOL/AOH);
             // any other value leaves visibility unchanged.
             if (ax3tAttributeValue == "1")
@@ -2155,7 +2154,7 @@ namespace GalneNo.NewCA.AutomationSystem
             {
                 var amxaAttribute = RamConfiguration?.GetParameter($"AM{i}A")?.GetAttribute("Value");
 
-                string? amxaRawValue = (CaBusinessPresenterUtility as CaOnlineBusinessPresenterUtility)?.GetRawValueFromParameterDisplayedValue(amxaAttribute);
+                string? amxaRawValue = (CaBusinessPresenterUtility as CaOnlineBusinessPresenterUtility)?.GetRawValueFromDisplayedValue(amxaAttribute);
 
                 double amxaAsDouble = ConvertStringValueToDouble(amxaRawValue);
 

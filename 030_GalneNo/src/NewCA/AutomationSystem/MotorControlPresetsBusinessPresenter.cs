@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
-using KernelInterfaces.SketchView;
 using UIMessagesLibrary.UISpecificMessages;
 using ParametersManager.Valorizations.Groups;
 using EvvaNia.CommissioningAssistant;
@@ -15,7 +14,6 @@ using QuaveVo.Properties;
 using KalaMVParameterTemplates;
 using Newtonsoft.Json;
 using ParametersManager.Valorizations.Parameters;
-using SketchViewElementsManager;
 
 namespace GalneNo.NewCA.AutomationSystem
 {

@@ -5,7 +5,6 @@ using BralaDor;
 using QuaveVo;
 using QuaveVo.CommissioningAssistant;
 using KernelInterfaces.Techno;
-using KernelInterfaces.Utilities;
 using Newtonsoft.Json;
 using ParametersManager.Valorizations.Attributes;
 using ParametersManager.Valorizations.Configurations;

@@ -1,7 +1,5 @@
-using CommonDtmPresenter.MethodFactory;
 using CommonDtmShared;
 using KernelInterfaces.Techno;
-using KernelInterfaces.Techno.Data;
 using EvvaNia.CommissioningAssistant;
 using KalaMVParameterTemplates;
 using QuaveVo;

@@ -1,6 +1,6 @@
 using System;
 using QuaveVo.CommissioningAssistant;
-using QuaveVo.CommissioningAssistant.CACommonEnums;
+using static QuaveVo.CommissioningAssistant.CACommonEnums;
 using KernelInterfaces.Techno;
 using ParametersManager.Valorizations.Attributes;
 using ParametersManager.Valorizations.Parameters;

@@ -10,6 +10,7 @@ using QuaveVo.CommissioningAssistant;
 using Newtonsoft.Json;
 using DD.SysDev.Architecture;
 using QuaveVo.Properties;
+using static DD.FM.Architecture.SafetyParams;
 
 namespace GalneNo.NewCA.DriveSystem
 {

@@ -1,4 +1,3 @@
-using ArchitectureLayer.DataContainer;
 using ArchitectureLayer.Architecture;
 
 namespace GalneNo.NewCA.ImportCaProject

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using EvvaNia;
-using GalmeRio.Interpreter.Model;
 using KalaMVParameterTemplates;
 using QuaveVo;
 using QuaveVo.CommissioningAssistant.Dialog;
@@ -10,7 +9,6 @@ using QuaveVo.CommissioningAssistant.Dialog.AutomationSystem.MotorControlPresets
 using KernelInterfaces.Techno;
 using QuaveVo.Properties;
 using GalneNo.Properties;
-using ParametersManager.Linkers.ParametersLinkers;
 using ParametersManager.Valorizations;
 using ParametersManager.Valorizations.Attributes;
 using ParametersManager.Valorizations.Groups;

@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using CommonDtmPresenter.Help;
 using CommonDtmShared.PleaseWaitDialogBox;
-using CommonFmkBusinessLib.ParameterSources;
-using FunctionsManager.ConsoleFunctions;
 using EvvaNia.CommissioningAssistant;
 using QuaveVo;
 using QuaveVo.CommissioningAssistant;
@@ -683,7 +680,7 @@ namespace GalneNo.NewCA.PowerSystem
                     new ParameterToBeWritten { Id = "SIMM", Value = 0u }
                 };
 
-                if (WriteParametersToDriveHandler != null && WriteParametersToDriveHandler.WriteParametersToDevice(parameterToWrite, isSynchronizable: true, isToCatchException: true, isToActivateProgressReportDialog: false))
+                if (WriteParametersToDriveHandler != null && WriteParametersToDriveHandler.WriteParametersToDevice(parameterToWrite))
                 {
                     object[] readParamsFromDrive = { "SIMM" };
                     ReadParamsFromDriveHandler?.ReadDriveParameters(readParamsFromDrive);

@@ -1,15 +1,13 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using EvvaNia.CommissioningAssistant;
-using KernelInterfaces.New_Dd_Interface_Ca;
 using KernelInterfaces.Techno;
-using KernelInterfaces.Tools;
 using ParametersManager.Valorizations.Attributes;
 using ParametersManager.Valorizations.Groups;
 using UIMessagesLibrary.UISpecificMessages;
 using DD.FM;
 using QuaveVo;
-using QuaveVo.NewCA.Thumbnail;
 using QuaveVo.NewCA;
 using QuaveVo.Properties;
 using KalaMVParameterTemplates;
@@ -109,12 +107,12 @@ namespace GalneNo.NewCA.ReportFinalization
                 defaultResultButton = MsgBt.BT_No,
                 buttonsList = MsgStyle.MsgStyle_YESNO,
                 iconType = MsgIco.MsgIco_QUEST,
-                title = Properties.Resources.Confirmation,
+                title = QuaveVo.Properties.Resources.Confirmation,
             }; ;
 
             // With no functions manager the result is null, which never equals Yes, so nothing is
             // cleared and false is returned.
-            MsgBt? result = FunctionsManagerBrick?.DisplayMessageDialogBox(msgConf, new List<string> { Properties.Resources.CVH_RemoveClickConfirmationMessage });
+            MsgBt? result = FunctionsManagerBrick?.DisplayMessageDialogBox(msgConf, new List<string> { QuaveVo.Properties.Resources.CVH_RemoveClickConfirmationMessage });
             if (result == MsgBt.BT_Yes)
             {
                 returnValue = true;
@@ -173,7 +171,7 @@ namespace GalneNo.NewCA.ReportFinalization
                         ValuesHasUnits = ValueHasUnits(param),
                         IsUnitsCustomized = false
                     };
-                    foreach (KeyValuePair<string, IExtendedAttribute> attribute in param.GetAttributes())
+                    foreach (KeyValuePair<string, IExtendedAttribute> attribute in param.GetAttributes().ToDictionary(a => a.Id))
                     {
                         CaControlValue controlValue = GetControlValue(attribute.Value, attribute.Key);
                         if (controlValue == null)

@@ -2,7 +2,6 @@ using System;
 using ParametersManager.Valorizations.Attributes.Enum;
 using CommonDtmPresenter.Diag;
 using CommonDtmShared;
-using KernelInterfaces.Services;
 using KernelInterfaces.Techno;
 using ParametersManager.Valorizations.Groups;
 using ParametersManager.Valorizations.Parameters;

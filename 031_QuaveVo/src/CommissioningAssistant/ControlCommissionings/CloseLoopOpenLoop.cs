@@ -7,6 +7,10 @@ namespace QuaveVo.CommissioningAssistant.ControlCommissionings
         /// </summary>
         None,
         OpenLoop,
-        CloseLoop
+        CloseLoop,
+        // The names the control presets page uses for the same choices.
+        BothUnSelected = None,
+        OpenLoopSelected = OpenLoop,
+        ClosedLoopSelected = CloseLoop
     }
 }

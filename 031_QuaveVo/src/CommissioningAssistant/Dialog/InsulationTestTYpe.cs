@@ -13,6 +13,30 @@ namespace QuaveVo.CommissioningAssistant.Dialog
         PowerCableDcInsulationTestSingleCore,
         PowerCableVlfLfrInsulationTestSingleCore,
         TransformerDcInsulationTest,
-        TransformerVlfLfrInsulationTest
+        TransformerVlfLfrInsulationTest,
+
+        // The spellings the insulation test control and dialogs use.
+        DcMethodMotor = MotorDcInsulationTest,
+        Dc = MotorDcInsulationTest,
+        VlfMethodMotor = MotorVlfLfrInsulationTest,
+        VlfLfr = MotorVlfLfrInsulationTest,
+        DcMethodTwistedCable = PowerCableDcInsulationTest,
+        DcTest = PowerCableDcInsulationTest,
+        VlfMethodTwistedCable = PowerCableVlfLfrInsulationTest,
+        VlfLfrTest = PowerCableVlfLfrInsulationTest,
+        DcMethodSingleCorePowerCable = PowerCableDcInsulationTestSingleCore,
+        DcTest1SingleCore = PowerCableDcInsulationTestSingleCore,
+        VlfMethodSingleCorePowerCable = PowerCableVlfLfrInsulationTestSingleCore,
+        VlfLfr1SingleCore = PowerCableVlfLfrInsulationTestSingleCore,
+        DcMethodTransformer = TransformerDcInsulationTest,
+        transformerDC = TransformerDcInsulationTest,
+        VlfMethodTransformer = TransformerVlfLfrInsulationTest,
+        transformerVlf = TransformerVlfLfrInsulationTest,
+
+        // The test types the report's insulation pages tell apart by name.
+        ExtruderABB,
+        ExtruderSiemen,
+        Induction,
+        Induction_FS
     }
 }

@@ -11,5 +11,8 @@ namespace QuaveVo.CommissioningAssistant.PreConditionStartUp
         public string Label { get; set; }
 
         public bool IsCheckBoxChecked { get; set; }
+
+        /// <summary>The tag of the check box (it tells apart check boxes of the same label).</summary>
+        public string ControlTag { get; set; }
     }
 }

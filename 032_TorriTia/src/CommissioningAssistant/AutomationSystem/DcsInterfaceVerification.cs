@@ -24,10 +24,10 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem
         private NewCA.Controls.ChkBoxControl analogScaledValuesChkbox;
         private NewCA.Controls.ChkBoxControl startMotorCustomerInterfaceChkbox;
         private NewCA.Controls.ChkBoxControl interfaceSimulationModeChkbox;
-        private NewCA.OnlineControls.AutoTickLabelTextBoxButton chkEnableSimulationMode;
+        private NewCA.Controls.AutoTickLabelTextBoxButton chkEnableSimulationMode;
         private NewCA.Controls.ChkBoxControl applicationRelatedSignalsChkbox;
         private NewCA.Controls.ChkBoxControl deviceBehaviourChkbox;
-        private NewCA.OnlineControls.AutoTickLabelTextBoxButton chkDisableSimulationMode;
+        private NewCA.Controls.AutoTickLabelTextBoxButton chkDisableSimulationMode;
         private NewCA.Controls.LabelComboBoxControl testCompletedCombobox;
         private Label lbl_Mandatory;
         private Label label_DistributedControlSystem;
@@ -229,10 +229,10 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem
             this.testCompletedCombobox = new TorriTia.NewCA.Controls.LabelComboBoxControl();
             this.applicationRelatedSignalsChkbox = new NewCA.Controls.ChkBoxControl();
             this.deviceBehaviourChkbox = new NewCA.Controls.ChkBoxControl();
-            this.chkEnableSimulationMode = new TorriTia.NewCA.OnlineControls.AutoTickLabelTextBoxButton();
+            this.chkEnableSimulationMode = new TorriTia.NewCA.Controls.AutoTickLabelTextBoxButton();
             this.analogScaledValuesChkbox = new NewCA.Controls.ChkBoxControl();
             this.interfaceSimulationModeChkbox = new NewCA.Controls.ChkBoxControl();
-            this.chkDisableSimulationMode = new TorriTia.NewCA.OnlineControls.AutoTickLabelTextBoxButton();
+            this.chkDisableSimulationMode = new TorriTia.NewCA.Controls.AutoTickLabelTextBoxButton();
             this.startMotorCustomerInterfaceChkbox = new NewCA.Controls.ChkBoxControl();
             this.dcsLabelPanel = new System.Windows.Forms.Panel();
             this.label_DistributedControlSystem = new System.Windows.Forms.Label();

@@ -41,7 +41,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem
             this.chk_Qf1OnLock = new TorriTia.NewCA.Controls.ChkBoxControl();
             this.chk_SimulateErrorOnQf1ProtectionRelay = new TorriTia.NewCA.Controls.ChkBoxControl();
             this.labelLabelTextComboControl_Pli1 = new TorriTia.NewCA.OnlineControls.LabelLabelTextComboControl();
-            this.autoTick_RestorePreviouslySavedPlicParameter = new TorriTia.NewCA.OnlineControls.AutoTickLabelTextBoxButton();
+            this.autoTick_RestorePreviouslySavedPlicParameter = new TorriTia.NewCA.Controls.AutoTickLabelTextBoxButton();
             this.chk_2ndR60SendCloseCommandForQf1AndQf1MustClose = new TorriTia.NewCA.Controls.ChkBoxControl();
             this.chk_2ndR60ReleaseMainsVoltageOffButton = new TorriTia.NewCA.Controls.ChkBoxControl();
             this.chk_R67PressStopOnHmiQf1MustOpen = new TorriTia.NewCA.Controls.ChkBoxControl();
@@ -65,7 +65,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem
             this.chk_R61PressStopOnHmiQf1MustOpen = new TorriTia.NewCA.Controls.ChkBoxControl();
             this.chk_R61SwitchHmipControlIfVsdReadyPressStartOnHmiQf1MustClose = new TorriTia.NewCA.Controls.ChkBoxControl();
             this.chk_R61ReleaseMainsVoltageOffButton = new TorriTia.NewCA.Controls.ChkBoxControl();
-            this.autoTick_SavePliParams = new TorriTia.NewCA.OnlineControls.AutoTickLabelTextBoxButton();
+            this.autoTick_SavePliParams = new TorriTia.NewCA.Controls.AutoTickLabelTextBoxButton();
             this.ledStateControl = new TorriTia.NewCA.OnlineControls.LedStateControl();
             this.alertMessage_CloseConditionNotMet = new TorriTia.NewCA.OnlineControls.AlertMessageControl();
             this.chk_Qf1InPosition = new TorriTia.NewCA.Controls.ChkBoxControl();
@@ -146,7 +146,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem
             this.chk_GotoHmipCheckQf1Closed = new TorriTia.NewCA.Controls.ChkBoxControl();
             this.labelLabelTextCombo_Plic = new TorriTia.NewCA.OnlineControls.LabelLabelTextComboControl();
             this.chk_CloseQf1 = new TorriTia.NewCA.Controls.ChkBoxControl();
-            this.autoTick_Qf1ToVsdRestore = new TorriTia.NewCA.OnlineControls.AutoTickLabelTextBoxButton();
+            this.autoTick_Qf1ToVsdRestore = new TorriTia.NewCA.Controls.AutoTickLabelTextBoxButton();
             this.dynamicLabelControl_CbTripFeedbackTest = new TorriTia.NewCA.Controls.DynamicLabelControl();
             this.dynamicLabelControl_CbGroundedFeedbackTest = new TorriTia.NewCA.Controls.DynamicLabelControl();
             this.dynamicLabelControl_CbIsolatedFeedbackTest = new TorriTia.NewCA.Controls.DynamicLabelControl();

@@ -1,8 +1,6 @@
 using QuaveVo.CommissioningAssistant;
 using KernelInterfaces.Techno;
-using UIMessagesLibrary.CommissioningAssistant;
 using UIMessagesLibrary.UISpecificMessages;
-using UIMessagesLibrary.UIMessages;
 
 namespace TorriTia.CommissioningAssistant.AutomationSystem
 {

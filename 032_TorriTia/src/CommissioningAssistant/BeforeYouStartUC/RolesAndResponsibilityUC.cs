@@ -245,9 +245,9 @@ namespace TorriTia.CommissioningAssistant.BeforeYouStartUC
                 {
                     // A list is unpacked into one call per item, so each item reaches the branch
                     // below.
-                    foreach (var commissioningAssistantControlInfo in commissioningAssistantControlInfos)
+                    foreach (var controlInfo in commissioningAssistantControlInfos)
                     {
-                        UpdateGui(commissioningAssistantControlInfo);
+                        UpdateGui(controlInfo);
                     }
                 }
 

@@ -361,6 +361,21 @@ namespace TorriTia.CommissioningAssistant.DialogWizard
         }
 
         /// <summary>
+        /// The same, the trials' type following the kind of test: DC trials, else VLF/LFR trials (the dialogs call it so).
+        /// </summary>
+        protected void SetVisibilityOfInsulationControlValues<TInsulationDetails>(bool isVisible, System.Windows.Forms.FlowLayoutPanel flowLayoutPanelUsed, TInsulationDetails insulationDetails, bool isDcInsulation)
+        {
+            if (isDcInsulation)
+            {
+                SetVisibilityOfInsulationControlValues<TInsulationDetails, DcTrials>(isVisible, flowLayoutPanelUsed, insulationDetails, true);
+            }
+            else
+            {
+                SetVisibilityOfInsulationControlValues<TInsulationDetails, VlfLfrTrials>(isVisible, flowLayoutPanelUsed, insulationDetails, false);
+            }
+        }
+
+        /// <summary>
         /// To set the visibility of Insulation details values.
         /// </summary>
         /// <typeparam name="TInsulationDetails"></typeparam>

@@ -6,13 +6,10 @@ namespace TorriTia.CommissioningAssistant.DialogWizard
 {
     #region Using Directives
 
-    using UIMessageLib;
     using System.Windows.Forms;
     using QuaveVo;
     using QuaveVo.CommissioningAssistant.Dialog;
-    using HmiCommon;
     using TorriTia.NewCA.Controls;
-    using TorriTia.DaiShared.StartUpWizard;
     using System.Drawing;
 
     #endregion

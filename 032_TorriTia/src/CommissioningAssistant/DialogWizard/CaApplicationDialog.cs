@@ -3,11 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using QuaveVo.CommissioningAssistant;
 using QuaveVo.CommissioningAssistant.Dialog;
-using QuaveVo.CommissioningAssistant.Project;
-using QuaveVo.CommissioningAssistant.Project.Application;
-using QuaveVo.CommissioningAssistant.Project.Application.Loads;
-using QuaveVo.CommissioningAssistant.Project.Component;
-using QuaveVo.IHMPagesResources.CommissioningAssistant;
 using TorriTia.NewCA.Controls;
 using CommonDtmControls.CustomControls;
 

@@ -64,6 +64,14 @@ namespace TorriTia.CommissioningAssistant.DialogWizard
         #region Public methods
 
         /// <summary>
+        /// Send requests to HMI to set information that carries no value.
+        /// </summary>
+        public object SendSetInfoRequest(string infoId)
+        {
+            return this.SendSetInfoRequest(infoId, null);
+        }
+
+        /// <summary>
         /// Send requests to HMI to set information
         /// </summary>
         /// <param name="infoId">Id to identify what to set in HMI</param>

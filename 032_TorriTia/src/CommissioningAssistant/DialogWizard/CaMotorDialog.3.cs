@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using KalaMVDtm.CommonUtilities;
 using QuaveVo.CommissioningAssistant;
-using QuaveVo.Common;
 using TorriTia.Properties;
 using Newtonsoft.Json;
 using TorriTia.NewCA.Controls;

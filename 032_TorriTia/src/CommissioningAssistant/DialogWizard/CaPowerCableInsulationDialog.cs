@@ -180,7 +180,7 @@ namespace TorriTia.CommissioningAssistant.DialogWizard
                     }
                 }
 
-                var attachmentDetails = new AttachmentDetails
+                var attachmentDetails = new QuaveVo.CommissioningAssistant.AttachmentDetails
                 {
                     AttachmentPaths = attachmentControl.AttachmentPaths,
                     LinkedParameterId = ThumbnailHeaderText,

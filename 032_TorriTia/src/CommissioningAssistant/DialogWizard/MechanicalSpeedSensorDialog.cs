@@ -4,10 +4,8 @@ using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 using System.Windows.Forms;
-using DD.Core.Contracts;
 using QuaveVo.CommissioningAssistant;
 using QuaveVo.CommissioningAssistant.Dialog;
-using TorriTia.CommissioningAssistant.Dialog;
 using TorriTia.NewCA.Controls;
 
 using TorriTia.Properties;
@@ -211,7 +209,7 @@ namespace TorriTia.CommissioningAssistant.DialogWizard
                     var propertyValue = thumbnailDetails.GetType().GetProperty(propertyName)?.GetValue(thumbnailDetails, null);
                     // Only auto-tick checkboxes bound to a Setting property take their green-tick
                     // state from the model. Every other control is left unchanged here.
-                    if (configurablePanelControl.ValueControlType == CustomValueControlType.CheckBoxWithAutoGreenTick)
+                    if (configurablePanelControl.ValueControlType == QuaveVo.CustomValueControlType.CheckBoxWithAutoGreenTick)
                     {
                         if (propertyValue is Setting settingCdtNumber)
                         {

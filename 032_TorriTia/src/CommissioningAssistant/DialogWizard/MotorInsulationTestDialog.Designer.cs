@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using TorriTia.CommissioningAssistant.DialogWizard.CustomControls;
 using QuaveVo;
 using TorriTia.NewCA.Controls;
 using TorriTia.Properties;

@@ -1,6 +1,4 @@
 using QuaveVo;
-using TorriTia.CommissioningAssistant.DialogWizard.CustomControls;
-using TorriTia.CommissioningAssistant.PreConditionStartUpWizard;
 using TorriTia.NewCA.Controls;
 using TorriTia.Properties;
 using Newtonsoft.Json;

@@ -1,15 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using CommonFmkHmiLib;
 using QuaveVo;
 using TorriTia.Properties;
 using TorriTia.NewCA.Controls;
 using TorriTia.Common;
 using QuaveVo.CommissioningAssistant;
-using UIMessagesLibrary.UIMessages;
 using QuaveVo.CommissioningAssistant.Dialog;
-using QuaveVo.LogService;
 using QuaveVo.NewCA;
 using Newtonsoft.Json;
 using QuaveVo.CommissioningAssistant.PreConditionStartUp;

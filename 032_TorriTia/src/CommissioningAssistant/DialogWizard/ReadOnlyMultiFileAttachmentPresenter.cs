@@ -18,6 +18,14 @@ namespace TorriTia.CommissioningAssistant.DialogWizard
 		}
 
 		/// <summary>
+		/// For the editable attachment dialog, whose presenter forwards the same actions.
+		/// </summary>
+		protected ReadOnlyMultiFileAttachmentPresenter(string panelId, GUILibraryInterfaces.DialogBox.PSDialogBoxStandard attachmentScreen)
+		  : base(panelId, attachmentScreen)
+		{
+		}
+
+		/// <summary>
 		/// Asynchronous replies are ignored; this presenter only sends synchronous requests.
 		/// </summary>
 		protected override void NotifyAsyncRequestFinish(UiResponseMessage[] responseMessages)

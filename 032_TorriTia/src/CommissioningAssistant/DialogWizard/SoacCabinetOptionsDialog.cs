@@ -4,7 +4,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using QuaveVo.CommissioningAssistant.Dialog;
 using TorriTia.NewCA.Controls;
-using TorriTia.NewCA.Dialog;
 using TorriTia.Properties;
 
 namespace TorriTia.CommissioningAssistant.DialogWizard

@@ -55,7 +55,7 @@ namespace TorriTia.CommissioningAssistant.MotorIdentifications
             this.pnl_AutoTuneHolder = new System.Windows.Forms.Panel();
             this.dynamicLabelStunValueHolder = new TorriTia.NewCA.Controls.DynamicLabelControl();
             this.lfaStatus = new TorriTia.NewCA.Controls.DynamicLabelControl();
-            this.lbl_AutoTuneResultsHeader = new TorriTia.LabelControl1();
+            this.lbl_AutoTuneResultsHeader = new CommonDtmPanels.Services.LabelControl();
             this.pnlHeaderTextCodeDecValue = new System.Windows.Forms.Panel();
             this.PreviousPresetsPanel = new System.Windows.Forms.Panel();
             this.pb_PreviousPresets = new System.Windows.Forms.PictureBox();
@@ -75,9 +75,9 @@ namespace TorriTia.CommissioningAssistant.MotorIdentifications
             this.standStillAutoTuneToolTip = new System.Windows.Forms.ToolTip(this.components);
             this.previousPrestPictureBox = new System.Windows.Forms.PictureBox();
             this.measureMotorTextBox = new OnlineControls.LabelTextBoxInfoOnlineControl();
-            this.chkAutoTuneStatus = new OnlineControls.AutoTickLabelTextBoxButton();
+            this.chkAutoTuneStatus = new TorriTia.NewCA.Controls.AutoTickLabelTextBoxButton();
             this.chkBoxCheckRotoarIsStoped = new NewCA.Controls.ChkBoxControl();
-            this.chkBox_ToPerformAutoTuning = new OnlineControls.AutoTickLabelTextBoxButton();
+            this.chkBox_ToPerformAutoTuning = new TorriTia.NewCA.Controls.AutoTickLabelTextBoxButton();
             this.tuningExperimentContainer = new CommonDtmControls.CustomControls.CustomCollapseGroupContainer();
             this.tbl_TuningExperiment = new System.Windows.Forms.TableLayoutPanel();
             this.pnl_autoTuneStatusHolder = new System.Windows.Forms.Panel();
@@ -2003,7 +2003,7 @@ namespace TorriTia.CommissioningAssistant.MotorIdentifications
         private OnlineControls.LabelLabelTextComboControl lblTextBox_LFA;
         private System.Windows.Forms.Panel pnl_AutoTuneHolder;
         private NewCA.Controls.DynamicLabelControl lfaStatus;
-        private LabelControl1 lbl_AutoTuneResultsHeader;
+        private CommonDtmPanels.Services.LabelControl lbl_AutoTuneResultsHeader;
         private System.Windows.Forms.Panel pnlHeaderTextCodeDecValue;
         private System.Windows.Forms.Panel PreviousPresetsPanel;
         private System.Windows.Forms.PictureBox pb_PreviousPresets;
@@ -2024,11 +2024,11 @@ namespace TorriTia.CommissioningAssistant.MotorIdentifications
         private CommonDtmControls.CustomControls.CustomCollapseGroupContainer tuningExperimentContainer;
         private System.Windows.Forms.TableLayoutPanel tbl_TuningExperiment;
         private System.Windows.Forms.Panel pnl_autoTuneStatusHolder;
-        private OnlineControls.AutoTickLabelTextBoxButton chkAutoTuneStatus;
+        private TorriTia.NewCA.Controls.AutoTickLabelTextBoxButton chkAutoTuneStatus;
         private OnlineControls.AlertMessageControl alertMessage_CfcIssue;
         private NewCA.Controls.ChkBoxControl chkBoxCheckRotoarIsStoped;
         private System.Windows.Forms.Panel chk_PerformAutoTuning;
-        private OnlineControls.AutoTickLabelTextBoxButton chkBox_ToPerformAutoTuning;
+        private TorriTia.NewCA.Controls.AutoTickLabelTextBoxButton chkBox_ToPerformAutoTuning;
         private OnlineControls.AlertMessageControl alertMessageControlErrorTuning;
         private CommonDtmControls.CustomControls.CustomCollapseGroupContainer thermalStateConatiner;
         private System.Windows.Forms.TableLayoutPanel MeasureMotorThereTableLayout;

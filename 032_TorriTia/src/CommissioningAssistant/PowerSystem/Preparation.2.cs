@@ -8,14 +8,9 @@ using System.Drawing;
 using QuaveVo.CommissioningAssistant;
 using System.Windows.Forms;
 using TorriTia.NewCA.OnlineControls;
-using JalnorelMVDtm.CommonUtilities;
 using TorriTia.NewCA.Controls;
 using QuaveVo.CommissioningAssistant.Dialog.PowerSystem;
 using QuaveVo.CommissioningAssistant.PreConditionStartUp;
-using TorriTia.CommissioningAssistant.CompleteWizard;
-using TorriTia.CommissioningAssistant.Dialog;
-using TorriTia.CommissioningAssistant.Dialog.Preparation;
-using TorriTia.CommissioningAssistant.TriggerRecording;
 using TorriTia.Common;
 using TorriTia.Properties;
 

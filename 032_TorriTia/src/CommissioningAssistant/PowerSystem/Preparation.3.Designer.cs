@@ -12,7 +12,7 @@ namespace TorriTia.CommissioningAssistant.PowerSystem
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Preparation));
             this.autoTick_IsInrushCorrespondsUccOrQf1MvSwitchOffProcedure.ButtonText = "MV switch OFF procedure";
-            this.autoTick_IsInrushCorrespondsUccOrQf1MvSwitchOffProcedure.ButtonWidth = 180D;
+            this.autoTick_IsInrushCorrespondsUccOrQf1MvSwitchOffProcedure.ButtonWidth = 180;
             this.autoTick_IsInrushCorrespondsUccOrQf1MvSwitchOffProcedure.EnableGreenTick = false;
             resources.ApplyResources(this.autoTick_IsInrushCorrespondsUccOrQf1MvSwitchOffProcedure, "autoTick_IsInrushCorrespondsUccOrQf1MvSwitchOffProcedure");
             this.autoTick_IsInrushCorrespondsUccOrQf1MvSwitchOffProcedure.IsAutoPopulatedData = false;
@@ -104,7 +104,7 @@ namespace TorriTia.CommissioningAssistant.PowerSystem
             this.autoTick_AreAllLedOnPocIlluminatedMvSwitchOnProcedure.ButtonEnable = true;
             this.autoTick_AreAllLedOnPocIlluminatedMvSwitchOnProcedure.ButtonMargin = new System.Windows.Forms.Padding(0, 3, 6, 0);
             this.autoTick_AreAllLedOnPocIlluminatedMvSwitchOnProcedure.ButtonText = "MV switch ON procedure";
-            this.autoTick_AreAllLedOnPocIlluminatedMvSwitchOnProcedure.ButtonWidth = 180D;
+            this.autoTick_AreAllLedOnPocIlluminatedMvSwitchOnProcedure.ButtonWidth = 180;
             this.autoTick_AreAllLedOnPocIlluminatedMvSwitchOnProcedure.EnableGreenTick = false;
             resources.ApplyResources(this.autoTick_AreAllLedOnPocIlluminatedMvSwitchOnProcedure, "autoTick_AreAllLedOnPocIlluminatedMvSwitchOnProcedure");
             this.autoTick_AreAllLedOnPocIlluminatedMvSwitchOnProcedure.IsAutoPopulatedData = false;
@@ -178,7 +178,7 @@ namespace TorriTia.CommissioningAssistant.PowerSystem
             this.autoTick_AreAllLedOnPocIlluminatedMvSwitchOffProcedure.ButtonEnable = true;
             this.autoTick_AreAllLedOnPocIlluminatedMvSwitchOffProcedure.ButtonMargin = new System.Windows.Forms.Padding(0, 3, 6, 0);
             this.autoTick_AreAllLedOnPocIlluminatedMvSwitchOffProcedure.ButtonText = "MV switch OFF procedure";
-            this.autoTick_AreAllLedOnPocIlluminatedMvSwitchOffProcedure.ButtonWidth = 180D;
+            this.autoTick_AreAllLedOnPocIlluminatedMvSwitchOffProcedure.ButtonWidth = 180;
             this.autoTick_AreAllLedOnPocIlluminatedMvSwitchOffProcedure.EnableGreenTick = false;
             resources.ApplyResources(this.autoTick_AreAllLedOnPocIlluminatedMvSwitchOffProcedure, "autoTick_AreAllLedOnPocIlluminatedMvSwitchOffProcedure");
             this.autoTick_AreAllLedOnPocIlluminatedMvSwitchOffProcedure.IsAutoPopulatedData = false;
@@ -297,7 +297,7 @@ namespace TorriTia.CommissioningAssistant.PowerSystem
             this.autoTick_MvSwitchOnProcedure.ButtonEnable = true;
             this.autoTick_MvSwitchOnProcedure.ButtonMargin = new System.Windows.Forms.Padding(0, 3, 6, 0);
             this.autoTick_MvSwitchOnProcedure.ButtonText = "MV switch ON procedure";
-            this.autoTick_MvSwitchOnProcedure.ButtonWidth = 150D;
+            this.autoTick_MvSwitchOnProcedure.ButtonWidth = 150;
             this.autoTick_MvSwitchOnProcedure.EnableGreenTick = false;
             resources.ApplyResources(this.autoTick_MvSwitchOnProcedure, "autoTick_MvSwitchOnProcedure");
             this.autoTick_MvSwitchOnProcedure.IsAutoPopulatedData = false;
@@ -432,7 +432,7 @@ namespace TorriTia.CommissioningAssistant.PowerSystem
             this.labelCombo_AreAllLedPocIlluminated.ComboBoxEnable = true;
             this.labelCombo_AreAllLedPocIlluminated.ComboBoxSelectedIndex = -1;
             this.labelCombo_AreAllLedPocIlluminated.ComboBoxSelectedValue = null;
-            this.labelCombo_AreAllLedPocIlluminated.ComboBoxWidth = 80D;
+            this.labelCombo_AreAllLedPocIlluminated.ComboBoxWidth = 80;
             this.labelCombo_AreAllLedPocIlluminated.CustomComboBoxItems = ((System.Collections.Generic.List<string>)(resources.GetObject("labelCombo_AreAllLedPocIlluminated.CustomComboBoxItems")));
             this.labelCombo_AreAllLedPocIlluminated.IsAutoPopulatedData = false;
             this.labelCombo_AreAllLedPocIlluminated.IsConfigured = false;
@@ -482,7 +482,7 @@ namespace TorriTia.CommissioningAssistant.PowerSystem
             this.labelCombo_IsInrushCorrespondenceToUcc.ComboBoxEnable = true;
             this.labelCombo_IsInrushCorrespondenceToUcc.ComboBoxSelectedIndex = -1;
             this.labelCombo_IsInrushCorrespondenceToUcc.ComboBoxSelectedValue = null;
-            this.labelCombo_IsInrushCorrespondenceToUcc.ComboBoxWidth = 80D;
+            this.labelCombo_IsInrushCorrespondenceToUcc.ComboBoxWidth = 80;
             this.labelCombo_IsInrushCorrespondenceToUcc.CustomComboBoxItems = ((System.Collections.Generic.List<string>)(resources.GetObject("labelCombo_IsInrushCorrespondenceToUcc.CustomComboBoxItems")));
             this.labelCombo_IsInrushCorrespondenceToUcc.IsAutoPopulatedData = false;
             this.labelCombo_IsInrushCorrespondenceToUcc.IsConfigured = false;
@@ -513,7 +513,7 @@ namespace TorriTia.CommissioningAssistant.PowerSystem
             this.labelCombo_IsInsrushCorrespondsToShortCircuitOfQf1.ComboBoxEnable = true;
             this.labelCombo_IsInsrushCorrespondsToShortCircuitOfQf1.ComboBoxSelectedIndex = -1;
             this.labelCombo_IsInsrushCorrespondsToShortCircuitOfQf1.ComboBoxSelectedValue = null;
-            this.labelCombo_IsInsrushCorrespondsToShortCircuitOfQf1.ComboBoxWidth = 80D;
+            this.labelCombo_IsInsrushCorrespondsToShortCircuitOfQf1.ComboBoxWidth = 80;
             this.labelCombo_IsInsrushCorrespondsToShortCircuitOfQf1.CustomComboBoxItems = ((System.Collections.Generic.List<string>)(resources.GetObject("labelCombo_IsInsrushCorrespondsToShortCircuitOfQf1.CustomComboBoxItems")));
             this.labelCombo_IsInsrushCorrespondsToShortCircuitOfQf1.IsAutoPopulatedData = false;
             this.labelCombo_IsInsrushCorrespondsToShortCircuitOfQf1.IsConfigured = false;

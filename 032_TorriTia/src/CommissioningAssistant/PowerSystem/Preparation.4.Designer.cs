@@ -8,21 +8,6 @@ using GUILibraryInterfaces.Common;
 using GUILibraryInterfaces.Common.PropertyModel;
 using HMIDeviceLibrary;
 using TorriTia.Common;
-using KernelInterfaces.Common;
-using KernelInterfaces.Common.DataBlockLib;
-using KernelInterfaces.Common.SimulatorLib;
-using KernelInterfaces.Common.XModelLib;
-using KernelInterfaces.HMI;
-using KernelInterfaces.HMI.Script;
-using KernelInterfaces.LAL;
-using KernelInterfaces.SDM;
-using KernelInterfaces.SESM;
-using KernelInterfaces.UpdateKernelLib;
-using KernelInterfaces.VXCL;
-using KernelInterfaces.XModelLib;
-using KernelInterfaces.XModelLib.DataType;
-using KernelInterfaces.XVSCL;
-using KernelInterfaces.XVSCL.Validation;
 
 
 #endregion

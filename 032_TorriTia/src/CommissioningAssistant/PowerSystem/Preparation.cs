@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using CommonDtmControls.CustomControls;
 using KalaMVDtm.CommonUtilities;
-using KalaMVDtm.Ui.Controls;
 using QuaveVo.CommissioningAssistant.PowerSystems;
 using QuaveVo.NewCA;
 using QuaveVo.Properties;
@@ -47,7 +46,6 @@ namespace TorriTia.CommissioningAssistant.PowerSystem {
 
         #region Controls
 
-        private IContainer components;
         private CustomCollapseGroupContainer preparationContainer;
         private AutoTickLabelPictureBoxControl printPreparationAutoTickControl;
         private CustomCollapseGroupContainer coolingFansCheckContainer;

@@ -68,7 +68,7 @@ namespace TorriTia.NewCA.OnlineControls
 			this.deviceNameControl.LinkedParameterName = "";
 			this.deviceNameControl.LinkedValueAttributeName = "Value";
 			this.deviceNameControl.MaxSupportedValue = 0U;
-			this.deviceNameControl.MinSupportedValue = ((uint)(0U));
+			this.deviceNameControl.MinSupportedValue = 0;
 			this.deviceNameControl.Name = "deviceNameControl";
 			this.deviceNameControl.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.UnDefined;
 			this.deviceNameControl.TextBackColor = System.Drawing.SystemColors.Control;
@@ -100,7 +100,7 @@ namespace TorriTia.NewCA.OnlineControls
 			this.ipAssignmentModeControl.LinkedParameterName = "";
 			this.ipAssignmentModeControl.LinkedValueAttributeName = "TextData1";
 			this.ipAssignmentModeControl.MaxSupportedValue = 0U;
-			this.ipAssignmentModeControl.MinSupportedValue = ((uint)(0U));
+			this.ipAssignmentModeControl.MinSupportedValue = 0;
 			this.ipAssignmentModeControl.Name = "ipAssignmentModeControl";
 			this.ipAssignmentModeControl.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.UnDefined;
 			this.ipAssignmentModeControl.TooltipText = null;
@@ -123,7 +123,7 @@ namespace TorriTia.NewCA.OnlineControls
 			this.ipAddressControl.LinkedParameterName = "";
 			this.ipAddressControl.LinkedValueAttributeName = "TextData2";
 			this.ipAddressControl.MaxSupportedValue = 0U;
-			this.ipAddressControl.MinSupportedValue = ((uint)(0U));
+			this.ipAddressControl.MinSupportedValue = 0;
 			this.ipAddressControl.Name = "ipAddressControl";
 			this.ipAddressControl.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.UnDefined;
 			this.ipAddressControl.Tag = "";
@@ -145,7 +145,7 @@ namespace TorriTia.NewCA.OnlineControls
 			this.ipSubnetMaskControl.LinkedParameterName = "";
 			this.ipSubnetMaskControl.LinkedValueAttributeName = "TextData3";
 			this.ipSubnetMaskControl.MaxSupportedValue = 0U;
-			this.ipSubnetMaskControl.MinSupportedValue = ((uint)(0U));
+			this.ipSubnetMaskControl.MinSupportedValue = 0;
 			this.ipSubnetMaskControl.Name = "ipSubnetMaskControl";
 			this.ipSubnetMaskControl.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.UnDefined;
 			this.ipSubnetMaskControl.Tag = "";
@@ -167,7 +167,7 @@ namespace TorriTia.NewCA.OnlineControls
 			this.ipGatewayAddressControl.LinkedParameterName = "";
 			this.ipGatewayAddressControl.LinkedValueAttributeName = "TextData4";
 			this.ipGatewayAddressControl.MaxSupportedValue = 0U;
-			this.ipGatewayAddressControl.MinSupportedValue = ((uint)(0U));
+			this.ipGatewayAddressControl.MinSupportedValue = 0;
 			this.ipGatewayAddressControl.Name = "ipGatewayAddressControl";
 			this.ipGatewayAddressControl.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.UnDefined;
 			this.ipGatewayAddressControl.Tag = "";

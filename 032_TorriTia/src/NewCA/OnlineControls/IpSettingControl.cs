@@ -448,7 +448,7 @@ namespace TorriTia.NewCA.OnlineControls
 		/// <param name="iPSettingMode"></param>
 		private void UpdateControlsStatus(IpSettingMode iPSettingMode)
 		{
-			if (iPSettingMode == IpSettingMode.CustomSettings)
+			if (iPSettingMode == IpSettingMode.Custom)
 			{
 				ipAssignmentModeControl.ComboBoxEnable = true;
 				// Reselects the stored mode so switching the setting mode keeps the assignment

@@ -13,6 +13,7 @@ namespace ArchitectureLayer.Architecture
     public class Kernel : IKernel
     {
         private readonly string binPath;
+        private string modulePath;
 
         public Kernel(string binPath)
         {
@@ -30,6 +31,17 @@ namespace ArchitectureLayer.Architecture
         public bool IsControlInterfacePlus { get; set; }
         public bool IsControlInterface { get; set; }
         public DtmMode DtmMode { get; set; }
+
+        /// <summary>The instance this one was opened beside by the host (OpenInstance), on the same link to the drive; null for the one the user opened.</summary>
+        public Kernel SourceInstance { get; private set; }
+
+        /// <summary>Opens a second instance of the device, as the host does to compare it with the drive: the same module, linked to the same drive.</summary>
+        public Kernel OpenInstance()
+        {
+            var instance = new Kernel(binPath) { SourceInstance = this };
+            instance.LoadModule(modulePath);
+            return instance;
+        }
 
         /// <summary>The module description's panel entries, in their order.</summary>
         public IList<XmlElement> Panels { get; } = new List<XmlElement>();
@@ -59,6 +71,7 @@ namespace ArchitectureLayer.Architecture
             document.Load(moduleDescriptionPath);
             XmlElement root = document.DocumentElement;
             DomainId = root.GetAttribute("domain");
+            modulePath = moduleDescriptionPath;
 
             var created = new List<Tuple<object, XmlElement>>();
             foreach (XmlElement entry in root.SelectNodes("Element"))
@@ -78,7 +91,11 @@ namespace ArchitectureLayer.Architecture
             }
             foreach (XmlElement entry in root.SelectNodes("Panel")) Panels.Add(entry);
             foreach (XmlElement entry in root.SelectNodes("Function")) Functions.Add(entry);
+            ModuleLoaded?.Invoke();
         }
+
+        /// <summary>Raised once a module's elements and services are all created (what an element needs of the services it can do then).</summary>
+        public event Action ModuleLoaded;
 
         /// <summary>Creates the panel of a Panel entry and hands it the kernel.</summary>
         public object CreatePanel(XmlElement panelEntry)
@@ -102,9 +119,39 @@ namespace ArchitectureLayer.Architecture
                 }
                 return null;
             }
+            if (functionEntry.HasAttribute("compare")) return CompareWithDrive(functionEntry);
             string args = functionEntry.GetAttribute("args");
             object[] arguments = args.Length == 0 ? new object[0] : args.Split(';').Cast<object>().ToArray();
             return ServicesManager.ExecuteInternalService(functionEntry.GetAttribute("service"), arguments);
+        }
+
+        /// <summary>
+        /// The host's compare with the drive (a Function entry with compare="mode"): a second instance on the same link runs the entry's
+        /// upload="Id;Id" services (each waited for while it runs), hands its data (data="Id"), is released (release="Id"); then the entry's
+        /// service compares this instance with that data: (data, mode, column header (header=".."), 0 (set to 1 on a difference), null).
+        /// </summary>
+        private object[] CompareWithDrive(XmlElement functionEntry)
+        {
+            Kernel instance = OpenInstance();
+            object data;
+            try
+            {
+                foreach (string serviceId in functionEntry.GetAttribute("upload").Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries))
+                {
+                    instance.ServicesManager.ExecuteInternalService(serviceId);
+                    for (int i = 0; i < 1200 && instance.ElementsProvider.GetElements<DD.SysDev.Architecture.IDeviceBrick>().Any(d => d.IsServiceRunning(serviceId)); i++)
+                    {
+                        System.Windows.Forms.Application.DoEvents();
+                        System.Threading.Thread.Sleep(25);
+                    }
+                }
+                data = instance.ServicesManager.ExecuteInternalService(functionEntry.GetAttribute("data"))?.FirstOrDefault();
+            }
+            finally
+            {
+                instance.ServicesManager.ExecuteInternalService(functionEntry.GetAttribute("release"));
+            }
+            return ServicesManager.ExecuteInternalService(functionEntry.GetAttribute("service"), data, functionEntry.GetAttribute("compare"), functionEntry.GetAttribute("header"), 0, null);
         }
 
         /// <summary>

@@ -25,5 +25,11 @@ namespace CommonDtmControls.CustomControls
                 else if (expandedHeight > 0) Height = expandedHeight;
             }
         }
+
+        /// <summary>Collapses the group (true) or expands it (false).</summary>
+        public void ManageCollapsingFunctionality(bool isCollapse)
+        {
+            Collapse = isCollapse;
+        }
     }
 }

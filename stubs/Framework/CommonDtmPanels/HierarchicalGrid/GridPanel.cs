@@ -24,6 +24,20 @@ namespace CommonDtmPanels.HierarchicalGrid
         private readonly DataGridView grid = new DataGridView { Location = new Point(10, 40), Size = new Size(1000, 480), AllowUserToAddRows = false, AllowUserToDeleteRows = false, RowHeadersVisible = false, Name = "grid", Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right | AnchorStyles.Bottom };
         private DevicePanelHMIPresenter presenter;
 
+        private readonly Dictionary<string, object> properties = new Dictionary<string, object>();
+
+        /// <summary>Sets a property of the grid (its data source, a search...), kept by key.</summary>
+        public void UpdatePropertyValue(string key, object value)
+        {
+            properties[key] = value;
+        }
+
+        /// <summary>The grid's properties, by key.</summary>
+        public IDictionary<string, object> GetPropertiesValues() => properties;
+
+        /// <summary>A property of the grid, or null.</summary>
+        public object GetPropertyValue(string key) => properties.TryGetValue(key, out object value) ? value : null;
+
         public GridPanel()
         {
             foreach (string column in Columns)

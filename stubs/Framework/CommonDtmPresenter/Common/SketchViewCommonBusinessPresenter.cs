@@ -76,6 +76,29 @@ namespace CommonDtmPresenter.Common
             return response;
         }
 
+        /// <summary>The drive's device, under the name the presenters deriving from this one read it.</summary>
+        protected DeviceBrick _deviceBrick => Device;
+
+        /// <summary>Whether the drive is online: the Environment's Synchronized state is "YES".</summary>
+        protected bool IsOnline
+        {
+            get
+            {
+                var system = kernel?.ElementsProvider.GetElement(kernel.DomainId + "#SystemDeviceModule#SystemDeviceModule.DD.SystemDevice") as DeviceBrick;
+                IAttribute synchronized = system?.extraDataParametersManager?.GetAttribute("MDL#Environment|CFG#States|CFG#ApplicativeStates|PRM#Synchronized|ATB#value");
+                return synchronized != null && string.Equals(synchronized.AsString(), "YES", System.StringComparison.OrdinalIgnoreCase);
+            }
+        }
+
+        /// <summary>Whether the drive is online (IsOnline), under the other name the presenters read it.</summary>
+        protected bool Online => IsOnline;
+
+        /// <summary>An action of the panel by its id and arguments (ExecuteAction).</summary>
+        public virtual UiResponseMessage PerformAction(string actionId, object arguments)
+        {
+            return ExecuteAction(actionId, arguments);
+        }
+
         /// <summary>An action of the panel; none is known here.</summary>
         public virtual PerformActionRspExt ExecuteAction(string actionId, object arguments)
         {

@@ -107,7 +107,19 @@ namespace CommonFmkBusinessLib.HierarchicalGrid
                 ApplyExtededCellSettingsForTheRow(cells, parameter, rowId);
                 rows.Add(new KeyValuePair<string, string[]>(rowId, cells.ConvertAll(c => c.DisplayedValue).ToArray()));
             }
+            ShowFunctionalProperties();
             return rows;
+        }
+
+        /// <summary>What the bricks set for the grids in the GUI manager (the compare column and its header), read as the rows load.</summary>
+        private void ShowFunctionalProperties()
+        {
+            GUIManager.Architecture.GUIManagerBrick guiManager = kernel.ElementsProvider.GetElements<GUIManager.Architecture.GUIManagerBrick>().FirstOrDefault();
+            foreach (string property in new[] { "ShowColumn", "SetColumnHeader" })
+            {
+                object value = guiManager?.GetFunctionalProperty(string.Empty, property);
+                if (value != null) SetPropertyValue(panelId, property, value);
+            }
         }
 
         private List<CellElement> CreateCells(IParameter parameter, string rowId)
@@ -124,6 +136,7 @@ namespace CommonFmkBusinessLib.HierarchicalGrid
                 new CellElement("DefaultValue", device?.DisplayedFactoryValue),
                 new CellElement("MinValue", device?.DisplayedMinValue),
                 new CellElement("MaxValue", device?.DisplayedMaxValue),
+                new CellElement("CompareValue", parameter.GetAttribute("CompareValue")?.AsString()),
             };
         }
 

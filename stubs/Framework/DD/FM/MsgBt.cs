@@ -13,6 +13,19 @@ namespace DD.FM
         btnOK = OK,
         btnYes = Yes,
         BTN1 = OK,
-        Btn_OK = OK
+        Btn_OK = OK,
+        MsgBtOk = OK,
+        Cancel = 6,
+        MSG_YES = Yes,
+        BtOK = OK,
+        BtCancel = Cancel,
+        BT_NO = No,
+        BT_YES = Yes,
+        BT_No = No,
+        BT_Yes = Yes,
+        MSG_RESULT_OK = OK,
+        ButtonNo = No,
+        ButtonYes = Yes,
+        GA_MSG_BT_Ok = OK
     }
 }

@@ -14,6 +14,16 @@ namespace DD.FM
         icoWarning = Warning,
         INFORMATION = Information,
         Error,
-        Msg_Error = Error
+        Msg_Error = Error,
+        MsgInfos = Information,
+        MSG_ICO_QUESTION = Question,
+        MsgInformation = Information,
+        IC_WARNING = Warning,
+        IC_NONE = Information,
+        MSG_ICO_INFO = Information,
+        MsgIco_QUEST = Question,
+        IconQuestion = Question,
+        GA_MSG_ICO_Question = Question,
+        GA_MSG_ICO_Warning = Warning
     }
 }

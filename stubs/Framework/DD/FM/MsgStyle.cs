@@ -14,6 +14,19 @@ namespace DD.FM
         btnOK = Ok,
         btnYesNo = YesNo,
         YES = Ok,
-        Msg_OK = Ok
+        Msg_OK = Ok,
+        MsgStyleGui = Ok,
+        BS_YESNO = YesNo,
+        OkCancel = 7,
+        MSG_STY_YESNO = YesNo,
+        BtOK = Ok,
+        BtOKCancel = OkCancel,
+        MSG_BUTTON_OK = Ok,
+        MsgStyle_YESNO = YesNo,
+        BS_YESNO_OK = YesNo,
+        CancelOK = OkCancel,
+        YesNoStyle = YesNo,
+        MSG_OK = Ok,
+        MSG_OK_CANCEL = OkCancel
     }
 }

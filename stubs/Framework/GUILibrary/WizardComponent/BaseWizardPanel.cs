@@ -1,4 +1,4 @@
-// Stand-in for the framework's wizard: a panel that shows its pages one at a time, in the order of its Panel entry's "pages"
+// Stand-in for the framework's wizard: a panel that shows its pages one at a time (each laid out once, when the wizard is made), in the order of its Panel entry's "pages"
 // attribute ("id|title;id|title": Panel entries of the module description, each with its HMI presenter), with Back and Next.
 using System;
 using System.Collections.Generic;
@@ -51,6 +51,7 @@ namespace GUILibrary.WizardComponent
                 string[] idAndTitle = page.Split('|');
                 if (PanelContainer.CreatePanel(kernel, idAndTitle[0].Trim()) is BaseWizardPage wizardPage)
                 {
+                    wizardPage.BuildLayout(idAndTitle[0].Trim());
                     wizardPage.Dock = DockStyle.Fill;
                     pages.Add(wizardPage);
                     string title = idAndTitle.Length > 1 ? idAndTitle[1] : idAndTitle[0];

@@ -91,6 +91,18 @@ namespace GUILibraryInterfaces.BaseClassContainer
             return panel;
         }
 
+        /// <summary>Lets go of the panel kept for an id (its layout destroyed): the next GetPanel creates it again.</summary>
+        public void ReleasePanel(string id)
+        {
+            if (Kernel == null || id == null) return;
+            Dictionary<string, IPanelContainer> panels = Panels.GetOrCreateValue(Kernel);
+            if (panels.TryGetValue(id, out IPanelContainer panel))
+            {
+                panels.Remove(id);
+                panel.DestroyLayout();
+            }
+        }
+
         /// <summary>A new panel of the Panel entry with this id, attached to the kernel; null when the module description has none.</summary>
         public static IPanelContainer CreatePanel(IKernel kernel, string id)
         {

@@ -32,6 +32,9 @@ namespace GUILibraryInterfaces.DialogBox
             }
         }
 
+        /// <summary>The OK button of the current style.</summary>
+        public Button buttonOK => Controls["buttonOK"] as Button;
+
         /// <summary>Clicks the button of a result, as the user does.</summary>
         public void PressButton(DialogBoxResult result) => ButtonClickedEvent?.Invoke(this, (int)result);
 

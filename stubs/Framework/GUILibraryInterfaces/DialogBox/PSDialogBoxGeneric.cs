@@ -32,7 +32,7 @@ namespace GUILibraryInterfaces.DialogBox
 
         protected virtual bool ValidateDialog() => true;
 
-        public void CloseDialogBox()
+        public virtual void CloseDialogBox()
         {
             IsClosed = true;
             hostForm?.Close();

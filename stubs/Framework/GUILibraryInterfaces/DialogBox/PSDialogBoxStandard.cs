@@ -11,6 +11,18 @@ namespace GUILibraryInterfaces.DialogBox
         {
             Controls.Add(CommandBar);
             Controls.Add(title);
+            CommandBar.ButtonClickedEvent += OnCommandBarButtonClicked;
+        }
+
+        /// <summary>A button of the command bar closes the dialog with its result; OK only when the dialog validates.</summary>
+        private void OnCommandBarButtonClicked(object sender, int result)
+        {
+            if (result == (int)CommonDtmShared.CommonEnums.DialogBoxResult.OK && !ValidateDialog())
+            {
+                return;
+            }
+            Result[(int)Results.DIALOG_RESULT] = (CommonDtmShared.CommonEnums.DialogBoxResult)result;
+            CloseDialogBox();
         }
 
         /// <summary>Positions of the user data.</summary>
@@ -28,6 +40,13 @@ namespace GUILibraryInterfaces.DialogBox
         }
 
         public CommandBar CommandBar { get; } = new CommandBar();
+
+        /// <summary>The style of the command bar: which buttons it offers.</summary>
+        public DialogBoxStyle DialogBoxStyle
+        {
+            get { return CommandBar.DialogBoxStyle; }
+            set { CommandBar.DialogBoxStyle = value; }
+        }
 
         public string Title
         {

@@ -9,5 +9,8 @@ namespace GUILibraryInterfaces.WizardComponent
         string PanelHeaderName { get; }
 
         string ModelObjectPath { get; }
+
+        /// <summary>The page's kind, which tells the access level that sees it (none: every level).</summary>
+        string Type { get; }
     }
 }

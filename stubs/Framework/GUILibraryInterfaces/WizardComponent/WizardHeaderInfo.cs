@@ -16,5 +16,7 @@ namespace GUILibraryInterfaces.WizardComponent
         public string PanelHeaderName { get; }
 
         public string ModelObjectPath { get; }
+
+        public string Type { get; set; }
     }
 }

@@ -52,6 +52,12 @@ namespace KernelInterfaces.Techno
             this.kernel = kernel;
             Description = description;
             InitializeBusinessModel();
+            if (description.GetAttribute("initialize") == "loaded" && kernel is Kernel loading)
+            {
+                // The entry asks to be initialized once the module's services exist (its presenter calls them when it starts).
+                loading.ModuleLoaded += () => InitializePresenter(description.GetAttribute("panel"));
+                return;
+            }
             InitializePresenter(description.GetAttribute("panel"));
         }
 

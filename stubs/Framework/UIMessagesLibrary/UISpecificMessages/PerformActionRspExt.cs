@@ -3,15 +3,13 @@ using KernelInterfaces.Techno;
 
 namespace UIMessagesLibrary.UISpecificMessages
 {
-    public class PerformActionRspExt : UiResponseMessage
+    public class PerformActionRspExt : PerformActionRsp
     {
         public PerformActionRspExt(string panelId)
             : base(panelId)
         {
         }
 
-        public string ActionId { get; set; }
         public object Result { get; set; }
-        public bool Success { get; set; }
     }
 }

@@ -314,7 +314,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.ReportHelper
         /// bookmark on page 0 and a shared footer. It returns it as a stream for the caller to
         /// load.
         /// </summary>
-        protected MemoryStream DrawHeaderTemplate(int numberOfPages, PdfPageOrientation orientation)
+        protected MemoryStream DrawHeaderTemplate(int numberOfPages = 1, PdfPageOrientation orientation = PdfPageOrientation.Portrait)
         {
             PdfDocument pdfDoc = new PdfDocument();
             MemoryStream docStream = new MemoryStream();

@@ -9,7 +9,6 @@ using CommonDtmShared.PleaseWaitDialogBox;
 using DD.FM;
 using DD.SysDev.Architecture;
 using GUILibraryInterfaces.UIPresenter;
-using KernelInterfaces.Services;
 using KernelInterfaces.Techno;
 using EvvaNia;
 using EvvaNia.CommissioningAssistant;

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Reflection;
 using EvvaNia.CommissioningAssistant;
 using QuaveVo;
-using QuaveVo.CommissioningAssistant.CommissioningConstants;
+using static QuaveVo.CommissioningAssistant.CommissioningConstants;
 using QuaveVo.CommissioningAssistant.Dialog;
 using QuaveVo.CommissioningAssistant.Dialog.AutomationSystem.MotorControlPresets;
 using QuaveVo.Properties;
@@ -13,16 +13,10 @@ using ParametersManager;
 using ParametersManager.Valorizations.Attributes;
 using ScopeCommon;
 using ScopeGUI;
-using UIMessagesLibrary.UISpecificMessages.FwDownload;
 using KernelInterfaces.Techno;
 using UIMessagesLibrary.UISpecificMessages;
 using System.Windows;
-using KernelInterfaces.ProtocolsServices.MessageAnalysers;
-using ParametersManager.Valorizations.Attributes.ImageAttr;
 using QuaveVo.CommissioningAssistant;
-using ScopeGUI.Common;
-using GalmeRio.Views.Velocity;
-using KernelInterfaces.Os;
 
 namespace GalneNo.NewCA.Dialogs.AutomationSystem
 {

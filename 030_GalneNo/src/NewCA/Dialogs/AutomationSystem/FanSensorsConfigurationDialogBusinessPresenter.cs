@@ -4,7 +4,7 @@ using UIMessagesLibrary.UISpecificMessages;
 using System.Collections.Generic;
 using System.Windows;
 using QuaveVo;
-using QuaveVo.CommissioningAssistant.CommissioningConstants;
+using static QuaveVo.CommissioningAssistant.CommissioningConstants;
 using QuaveVo.CommissioningAssistant.Dialog;
 using QuaveVo.CommissioningAssistant.Dialog.AutomationSystem.MotorControlPresets;
 using Newtonsoft.Json;

@@ -1,5 +1,5 @@
 using System;
-using QuaveVo.CommissioningAssistant.CommissioningConstants;
+using static QuaveVo.CommissioningAssistant.CommissioningConstants;
 using QuaveVo.CommissioningAssistant.Dialog;
 using QuaveVo.CommissioningAssistant.Dialog.AutomationSystem.MotorControlPresets;
 using QuaveVo.Properties;
@@ -8,11 +8,8 @@ using ParametersManager;
 using ParametersManager.Valorizations.Attributes;
 using ScopeCommon;
 using ScopeGUI;
-using UIMessagesLibrary.UISpecificMessages.FwDownload;
-using QuaveVo.CommissioningAssistant.Dialog.Finalization;
 using KernelInterfaces.Techno;
 using UIMessagesLibrary.UISpecificMessages;
-using KernelInterfaces.Parameters;
 using QuaveVo.CommissioningAssistant;
 using Newtonsoft.Json.Linq;
 

@@ -3,20 +3,15 @@ using UIMessagesLibrary.UISpecificMessages;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
-using QuaveVo.CommissioningAssistant.CommissioningConstants;
+using static QuaveVo.CommissioningAssistant.CommissioningConstants;
 using QuaveVo.CommissioningAssistant.Dialog;
 using QuaveVo.CommissioningAssistant.Dialog.AutomationSystem.MotorControlPresets;
 using Newtonsoft.Json;
 using QuaveVo.CommissioningAssistant.Dialog.AutomationSystem;
 using System.Reflection;
 using QuaveVo.CommissioningAssistant.Dialog.MotorIdentifications;
-using UIMessagesLibrary.UISpecificMessages.ConfigurationAssistant;
-using KernelInterfaces.Parameters;
 using QuaveVo.CommissioningAssistant;
-using QuaveVo.Developer;
 using ScopeGUI;
-using ScopeGUI.Common;
-using QuaveVo.CommissioningAssistant.CaMotorIdentificationBasic;
 
 namespace GalneNo.NewCA.Dialogs.MotorIdentifications
 {

@@ -3,15 +3,12 @@ using DD.FM.Architecture;
 using QuaveVo;
 using QuaveVo.CommissioningAssistant;
 using QuaveVo.CommissioningAssistant.Dialog.EquipmentUsed;
-using QuaveVo.WorksheetIntegration;
 using KernelInterfaces.Techno;
 using Newtonsoft.Json;
-using SlkCorePresenter.Presenters;
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using UIMessagesFunctions.MessagesHandler.BasicSpecificMsg;
 using UIMessagesLibrary.UISpecificMessages;
 
 namespace GalneNo.NewCA.Finalization.DocumentationEquipment

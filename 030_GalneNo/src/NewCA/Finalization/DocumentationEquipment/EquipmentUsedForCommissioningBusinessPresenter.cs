@@ -6,12 +6,10 @@ using QuaveVo.CommissioningAssistant;
 using QuaveVo.CommissioningAssistant.Dialog.EquipmentUsed;
 using KernelInterfaces.Techno;
 using Newtonsoft.Json;
-using SlkCorePresenter.Presenters;
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using UIMessagesFunctions.MessagesHandler.BasicSpecificMsg;
 using UIMessagesLibrary.UISpecificMessages;
 
 namespace GalneNo.NewCA.Finalization.DocumentationEquipment

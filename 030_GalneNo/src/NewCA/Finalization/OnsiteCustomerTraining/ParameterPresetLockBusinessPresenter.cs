@@ -605,7 +605,7 @@ namespace GalneNo.NewCA.Finalization.OnsiteCustomerTraining
                 EthernetIoScanParameterOutputSize = ioScanningConfiguration?.GetParameter("IoScanParameter")?.GetAttributeValue("OutputSize") ?? string.Empty,
                 EthernetIoScanParameterOutputType = ioScanningConfiguration?.GetParameter("IoScanParameter")?.GetAttributeValue("OutputType") ?? string.Empty,
                 EthernetIoScanParameterOutputTrigger = ioScanningConfiguration?.GetParameter("IoScanParameter")?.GetAttributeValue("OutputTrigger") ?? string.Empty,
-                IoProfileParameterList = deviceModel?.GetFileContent("EthernetEmb", "V1",string.Empty)
+                IoProfileParameterList = deviceModel?.GetFileContent("EthernetEmb", "V1",string.Empty) is byte[] ioProfile ? Convert.ToBase64String(ioProfile) : null
             };
         }
 

@@ -41,5 +41,12 @@ namespace QuaveVo.CommissioningAssistant.Finalization.SparePart {
         public string AdditionalInfo { get; set; }
         public bool AdditionalInfoReadonly { get; set; }
         public string AvailableSparePart { get; set; }
+
+        /// <summary>Whether the user typed anything in a row he added (reference, designation, quantity, hardware version or information).</summary>
+        public bool UserAddedSparePartHasData()
+        {
+            return !string.IsNullOrWhiteSpace(Reference) || !string.IsNullOrWhiteSpace(Designation) || !string.IsNullOrWhiteSpace(Quantity)
+                   || !string.IsNullOrWhiteSpace(HardwareVersion) || !string.IsNullOrWhiteSpace(AdditionalInfo);
+        }
     }
 }

@@ -1,9 +1,7 @@
-using Jalnorel.MV.Dtm.GUI.Model.BPH;
 using QuaveVo;
 using QuaveVo.CommissioningAssistant;
 using QuaveVo.CommissioningAssistant.Dialog;
 using QuaveVo.CommissioningAssistant.Dialog.ConnectionCheckLv;
-using QuaveVo.DtmCtrl;
 using TorriTia.NewCA.Controls;
 using TorriTia.Properties;
 using System;

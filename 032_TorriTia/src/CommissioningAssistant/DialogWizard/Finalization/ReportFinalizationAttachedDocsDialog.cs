@@ -10,7 +10,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using System.Xml;
 using System.Xml.Serialization;
-using GUILibraryInterfaces.Common.ViewModel;
 using QuaveVo.CommissioningAssistant;
 using QuaveVo.CommissioningAssistant.Finalization.ConfigurationFinalization;
 using TorriTia.Properties;
@@ -298,7 +297,7 @@ namespace TorriTia.CommissioningAssistant.DialogWizard.Finalization
         /// <summary>
         /// Called when dialog is about to close
         /// </summary>
-        protected override void CloseDialogBox()
+        public override void CloseDialogBox()
         {
             m_AllowedExtensions = null;
             m_AdvanceTreeView.AfterSelect -= DisplaySelectedFile;

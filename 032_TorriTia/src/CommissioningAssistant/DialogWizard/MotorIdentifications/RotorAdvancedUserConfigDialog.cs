@@ -1,4 +1,3 @@
-using EvvaNia.Enum;
 using QuaveVo.CommissioningAssistant;
 using TorriTia.NewCA.Controls;
 using TorriTia.Properties;

@@ -1,7 +1,5 @@
-using TorriTia.CaActivity.TrnOnDouble;
 using KernelInterfaces.Techno;
 using UIMessagesLibrary.UISpecificMessages;
-using TorriTia.CaActivity.TrnOnDouble.MixedTech;
 using UIMessagesLibrary;
 
 namespace TorriTia.CommissioningAssistant.DialogWizard.PowerSystem

@@ -3,6 +3,7 @@ using QuaveVo.CommissioningAssistant;
 using QuaveVo.CommissioningAssistant.DriveSystem;
 using QuaveVo.CommissioningAssistant.PreConditionStartUp;
 using QuaveVo.NewCA;
+using TorriTia.Common;
 using TorriTia.NewCA.Controls;
 using TorriTia.NewCA.OnlineControls;
 using TorriTia.Properties;
@@ -357,8 +358,9 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
         private void SetMcvTableContents(string fwstValue, List<SoftwareVersion> softwareVersions)
         {
             bool areRemedyCellsMerged = false;
-            using (Font regularFont = new Font("Arial", 9, FontStyle.Regular))
-            using (Font boldedFont = new Font("Arial", 9, FontStyle.Bold))
+            // The labels keep these fonts: they are not disposed while the labels show them.
+            Font regularFont = new Font("Arial", 9, FontStyle.Regular);
+            Font boldedFont = new Font("Arial", 9, FontStyle.Bold);
             {
                 foreach (SoftwareVersion softwareVersion in softwareVersions)
                 {

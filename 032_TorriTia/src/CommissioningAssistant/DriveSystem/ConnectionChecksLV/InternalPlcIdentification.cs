@@ -646,9 +646,9 @@ public class InternalPlcIdentification : CaOnlineBasePanel
         this.tableLayoutPanel_Grid = new System.Windows.Forms.TableLayoutPanel();
         this.labelText_SetAdditionalFiberConfig = new TorriTia.NewCA.Controls.LabelTextBoxInfoControl();
         this.TMxDetectedByInternalPlcAlertMessageControl = new TorriTia.NewCA.OnlineControls.AlertMessageControl();
-        this.autoTick_SetApplyThermalConfig = new TorriTia.NewCA.OnlineControls.AutoTickLabelTextBoxButton();
+        this.autoTick_SetApplyThermalConfig = new TorriTia.NewCA.Controls.AutoTickLabelTextBoxButton();
         this.TMxConfigAlertMessageControl = new TorriTia.NewCA.OnlineControls.AlertMessageControl();
-        this.autoTick_SetApplyTMxConfig = new TorriTia.NewCA.OnlineControls.AutoTickLabelTextBoxButton();
+        this.autoTick_SetApplyTMxConfig = new TorriTia.NewCA.Controls.AutoTickLabelTextBoxButton();
         this.labelTextBox_TMxDetectedByInternalPlc = new TorriTia.NewCA.Controls.LabelTextBoxInfoControl();
         this.panel_IpSettingsControls = new System.Windows.Forms.Panel();
         this.pictureBox_InternalPlc = new System.Windows.Forms.PictureBox();
@@ -658,7 +658,7 @@ public class InternalPlcIdentification : CaOnlineBasePanel
         this.autoTick_ConfigInternalPlcIoScanner = new TorriTia.NewCA.Controls.AutoTickLabelPictureBoxControl();
         this.chk_InsertEmptyFat32FormattedCard = new TorriTia.NewCA.Controls.ChkBoxControl();
         this.panel_EnableInternalPlc = new System.Windows.Forms.Panel();
-        this.autoTick_EnableInternalPlc = new TorriTia.NewCA.OnlineControls.AutoTickLabelTextBoxButton();
+        this.autoTick_EnableInternalPlc = new TorriTia.NewCA.Controls.AutoTickLabelTextBoxButton();
         this.alertMessage_InternalPlcNotIdentified = new TorriTia.NewCA.OnlineControls.AlertMessageControl();
         this.chk_PowerCycleLvSupply = new TorriTia.NewCA.Controls.ChkBoxControl();
         this.chk_UpdateAppSoftWithVerPovidedWithSysFwPackage = new TorriTia.NewCA.Controls.ChkBoxControl();

@@ -5,7 +5,6 @@ using System.Linq;
 using QuaveVo.CommissioningAssistant;
 using QuaveVo.NewCA;
 using TorriTia.NewCA.Controls;
-using TorriTia.NewCA.Panels;
 using System.Windows.Forms;
 using System.Text.RegularExpressions;
 using TorriTia.Properties;

@@ -10,7 +10,6 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ExternalSystemData
     using QuaveVo.CommissioningAssistant.Dialog;
     using QuaveVo.CommissioningAssistant.PreConditionStartUp;
     using QuaveVo.NewCA;
-    using TorriTia.DialogManager;
     using TorriTia.NewCA;
     using TorriTia.NewCA.Controls;
     using Properties;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using QuaveVo.CommissioningAssistant;
-using QuaveVo.CommissioningAssistant.ElectricalConnection;
 using QuaveVo.CommissioningAssistant.PreConditionStartUp;
 using QuaveVo.NewCA;
 using TorriTia.NewCA.Controls;

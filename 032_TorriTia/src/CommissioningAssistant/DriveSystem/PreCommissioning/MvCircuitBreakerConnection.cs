@@ -4,9 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using QuaveVo.CommissioningAssistant;
 using QuaveVo.NewCA;
-using QuaveVo.NewCA.GuiInterface;
-using TorriTia.DiagnosticsPanel;
-using TorriTia.Presenter;
 using TorriTia.Properties;
 using TorriTia.NewCA.Controls;
 

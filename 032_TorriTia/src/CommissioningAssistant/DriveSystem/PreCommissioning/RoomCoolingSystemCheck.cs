@@ -10,7 +10,7 @@ using TorriTia.CommissioningAssistant;
 using TorriTia.NewCA.Controls;
 using TorriTia.Properties;
 using QuaveVo.NewCA;
-using IWizardHeaderInfo = KernelInterfaces.IWizardHeaderInfo;
+using IWizardHeaderInfo = GUILibraryInterfaces.WizardComponent.IWizardHeaderInfo;
 
 namespace TorriTia.CommissioningAssistant.DriveSystem.PreCommissioning
 {

@@ -3,7 +3,6 @@ using QuaveVo;
 using QuaveVo.CommissioningAssistant;
 using QuaveVo.CommissioningAssistant.Dialog;
 using QuaveVo.CommissioningAssistant.PreConditionStartUp;
-using QuaveVo.CommissioningAssistant.Properties;
 using QuaveVo.NewCA;
 using TorriTia.NewCA.Controls;
 using TorriTia.Properties;

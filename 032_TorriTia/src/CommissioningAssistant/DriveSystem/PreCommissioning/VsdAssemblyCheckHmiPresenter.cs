@@ -1,4 +1,3 @@
-using TorriTia.CABase;
 using UIMessagesLibrary.UISpecificMessages;
 
 namespace TorriTia.CommissioningAssistant.DriveSystem.PreCommissioning

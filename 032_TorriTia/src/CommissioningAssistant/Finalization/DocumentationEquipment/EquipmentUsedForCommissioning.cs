@@ -11,7 +11,6 @@ using QuaveVo.CommissioningAssistant.Dialog.EquipmentUsed;
 using Newtonsoft.Json;
 using TorriTia.NewCA.OnlineControls;
 using System.Text;
-using FunctionsManager.MVPAbstracts;
 
 namespace TorriTia.CommissioningAssistant.Finalization.DocumentationEquipment
 {

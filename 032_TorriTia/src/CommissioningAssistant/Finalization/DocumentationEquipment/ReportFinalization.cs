@@ -10,7 +10,6 @@ namespace TorriTia.CommissioningAssistant.Finalization.DocumentationEquipment
 
     using CommonDtmControls.CustomControls;
     using GUILibraryInterfaces.Common.PropertyModel;
-    using GUILibraryInterfaces.GUIProject;
     using GUILibraryInterfaces.UIPresenter;
 
     using QuaveVo.CommissioningAssistant;

@@ -1,4 +1,3 @@
-using TorriTia.HMI.JalnorelMVSketchHMI.CommissioningAssistant;
 
 namespace TorriTia.CommissioningAssistant.Finalization.DocumentationEquipment
 {

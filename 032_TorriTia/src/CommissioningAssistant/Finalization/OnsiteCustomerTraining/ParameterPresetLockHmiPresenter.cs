@@ -1,4 +1,3 @@
-using TorriTia.CommissioningAssistant.Panels.Finalization;
 using Operate.Common;
 
 namespace TorriTia.CommissioningAssistant.Finalization.OnsiteCustomerTraining

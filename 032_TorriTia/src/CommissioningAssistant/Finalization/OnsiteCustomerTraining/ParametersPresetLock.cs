@@ -15,7 +15,7 @@ using TorriTia.NewCA.OnlineControls;
 using TorriTia.Properties;
 using Syncfusion.Windows.Forms.Tools;
 using CustomValueControlType = QuaveVo.CustomValueControlType;
-using GridPanel = CommonFmkHmiLib.HierarchicalGridPanel.GridPanel;
+using GridPanel = CommonDtmPanels.HierarchicalGrid.GridPanel;
 
 namespace TorriTia.CommissioningAssistant.Finalization.OnsiteCustomerTraining
 {
@@ -488,13 +488,13 @@ namespace TorriTia.CommissioningAssistant.Finalization.OnsiteCustomerTraining
             ComponentResourceManager resources = new ComponentResourceManager(typeof(ParametersPresetLock));
             configurationFinalizationContainer = new CommonDtmControls.CustomControls.CustomCollapseGroupContainer();
             configurationFinalizationHolder = new System.Windows.Forms.TableLayoutPanel();
-            chkSaveCurrentConfiguration = new TorriTia.NewCA.OnlineControls.AutoTickLabelTextBoxButton();
+            chkSaveCurrentConfiguration = new TorriTia.NewCA.Controls.AutoTickLabelTextBoxButton();
             chkSetComs = new AutoTickLabelTextBoxButton();
             chkSaveData = new AutoTickLabelTextBoxButton();
             panel_EnableUser = new System.Windows.Forms.Panel();
             pbInfoIcon = new System.Windows.Forms.PictureBox();
             m_EnableUserAuthentication = new AutoTickLabelToggleButton();
-            chkCurrentConfiguration = new TorriTia.NewCA.OnlineControls.AutoTickLabelTextBoxButton();
+            chkCurrentConfiguration = new TorriTia.NewCA.Controls.AutoTickLabelTextBoxButton();
             chkRenameConfig1 = new ChkBoxControl();
             panelDisconnectDevice = new System.Windows.Forms.Panel();
             lblDisconnectInfo = new System.Windows.Forms.Label();

@@ -2093,13 +2093,13 @@ namespace TorriTia.CommissioningAssistant.Finalization.SpareParts
             Name = "SparePartManagement";
             PSBackColor.AttributeName = "";
             PSBackColor.AttributeType = "";
-            PSBackColor.Operation = PropertyModel.OperationValue.None;
+            PSBackColor.Operation = GUILibraryInterfaces.Common.PropertyModel.OperationValue.None;
             PSVisible.AttributeName = "";
             PSVisible.AttributeType = "";
-            PSVisible.Operation = PropertyModel.OperationValue.None;
+            PSVisible.Operation = GUILibraryInterfaces.Common.PropertyModel.OperationValue.None;
             PSWidgetIdentifer.AttributeName = "";
             PSWidgetIdentifer.AttributeType = "";
-            PSWidgetIdentifer.Operation = PropertyModel.OperationValue.None;
+            PSWidgetIdentifer.Operation = GUILibraryInterfaces.Common.PropertyModel.OperationValue.None;
             listSparePartsSoftwareContainer.ResumeLayout(false);
             listSparePartsSoftwareContainer.PerformLayout();
             tblSparePartSoftware.ResumeLayout(false);

@@ -8,10 +8,10 @@ using System.Windows.Forms;
 using QuaveVo;
 using QuaveVo.CommissioningAssistant;
 using QuaveVo.CommissioningAssistant.Finalization.SparePart;
-using QuaveVo.CommissioningAssistant.GenericCaPage;
 using QuaveVo.NewCA;
 using QuaveVo.Properties;
-using QuaveVo.Utilities;
+using static QuaveVo.Utilities;
+using TorriTia.Common;
 using TorriTia.NewCA.OnlineControls;
 
 using Newtonsoft.Json;

@@ -1,6 +1,7 @@
 // Stand-in for the framework's functions manager brick: enables and disables the device's functions and opens the complex dialog boxes listed by id in the module description (<Dialog id=".." type=".."/>) and its message boxes.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using System.Xml;
 using ArchitectureLayer.Architecture;
@@ -59,7 +60,18 @@ namespace DD.FM.Architecture
             return dialog?.Result;
         }
 
-        public object[] DisplayComplexDialogBoxNoBorder(string dialogId, params object[] arguments) => DisplayComplexDialogBox(dialogId, arguments);
+        /// <summary>Opens the dialog box of the id without border: a Dialog entry as DisplayComplexDialogBox does, else a dialog panel (a Panel
+        /// entry of that id whose panel is a PSDialogBoxGeneric) shown modal with the arguments as its user data.</summary>
+        public object[] DisplayComplexDialogBoxNoBorder(string dialogId, params object[] arguments)
+        {
+            if (IsDisplayComplexDialogBoxAvailable(dialogId) || !(Kernel is ArchitectureLayer.Architecture.Kernel kernel)
+                || !kernel.Panels.Any(panel => panel.GetAttribute("id") == dialogId))
+            {
+                return DisplayComplexDialogBox(dialogId, arguments);
+            }
+
+            return GUILibraryInterfaces.DialogBox.PSDialogBoxGeneric.Display(Kernel, dialogId, arguments);
+        }
 
         /// <summary>Raised when a file dialog is asked for; a handler may answer it with the files the user chose (null: cancelled).</summary>
         public static event Func<GUILibraryInterfaces.DialogBox.FileDialogSettings, string[]> FileDialogBoxShowing;
@@ -101,6 +113,9 @@ namespace DD.FM.Architecture
             if (Kernel == null || !Kernel.ServicesManager.SynchronousServiceRegistered(functionId)) return null;
             return Kernel.ServicesManager.ExecuteInternalService(functionId);
         }
+
+        /// <summary>The same, for a list the caller builds in place.</summary>
+        public MsgBt DisplayMessageDialogBox(MsgConf configuration, List<string> messages) => DisplayMessageDialogBox(configuration, (IList<string>)messages);
 
         public MsgBt DisplayMessageDialogBox(MsgConf configuration, IList<string> messages)
         {

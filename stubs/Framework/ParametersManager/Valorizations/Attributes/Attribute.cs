@@ -96,6 +96,8 @@ namespace ParametersManager.Valorizations.Attributes
 
         public virtual string AsString() => Format(value);
 
+        public object Value => value;
+
         public virtual bool AsBoolean()
         {
             if (value is bool b)

@@ -1,6 +1,8 @@
 // Stand-in for the parameters manager's range of an attribute: minimum, maximum, allowed and forbidden values.
 using System.Collections.Generic;
+using System.Linq;
 using System.Text.RegularExpressions;
+using ParametersManager.Valorizations.Attributes.Ranges;
 
 namespace ParametersManager.Valorizations.Attributes
 {
@@ -10,9 +12,9 @@ namespace ParametersManager.Valorizations.Attributes
 
         public string MaxValue { get; set; }
 
-        public List<string> AllowedValues { get; } = new List<string>();
+        public List<IValueRange> AllowedValues { get; } = new List<IValueRange>();
 
-        public List<string> ForbiddenValues { get; } = new List<string>();
+        public List<IValueRange> ForbiddenValues { get; } = new List<IValueRange>();
 
         public bool CheckRangeEnabled { get; set; } = true;
 
@@ -33,9 +35,12 @@ namespace ParametersManager.Valorizations.Attributes
             Match allowed = Regex.Match(range, @"\+\{([^}]*)\}");
             if (allowed.Success && allowed.Groups[1].Value.Length > 0)
             {
-                parsed.AllowedValues.AddRange(allowed.Groups[1].Value.Split('§'));
+                parsed.AllowedValues.Add(new SetRange(allowed.Groups[1].Value.Split('§')));
             }
             return parsed;
         }
+
+        /// <summary>Whether one of the ranges holds the value.</summary>
+        public static bool AnyContains(List<IValueRange> ranges, string value) => ranges.Any(r => r.Contains(value));
     }
 }

@@ -62,8 +62,8 @@ namespace ParametersManager.Valorizations.Attributes
 
         public IList<string> GetPossibleDisplayedValues()
         {
-            return Entries.Where(e => !Range.ForbiddenValues.Contains(e.Code)
-                && (Range.AllowedValues.Count == 0 || Range.AllowedValues.Contains(e.Code) || Range.AllowedValues.Contains(e.Label))).Select(e => e.Label).ToList();
+            return Entries.Where(e => !AttributeRange.AnyContains(Range.ForbiddenValues, e.Code)
+                && (Range.AllowedValues.Count == 0 || AttributeRange.AnyContains(Range.AllowedValues, e.Code) || AttributeRange.AnyContains(Range.AllowedValues, e.Label))).Select(e => e.Label).ToList();
         }
     }
 }

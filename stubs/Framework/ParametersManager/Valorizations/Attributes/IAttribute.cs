@@ -17,6 +17,9 @@ namespace ParametersManager.Valorizations.Attributes
 
         string AsString();
 
+        /// <summary>The current value, as held.</summary>
+        object Value { get; }
+
         bool AsBoolean();
 
         object AsObject();
@@ -34,8 +37,8 @@ namespace ParametersManager.Valorizations.Attributes
         /// <summary>Changes the value; the change event is raised when it differs.</summary>
         bool ChangeFrom(object sender, object value);
 
-        /// <summary>Changes the value; with force, the change event is raised even when it is the same.</summary>
-        bool ChangeFrom(object sender, object value, bool force);
+        /// <summary>Changes the value; with sendNotification (force), the change event is raised even when it is the same.</summary>
+        bool ChangeFrom(object sender, object value, bool sendNotification);
 
         bool ChangeFromString(object sender, string value);
 

@@ -986,7 +986,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Connec
                 field.CheckBox.CheckBoxLabel = data1;
             }
 
-            DrawImageWarningLabel(field, Graphics, font, imageVisibility: true);
+            DrawImageWarningLabel(field, Graphics, font, isWarningLabel: true);
 
             ValidateYCurrentPosition(field.DeltaY);
             field.CheckBox.Y = YCurrentPosition;
@@ -1021,7 +1021,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Connec
                 field.Label.LabelText = data;
             }
 
-            DrawImageWarningLabel(field, Graphics, font, imageVisibility: true);
+            DrawImageWarningLabel(field, Graphics, font, isWarningLabel: true);
             ValidateYCurrentPosition(field.DeltaY);
         }
 

@@ -8,7 +8,6 @@ using System.Drawing;
 using System.Globalization;
 using System.IO;
 using System.Linq;
-using Syncfusion.Pdf.Tables;
 using QuaveVo.CommissioningAssistant.Dialog;
 using Syncfusion.Pdf.Grid;
 using DataColumn = System.Data.DataColumn;

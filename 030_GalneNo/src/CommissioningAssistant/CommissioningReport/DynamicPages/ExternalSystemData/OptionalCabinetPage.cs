@@ -10,7 +10,6 @@ using Syncfusion.Pdf.Graphics;
 using Syncfusion.Pdf.Interactive;
 using Syncfusion.Pdf.Parsing;
 
-using static GalneNo.CommissioningAssistant.CommissioningReport.ReportHelper.CommonGUIComponents;
 
 namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.ExternalSystemData
 {

@@ -72,7 +72,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Identi
 
                 if (hasEtoFunctions)
                 {
-                    InitializePageDetails(reportPath, rootDirectoryPath: rootDirectoryPath);
+                    InitializePageDetails(reportPath, rootDirectoryPath);
                     var headerMemoryStream = DrawHeaderTemplate(1, PdfPageOrientation.Portrait);
                     templateMemoryStream = DrawEtoPage(headerMemoryStream);
                 }

@@ -8,7 +8,6 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Mechan
     using Syncfusion.Pdf.Graphics;
     using Syncfusion.Pdf.Interactive;
     using Syncfusion.Pdf.Parsing;
-    using Jalnorel.MVDrive.Presenter.Utilities;
     using ReportHelper;
     using QuaveVo.Properties;
 

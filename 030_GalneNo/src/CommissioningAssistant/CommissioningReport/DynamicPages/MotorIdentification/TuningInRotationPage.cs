@@ -7,7 +7,6 @@ using QuaveVo.CommissioningAssistant.Dialog;
 using QuaveVo.CommissioningAssistant.Dialog.MotorIdentifications;
 using QuaveVo.Properties;
 using Newtonsoft.Json;
-using static EvvaNia.UtilityHelper;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text.RegularExpressions;

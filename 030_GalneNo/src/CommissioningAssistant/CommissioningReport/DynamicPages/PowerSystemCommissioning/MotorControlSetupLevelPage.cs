@@ -77,7 +77,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.PowerS
                 InitializePageDetails(reportPath, rootDirectoryPath);
 
                 // Draw header in the template file.
-                var headerMemoryStream = DrawHeaderTemplate(pageNumber: 1);
+                var headerMemoryStream = DrawHeaderTemplate(numberOfPages: 1);
 
                 // Draw controls and save the updated file in other file stream.
                 reportMemoryStream = DrawControls(headerMemoryStream: headerMemoryStream);
@@ -373,7 +373,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.PowerS
             DrawLabelWithTextBox(field: dynamicPageField,
                 graphics: Graphics,
                 font: m_Font,
-                length: dynamicPageField.TextBox.TextBoxWidth);
+                textBoxWidth: dynamicPageField.TextBox.TextBoxWidth);
         }
 
         /// <summary>

@@ -288,7 +288,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.PreCom
 				else if (field.Type == FieldType.ImageWaningLabel.ToString() && !(internalTransformerDetails.GetType().GetProperty(field.ParameterName)?.GetValue(internalTransformerDetails, null) is VisibleType { IsVisible: false }))
 				{
 					ValidateYCurrentPositionInMainPanel(20);
-					DrawImageWarningLabel(field, Graphics, font, isWaringText: true);
+					DrawImageWarningLabel(field, Graphics, font, isWarningLabel: true);
 				}
 			}
 		}

@@ -56,7 +56,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.PreCom
         public override MemoryStream PrintReport(string reportPath, string rootDirectoryPath)
         {
             InitializePageDetails(reportPath, rootDirectoryPath);
-            MemoryStream headerMemoryStream = DrawHeaderTemplate(IsPageNoRequired: true, PdfPageOrientation.Portrait);
+            MemoryStream headerMemoryStream = DrawHeaderTemplate(numberOfPages: 1, PdfPageOrientation.Portrait);
             return DrawControls(headerMemoryStream);
         }
 

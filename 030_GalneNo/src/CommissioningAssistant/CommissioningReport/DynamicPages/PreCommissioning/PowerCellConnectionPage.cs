@@ -51,7 +51,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.PreCom
             // Page details must be loaded before the header template is drawn, since the header
             // uses them.
             InitializePageDetails(reportPath, rootDirectoryPath);
-            MemoryStream headerMemoryStream = DrawHeaderTemplate(IsPageNoRequired: true, PdfPageOrientation.Portrait);
+            MemoryStream headerMemoryStream = DrawHeaderTemplate(numberOfPages: 1, PdfPageOrientation.Portrait);
             return DrawControls(headerMemoryStream);
         }
 

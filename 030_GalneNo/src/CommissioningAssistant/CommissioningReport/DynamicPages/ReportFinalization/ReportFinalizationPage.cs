@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using JalnorelMVDtm.CommonUtilities;
+using KalaMVDtm.CommonUtilities;
 using Newtonsoft.Json;
 using GalneNo.CommissioningAssistant.CommissioningReport.ReportHelper;
 using QuaveVo.CommissioningAssistant.PreConditionStartUp;

@@ -1,0 +1,166 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using GUILibrary.WizardComponent;
+using GUILibraryInterfaces.BaseClassContainer;
+using GUILibraryInterfaces.DialogBox;
+using ParametersManager.Architecture;
+using QuaveVo.CommissioningAssistant.Dialog;
+using Tests.Common;
+using TorriTia.CommissioningAssistant.DialogWizard;
+using TorriTia.NewCA.Controls;
+using Xunit;
+
+namespace Tests.TorriTiaTests
+{
+    /// <summary>Issue 12: the pages of external equipment, their thumbnails and detail dialogs, walked in the wizard from the start.</summary>
+    public class ExternalEquipmentPagesTests : IDisposable
+    {
+        private const string CaModelBrickId = "KALAMV#DEV#Drive$DEV#Commissioning#DeviceModule.CD.ParameterModel";
+
+        public void Dispose() => PSDialogBoxGeneric.Answer = null;
+
+        private static CaValues CaModel(ArchitectureLayer.Architecture.Kernel kernel) => new CaValues(kernel.ElementsProvider.GetElement<ParametersManagerBrick>(CaModelBrickId));
+
+        private static BaseWizardPanel WizardAt(ArchitectureLayer.Architecture.Kernel kernel, string panelId)
+        {
+            var wizard = (BaseWizardPanel)PanelContainer.CreatePanel(kernel, "CommissioningAssistant");
+            Assert.True(wizard.ActivatePanel(panelId));
+            return wizard;
+        }
+
+        /// <summary>Clicks a picture of a thumbnail (the user's click on its image, copy or paste icon).</summary>
+        private static void Click(Control thumbnail, string pictureName) =>
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(thumbnail.Controls.Find(pictureName, true).Single(), new object[] { EventArgs.Empty });
+
+        private static System.Collections.Generic.IEnumerable<Control> Descendants(Control control) =>
+            control.Controls.Cast<Control>().SelectMany(child => new[] { child }.Concat(Descendants(child)));
+
+        /// <summary>The user types a value in a dialog's field and leaves it.</summary>
+        private static void Type(Control dialog, string fieldName, string text)
+        {
+            var box = Descendants(dialog.Controls.Find(fieldName, true).Single()).OfType<TextBox>().Single();
+            box.Focus();
+            box.Text = text;
+            dialog.Controls.Find("okButton", true).Single().Focus();
+            Application.DoEvents();
+        }
+
+        /// <summary>The system options' motor mix, as its page keeps it: motors of the first configuration, none of the others.</summary>
+        private static void MotorMix(CaValues caModel, string motorsOfFirstConfiguration)
+        {
+            caModel["SysOptions_MultiMotor", "TextData1"] = motorsOfFirstConfiguration;
+            caModel["SysOptions_MultiMotor", "TextData2"] = "0";
+            caModel["SysOptions_MultiMotor", "TextData3"] = "0";
+            caModel["SysOptions_MultiMotor", "TextData4"] = "0";
+        }
+
+        private sealed class CaValues
+        {
+            private readonly ParametersManagerBrick brick;
+
+            public CaValues(ParametersManagerBrick brick) => this.brick = brick;
+
+            public string this[string parameter, string attribute]
+            {
+                get => this.brick.GetAttribute($"MDL#DeviceParameters|CFG#CAM|PRM#{parameter}|ATB#{attribute}")?.AsString();
+                set => this.brick.GetAttribute($"MDL#DeviceParameters|CFG#CAM|PRM#{parameter}|ATB#{attribute}").ChangeFrom(this, value, true);
+            }
+        }
+
+        [Fact]
+        public void AMotorThumbnailsDialogIsFilledSavedInTheCaModelAndCopiedToAnotherMotor()
+        {
+            var kernel = Start.Kernel();
+            var caModel = CaModel(kernel);
+
+            // The system options page's motor mix: two motors of the first configuration.
+            MotorMix(caModel, "2");
+
+            var wizard = WizardAt(kernel, "MotorPanel");
+            var thumbnails = wizard.CurrentPage.Controls.Find("MotorsHolder", true).Single().Controls.OfType<ThumbnailUC>().ToList();
+            Assert.Equal(new[] { "Motor #1 [Configuration 0]", "Motor #2 [Configuration 0]" }, thumbnails.Select(thumbnail => thumbnail.HeaderText));
+            Assert.Equal("2", caModel["Motor_NoOfMotors", "Value"]);
+
+            // The user opens the first motor's dialog, types its manufacturer, serial number and installation reference, and clicks OK.
+            PSDialogBoxGeneric.Answer = dialog =>
+            {
+                Assert.IsType<CaMotorDialog>(dialog);
+                var form = new Form();
+                dialog.Dock = DockStyle.Fill;
+                form.Controls.Add(dialog);
+                form.Show();
+                Type(dialog, "motorManufacturerControl", "ACME Motors");
+                Type(dialog, "motorSNControl", "SN-001");
+                Type(dialog, "installReferenceControl", "Pump motor A");
+                ((Button)dialog.Controls.Find("okButton", true).Single()).PerformClick();
+                form.Controls.Remove(dialog);
+                form.Close();
+            };
+            Click(thumbnails[0], "pbControlImg");
+
+            var details = Newtonsoft.Json.Linq.JObject.Parse(caModel["Motor_Thumbnail1", "ThumbnailDetails"]);
+            Assert.Equal("ACME Motors", (string)details["Manufacturer"]);
+            Assert.Equal("SN-001", (string)details["SerialNumber"]);
+            Assert.Equal("Pump motor A", caModel["Motor_Thumbnail1", "ThumbnailFooter"]);
+            // Most of the nameplate is still empty: the dialog's rule keeps the motor in progress, not configured.
+            Assert.Equal(ThumbnailStatus.Active, (ThumbnailStatus)Enum.Parse(typeof(ThumbnailStatus), caModel["Motor_Thumbnail1", "ThumbnailProgress"]));
+
+            // Copy the first motor, paste it on the second: the second gets its data but keeps its own serial number and reference.
+            Click(thumbnails[0], "pbCopy");
+            Click(thumbnails[1], "pbPaste");
+            var copied = Newtonsoft.Json.Linq.JObject.Parse(caModel["Motor_Thumbnail2", "ThumbnailDetails"]);
+            Assert.Equal("ACME Motors", (string)copied["Manufacturer"]);
+            Assert.Null((string)copied["SerialNumber"]);
+            Assert.Equal(ThumbnailStatus.Configured, (ThumbnailStatus)Enum.Parse(typeof(ThumbnailStatus), caModel["Motor_Thumbnail2", "ThumbnailProgress"]));
+        }
+        [Fact]
+        public void AMotorsNameplateDataSheetIsAttachedIntoTheWorkspaceAndKeptWithTheMotor()
+        {
+            var kernel = Start.Kernel();
+            var caModel = CaModel(kernel);
+            MotorMix(caModel, "1");
+            string workspace = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "ca12-" + Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(workspace);
+            string dataSheet = System.IO.Path.Combine(workspace, "nameplate.pdf");
+            System.IO.File.WriteAllText(dataSheet, "%PDF-1.4 nameplate");
+            kernel.ElementsProvider.GetElement<ParametersManagerBrick>("KALAMV#SystemDeviceModule#SystemDeviceModule.CD.ExtraData.ParameterModel")
+                .GetAttribute("MDL#Environment|CFG#States|CFG#ApplicativeStates|ATB#WorkSpacePath").ChangeFrom(this, workspace, true);
+            Func<FileDialogSettings, string[]> chooser = settings => new[] { dataSheet };
+            DD.FM.Architecture.FunctionsManagerBrick.FileDialogBoxShowing += chooser;
+            try
+            {
+                var wizard = WizardAt(kernel, "MotorPanel");
+                var motor = wizard.CurrentPage.Controls.Find("MotorsHolder", true).Single().Controls.OfType<ThumbnailUC>().Single();
+
+                // In the motor's dialog the user clicks the nameplate's attachment, picks the file in the attachments dialog, OK, OK.
+                PSDialogBoxGeneric.Answer = dialog =>
+                {
+                    if (dialog is CaMotorDialog)
+                    {
+                        Click(dialog.Controls.Find("attachCopyControl", true).Single(), "pic_Attachment");
+                        ((Button)dialog.Controls.Find("okButton", true).Single()).PerformClick();
+                    }
+                    else
+                    {
+                        typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic)
+                            .Invoke(dialog.Controls.Find("linkLabel_ClickHere", true).Single(), new object[] { new LinkLabelLinkClickedEventArgs(null) });
+                        ((PSDialogBoxStandard)dialog).CommandBar.PressButton(CommonDtmShared.CommonEnums.DialogBoxResult.OK);
+                    }
+                };
+                Click(motor, "pbControlImg");
+
+                var details = Newtonsoft.Json.Linq.JObject.Parse(CaModel(kernel)["Motor_Thumbnail1", "ThumbnailDetails"]);
+                Assert.Equal("nameplate.pdf", (string)details["MotorNameplateDataSheetAttachment"]);
+                Assert.True(System.IO.File.Exists(System.IO.Path.Combine(workspace, "External System Technical Data", "Motors", "Motor #1 [Configuration 0]", "Motor Nameplate", "nameplate.pdf")));
+            }
+            finally
+            {
+                DD.FM.Architecture.FunctionsManagerBrick.FileDialogBoxShowing -= chooser;
+                System.IO.Directory.Delete(workspace, true);
+            }
+        }
+    }
+}

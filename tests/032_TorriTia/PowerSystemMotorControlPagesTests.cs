@@ -1,0 +1,124 @@
+using System;
+using System.Linq;
+using DD.ProtMgr.Architecture;
+using DD.SysDev.Architecture;
+using EvvaNia;
+using GUILibrary.WizardComponent;
+using GUILibraryInterfaces.BaseClassContainer;
+using GUILibraryInterfaces.DialogBox;
+using Newtonsoft.Json.Linq;
+using ParametersManager.Architecture;
+using Tests.Common;
+using TorriTia.CommissioningAssistant;
+using TorriTia.CommissioningAssistant.DialogWizard.PowerSystem;
+using Xunit;
+
+namespace Tests.TorriTiaTests
+{
+    /// <summary>Issue 14: the pages "power system", "motor identifications" and "control commissioning", walked in the wizard from the start.</summary>
+    public class PowerSystemMotorControlPagesTests : IDisposable
+    {
+        private const string CaModelBrickId = "KALAMV#DEV#Drive$DEV#Commissioning#DeviceModule.CD.ParameterModel";
+        private const string DeviceId = "KALAMV#DEV#Drive#DeviceModule.DD.Device";
+        private const string EnvironmentId = "KALAMV#SystemDeviceModule#SystemDeviceModule.CD.ExtraData.ParameterModel";
+        private const string Synchronized = "MDL#Environment|CFG#States|CFG#ApplicativeStates|PRM#Synchronized|ATB#value";
+        private const string AllowModification = "MDL#Environment|CFG#States|CFG#ApplicativeStates|ATB#AllowModification";
+
+        public void Dispose() => PSDialogBoxGeneric.Answer = null;
+
+        private static string CaValue(ArchitectureLayer.Architecture.Kernel kernel, string parameter, string attribute) =>
+            kernel.ElementsProvider.GetElement<ParametersManagerBrick>(CaModelBrickId)
+                .GetAttribute($"MDL#DeviceParameters|CFG#CAM|PRM#{parameter}|ATB#{attribute}")?.AsString();
+
+        private static CABaseHMIPresenter PageAt(ArchitectureLayer.Architecture.Kernel kernel, string panelId)
+        {
+            var wizard = (BaseWizardPanel)PanelContainer.CreatePanel(kernel, "CommissioningAssistant");
+            Assert.True(wizard.ActivatePanel(panelId));
+            return ((CABasePanel)wizard.CurrentPage).HmiPresenter;
+        }
+
+        private static ProtocolsManagerPort Online(ArchitectureLayer.Architecture.Kernel kernel)
+        {
+            var protocols = (ProtocolsManagerPort)kernel.ElementsProvider.GetElement<DeviceBrick>(DeviceId).ProtocolsManager;
+            Assert.True(protocols.Connect());
+            kernel.ElementsProvider.GetElement<ParametersManagerBrick>(EnvironmentId).GetAttribute(Synchronized).ChangeFromString(null, "YES");
+            return protocols;
+        }
+
+        [Fact]
+        public void ThePowerSystemAndMotorIdentificationPagesComeInTheWizard()
+        {
+            var kernel = Start.Kernel();
+            var wizard = (BaseWizardPanel)PanelContainer.CreatePanel(kernel, "CommissioningAssistant");
+            foreach (var id in new[] { "Preparation", "MotorControlSetupLevel", "DefaultParameterCheck", "StandStillAutoTune", "SpeedProfileConfiguration" })
+            {
+                Assert.True(wizard.ActivatePanel(id));
+                Assert.IsAssignableFrom<CABasePanel>(wizard.CurrentPage);
+                Assert.NotNull(((CABasePanel)wizard.CurrentPage).HmiPresenter);
+            }
+        }
+
+        [Fact]
+        public void TheMvSwitchOnDialogShowsTheBreakersReadyLampOrItsClosingConditionsFromTheDrive()
+        {
+            var kernel = Start.Kernel();
+            var drive = Online(kernel).Drive;
+            var reader = new ReadParamsFromDriveHandler(kernel);
+            var page = PageAt(kernel, "Preparation");
+            JObject shown = null;
+            PSDialogBoxGeneric.Answer = dialog =>
+            {
+                Assert.IsType<MvSwitchOnDialog>(dialog);
+                shown = JObject.Parse(CaValue(kernel, "Preparation_MvSwitchOnThumbnailDetails", "ThumbnailDetails"));
+            };
+
+            // Not ready: the drive's PLO1 names closing conditions not met (bits 0 and 2), the dialog warns.
+            drive.SetParameter(14971, 0x0005);
+            Assert.True(reader.ReadDriveParameters("BWS0", "PLO1"));
+            Assert.Equal(true, page.SendGetInfoRequest("LaunchMvSwitchOnDialog", new object[] { "Preparation_MvSwitchOnThumbnailDetails" }));
+            Assert.False((bool)shown["FirstLed"]["Value"]);
+            Assert.True((bool)shown["WarningLabelText"]["IsVisible"]);
+            Assert.Equal(QuaveVo.Properties.Resources.MVCBIV_CloseConditionNotMet, (string)shown["WarningLabelText"]["Value"]);
+
+            // Ready (BWS0 bit 7): the green lamp, no warning.
+            drive.SetParameter(14970, 0x0080);
+            Assert.True(reader.ReadDriveParameters("BWS0"));
+            Assert.Equal(true, page.SendGetInfoRequest("LaunchMvSwitchOnDialog", new object[] { "Preparation_MvSwitchOnThumbnailDetails" }));
+            Assert.True((bool)shown["FirstLed"]["Value"]);
+            Assert.False((bool)shown["WarningLabelText"]["IsVisible"]);
+        }
+
+        [Fact]
+        public void SwitchingMvOffThroughItsDialogRecordsTheProcedureAsDoneOnlyWithEveryStepTicked()
+        {
+            var kernel = Start.Kernel();
+            Online(kernel);
+            // The user holds the modification right: the dialog's OK is enabled.
+            kernel.ElementsProvider.GetElement<ParametersManagerBrick>(EnvironmentId).GetAttribute(AllowModification).ChangeFromString(null, "true");
+            var page = PageAt(kernel, "Preparation");
+            bool tickEveryStep = false;
+            PSDialogBoxGeneric.Answer = dialog =>
+            {
+                Assert.IsType<MvSwitchOffDialog>(dialog);
+                foreach (var step in Steps(dialog))
+                {
+                    step.CheckedState = step.CheckedState || tickEveryStep;
+                }
+                ((System.Windows.Forms.Button)dialog.Controls.Find("okButton", true).Single()).PerformClick();
+            };
+
+            Assert.Equal(true, page.SendGetInfoRequest("LaunchMvSwitchOffDialog", new object[] { "Preparation_MvSwitchOffThumbnailDetails" }));
+            Assert.Equal(QuaveVo.CommissioningAssistant.Dialog.ThumbnailStatus.WellConfigured.ToString(), CaValue(kernel, "Preparation_MvSwitchOffThumbnailDetails", "ThumbnailProgress"));
+            Assert.Equal("False", CaValue(kernel, "Preparation_MvSwitchOffThumbnailDetails", "CheckBoxChecked"));
+
+            tickEveryStep = true;
+            Assert.Equal(true, page.SendGetInfoRequest("LaunchMvSwitchOffDialog", new object[] { "Preparation_MvSwitchOffThumbnailDetails" }));
+            Assert.Equal("True", CaValue(kernel, "Preparation_MvSwitchOffThumbnailDetails", "CheckBoxChecked"));
+            Assert.True((bool)JObject.Parse(CaValue(kernel, "Preparation_MvSwitchOffThumbnailDetails", "ThumbnailDetails"))["SwitchOffMvPower"]["Value"]);
+        }
+
+        private static System.Collections.Generic.IEnumerable<TorriTia.NewCA.Controls.CheckBoxLabelConfigurableControl> Steps(System.Windows.Forms.Control control) =>
+            control.Controls.Cast<System.Windows.Forms.Control>().SelectMany(child =>
+                child is TorriTia.NewCA.Controls.CheckBoxLabelConfigurableControl step ? new[] { step } : Steps(child));
+    }
+}
