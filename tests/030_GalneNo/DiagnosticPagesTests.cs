@@ -50,6 +50,21 @@ namespace Tests.GalneNoTests
         }
 
         [Fact]
+        public void TheDrivesLastFaultIsReadAsItsCodeWhenTheDriveIsInFault()
+        {
+            Kernel kernel = Start.Kernel();
+            var drive = ((DD.ProtMgr.Architecture.ProtocolsManagerPort)kernel.ElementsProvider.GetElement<DeviceBrick>(DeviceId).ProtocolsManager).Drive;
+            drive.RaiseFault(17);
+            drive.SetParameter(3240, 3);
+
+            Assert.Equal(new object[] { true }, kernel.ServicesManager.ExecuteInternalService("Connect"));
+
+            // The status block's last-fault byte, 17, is looked up in the drive model's LFT enumeration.
+            Assert.Equal("OLF", kernel.ElementsProvider.GetElement<IParametersManagerPort>(EnvironmentId)
+                .GetAttribute("MDL#Environment|CFG#DeviceStates|PRM#CurrentFault|ATB#value").AsString());
+        }
+
+        [Fact]
         public void ThePumpFunctionsPageFollowsTheModelsValues()
         {
             Kernel kernel = Start.Kernel();

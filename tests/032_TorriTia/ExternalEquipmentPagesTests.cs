@@ -162,5 +162,34 @@ namespace Tests.TorriTiaTests
                 System.IO.Directory.Delete(workspace, true);
             }
         }
+
+        [Fact]
+        public void AnApplicationsDialogKeepsItsFieldsAndTurnsTheMotorSideSpeedThroughTheGearRatio()
+        {
+            var kernel = Start.Kernel();
+            var wizard = WizardAt(kernel, "ApplicationPanel");
+            var application = wizard.CurrentPage.Controls.Find("ApplicationHolder", true).Single().Controls.OfType<ThumbnailUC>().First();
+
+            // The user types the manufacturer, a gear ratio of 5 and 1500 on the gearbox's motor side, and clicks OK.
+            PSDialogBoxGeneric.Answer = dialog =>
+            {
+                Assert.IsType<CaApplicationDialog>(dialog);
+                var form = new Form();
+                dialog.Dock = DockStyle.Fill;
+                form.Controls.Add(dialog);
+                form.Show();
+                Type(dialog, "labelConfigurablePanelControl_Manufacturer", "ACME Pumps");
+                Type(dialog, "gearboxDetailsGearRatioControl", "5");
+                Type(dialog, "gearboxDetailsRatedSpeedMotorSideControl", "1500");
+                ((Button)dialog.Controls.Find("okButton", true).Single()).PerformClick();
+                form.Controls.Remove(dialog);
+                form.Close();
+            };
+            Click(application, "pbControlImg");
+
+            var details = Newtonsoft.Json.Linq.JObject.Parse(CaModel(kernel)[application.LinkedParameterName, "ThumbnailDetails"]);
+            Assert.Equal("ACME Pumps", (string)details["Manufacturer"]);
+            Assert.Equal("300", (string)details["GearboxRatedSpeedApplicationSide"]["Value"]);
+        }
     }
 }

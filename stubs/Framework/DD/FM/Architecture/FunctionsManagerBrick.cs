@@ -50,6 +50,7 @@ namespace DD.FM.Architecture
             object created = Activator.CreateInstance(ArchitectureLayer.Architecture.Kernel.FindType(dialogTypes[dialogId]));
             var dialog = created as IComplexDialogBox;
             var form = created as Form;
+            (created as IKernelElement)?.Attach(Kernel, dialogId, null);
             dialog?.Initialize(arguments);
             if (form != null)
             {

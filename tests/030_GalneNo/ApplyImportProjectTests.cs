@@ -1,0 +1,75 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Runtime.Serialization.Formatters.Binary;
+using DD.SysDev.Architecture;
+using GalneNo.NewCA.ImportCaProject.RamConfiguration;
+using KernelInterfaces.Techno;
+using ParametersManager.Architecture;
+using ParametersManager.Valorizations.Attributes;
+using QuaveVo.CommissioningAssistant.ApplyImportProject;
+using Tests.Common;
+using UIMessagesLibrary.UISpecificMessages;
+using Xunit;
+
+namespace Tests.GalneNoTests
+{
+    /// <summary>Issue 15: a saved project's RAM configuration read back by the apply-import dialog's presenter, reached from the start by its id.</summary>
+    public class ApplyImportProjectTests : IDisposable
+    {
+        private const string EnvironmentId = "KALAMV#SystemDeviceModule#SystemDeviceModule.CD.ExtraData.ParameterModel";
+        private const string DriveModelId = "KALAMV#DEV#Drive#DeviceModule.CD.ParameterModel";
+        private const string CaModelBrickId = "KALAMV#DEV#Drive$DEV#Commissioning#DeviceModule.CD.ParameterModel";
+        private const string DeviceId = "KALAMV#DEV#Drive#DeviceModule.DD.Device";
+        private const string PresenterId = "KALAMV#CA#Presenter#ApplyImportProjectDialog";
+
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "ca-import-" + Guid.NewGuid().ToString("N"));
+
+        public ApplyImportProjectTests() => Directory.CreateDirectory(folder);
+
+        public void Dispose() => Directory.Delete(folder, true);
+
+        private static IAttribute Ram(ArchitectureLayer.Architecture.Kernel kernel, string parameter, string attribute) =>
+            kernel.ElementsProvider.GetElement<ParametersManagerBrick>(DriveModelId).GetAttribute($"MDL#DeviceParameters|CFG#RAM|PRM#{parameter}|ATB#{attribute}");
+
+        private static string ImportTicked(ArchitectureLayer.Architecture.Kernel kernel) =>
+            kernel.ElementsProvider.GetElement<ParametersManagerBrick>(CaModelBrickId).GetAttribute("MDL#DeviceParameters|CFG#CAM|PRM#CBI_ImportConfiguration|ATB#CheckBoxChecked").AsString();
+
+        private static void Apply(ArchitectureLayer.Architecture.Kernel kernel) =>
+            kernel.ElementsProvider.GetElement<BusinessPresenter>(PresenterId).TreatCurrentRequest(
+                new SetInfoRqst("ApplyImportProjectDialog") { InfoId = "ApplyImportButtonClick", Value = new ApplyImportProjectModel { IsMotorParametersImportChecked = true } });
+
+        [Fact]
+        public void TheSavedProjectIsReadFromTheWorkspaceAndItsImportTickedWhileTheDriveIsOnline()
+        {
+            var kernel = Start.Kernel();
+            var protocols = (DD.ProtMgr.Architecture.ProtocolsManagerPort)kernel.ElementsProvider.GetElement<DeviceBrick>(DeviceId).ProtocolsManager;
+            Assert.True(protocols.Connect());
+            var environment = kernel.ElementsProvider.GetElement<ParametersManagerBrick>(EnvironmentId);
+            environment.GetAttribute("MDL#Environment|CFG#States|CFG#ApplicativeStates|PRM#Synchronized|ATB#value").ChangeFromString(null, "YES");
+            environment.GetAttribute("MDL#Environment|CFG#States|CFG#ApplicativeStates|ATB#WorkSpacePath").ChangeFrom(this, folder, true);
+
+            // No saved project in the workspace: nothing is imported.
+            Apply(kernel);
+            Assert.Equal("False", ImportTicked(kernel));
+
+            Ram(kernel, "ITH", "Value").ChangeFromString(null, "620");
+            var saved = new RamConfiguration { Id = "RAM", Parameter = new[] { "ITH", "FRS" }.Select(id => new Parameter { Id = id, Value = Ram(kernel, id, "Value").AsString() }).ToList() };
+            Directory.CreateDirectory(Path.Combine(folder, "Device Parameters To Import"));
+            using (var stream = File.Create(Path.Combine(folder, "Device Parameters To Import", "ImportedRamConfiguration")))
+            {
+                new BinaryFormatter().Serialize(stream, saved);
+            }
+            Ram(kernel, "ITH", "Value").ChangeFromString(null, "480");
+
+            Apply(kernel);
+
+            // The saved file is read and the import ticked on the control board identification page (the drive is online); the
+            // model has no motor configuration file (CfgMotorPrm) and no parameter interpreter here, so no value is applied.
+            Assert.Equal("True", ImportTicked(kernel));
+            Assert.Equal("480", Ram(kernel, "ITH", "Value").AsString());
+            Assert.Equal(string.Empty, Ram(kernel, "ITH", "CompareValue").AsString());
+            Assert.Equal("False", environment.GetAttribute("MDL#Environment|CFG#States|CFG#ApplicativeStates|ATB#IsExecutingImport")?.AsString() ?? "False");
+        }
+    }
+}
