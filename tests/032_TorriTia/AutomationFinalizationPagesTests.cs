@@ -17,16 +17,13 @@ using QuaveVo.CommissioningAssistant.Dialog.EquipmentUsed;
 using Tests.Common;
 using TorriTia.CommissioningAssistant;
 using Xunit;
+using static Tests.Common.CaPages;
 
 namespace Tests.TorriTiaTests
 {
     /// <summary>Issue 15: the pages "automation system" and "finalization" of the commissioning assistant, walked in the wizard from the start.</summary>
     public class AutomationFinalizationPagesTests : IDisposable
     {
-        private const string CaModelBrickId = "KALAMV#DEV#Drive$DEV#Commissioning#DeviceModule.CD.ParameterModel";
-        private const string DeviceId = "KALAMV#DEV#Drive#DeviceModule.DD.Device";
-        private const string EnvironmentId = "KALAMV#SystemDeviceModule#SystemDeviceModule.CD.ExtraData.ParameterModel";
-        private const string Synchronized = "MDL#Environment|CFG#States|CFG#ApplicativeStates|PRM#Synchronized|ATB#value";
         private const string WorkSpacePath = "MDL#Environment|CFG#States|CFG#ApplicativeStates|ATB#WorkSpacePath";
 
         private readonly string folder = Path.Combine(Path.GetTempPath(), "ca-issue15-" + Guid.NewGuid().ToString("N"));
@@ -35,28 +32,9 @@ namespace Tests.TorriTiaTests
 
         public void Dispose() => Directory.Delete(folder, true);
 
-        private static string CaValue(ArchitectureLayer.Architecture.Kernel kernel, string parameter, string attribute) =>
-            kernel.ElementsProvider.GetElement<ParametersManagerBrick>(CaModelBrickId)
-                .GetAttribute($"MDL#DeviceParameters|CFG#CAM|PRM#{parameter}|ATB#{attribute}")?.AsString();
-
         private static void SetCaValue(ArchitectureLayer.Architecture.Kernel kernel, string parameter, string attribute, string value) =>
             kernel.ElementsProvider.GetElement<ParametersManagerBrick>(CaModelBrickId)
                 .GetAttribute($"MDL#DeviceParameters|CFG#CAM|PRM#{parameter}|ATB#{attribute}").ChangeFromString(null, value);
-
-        private static CABaseHMIPresenter PageAt(ArchitectureLayer.Architecture.Kernel kernel, string panelId)
-        {
-            var wizard = (BaseWizardPanel)PanelContainer.CreatePanel(kernel, "CommissioningAssistant");
-            Assert.True(wizard.ActivatePanel(panelId));
-            return ((CABasePanel)wizard.CurrentPage).HmiPresenter;
-        }
-
-        private static ProtocolsManagerPort Online(ArchitectureLayer.Architecture.Kernel kernel)
-        {
-            var protocols = (ProtocolsManagerPort)kernel.ElementsProvider.GetElement<DeviceBrick>(DeviceId).ProtocolsManager;
-            Assert.True(protocols.Connect());
-            kernel.ElementsProvider.GetElement<ParametersManagerBrick>(EnvironmentId).GetAttribute(Synchronized).ChangeFromString(null, "YES");
-            return protocols;
-        }
 
         private T WithFileDialog<T>(string answer, Func<T> action)
         {

@@ -12,38 +12,16 @@ using Tests.Common;
 using TorriTia.CommissioningAssistant;
 using TorriTia.CommissioningAssistant.DialogWizard.PowerSystem;
 using Xunit;
+using static Tests.Common.CaPages;
 
 namespace Tests.TorriTiaTests
 {
     /// <summary>Issue 14: the pages "power system", "motor identifications" and "control commissioning", walked in the wizard from the start.</summary>
     public class PowerSystemMotorControlPagesTests : IDisposable
     {
-        private const string CaModelBrickId = "KALAMV#DEV#Drive$DEV#Commissioning#DeviceModule.CD.ParameterModel";
-        private const string DeviceId = "KALAMV#DEV#Drive#DeviceModule.DD.Device";
-        private const string EnvironmentId = "KALAMV#SystemDeviceModule#SystemDeviceModule.CD.ExtraData.ParameterModel";
-        private const string Synchronized = "MDL#Environment|CFG#States|CFG#ApplicativeStates|PRM#Synchronized|ATB#value";
         private const string AllowModification = "MDL#Environment|CFG#States|CFG#ApplicativeStates|ATB#AllowModification";
 
         public void Dispose() => PSDialogBoxGeneric.Answer = null;
-
-        private static string CaValue(ArchitectureLayer.Architecture.Kernel kernel, string parameter, string attribute) =>
-            kernel.ElementsProvider.GetElement<ParametersManagerBrick>(CaModelBrickId)
-                .GetAttribute($"MDL#DeviceParameters|CFG#CAM|PRM#{parameter}|ATB#{attribute}")?.AsString();
-
-        private static CABaseHMIPresenter PageAt(ArchitectureLayer.Architecture.Kernel kernel, string panelId)
-        {
-            var wizard = (BaseWizardPanel)PanelContainer.CreatePanel(kernel, "CommissioningAssistant");
-            Assert.True(wizard.ActivatePanel(panelId));
-            return ((CABasePanel)wizard.CurrentPage).HmiPresenter;
-        }
-
-        private static ProtocolsManagerPort Online(ArchitectureLayer.Architecture.Kernel kernel)
-        {
-            var protocols = (ProtocolsManagerPort)kernel.ElementsProvider.GetElement<DeviceBrick>(DeviceId).ProtocolsManager;
-            Assert.True(protocols.Connect());
-            kernel.ElementsProvider.GetElement<ParametersManagerBrick>(EnvironmentId).GetAttribute(Synchronized).ChangeFromString(null, "YES");
-            return protocols;
-        }
 
         [Fact]
         public void ThePowerSystemAndMotorIdentificationPagesComeInTheWizard()
