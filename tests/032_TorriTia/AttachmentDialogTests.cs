@@ -38,12 +38,6 @@ namespace Tests.TorriTiaTests
             PSDialogBoxGeneric.Answer = null;
             Directory.Delete(workspace, true);
             File.Delete(source);
-            // Where the root of a path is "/", the CA utility's folder clean-up removes every "/" of the workspace path, so the
-            // copies land in a folder at the root named after it.
-            foreach (string folder in Directory.GetDirectories(Path.GetPathRoot(workspace), "*" + Path.GetFileName(workspace) + "*"))
-            {
-                Directory.Delete(folder, true);
-            }
         }
 
         private static void Raise(Control control, string method, EventArgs args) =>
