@@ -13,38 +13,16 @@ using QuaveVo.NewCA;
 using Tests.Common;
 using TorriTia.CommissioningAssistant;
 using Xunit;
+using static Tests.Common.CaPages;
 
 namespace Tests.TorriTiaTests
 {
     /// <summary>Issue 13: the pages "low-voltage connection checks" of the commissioning assistant, walked in the wizard from the start.</summary>
     public class ConnectionChecksLvPagesTests
     {
-        private const string CaModelBrickId = "KALAMV#DEV#Drive$DEV#Commissioning#DeviceModule.CD.ParameterModel";
-        private const string DeviceId = "KALAMV#DEV#Drive#DeviceModule.DD.Device";
         private const string DriveModelId = "KALAMV#DEV#Drive#DeviceModule.CD.ParameterModel";
-        private const string EnvironmentId = "KALAMV#SystemDeviceModule#SystemDeviceModule.CD.ExtraData.ParameterModel";
-        private const string Synchronized = "MDL#Environment|CFG#States|CFG#ApplicativeStates|PRM#Synchronized|ATB#value";
-
-        private static string CaValue(ArchitectureLayer.Architecture.Kernel kernel, string parameter, string attribute) =>
-            kernel.ElementsProvider.GetElement<ParametersManagerBrick>(CaModelBrickId)
-                .GetAttribute($"MDL#DeviceParameters|CFG#CAM|PRM#{parameter}|ATB#{attribute}")?.AsString();
-
-        private static BaseWizardPanel WizardAt(ArchitectureLayer.Architecture.Kernel kernel, string panelId)
-        {
-            var wizard = (BaseWizardPanel)PanelContainer.CreatePanel(kernel, "CommissioningAssistant");
-            Assert.True(wizard.ActivatePanel(panelId));
-            return wizard;
-        }
 
         private static CABaseHMIPresenter Page(BaseWizardPanel wizard) => ((CABasePanel)wizard.CurrentPage).HmiPresenter;
-
-        private static ProtocolsManagerPort GoOnline(ArchitectureLayer.Architecture.Kernel kernel)
-        {
-            var protocols = (ProtocolsManagerPort)kernel.ElementsProvider.GetElement<DeviceBrick>(DeviceId).ProtocolsManager;
-            Assert.True(protocols.Connect());
-            kernel.ElementsProvider.GetElement<ParametersManagerBrick>(EnvironmentId).GetAttribute(Synchronized).ChangeFromString(null, "YES");
-            return protocols;
-        }
 
         [Fact]
         public void TheConnectionCheckPagesComeInTheWizard()
@@ -114,7 +92,7 @@ namespace Tests.TorriTiaTests
         public void TheControlBoardIsIdentifiedFromTheDrive()
         {
             var kernel = Start.Kernel();
-            GoOnline(kernel);
+            Online(kernel);
             var page = Page(WizardAt(kernel, "ControlBoardIdentification"));
 
             page.SendGetInfoRequest("ReadControlBoardParams", null);
@@ -128,7 +106,7 @@ namespace Tests.TorriTiaTests
         public void IpSettingsAreWrittenToTheDriveAndANamelessDeviceIsRefusedWhenTheUserSaysYes()
         {
             var kernel = Start.Kernel();
-            var protocols = GoOnline(kernel);
+            var protocols = Online(kernel);
             var page = Page(WizardAt(kernel, "ControlBoardIdentification"));
             IpSettingsInfo Settings(string deviceName) => new IpSettingsInfo
             {
@@ -159,7 +137,7 @@ namespace Tests.TorriTiaTests
         public void TheHmiPanelAndTheInternalPlcAreIdentifiedByTheirStatesOnTheDrive()
         {
             var kernel = Start.Kernel();
-            var protocols = GoOnline(kernel);
+            var protocols = Online(kernel);
             protocols.Drive.SetParameter(15101, 0);   // OD1T: the HMI panel not identified
 
             var hmi = Page(WizardAt(kernel, "HmiPanelIdentification"));
@@ -175,7 +153,7 @@ namespace Tests.TorriTiaTests
         public void TheInternalSystemChecksStopTheCoolingFansAndGiveBackTheirControls()
         {
             var kernel = Start.Kernel();
-            var protocols = GoOnline(kernel);
+            var protocols = Online(kernel);
             var page = Page(WizardAt(kernel, "InternalSystemChecks"));
 
             page.SendGetInfoRequest("WriteFclVales", null);
@@ -190,7 +168,7 @@ namespace Tests.TorriTiaTests
         public void TheOpticalFibreTestFindsTheReceiverOfACellThatAnswers()
         {
             var kernel = Start.Kernel();
-            GoOnline(kernel);
+            Online(kernel);
             var page = Page(WizardAt(kernel, "PocOpticalFiberConnectionUc"));
 
             var answered = page.PerformAction("ReadSelectedResParameter", new object[] { Phase.L1, 0 });
@@ -204,7 +182,7 @@ namespace Tests.TorriTiaTests
         public void TheThermalConfigurationDialogOfTheInternalPlcShowsTheWindingsTheDriveHolds()
         {
             var kernel = Start.Kernel();
-            GoOnline(kernel);   // OCT2 0 on the drive: neither transformer's thermal winding (bits 13, 15) is used
+            Online(kernel);   // OCT2 0 on the drive: neither transformer's thermal winding (bits 13, 15) is used
 
             var dialog = (TorriTia.CommissioningAssistant.DialogWizard.ConnectionCheckLv.Oct2With2TransformersDialog)PanelContainer.CreatePanel(kernel, "Oct2With2TransformersDialog");
             dialog.SetUserData();

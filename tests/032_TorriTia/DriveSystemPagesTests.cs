@@ -8,17 +8,13 @@ using Tests.Common;
 using TorriTia.CommissioningAssistant;
 using TorriTia.NewCA.Controls;
 using Xunit;
+using static Tests.Common.CaPages;
 
 namespace Tests.TorriTiaTests
 {
     /// <summary>Issue 12: the pages "drive system" of the commissioning assistant, walked in the wizard from the start.</summary>
     public class DriveSystemPagesTests
     {
-        private const string CaModelBrickId = "KALAMV#DEV#Drive$DEV#Commissioning#DeviceModule.CD.ParameterModel";
-
-        private static string CaValue(ArchitectureLayer.Architecture.Kernel kernel, string parameter, string attribute) =>
-            kernel.ElementsProvider.GetElement<ParametersManagerBrick>(CaModelBrickId)
-                .GetAttribute($"MDL#DeviceParameters|CFG#CAM|PRM#{parameter}|ATB#{attribute}")?.AsString();
 
         private static BaseWizardPanel WizardAt(ArchitectureLayer.Architecture.Kernel kernel, string panelId)
         {

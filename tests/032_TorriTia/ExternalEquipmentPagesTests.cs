@@ -11,24 +11,17 @@ using Tests.Common;
 using TorriTia.CommissioningAssistant.DialogWizard;
 using TorriTia.NewCA.Controls;
 using Xunit;
+using static Tests.Common.CaPages;
 
 namespace Tests.TorriTiaTests
 {
     /// <summary>Issue 12: the pages of external equipment, their thumbnails and detail dialogs, walked in the wizard from the start.</summary>
     public class ExternalEquipmentPagesTests : IDisposable
     {
-        private const string CaModelBrickId = "KALAMV#DEV#Drive$DEV#Commissioning#DeviceModule.CD.ParameterModel";
 
         public void Dispose() => PSDialogBoxGeneric.Answer = null;
 
         private static CaValues CaModel(ArchitectureLayer.Architecture.Kernel kernel) => new CaValues(kernel.ElementsProvider.GetElement<ParametersManagerBrick>(CaModelBrickId));
-
-        private static BaseWizardPanel WizardAt(ArchitectureLayer.Architecture.Kernel kernel, string panelId)
-        {
-            var wizard = (BaseWizardPanel)PanelContainer.CreatePanel(kernel, "CommissioningAssistant");
-            Assert.True(wizard.ActivatePanel(panelId));
-            return wizard;
-        }
 
         /// <summary>Clicks a picture of a thumbnail (the user's click on its image, copy or paste icon).</summary>
         private static void Click(Control thumbnail, string pictureName) =>

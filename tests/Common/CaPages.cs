@@ -20,12 +20,15 @@ namespace Tests.Common
             kernel.ElementsProvider.GetElement<ParametersManagerBrick>(CaModelBrickId)
                 .GetAttribute($"MDL#DeviceParameters|CFG#CAM|PRM#{parameter}|ATB#{attribute}")?.AsString();
 
-        public static CABaseHMIPresenter PageAt(ArchitectureLayer.Architecture.Kernel kernel, string panelId)
+        public static BaseWizardPanel WizardAt(ArchitectureLayer.Architecture.Kernel kernel, string panelId)
         {
             var wizard = (BaseWizardPanel)PanelContainer.CreatePanel(kernel, "CommissioningAssistant");
             Assert.True(wizard.ActivatePanel(panelId));
-            return ((CABasePanel)wizard.CurrentPage).HmiPresenter;
+            return wizard;
         }
+
+        public static CABaseHMIPresenter PageAt(ArchitectureLayer.Architecture.Kernel kernel, string panelId) =>
+            ((CABasePanel)WizardAt(kernel, panelId).CurrentPage).HmiPresenter;
 
         public static ProtocolsManagerPort Online(ArchitectureLayer.Architecture.Kernel kernel)
         {
