@@ -39,6 +39,9 @@ namespace GalneNo.NewCA
 
         protected IConfiguration RamConfiguration => CaBusinessPresenterUtility?.RamConfiguration;
 
+        /// <summary>The drive's extra data model (the scope's data among it).</summary>
+        protected ParametersManager.Architecture.ParametersManagerBrick ExtraDataBrick => CaBusinessPresenterUtility?.ExtraDataBrick;
+
         protected IGroup CurrentGroup => DeviceModel?.GetGroup(GroupId);
 
         /// <summary>Whether the page is the one the wizard shows (told by the page through "IsActivePage").</summary>
@@ -139,6 +142,64 @@ namespace GalneNo.NewCA
             {
                 return false;
             }
+        }
+
+        /// <summary>Asks where to save a page's report (arguments: the report's name, the folder to start in); the file chosen, or null.</summary>
+        protected string ShowSaveFileDialog(object[] arguments)
+        {
+            string reportName = arguments?.FirstOrDefault() as string;
+            string folder = arguments?.Length > 1 ? arguments[1] as string : null;
+            var settings = new GUILibraryInterfaces.DialogBox.FileDialogSettings("SaveFileDialog", folder ?? CaBusinessPresenterUtility?.GetWorkspacePath(),
+                $"{reportName}_{System.DateTime.Now:yyyyMMdd}.pdf", "PDF files|*.pdf", false);
+            object[] result = FunctionsManagerBrick?.DisplayFileDialogBox(settings);
+            return result?.Length > 1 && result[1] is GUILibraryInterfaces.DialogBox.FileDialogSettings chosen ? chosen.SelectedFile : null;
+        }
+
+        /// <summary>Prints a page's report (arguments: the file to write, the id of the page list's node) with the report generator; false
+        /// when the node prints nothing or the file can't be written.</summary>
+        protected bool PrintReport(object[] arguments)
+        {
+            string filePath = arguments?.FirstOrDefault() as string;
+            string pageId = arguments?.Length > 1 ? arguments[1] as string : null;
+            if (string.IsNullOrEmpty(filePath) || string.IsNullOrEmpty(pageId))
+            {
+                return false;
+            }
+
+            using (var reportGeneration = new GalneNo.CommissioningAssistant.CAReportGeneration(kernel, DeviceModel, kernel.GetFullAbsoluteBinPath("ReportTemplate"),
+                       kernel.GetProgramDataFolderPath("CommissioningAssistant\\ReportTemplate")))
+            {
+                System.IO.MemoryStream report = reportGeneration.PrintReport(pageId);
+                if (report == null)
+                {
+                    return false;
+                }
+
+                try
+                {
+                    System.IO.File.WriteAllBytes(filePath, report.ToArray());
+                }
+                catch (System.IO.IOException)
+                {
+                    DisplayFileIsInUseMessage(filePath);
+                    return false;
+                }
+            }
+
+            DisplaySuccessMessage(filePath);
+            return true;
+        }
+
+        /// <summary>Tells the user where a report was saved.</summary>
+        protected void DisplaySuccessMessage(string filePath)
+        {
+            CaBusinessPresenterUtility?.DisplayInformationMessage(filePath);
+        }
+
+        /// <summary>Tells the user a report's file could not be written (another program holds it).</summary>
+        protected void DisplayFileIsInUseMessage(string filePath)
+        {
+            CaBusinessPresenterUtility?.DisplayWarningInformation(QuaveVo.Properties.Resources.FileInUseGenericMessage + " " + filePath);
         }
 
         /// <summary>Removes a control's attachments: deletes its attached files from the workspace folder named and clears its
@@ -353,6 +414,15 @@ namespace GalneNo.NewCA
                     break;
                 case "GetWorkSpacePath":
                     response.Value = CaBusinessPresenterUtility?.GetWorkspacePath();
+                    break;
+                case "ShowSaveFileDialog":
+                    response.Value = ShowSaveFileDialog(arguments);
+                    break;
+                case "PrintReport":
+                    response.Value = PrintReport(arguments);
+                    break;
+                case "PreviewPdfFile":
+                    response.Value = PreviewPdfFile(arguments?.FirstOrDefault() as string);
                     break;
             }
 

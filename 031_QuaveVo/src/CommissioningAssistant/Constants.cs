@@ -1928,6 +1928,7 @@ namespace QuaveVo
         public const string Nlp = "NLP";
         public const string MvcbInterfaceVerification= "MvcbInterfaceVerification";
         public const string CommissioningPanelsNotConfiguredDialog= "CommissioningPanelsNotConfiguredDialog";
+        public const string ReportFinalizationAttachedDocsDialog = "ReportFinalizationAttachedDocsDialog";
 
         public const string VerificationMotorStartStop = "Verification Motor Start Or Stop";
         public const string CatchOnFlyCheckUncoupled = "Catch On Fly Check Uncoupled";

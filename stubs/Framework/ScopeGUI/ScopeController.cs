@@ -1,8 +1,152 @@
-// Stand-in for the scope window's controller: holds the scope's trigger settings.
+// Stand-in for the scope window's controller: holds the scope's trigger settings, its configuration (a file opened, fast or slow scope
+// selected), its channel data and traces, and the performance cursors the device computes ("DeviceCustomCursor"); it finds its device and
+// the scope's data model (ScopeDataPM: acquisition status, selected scope and rate, supported rates and trigger delays) by the ids of the
+// brick's entry. The window itself isn't drawn: its traces are drawn to an image when one is saved or copied.
+using System.Collections.Generic;
+using System.Drawing.Imaging;
+using System.Globalization;
+using System.Linq;
+using System.Windows.Forms;
+using ArchitectureLayer.Architecture;
+using DD.SysDev.Architecture;
+using ParametersManager.Architecture;
+using ParametersManager.Valorizations.Groups;
+using ScopeCommon;
+using ScopeCommon.Configuration;
+using ScopeGUI.Controller;
+
 namespace ScopeGUI
 {
     public class ScopeController
     {
+        private const string AcquisitionPath = "MDL#ScopeDataPM|CFG#ScopeAcquisition|ATB#";
+        private const string ScopeConfigPath = "MDL#ScopeDataPM|CFG#ScopeConfig|";
+
+        private IKernel kernel;
+        private string deviceId;
+        private string scopeDataId;
+
+        public ScopeController()
+        {
+            TraceController = new TraceController(this);
+            ChannelData = new ChannelData(this);
+        }
+
         public TriggerData TriggerData { get; } = new TriggerData();
+
+        public ScopeConfiguration Configuration { get; } = new ScopeConfiguration();
+
+        public TraceController TraceController { get; }
+
+        public ChannelData ChannelData { get; }
+
+        /// <summary>The performance cursors shown over the traces (none until ShowPerformanceCursor).</summary>
+        public List<ScopeCustomCursorInfo> PerformanceCursors { get; private set; } = new List<ScopeCustomCursorInfo>();
+
+        internal DeviceBrick Device => kernel?.ElementsProvider.GetElement(deviceId) as DeviceBrick;
+
+        private IParametersManagerPort ScopeData => kernel?.ElementsProvider.GetElement(scopeDataId) as IParametersManagerPort;
+
+        internal void Attach(IKernel kernel, string deviceId, string scopeDataId)
+        {
+            this.kernel = kernel;
+            this.deviceId = deviceId;
+            this.scopeDataId = scopeDataId;
+            TriggerData.SupportedDelays.Clear();
+            TriggerData.SupportedDelays.AddRange(ReadRateDurations("TriggerDelays"));
+        }
+
+        /// <summary>The rates (or delays) a group of the scope's data model lists, one subgroup each with its Label and Value (µs), in order.</summary>
+        internal List<RateDuration> ReadRateDurations(string groupId)
+        {
+            IGroup group = ScopeData?.GetModel("ScopeDataPM")?.GetGroup(groupId);
+            return (group?.GetSubgroups() ?? new List<IGroup>()).Select(g => g.GetRateDurationFromGroup()).Where(r => r != null).ToList();
+        }
+
+        /// <summary>Sets an attribute of the scope's acquisition data (Status, ScopeStateCurrent), telling its listeners.</summary>
+        internal void SetAcquisitionData(string attributeId, string value)
+        {
+            ScopeData?.GetAttribute(AcquisitionPath + attributeId)?.ChangeFrom(this, value, true);
+        }
+
+        /// <summary>Shows the selected scope and its sampling in the scope's data model (the window's fields).</summary>
+        internal void ShowSettings()
+        {
+            IParametersManagerPort data = ScopeData;
+            if (data == null) return;
+            string scope = Configuration.SelectedScope;
+            data.GetAttribute(ScopeConfigPath + "ATB#SelectedScopeType")?.ChangeFrom(this, scope, true);
+            Sampling sampling = Configuration.ActiveScope.Sampling;
+            data.GetAttribute(ScopeConfigPath + "CFG#" + scope + "|PRM#Sampling|ATB#SelectedRate")?.ChangeFrom(this, sampling.Rate.ToString(CultureInfo.InvariantCulture), true);
+            data.GetAttribute(ScopeConfigPath + "CFG#" + scope + "|PRM#Sampling|ATB#SelectedDuration")?.ChangeFrom(this, sampling.Duration.ToString(CultureInfo.InvariantCulture), true);
+        }
+
+        /// <summary>Lays the graphs out again (no window is drawn here).</summary>
+        public void RecalculateGraphSizes(bool redraw)
+        {
+        }
+
+        /// <summary>Reads a configuration file into the scope; false (nothing changed) when it can't be read.</summary>
+        public bool OpenScopeConfiguration(string filePath)
+        {
+            bool opened = Configuration.Load(filePath);
+            if (opened) ShowSettings();
+            return opened;
+        }
+
+        public void SelectFastScope()
+        {
+            Configuration.SelectedScope = ScopeConfiguration.FastScopeName;
+        }
+
+        public void SelectSlowScope()
+        {
+            Configuration.SelectedScope = ScopeConfiguration.SlowScopeName;
+        }
+
+        /// <summary>Asks the device for the performance cursors ("DeviceCustomCursor"; with its dialog or not) and shows those it gives.</summary>
+        public void ShowPerformanceCursor(bool showDialog)
+        {
+            object[] cursors = Device?.ExecuteSynchronousDeviceService("DeviceCustomCursor", showDialog);
+            PerformanceCursors = (cursors ?? new object[0]).OfType<ScopeCustomCursorInfo>().ToList();
+        }
+
+        public void RemovePerformanceCursor()
+        {
+            PerformanceCursors = new List<ScopeCustomCursorInfo>();
+        }
+
+        /// <summary>Writes the traces to a file; false when there are none or it can't be written.</summary>
+        public bool ExportScopeTrace(string filePath) => TraceController.Export(filePath);
+
+        /// <summary>Shows the traces of a file written by ExportScopeTrace.</summary>
+        public bool ImportTrace(string filePath) => TraceController.Import(filePath);
+
+        /// <summary>Saves the traces drawn as an image (with the legend when asked).</summary>
+        public bool SaveTraceImage(string filePath, ImageFormat format, bool isLegendRequired)
+        {
+            using (var image = TraceController.Draw(800, 400, isLegendRequired))
+            {
+                image.Save(filePath, format);
+            }
+            return true;
+        }
+
+        /// <summary>Copies the traces drawn as an image to the clipboard; false when the clipboard refuses it.</summary>
+        public bool CopyTraceImageToClipboard()
+        {
+            using (var image = TraceController.Draw(800, 400, true))
+            {
+                try
+                {
+                    Clipboard.SetImage(image);
+                    return true;
+                }
+                catch (System.Exception)
+                {
+                    return false;
+                }
+            }
+        }
     }
 }

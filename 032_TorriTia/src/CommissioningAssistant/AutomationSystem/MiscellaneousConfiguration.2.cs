@@ -7,34 +7,19 @@ using System.Linq;
 using System.Windows.Forms;
 
 using GUILibrary;
-using GUILibrary.Logs.Models;
 
 using HMIDeviceLibrary;
 
 using QuaveVo;
-using QuaveVo.CommissioningAssistant.Controls;
 using QuaveVo.NewCA;
 using TorriTia.Common;
-using TorriTia.CommissioningAssistant.Controls;
-using TorriTia.CommissioningAssistant.PanelControls;
-using TorriTia.CommissioningAssistant.PanelControls.Controls;
-using TorriTia.CommissioningAssistant.PanelControls.Controls.OnlineControls;
 using QuaveVo.CommissioningAssistant;
-using TorriTia.CommissioningAssistant.PanelControls.OnlineServices;
 using TorriTia.NewCA.Controls;
 using TorriTia.NewCA.OnlineControls;
 using TorriTia.Properties;
-using TorriTia.Services;
-using LanguageStringResources;
 using System.Diagnostics;
-using Atv9xPropertiesLibrary;
-using QuaveVo.CommissioningAssistant.Controls.Parameters;
-using APIHmi = GUILibrary.API.APIHmi;
-using GUILibraryInterfaces.GUILogService;
-using LanguageStringResources.HMI;
 using System.Runtime.ConstrainedExecution;
 using Newtonsoft.Json;
-using TorriTia.CommissioningAssistant.CommonHMI;
 
 namespace TorriTia.CommissioningAssistant.AutomationSystem
 {

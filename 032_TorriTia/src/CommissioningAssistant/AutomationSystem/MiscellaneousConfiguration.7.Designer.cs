@@ -2,7 +2,6 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem
 {
     using QuaveVo;
     using QuaveVo.CommissioningAssistant;
-    using QuaveVo.CustomControls;
     using TorriTia.NewCA.Controls;
     using TorriTia.Properties;
     using System;

@@ -183,7 +183,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem
         private NewCA.OnlineControls.AlertMessageControl alertEAANotSelectedInSysOptions;
         private System.Windows.Forms.Panel panel_SetThm0;
         private NewCA.OnlineControls.AlertMessageControl alertMessageSetThm0;
-        private NewCA.OnlineControls.AutoTickLabelTextBoxButton autoTickLabelTextBoxButton_SetThm0;
+        private NewCA.Controls.AutoTickLabelTextBoxButton autoTickLabelTextBoxButton_SetThm0;
         private NewCA.Controls.LabelTextBoxInfoControl labelText_Thm0;
         /// <summary>
         /// The synchronous-bypass group repeats the rack layout used by the redundant-fans and
@@ -301,12 +301,12 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem
         private System.Windows.Forms.Panel panel_OctFanPresureSensor;
         private NewCA.Controls.DynamicLabelControl dynamicOct7label;
         private NewCA.Controls.AutoTickLabelPictureBoxControl autoTickLabelOct7;
-        private NewCA.OnlineControls.AutoTickLabelTextBoxButton oct7launchButton;
+        private NewCA.Controls.AutoTickLabelTextBoxButton oct7launchButton;
         private System.Windows.Forms.TableLayoutPanel tblOct7ControlsHolder;
         private System.Windows.Forms.FlowLayoutPanel flpOt7DialogLaunch;
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel1;
         private NewCA.Controls.DynamicLabelControl dynamicOct6label;
-        private NewCA.OnlineControls.AutoTickLabelTextBoxButton oct6launchButton;
+        private NewCA.Controls.AutoTickLabelTextBoxButton oct6launchButton;
         private NewCA.Controls.AutoTickLabelPictureBoxControl autoTickLabelOct6;
         private System.Windows.Forms.TableLayoutPanel tableLayout_RedundantCoolingFans;
         /// <summary>
@@ -440,11 +440,11 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem
         private NewCA.OnlineControls.LabelComboBoxOnlineControl labelCombo_T2Gv41CommandRelay;
         private NewCA.Controls.DynamicLabelControl dynamicLabelT2CommandRelay;
         private NewCA.Controls.DynamicLabelControl dynamicLabelT2CommandFeedback;
-        private NewCA.OnlineControls.AutoTickLabelTextBoxButton autoTick_ApplyFanConfiguration;
+        private NewCA.Controls.AutoTickLabelTextBoxButton autoTick_ApplyFanConfiguration;
         private System.Windows.Forms.Panel panelNewButton;
         private System.Windows.Forms.Button button_NewShow;
         private System.Windows.Forms.Label label_NewRedundantFanConfigExample;
-        private NewCA.OnlineControls.AutoTickLabelTextBoxButton autoTickLabelTextBoxFrc1;
+        private NewCA.Controls.AutoTickLabelTextBoxButton autoTickLabelTextBoxFrc1;
         private System.Windows.Forms.TableLayoutPanel frc1ConfigTable;
         private NewCA.Controls.DynamicLabelControl transformerCabinet2;
         private NewCA.Controls.DynamicLabelControl lblTempConfig;

@@ -4,7 +4,6 @@ using KernelInterfaces;
 using UIMessagesLibrary;
 using System.Windows.Forms;
 using UIMessagesLibrary.UISpecificMessages;
-using QuaveVo.HMIControls.CommissioningAssistant.AutomationSystem;
 using Newtonsoft.Json;
 
 namespace TorriTia.CommissioningAssistant.AutomationSystem

@@ -34,10 +34,10 @@ namespace TorriTia.CommissioningAssistant.MotorIdentifications
         private NewCA.Controls.DynamicLabelControl lblExperimentText2;
         private NewCA.Controls.DynamicLabelControl lblExperimentText1;
         private System.Windows.Forms.Panel chk_PerformAutoTuning;
-        private NewCA.OnlineControls.AutoTickLabelTextBoxButton btnEraseTuning;
-        private NewCA.OnlineControls.AutoTickLabelTextBoxButton chkScopeRecording;
-        private NewCA.OnlineControls.AutoTickLabelTextBoxButton chkBoxControlPanelDirection;
-        private NewCA.OnlineControls.AutoTickLabelTextBoxButton autoTickLabelTextBoxButton1;
+        private TorriTia.NewCA.Controls.AutoTickLabelTextBoxButton btnEraseTuning;
+        private TorriTia.NewCA.Controls.AutoTickLabelTextBoxButton chkScopeRecording;
+        private TorriTia.NewCA.Controls.AutoTickLabelTextBoxButton chkBoxControlPanelDirection;
+        private TorriTia.NewCA.Controls.AutoTickLabelTextBoxButton autoTickLabelTextBoxButton1;
         private CommonDtmControls.CustomControls.CustomCollapseGroupContainer RotorTimeConstantsTuningResults;
         private System.Windows.Forms.TableLayoutPanel tbl_RotorTimeConstantsResults;
         private System.Windows.Forms.Panel codeDescVsdPanel3;
@@ -70,7 +70,7 @@ namespace TorriTia.CommissioningAssistant.MotorIdentifications
         private NewCA.Controls.LabelComboBoxControl MotorControlParmsAreConsistant;
         private NewCA.OnlineControls.AlertMessageControl alertMessageControlErrorTuning;
         private NewCA.OnlineControls.AlertMessageControl alertMessage_CfcIssue;
-        private NewCA.OnlineControls.AutoTickLabelTextBoxButton UpdateAndRetry;
+        private TorriTia.NewCA.Controls.AutoTickLabelTextBoxButton UpdateAndRetry;
         private NewCA.OnlineControls.LabelToggleButton toggleStartExperiment;
         private System.Windows.Forms.Label motorStoppedNoteLabel;
 
@@ -124,12 +124,12 @@ namespace TorriTia.CommissioningAssistant.MotorIdentifications
             this.lblTxtboxOptimalSamplingRates=new TorriTia.NewCA.OnlineControls.LabelTextBoxInfoComboControl();
             this.chk_PerformAutoTuning = new System.Windows.Forms.Panel();
             this.toggleStartExperiment = new TorriTia.NewCA.OnlineControls.LabelToggleButton();
-            this.btnEraseTuning = new TorriTia.NewCA.OnlineControls.AutoTickLabelTextBoxButton();
-            this.chkScopeRecording = new TorriTia.NewCA.OnlineControls.AutoTickLabelTextBoxButton();
-            this.chkBoxControlPanelDirection = new TorriTia.NewCA.OnlineControls.AutoTickLabelTextBoxButton();
-            this.autoTickLabelTextBoxButton1 = new TorriTia.NewCA.OnlineControls.AutoTickLabelTextBoxButton();
+            this.btnEraseTuning = new TorriTia.TorriTia.NewCA.Controls.AutoTickLabelTextBoxButton();
+            this.chkScopeRecording = new TorriTia.TorriTia.NewCA.Controls.AutoTickLabelTextBoxButton();
+            this.chkBoxControlPanelDirection = new TorriTia.TorriTia.NewCA.Controls.AutoTickLabelTextBoxButton();
+            this.autoTickLabelTextBoxButton1 = new TorriTia.TorriTia.NewCA.Controls.AutoTickLabelTextBoxButton();
             this.alertMessage_CfcIssue = new TorriTia.NewCA.OnlineControls.AlertMessageControl();
-            this.UpdateAndRetry = new TorriTia.NewCA.OnlineControls.AutoTickLabelTextBoxButton();
+            this.UpdateAndRetry = new TorriTia.TorriTia.NewCA.Controls.AutoTickLabelTextBoxButton();
             this.motorStoppedNoteLabel = new System.Windows.Forms.Label();
             this.RotorTimeConstantsTuningResults = new CommonDtmControls.CustomControls.CustomCollapseGroupContainer();
             this.tbl_RotorTimeConstantsResults = new System.Windows.Forms.TableLayoutPanel();

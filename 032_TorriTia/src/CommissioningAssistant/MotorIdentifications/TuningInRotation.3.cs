@@ -5,16 +5,8 @@ using System.Text;
 using System.Windows.Forms;
 using TorriTia.Common;
 using QuaveVo.CommissioningAssistant;
-using TorriTia.GuiElementHolder;
-using ArchitectureLayer.Common.Values;
 using TorriTia.NewCA;
 using TorriTia.Properties;
-using QuaveVo.CommissioningAssistant.Panel_configuration;
-using Operate.Common.HMIInterface;
-using Logger = QuaveVo.LoggingManager.FeedbackClass.Logger;
-using TorriTia.PowerManagement;
-using TorriTia.CommissioningAssistant.Common;
-using TorriTia.CommissioningAssistant.Common.CommonValues;
 using CommonDtmPanels;
 
 namespace TorriTia.CommissioningAssistant.MotorIdentifications
@@ -158,7 +150,7 @@ namespace TorriTia.CommissioningAssistant.MotorIdentifications
             this.pnl_AutoTuneHolder = new System.Windows.Forms.Panel();
             this.dynamicLabelSturValueHolder = new TorriTia.NewCA.Controls.DynamicLabelControl();
             this.lfaStatus = new TorriTia.NewCA.Controls.DynamicLabelControl();
-            this.lbl_AutoTuneResultsHeader = new TorriTia.CommissioningAssistant.MotorIdentifications.LabelControl1();
+            this.lbl_AutoTuneResultsHeader = new CommonDtmPanels.Services.LabelControl();
             this.pnl_TunvControl = new System.Windows.Forms.Panel();
             this.lblTextBoxControlTvt = new TorriTia.NewCA.OnlineControls.LabelLabelTextComboControl();
             this.lblTextBoxControlTunv = new TorriTia.NewCA.OnlineControls.LabelLabelTextComboControl();

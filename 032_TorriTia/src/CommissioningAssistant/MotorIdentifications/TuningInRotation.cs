@@ -3,7 +3,6 @@ using CommonDtmControls.CustomControls;
 using CommonDtmShared;
 using GUILibrary;
 using GUILibraryInterfaces.UIPresenter;
-using JalnorelMVDtm.SDI.Common;
 using QuaveVo;
 using QuaveVo.CommissioningAssistant;
 using QuaveVo.NewCA;
@@ -23,7 +22,6 @@ namespace TorriTia.CommissioningAssistant.MotorIdentifications
         private const string TuningInRotationGroupId = "TuningInRotationUC";
         int m_VgpVersion;
 
-        private IContainer components;
         private CustomCollapseGroupContainer configurationContainer;
         private TableLayoutPanel tableLayout_Configuration;
         private Panel codeDescVsdPanel1;
@@ -124,7 +122,7 @@ namespace TorriTia.CommissioningAssistant.MotorIdentifications
         private Panel pnl_AutoTuneHolder;
         private DynamicLabelControl dynamicLabelSturValueHolder;
         private DynamicLabelControl lfaStatus;
-        private LabelControl1 lbl_AutoTuneResultsHeader;
+        private CommonDtmPanels.Services.LabelControl lbl_AutoTuneResultsHeader;
         private Panel pnl_HeaderControlsHolder;
         private Label lbl_CodeHeader2;
         private Label lbl_Description;

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using QuaveVo;
 using TorriTia.NewCA.Controls;
-using TorriTia.SketchViewForm;
 
 namespace TorriTia.ControlCommissioningUC.MechControlCommissioningWithLoad
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using TorriTia.Common;
-using TorriTia.Controls.FunctionalExtensions.CA_DispensableControls;
 using QuaveVo;
 using QuaveVo.CommissioningAssistant;
 

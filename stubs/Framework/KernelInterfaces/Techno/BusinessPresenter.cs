@@ -77,6 +77,16 @@ namespace KernelInterfaces.Techno
         {
         }
 
+        private GUIDeviceLibrary.SketchView.DataLinker dataLinker;
+
+        /// <summary>Links ids to model values (RegisterLink(id, "<model brick id>|<path>")); each change of a linked value is handed to NotificationLinkedDataHasChanged.</summary>
+        protected GUIDeviceLibrary.SketchView.DataLinker Linker => dataLinker ?? (dataLinker = new GUIDeviceLibrary.SketchView.DataLinker(() => kernel, (objectId, value) => NotificationLinkedDataHasChanged(objectId, value)));
+
+        /// <summary>Called with the id and new value of a linked model value.</summary>
+        public virtual void NotificationLinkedDataHasChanged(object objectId, object newValue)
+        {
+        }
+
         public virtual UiResponseMessage TreatCurrentRequest(UiRequestMessage request) => null;
 
         /// <summary>The properties set on the presenter's panel by name (SetPropertyValue).</summary>

@@ -16,6 +16,10 @@ using Syncfusion.Pdf;
 using Syncfusion.Pdf.Graphics;
 using Syncfusion.Pdf.Parsing;
 using UIMessagesLibrary.UISpecificMessages;
+using ConstantLibrary = QuaveVo.Constants;
+using GenericConstants = QuaveVo.Constants;
+using ModuleName = QuaveVo.Constants;
+using ReportFinalizationConstants = QuaveVo.Constants;
 
 namespace GalneNo.NewCA.Finalization.DocumentationEquipment
 {
@@ -65,7 +69,7 @@ namespace GalneNo.NewCA.Finalization.DocumentationEquipment
                 case ConstantLibrary.GetMotorControlSetupLevelAccessDetails:
                     // A missing parameter or attribute yields a null value instead of an
                     // exception.
-                    res.Value = GetAttributeOfParameterFromLinkedConf("MCSL_MotorTuningLevel", GenericConstants.ValueAttribute)?.AsString();
+                    res.Value = GetAttributeOfParameterFromLinkedConf("MCSL_MotorTuningLevel", GenericConstants.Value)?.AsString();
                     break;
                 case GenericConstants.PrintAttachments:
                     res.Value = PrintAttachments();
@@ -131,7 +135,7 @@ namespace GalneNo.NewCA.Finalization.DocumentationEquipment
                 string directoryPath = CaBusinessPresenterUtility?.GetWorkspacePath();
                 // The stored path is relative to the workspace, as written by
                 // MergeMemoryStreamsAndPrintPdf.
-                string filePath = GetAttributeOfParameterFromLinkedConf(ReportFinalizationParamId.PreviewRelativePath, GenericConstants.ValueAttribute)?.AsString();
+                string filePath = GetAttributeOfParameterFromLinkedConf(ParameterConstants.ReportFinalPreviewRelativePath, GenericConstants.Value)?.AsString();
 
                 // With no stored path nothing is opened, yet true is still returned.
                 if (filePath != null)
@@ -238,7 +242,7 @@ namespace GalneNo.NewCA.Finalization.DocumentationEquipment
                 // This list order is the page order of the final report.
                 List<string> pageIds = new List<string>
                 {
-                    ModuleName.Scheduling,
+                    ModuleName.SchedulingPageName,
                     "PreConditionStartUp",
                     ModuleName.Preparation,
                     ModuleName.CustomerConfirmation,
@@ -298,20 +302,20 @@ namespace GalneNo.NewCA.Finalization.DocumentationEquipment
         /// </summary>
         private void UpdatePrintReportBasedOnType()
         {
-            string typeOfReport = GetAttributeOfParameterFromLinkedConf(ReportFinalizationParamId.GenerateReport, GenericConstants.ValueAttribute)?.AsString();
+            string typeOfReport = GetAttributeOfParameterFromLinkedConf(ParameterConstants.ReportFinalGenerateReport, GenericConstants.Value)?.AsString();
             // Without a selected type the button's visibility is left unchanged.
             if (!string.IsNullOrEmpty(typeOfReport))
             {
                 if (typeOfReport == ConstantLibrary.FullReport)
                 {
-                    SetLinkedParamAttributeValue(ReportFinalizationParamId.PrintReport, GenericConstants.LabelText, QuaveVo.Properties.Resources.PrintFullReport);
+                    SetLinkedParamAttributeValue(ParameterConstants.ReportFinalPrintReport, GenericConstants.LabelText, QuaveVo.Properties.Resources.PrintFullReport);
                 }
                 else if (typeOfReport == ConstantLibrary.PartialReport)
                 {
-                    SetLinkedParamAttributeValue(ReportFinalizationParamId.PrintReport, GenericConstants.LabelText, QuaveVo.Properties.Resources.PrintPartialReport);
+                    SetLinkedParamAttributeValue(ParameterConstants.ReportFinalPrintReport, GenericConstants.LabelText, QuaveVo.Properties.Resources.PrintPartialReport);
                 }
 
-                SetLinkedParamAttributeValue(ReportFinalizationParamId.PrintReport, GenericConstants.IsVisible, true);
+                SetLinkedParamAttributeValue(ParameterConstants.ReportFinalPrintReport, GenericConstants.IsVisible, true);
             }
         }
 
@@ -340,7 +344,7 @@ namespace GalneNo.NewCA.Finalization.DocumentationEquipment
         /// </summary>
         private string GetDynamicCheckBoxDetails()
         {
-            string value = GetAttributeOfParameterFromLinkedConf(ReportFinalizationParamId.DynamicConfirmationCheckBoxDetails,
+            string value = GetAttributeOfParameterFromLinkedConf(ParameterConstants.ReportFinalizationDynamicConfirmationCheckBoxDetails,
                 "DynamicConfirmationCheckBoxDetails")?.AsString();
             SendInfoToHmi(ReportFinalizationConstants.UpdateSerialNumber, GetSerialNumber());
             return value;
@@ -450,7 +454,7 @@ namespace GalneNo.NewCA.Finalization.DocumentationEquipment
         /// </summary>
         private object[] LaunchAttachedDocumentsDialogue(string panelDetails)
         {
-            string typeOfReport = GetAttributeOfParameterFromLinkedConf(ReportFinalizationParamId.GenerateReport, GenericConstants.ValueAttribute)?.AsString();
+            string typeOfReport = GetAttributeOfParameterFromLinkedConf(ParameterConstants.ReportFinalGenerateReport, GenericConstants.Value)?.AsString();
             ThumbnailDialogToDisplayDataHolder thumbnailDialogToDisplay = new ThumbnailDialogToDisplayDataHolder
             {
                 DialogToDisplay = "CommissioningPanelsNotConfiguredDialog",
@@ -469,7 +473,7 @@ namespace GalneNo.NewCA.Finalization.DocumentationEquipment
         {
             bool isSuccess = false;
             List<MemoryStream> finalReportMemoryStreams = new List<MemoryStream>();
-            string filesContainerState = GetAttributeOfParameterFromLinkedConf(ReportFinalizationParamId.AttachmentDetails, GenericConstants.ValueAttribute)?.AsString();
+            string filesContainerState = GetAttributeOfParameterFromLinkedConf(ParameterConstants.ReportFinalAttachmentDetails, GenericConstants.Value)?.AsString();
             PleaseDialogBoxManager pleaseDialogBoxManager = new PleaseDialogBoxManager(SystemDevice);
             string workSpacePathDirectory = CaBusinessPresenterUtility?.GetWorkspacePath();
             try
@@ -563,7 +567,7 @@ namespace GalneNo.NewCA.Finalization.DocumentationEquipment
                     finalReportFileMemoryStream.Dispose();
                     // The preview path is stored only after the save succeeds, so preview never
                     // points at a file that failed to save.
-                    SetLinkedParamAttributeValue(ReportFinalizationParamId.PreviewRelativePath, GenericConstants.ValueAttribute, newFilePath);
+                    SetLinkedParamAttributeValue(ParameterConstants.ReportFinalPreviewRelativePath, GenericConstants.Value, newFilePath);
                     isSuccess = true;
                     DisplaySuccessMessage(combinePath);
                 }

@@ -4,6 +4,9 @@ using EvvaNia.CommissioningAssistant;
 using GalneNo.CommissioningAssistant;
 using QuaveVo.CommissioningAssistant;
 using ParametersManager.Valorizations.Attributes;
+using GenericConstants = QuaveVo.Constants;
+using SparePartListEntryConstant = QuaveVo.Constants;
+using SparePartManagementPageConstant = QuaveVo.Constants;
 
 namespace GalneNo.NewCA.Finalization.SparePartManagement
 {
@@ -59,14 +62,14 @@ namespace GalneNo.NewCA.Finalization.SparePartManagement
                 case GenericConstants.UpdateSparePartWithEditData:
                     if (arguments is string jsonFile)
                     {
-                        SetLinkedParamAttributeValue("Spm_HwDataFromWebToolFile", GenericConstants.ValueAttribute, jsonFile);
+                        SetLinkedParamAttributeValue("Spm_HwDataFromWebToolFile", GenericConstants.Value, jsonFile);
                     }
 
                     break;
                 case GenericConstants.UpdateUserSparePartData:
                     if (arguments is string jsonData)
                     {
-                        SetLinkedParamAttributeValue(SparePartManagementPageParamId.UserHwData, GenericConstants.ValueAttribute, jsonData);
+                        SetLinkedParamAttributeValue(SparePartManagementPageConstant.UserSparePartParameterId, GenericConstants.Value, jsonData);
                     }
 
                     break;
@@ -101,7 +104,7 @@ namespace GalneNo.NewCA.Finalization.SparePartManagement
         /// </summary>
         private void UpdateHwControls()
         {
-            var data = GetAttributeOfParameterFromLinkedConf("Spm_HwDataFromWebToolFile", GenericConstants.ValueAttribute)?.AsString();
+            var data = GetAttributeOfParameterFromLinkedConf("Spm_HwDataFromWebToolFile", GenericConstants.Value)?.AsString();
             SendInfoToHmi(SparePartManagementPageConstant.UpdateSparePartHwControls, data);
         }
 
@@ -127,7 +130,7 @@ namespace GalneNo.NewCA.Finalization.SparePartManagement
                 string quantityToOrder = GetAttributeOfParameterFromLinkedConf(param, GenericConstants.TextData3)?.AsString();
                 // isVisible here is true when the row must be hidden, which is why it is negated
                 // below.
-                bool isVisible = string.IsNullOrEmpty(quantityToOrder) || string.Equals(quantityToOrder, GenericConstants.StringZero, StringComparison.InvariantCultureIgnoreCase);
+                bool isVisible = string.IsNullOrEmpty(quantityToOrder) || string.Equals(quantityToOrder, GenericConstants.ZeroValue, StringComparison.InvariantCultureIgnoreCase);
                 SetLinkedParamAttributeValue(param, GenericConstants.IsVisible, !isVisible);
             }
         }
@@ -145,7 +148,7 @@ namespace GalneNo.NewCA.Finalization.SparePartManagement
                 status = true;
             }
 
-            SendInfoToHmi(SparePartManagementPageConstant.ManageoptionCardFwDocVisibility, status);
+            SendInfoToHmi(SparePartManagementPageConstant.ManageOptionCardFwDocVisibility, status);
         }
 
         /// <summary>

@@ -8,18 +8,11 @@ using System.Windows.Forms;
 using System.ComponentModel;
 
 using QuaveVo;
-using QuaveVo.Common;
-using QuaveVo.Data;
 
-using TorriTia.CommissioningAssistant.MotorControlCommissioning;
-using TorriTia.CustomException;
-using TorriTia.NewCA.Common;
 using TorriTia.NewCA.Controls;
 using TorriTia.NewCA.OnlineControls;
 using CommonDtmControls.CustomControls;
-using TorriTia.CommissioningAssistant.Common;
 using TorriTia.Common;
-using TorriTia.CommissioningAssistant.ControlCommissioning.CommissioningCommon;
 #endregion
 
 namespace TorriTia.CommissioningAssistant.ControlCommissioning.ElecMotorControlCommissioning

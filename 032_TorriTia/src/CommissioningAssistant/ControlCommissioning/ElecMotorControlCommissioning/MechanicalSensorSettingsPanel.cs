@@ -9,7 +9,6 @@ using TorriTia.Common;
 using TorriTia.NewCA.Controls;
 using TorriTia.NewCA.OnlineControls;
 using GUILibraryInterfaces.UIPresenter;
-using TorriTia.NewCA.HMIDialogControls;
 using QuaveVo.CommissioningAssistant;
 using QuaveVo.CommissioningAssistant.ControlCommissionings;
 #endregion

@@ -1,5 +1,5 @@
 using EventArgs = System.EventArgs;
-using AutoTickLabelTextBoxButton = TorriTia.NewCA.OnlineControls.AutoTickLabelTextBoxButton;
+using AutoTickLabelTextBoxButton = TorriTia.NewCA.Controls.AutoTickLabelTextBoxButton;
 using LabelToggleButton = TorriTia.NewCA.OnlineControls.LabelToggleButton;
 using ScopeOnlineBasePanel = TorriTia.Common.ScopeOnlineBasePanel;
 

@@ -11,8 +11,6 @@ namespace TorriTia.CommissioningAssistant.ControlCommissioning.MechControlNoLoad
     using QuaveVo;
     using QuaveVo.CommissioningAssistant;
     using QuaveVo.NewCA;
-    using QuaveVo.NewCA.UiModel.Refactor;
-    using Kollmorgen.AvidThor.GuiScripting.NewWizardScriptLib;
 
     public partial class MotorControlVerification : ScopeOnlineBasePanel
     {
@@ -41,22 +39,22 @@ namespace TorriTia.CommissioningAssistant.ControlCommissioning.MechControlNoLoad
         private TorriTia.NewCA.Controls.ChkBoxControl refChangeDCSChkBoxControl;
         private TorriTia.NewCA.Controls.ChkBoxControl remoteSequenceChkBoxControl;
         private TorriTia.NewCA.Controls.LabelComboBoxControl custRemoteInterfaceLblCmbBoxCtrl;
-        private TorriTia.NewCA.OnlineControls.AutoTickLabelTextBoxButton autoTickAutomationSystem;
+        private TorriTia.NewCA.Controls.AutoTickLabelTextBoxButton autoTickAutomationSystem;
         private CommonDtmControls.CustomControls.CustomCollapseGroupContainer verificationMotorStartStopContainer;
         private System.Windows.Forms.TableLayoutPanel motorStartStopTabelLayout;
         private TorriTia.NewCA.Controls.ChkBoxControl setUpOscillpscopeChkBoxControl;
         private TorriTia.NewCA.Controls.ChkBoxControl setFrequencyChkBoxControl;
         private TorriTia.NewCA.OnlineControls.LabelTextBoxInfoOnlineControl refFrequencyVerificationMotor;
-        private TorriTia.NewCA.OnlineControls.AutoTickLabelTextBoxButton savingTraceFile;
-        private TorriTia.NewCA.OnlineControls.AutoTickLabelTextBoxButton clickRunButton;
-        private TorriTia.NewCA.OnlineControls.AutoTickLabelTextBoxButton settingTheReferenceFrequency;
+        private TorriTia.NewCA.Controls.AutoTickLabelTextBoxButton savingTraceFile;
+        private TorriTia.NewCA.Controls.AutoTickLabelTextBoxButton clickRunButton;
+        private TorriTia.NewCA.Controls.AutoTickLabelTextBoxButton settingTheReferenceFrequency;
         private TorriTia.NewCA.Controls.LabelComboBoxControl currentBalanced;
         private TorriTia.NewCA.Controls.LabelComboBoxControl saveWaveForms;
         private TorriTia.NewCA.OnlineControls.AutoTickLabelPictureBoxOnlineControl attachCopyOfWaveForm;
         private CommonDtmControls.CustomControls.CustomCollapseGroupContainer catchOnFlyContainer;
         private System.Windows.Forms.TableLayoutPanel catchOnFlyTableLayout;
         
-        private TorriTia.NewCA.OnlineControls.AutoTickLabelTextBoxButton setCatchOnFlyParams;
+        private TorriTia.NewCA.Controls.AutoTickLabelTextBoxButton setCatchOnFlyParams;
         private TorriTia.NewCA.Controls.LabelComboBoxControl catchOnFlyNecessary;
         private TorriTia.NewCA.OnlineControls.LabelTextBoxInfoOnlineControl referenceFreqTest2;
         private TorriTia.NewCA.OnlineControls.LabelTextBoxInfoOnlineControl referenceFreqTest1;
@@ -68,18 +66,18 @@ namespace TorriTia.CommissioningAssistant.ControlCommissioning.MechControlNoLoad
         private TorriTia.NewCA.OnlineControls.LabelLabelTextComboControl flurLabelTextCombo;
         private TorriTia.NewCA.OnlineControls.LabelLabelTextComboControl flrLabelTextCombo;
 
-        private TorriTia.NewCA.OnlineControls.AutoTickLabelTextBoxButton runButtonToRestartMotor;
-        private TorriTia.NewCA.OnlineControls.AutoTickLabelTextBoxButton motorStopFreeWheel;
-        private TorriTia.NewCA.OnlineControls.AutoTickLabelTextBoxButton runButtonToOperateMotor;
-        private TorriTia.NewCA.OnlineControls.AutoTickLabelTextBoxButton settingReferenceFreq1;
+        private TorriTia.NewCA.Controls.AutoTickLabelTextBoxButton runButtonToRestartMotor;
+        private TorriTia.NewCA.Controls.AutoTickLabelTextBoxButton motorStopFreeWheel;
+        private TorriTia.NewCA.Controls.AutoTickLabelTextBoxButton runButtonToOperateMotor;
+        private TorriTia.NewCA.Controls.AutoTickLabelTextBoxButton settingReferenceFreq1;
         private TorriTia.NewCA.Controls.LabelComboBoxControl sequencedErrorIdentification;
         private TorriTia.NewCA.Controls.LabelComboBoxControl catchOnFlyWorkingWithoutIssues;
         private System.Windows.Forms.Panel headerPanel;
         private System.Windows.Forms.Label lblDescription;
         private System.Windows.Forms.Label lblVsdValue;
         private System.Windows.Forms.Label lblCode;
-        private TorriTia.NewCA.OnlineControls.AutoTickLabelTextBoxButton motorStopFreewheelAfterRestart;
-        private TorriTia.NewCA.OnlineControls.AutoTickLabelTextBoxButton clickRunButtonRestartAgain;
+        private TorriTia.NewCA.Controls.AutoTickLabelTextBoxButton motorStopFreewheelAfterRestart;
+        private TorriTia.NewCA.Controls.AutoTickLabelTextBoxButton clickRunButtonRestartAgain;
         private System.Windows.Forms.TableLayoutPanel issuesDetectedTableLayout;
         private TorriTia.NewCA.OnlineControls.AlertMessageControl issuesDetectedAlertMsg;
         private System.Windows.Forms.Panel outerRedPanel;
@@ -106,8 +104,8 @@ namespace TorriTia.CommissioningAssistant.ControlCommissioning.MechControlNoLoad
         private TorriTia.NewCA.OnlineControls.AlertMessageControl flrAlertMessage;
         private TorriTia.NewCA.Controls.ChkBoxControl chkSetupParametersForServiceBoard;
         private TorriTia.NewCA.OnlineControls.LabelLabelTextComboControl labelLabelTextComboVcb;
-        private TorriTia.NewCA.OnlineControls.AutoTickLabelTextBoxButton autoTickMotorSpeedDeceleration;
-        private TorriTia.NewCA.OnlineControls.AutoTickLabelTextBoxButton btnIssueRetry;
+        private TorriTia.NewCA.Controls.AutoTickLabelTextBoxButton autoTickMotorSpeedDeceleration;
+        private TorriTia.NewCA.Controls.AutoTickLabelTextBoxButton btnIssueRetry;
         private System.Windows.Forms.FlowLayoutPanel flpInfo;
         private System.Windows.Forms.Label lblInfo;
         private System.Windows.Forms.Label lblReadControl;
@@ -119,7 +117,7 @@ namespace TorriTia.CommissioningAssistant.ControlCommissioning.MechControlNoLoad
         private System.Windows.Forms.Label label_VerificationMotorStartStop;
         private System.Windows.Forms.Label label_ReadMoreLess;
         private TorriTia.NewCA.Controls.ChkBoxControl chkSetFrequency;
-        private TorriTia.NewCA.OnlineControls.AutoTickLabelTextBoxButton autoTickVerificationMotorRetry;
+        private TorriTia.NewCA.Controls.AutoTickLabelTextBoxButton autoTickVerificationMotorRetry;
         private NewCA.OnlineControls.LabelToggleButton labelToggleButtonStartExperiment;
         private TorriTia.NewCA.OnlineControls.AlertMessageControl readjustCheckAllTuning;
         private System.Windows.Forms.Label labelNote;

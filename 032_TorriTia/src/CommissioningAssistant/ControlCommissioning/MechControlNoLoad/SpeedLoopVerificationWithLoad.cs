@@ -9,16 +9,13 @@ using System.Windows.Forms;
 using CommonDtmControls;
 using CommonDtmControls.CustomControls;
 using GUILibraryInterfaces.Common.PropertyModel;
-using GUILibraryInterfaces.IO;
 using GUILibraryInterfaces.UIPresenter;
-using TorriTia.CommissioningAssistant.ControlCommissioning.MechHardwareDescription;
 using QuaveVo.Properties;
 using TorriTia.NewCA.Controls;
 using TorriTia.NewCA.OnlineControls;
 using QuaveVo.CommissioningAssistant;
 using QuaveVo.NewCA;
 using TorriTia.Common;
-using CommonFmkHmiLib;
 
 namespace TorriTia.CommissioningAssistant.ControlCommissioning.MechControlNoLoad
 {

@@ -5,7 +5,6 @@ using QuaveVo;
 using QuaveVo.CommissioningAssistant;
 using QuaveVo.CommissioningAssistant.Dialog;
 using QuaveVo.CommissioningAssistant.PreConditionStartUp;
-using TorriTia.CommissioningAssistant.DialogWizard.CommissioningChecks;
 using TorriTia.NewCA.Controls;
 using TorriTia.Properties;
 using CheckBoxDetails = QuaveVo.CommissioningAssistant.PreConditionStartUp.CheckBoxDetails;

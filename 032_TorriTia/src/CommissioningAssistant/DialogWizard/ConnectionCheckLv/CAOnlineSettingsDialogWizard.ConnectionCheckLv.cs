@@ -1,13 +1,9 @@
 using QuaveVo;
-using QuaveVo.ClosedLoop;
 using QuaveVo.CommissioningAssistant;
-using QuaveVo.ThermalCalculation;
-using QuaveVo.ClosedLoop;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using UIMessageManagerUIMessages;
 
 namespace TorriTia.CommissioningAssistant.DialogWizard.ConnectionCheckLv
 {

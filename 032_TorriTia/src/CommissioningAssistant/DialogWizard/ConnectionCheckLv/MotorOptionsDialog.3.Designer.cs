@@ -6,7 +6,6 @@ namespace TorriTia.CommissioningAssistant.DialogWizard.ConnectionCheckLv
     using System.Windows.Forms;
     using System.Drawing;
     using QuaveVo.CommissioningAssistant;
-    using HMIControlsCommon;
     using EvvaNia;
     using System.Resources;
 

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using QuaveVo;
-using QuaveVo.VMessages;
 using TorriTia.NewCA.Controls;
 using TorriTia.NewCA.OnlineControls;
 using TorriTia.Properties;

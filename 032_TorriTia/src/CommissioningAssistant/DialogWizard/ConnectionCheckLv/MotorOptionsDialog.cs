@@ -50,11 +50,6 @@ namespace TorriTia.CommissioningAssistant.DialogWizard.ConnectionCheckLv
         #endregion Fields
 
         #region Designer Fields
-        /// <summary>
-        /// Designer container for components that are not controls, such as maintenanceToolTip, so
-        /// they are disposed together with the page.
-        /// </summary>
-        private System.ComponentModel.IContainer components;
         private CustomCollapseGroupContainer customerControlledSwitchContainer;
         private FlowLayoutPanel customerControlledSwitchHolder;
         private CheckBoxLabelConfigurableControl motorSwitchAuxiliarySupplyCheckBoxControl;

@@ -1,4 +1,3 @@
-using QuaveVo.CommissioningAssistant.Dialog.PreConnectionCheck;
 using KernelInterfaces.Techno;
 using UIMessagesLibrary.UISpecificMessages;
 

@@ -1,6 +1,5 @@
 #region Namespace
 using CommonDtmControls.CustomControls;
-using JalnorelMVDtm.CommonUtilities;
 using QuaveVo;
 using QuaveVo.Properties;
 using System;

@@ -6,12 +6,9 @@ using Newtonsoft.Json;
 using QuaveVo.CommissioningAssistant.PreConditionStartUp;
 using QuaveVo.NewCA;
 using TorriTia.NewCA.Controls;
-using Oscilloscope.ImportExportHelper;
 using CommonDtmShared;
-using TorriTia.DriveSystem.Common.Constants;
 using System;
 using TorriTia.Properties;
-using TorriTia.DriveSystem.Common.CommissioningAssistantControls;
 using QuaveVo.CommissioningAssistant.Dialog;
 using System.Drawing;
 

@@ -3,7 +3,6 @@ using QuaveVo.NewCA;
 using QuaveVo.CommissioningAssistant;
 using QuaveVo.CommissioningAssistant.Dialog;
 using TorriTia.NewCA.Controls;
-using TorriTia.Operate.Diagnostics.Controls;
 using TorriTia.Properties;
 using System;
 using System.Collections.Generic;

@@ -1,7 +1,5 @@
 #region Using Directives
 
-using JalnorelMVDtm.CommonUtilities;
-using JalnorelMVDtm.CommonUtilities.Extensions;
 using QuaveVo.CommissioningAssistant.Dialog;
 using QuaveVo.NewCA;
 using TorriTia.NewCA.Controls;

@@ -5,26 +5,19 @@ using System.Drawing;
 using System.Linq;
 using System.Runtime.InteropServices.ComTypes;
 using System.Windows.Forms;
-using CommonDtmShared.Utilities;
 
 using QuaveVo;
 using QuaveVo.NewCA;
 using QuaveVo.CommissioningAssistant;
 using QuaveVo.CommissioningAssistant.PreConditionStartUp;
-using TorriTia.CommissioningAssistant.Common;
-using TorriTia.Controls.CustomControl;
 using TorriTia.NewCA.Controls;
-using QuaveVo.CommissioningAssistant.CACommon;
 
-using CommonDtmInterfaces.HMILogic;
 using CommonDtmControls.CustomControls;
 
 using Newtonsoft.Json;
 using CommonDtmShared;
 using TorriTia.NewCA.OnlineControls;
 using Operate.Common;
-using TorriTia.TraceCapture;
-using Operate.Shared.Extensions;
 
 namespace TorriTia.CommissioningAssistant.DriveSystem.CommissioningChecksLV
 {

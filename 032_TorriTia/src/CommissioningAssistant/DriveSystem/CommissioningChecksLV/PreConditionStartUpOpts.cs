@@ -1,6 +1,5 @@
 #region File imports
 using QuaveVo;
-using QuaveVo.Common.Dialogs;
 using QuaveVo.CommissioningAssistant;
 using QuaveVo.CommissioningAssistant.Dialog;
 using QuaveVo.NewCA;

@@ -114,6 +114,13 @@ namespace ParametersManager.Valorizations.Attributes
 
         public virtual object AsObject() => value;
 
+        public object MeasuredValue => SiblingValue(nameof(MeasuredValue));
+
+        public object AddlValue1 => SiblingValue(nameof(AddlValue1));
+
+        /// <summary>The value of the parent parameter's attribute of an id (null when the parent is no parameter or has no such attribute).</summary>
+        private object SiblingValue(string attributeId) => (Parent as Parameters.IParameter)?.GetAttribute(attributeId)?.AsObject();
+
         public virtual byte[] AsBytes()
         {
             switch (value)

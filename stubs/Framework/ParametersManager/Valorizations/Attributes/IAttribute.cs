@@ -20,6 +20,12 @@ namespace ParametersManager.Valorizations.Attributes
         /// <summary>The current value, as held.</summary>
         object Value { get; }
 
+        /// <summary>The value of the same parameter's attribute "MeasuredValue" (a CA value measured beside the value); null when it has none.</summary>
+        object MeasuredValue { get; }
+
+        /// <summary>The value of the same parameter's attribute "AddlValue1" (a CA value kept beside the value); null when it has none.</summary>
+        object AddlValue1 { get; }
+
         bool AsBoolean();
 
         object AsObject();

@@ -1,4 +1,5 @@
 // Stand-in for Syncfusion's tree node (Syncfusion.Windows.Forms.Tools.TreeNodeAdv): a text, its colour and its child nodes.
+using System;
 using System.Drawing;
 
 namespace Syncfusion.Windows.Forms.Tools
@@ -33,6 +34,43 @@ namespace Syncfusion.Windows.Forms.Tools
         }
 
         private TreeViewAdv ownerTree;
+
+        private bool isChecked;
+
+        /// <summary>Raised when the node's check box is ticked or cleared.</summary>
+        public event EventHandler CheckStateChanged;
+
+        /// <summary>What the caller keeps with the node.</summary>
+        public object Tag { get; set; }
+
+        /// <summary>Whether the node's check box is ticked; a change raises CheckStateChanged and shows in the tree.</summary>
+        public bool Checked
+        {
+            get { return isChecked; }
+            set
+            {
+                if (isChecked == value) return;
+                isChecked = value;
+                TreeView?.OnNodeChecked(this);
+                CheckStateChanged?.Invoke(this, EventArgs.Empty);
+            }
+        }
+
+        public bool Enabled { get; set; } = true;
+
+        public bool ShowCheckBox { get; set; }
+
+        public int[] LeftImageIndices { get; set; } = new int[0];
+
+        public int LeftStateImagePadding { get; set; }
+
+        public Font Font { get; set; }
+
+        /// <summary>Whether the node is the tree's selected node.</summary>
+        public bool IsSelected => TreeView != null && TreeView.SelectedNode == this;
+
+        /// <summary>The texts of the node's parents and its own, from the root, joined by the tree's path separator ("\\").</summary>
+        public string FullPath => Parent != null ? Parent.FullPath + "\\" + Text : Text;
 
         public override string ToString() => Text;
     }

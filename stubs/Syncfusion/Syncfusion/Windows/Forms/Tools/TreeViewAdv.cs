@@ -31,6 +31,52 @@ namespace Syncfusion.Windows.Forms.Tools
                 Selected(shown[e.Node]);
             };
             view.DoubleClick += (s, e) => OnDoubleClick(e);
+            view.AfterCheck += (s, e) =>
+            {
+                if (updatingView || e.Node == null) return;
+                shown[e.Node].Checked = e.Node.Checked;
+            };
+            view.MouseMove += (s, e) => OnMouseMove(e);
+            view.MouseHover += (s, e) => OnMouseHover(e);
+        }
+
+        /// <summary>Whether lines join the nodes.</summary>
+        public bool ShowLines
+        {
+            get => view.ShowLines;
+            set => view.ShowLines = value;
+        }
+
+        /// <summary>Whether the nodes show check boxes (a click ticks the node's Checked).</summary>
+        public bool ShowCheckBoxes
+        {
+            get => view.CheckBoxes;
+            set => view.CheckBoxes = value;
+        }
+
+        /// <summary>The images the nodes' LeftImageIndices name.</summary>
+        public ImageList LeftImageList
+        {
+            get => view.ImageList;
+            set => view.ImageList = value;
+        }
+
+        public void ExpandAll() => view.ExpandAll();
+
+        /// <summary>The node shown at a point of the tree, or null.</summary>
+        public TreeNodeAdv GetNodeAtPoint(int x, int y)
+        {
+            TreeNode shownNode = view.GetNodeAt(x, y);
+            return shownNode != null && shown.TryGetValue(shownNode, out TreeNodeAdv node) ? node : null;
+        }
+
+        internal void OnNodeChecked(TreeNodeAdv node)
+        {
+            TreeNode shownNode = Find(node);
+            if (shownNode == null) return;
+            updatingView = true;
+            shownNode.Checked = node.Checked;
+            updatingView = false;
         }
 
         public event TreeNodeAdvBeforeSelectEventHandler BeforeSelect;
@@ -92,7 +138,12 @@ namespace Syncfusion.Windows.Forms.Tools
 
         private TreeNode Show(TreeNodeAdv node)
         {
-            var shownNode = new TreeNode(node.Text) { ForeColor = node.TextColor };
+            var shownNode = new TreeNode(node.Text) { ForeColor = node.TextColor, Checked = node.Checked };
+            if (node.LeftImageIndices != null && node.LeftImageIndices.Length > 0)
+            {
+                shownNode.ImageIndex = node.LeftImageIndices[0];
+                shownNode.SelectedImageIndex = node.LeftImageIndices[0];
+            }
             shown[shownNode] = node;
             foreach (TreeNodeAdv child in node.Nodes) shownNode.Nodes.Add(Show(child));
             return shownNode;
