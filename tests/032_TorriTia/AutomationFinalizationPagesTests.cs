@@ -18,6 +18,7 @@ using Tests.Common;
 using TorriTia.CommissioningAssistant;
 using Xunit;
 using static Tests.Common.CaPages;
+using static Tests.Common.FileDialogs;
 
 namespace Tests.TorriTiaTests
 {
@@ -35,20 +36,6 @@ namespace Tests.TorriTiaTests
         private static void SetCaValue(ArchitectureLayer.Architecture.Kernel kernel, string parameter, string attribute, string value) =>
             kernel.ElementsProvider.GetElement<ParametersManagerBrick>(CaModelBrickId)
                 .GetAttribute($"MDL#DeviceParameters|CFG#CAM|PRM#{parameter}|ATB#{attribute}").ChangeFromString(null, value);
-
-        private T WithFileDialog<T>(string answer, Func<T> action)
-        {
-            Func<GUILibraryInterfaces.DialogBox.FileDialogSettings, string[]> chooser = settings => new[] { answer };
-            FunctionsManagerBrick.FileDialogBoxShowing += chooser;
-            try
-            {
-                return action();
-            }
-            finally
-            {
-                FunctionsManagerBrick.FileDialogBoxShowing -= chooser;
-            }
-        }
 
         [Fact]
         public void TheAutomationAndFinalizationPagesComeInTheWizard()
@@ -173,17 +160,6 @@ namespace Tests.TorriTiaTests
             Assert.Equal(false, data["Does the user want to enable user authentication for SE software  tool?"]);
             object[] verified = kernel.ServicesManager.ExecuteInternalService("SignAndVerifyDocumentService", "VerifyJsonConfigFile", written);
             Assert.Equal(false, verified[0]);
-        }
-
-        /// <summary>An option card configuration (3046 bytes): storm protection bits 0 and 2, and its CRC over all but the 16-byte header.</summary>
-        private static byte[] EthFile()
-        {
-            var file = new byte[3046];
-            file[44] = 0x05;
-            byte[] data = new byte[file.Length - 16];
-            Array.Copy(file, 16, data, 0, data.Length);
-            BitConverter.GetBytes(Force.Crc32.Crc32Algorithm.Compute(data)).CopyTo(file, 0);
-            return file;
         }
     }
 }

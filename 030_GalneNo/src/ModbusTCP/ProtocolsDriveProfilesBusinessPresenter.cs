@@ -860,7 +860,7 @@ namespace GalneNo.ModbusTCP {
             // kernel. The caller must handle both types.
             if (this.kernel != null)
             {
-                CommonDtmShared.SingleEntryPointInformation sep = new CommonDtmShared.SingleEntryPointInformation(this.kernel);
+                SingleEntryPointInformation sep = new SingleEntryPointInformation(this.kernel);
                 return sep.DisplaySingleEntryPointInformation();
             }
 

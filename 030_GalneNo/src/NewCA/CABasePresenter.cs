@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using DD.FM.Architecture;
@@ -216,8 +217,9 @@ namespace GalneNo.NewCA
             {
                 return;
             }
-            string attachedFiles = CaBusinessPresenterUtility?.GetAttachmentPaths(new object[] { attachmentDetails }) as string;
-            foreach (string attachedFile in (attachedFiles ?? string.Empty).Split(new[] { CaBusinessPresenterUtility.PathSeparator }, System.StringSplitOptions.RemoveEmptyEntries))
+            string attachedFiles = CaBusinessPresenterUtility?.GetAttributeOfParameterFromLinkedConf(attachmentDetails.LinkedParameterId, "AttachmentPath")?.AsString();
+            string folder = CaBusinessPresenterUtility?.RemoveIllegalCharactersFromFolderPath(CaBusinessPresenterUtility.GetWorkspacePath() + "\\" + attachmentDetails.FolderName);
+            foreach (string attachedFile in (attachedFiles ?? string.Empty).Split(new[] { '\u00a7', '\x01' }, System.StringSplitOptions.RemoveEmptyEntries).Select(name => System.IO.Path.Combine(folder ?? string.Empty, name)))
             {
                 if (System.IO.File.Exists(attachedFile))
                 {
@@ -444,6 +446,9 @@ namespace GalneNo.NewCA
                     UpdateActivePageEventValue(arguments is bool isActivePage && isActivePage);
                     response.Success = true;
                     break;
+                case "UpdatePanelConfigured":
+                    response.Success = CurrentGroup?.GetAttribute("IsConfigured")?.ChangeFrom(this, arguments is bool isConfigured && isConfigured, true) ?? false;
+                    break;
                 case "PasteThumbnailData":
                     response.Success = arguments is List<string> copyData && copyData.Count == 2 && PerformCopyPaste(copyData[0], copyData[1]);
                     break;
@@ -541,6 +546,42 @@ namespace GalneNo.NewCA
         protected virtual bool IsPageConfigured()
         {
             return CurrentGroup?.GetAttribute("IsConfigured")?.AsBoolean() ?? false;
+        }
+
+        /// <summary>
+        /// Updates the control value to default.
+        /// </summary>
+        /// <remarks>
+        /// RamValue is in LOW or HIGH by default. So the DefaultDisplayValue will be set only when the user enters the configuration page
+        /// </remarks>
+        /// <param name="groupId">Group Id</param>
+        protected void UpdateControlValueToDefault(string groupId)
+        {
+            try
+            {
+                var group = DeviceModel?.GetGroup(groupId);
+                if (group == null)
+                    return;
+
+                foreach (IParameter parameter in group.GetParameters())
+                {
+                    // Each attribute is set to the displayed value of each of its properties in
+                    // turn. With several properties, the last one that is not NA wins.
+                    foreach (IExtendedAttribute attribute in parameter.GetAttributes())
+                    {
+                        foreach (IAttribute property in attribute.GetProperties())
+                        {
+                            var defaultDisplayValue = property?.AsDisplayedValue();
+                            // Ignore "NA" as the default value from def file 
+                            if (defaultDisplayValue != EnumDefinitions.NA)
+                                attribute.ChangeFrom(this, defaultDisplayValue);
+                        }
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+            }
         }
     }
 }

@@ -59,7 +59,7 @@ namespace GalneNo.NewCA
             "MDL#DeviceParameters|CFG#SecurityPolicyConfiguration|PRM#SecurityPolicyPrm";
 
         private const string MotorRunStatusAtbPath =
-            "MDL#Environment|CFG#States|CFG#DeviceStates|PRM#MotorRunning|ATB#value";
+            "MDL#Environment|CFG#DeviceStates|PRM#MotorRunning|ATB#value";
         private IAttribute m_MotorRunStatusAttribute;
 
         protected bool IsMotorRunning;
@@ -1187,42 +1187,6 @@ namespace GalneNo.NewCA
         }
 
         /// <summary>
-        /// Updates the control value to default.
-        /// </summary>
-        /// <remarks>
-        /// RamValue is in LOW or HIGH by default. So the DefaultDisplayValue will be set only when the user enters the configuration page
-        /// </remarks>
-        /// <param name="groupId">Group Id</param>
-        protected void UpdateControlValueToDefault(string groupId)
-        {
-            try
-            {
-                var group = DeviceModel?.GetGroup(groupId);
-                if (group == null)
-                    return;
-
-                foreach (IParameter parameter in group.GetParameters())
-                {
-                    // Each attribute is set to the displayed value of each of its properties in
-                    // turn. With several properties, the last one that is not NA wins.
-                    foreach (IExtendedAttribute attribute in parameter.GetAttributes())
-                    {
-                        foreach (IAttribute property in attribute.GetProperties())
-                        {
-                            var defaultDisplayValue = property?.AsDisplayedValue();
-                            // Ignore "NA" as the default value from def file 
-                            if (defaultDisplayValue != EnumDefinitions.NA)
-                                attribute.ChangeFrom(this, defaultDisplayValue);
-                        }
-                    }
-                }
-            }
-            catch (Exception ex)
-            {
-            }
-        }
-
-        /// <summary>
         /// Gets the Edit mode value on Enter.
         /// </summary>
         /// <param name="itemsToWrite">Items to Write</param>
@@ -1327,6 +1291,9 @@ namespace GalneNo.NewCA
             }
         }
 
+
+        /// <summary>Sets the text of a step in the regular (not bold) font: the step is done.</summary>
+        public void SetFontToText(string linkedParameterName) => SetFontToText(linkedParameterName, false);
 
         /// <summary>
         /// Sets the font of the linked parameter's text.

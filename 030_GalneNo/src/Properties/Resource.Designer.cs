@@ -913,6 +913,18 @@ namespace GalneNo.Properties {
             }
         }
         
+        public static string TIR_statementOfAvoidance {
+            get {
+                return ResourceManager.GetString("TIR_statementOfAvoidance", resourceCulture);
+            }
+        }
+        
+        public static string TIR_statementOfHazard {
+            get {
+                return ResourceManager.GetString("TIR_statementOfHazard", resourceCulture);
+            }
+        }
+        
         public static string ISC_statementOfAvoidance {
             get {
                 return ResourceManager.GetString("ISC_statementOfAvoidance", resourceCulture);

@@ -20,7 +20,10 @@ namespace QuaveVo.CommissioningAssistant
             MaximumAllowedOvershoot = MaxAllowedOvershoot,
             MaximumSteadyStateError = MaxSteadyStateError,
             MaxSteadyState = MaxSteadyStateError,
-            MaximumFollowingError = MaxFollowingError
+            MaximumFollowingError = MaxFollowingError,
+            ResponseTime95 = Max95ResponseTime,
+            ResponseTime2 = Max2ResponseTime,
+            AllowedOvershoot = MaxAllowedOvershoot
         }
     }
 }

@@ -14,6 +14,11 @@ namespace QuaveVo.CommissioningAssistant
         None = GrayFan,
         Running = GreenFan,
         Green = GreenFan,
-        NotApplicable = BlueFan
+        NotApplicable = BlueFan,
+
+        // The fan states the miscellaneous configuration's presenter keeps: no fan, a fan, a fan mapped on the page.
+        No = GrayFan,
+        Yes = GreenFan,
+        Mapped = BlueFan
     }
 }

@@ -13,6 +13,11 @@ namespace QuaveVo.CommissioningAssistant
         /// <summary>
         /// The address is set by the controller or by the DTM: the fields are read only.
         /// </summary>
-        ControllerOrDtmMode
+        ControllerOrDtmMode,
+        /// <summary>
+        /// The fieldbus pages' modes: the address is given by the protocol (PROFINET), or by the PROFINET v2 name only; the fields are read only.
+        /// </summary>
+        Protocol,
+        PnuOnly
     }
 }

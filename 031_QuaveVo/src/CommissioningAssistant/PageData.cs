@@ -154,7 +154,7 @@ namespace QuaveVo.CommissioningAssistant
         public string VsdFanPowerFooterString { get; set; }
         public string IclFooterString { get; set; }
         public bool UpsChecked { get; set; }
-        public string UpsValue { get; set; }
+        public int UpsValue { get; set; }
     }
 
     /// <summary>

@@ -50,6 +50,8 @@ namespace TorriTia.CommissioningAssistant
             base.OnLeavePage();
             this.m_IsActivePage = false;
             this.HmiPresenter?.SetInfo("IsActivePage", false);
+            // The page's own rule (IsPageConfigured) is kept in its group's IsConfigured when the wizard leaves it.
+            this.HmiPresenter?.SetInfo("UpdatePanelConfigured", this.IsPageConfigured());
         }
 
         protected override bool IsPageConfigured()
@@ -133,6 +135,12 @@ namespace TorriTia.CommissioningAssistant
         /// <summary>Checks the page's confirmation controls of the preparation step.</summary>
         public virtual void ValidatePreparationConfirmationControls()
         {
+        }
+
+        /// <summary>Sends the customer confirmation's visible and hidden confirmation controls to be kept in the signing matrix.</summary>
+        public virtual void ValidateCustomerConfirmationControls()
+        {
+            this.ValidateConfirmationControls();
         }
 
         /// <summary>Shows a value the business presenter gives for one attribute of a control.</summary>

@@ -81,6 +81,14 @@ namespace TorriTia.Common
             }
         }
 
+        /// <summary>The unit a linked control shows its value in (from its control info: the customer's units where they are customized).</summary>
+        protected string GetUnit(TorriTia.NewCA.Controls.CommissioningBaseControl control)
+        {
+            var controlInfo = control?.AssociatedControlInfo;
+            var properties = (controlInfo?.Value as List<QuaveVo.NewCA.CaControlValue>)?.Find(value => value.ValueProperties != null)?.ValueProperties;
+            return (controlInfo != null && controlInfo.IsUnitsCustomized ? properties?.CustomerUnits : properties?.Units) ?? string.Empty;
+        }
+
         public override void SynchronizedStateChanged(bool isOnline)
         {
             base.SynchronizedStateChanged(isOnline);

@@ -621,6 +621,18 @@ namespace TorriTia.Properties {
             }
         }
         
+        public static string Ca_NoSeToConnectSoMoveWithProfinet {
+            get {
+                return ResourceManager.GetString("Ca_NoSeToConnectSoMoveWithProfinet", resourceCulture);
+            }
+        }
+        
+        public static string Ca_NoSeToConnectSoMoveWithProfinetV2 {
+            get {
+                return ResourceManager.GetString("Ca_NoSeToConnectSoMoveWithProfinetV2", resourceCulture);
+            }
+        }
+        
         public static string Ca_WithNoSeSwToolUserAuthentication {
             get {
                 return ResourceManager.GetString("Ca_WithNoSeSwToolUserAuthentication", resourceCulture);
@@ -1164,6 +1176,13 @@ namespace TorriTia.Properties {
         public static System.Drawing.Bitmap MAC {
             get {
                 object obj = ResourceManager.GetObject("MAC", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap MacWithRedFrame {
+            get {
+                object obj = ResourceManager.GetObject("MacWithRedFrame", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }

@@ -15,7 +15,11 @@ namespace CommonParameterTemplates
         {
         }
 
-        public bool SecurityEnabled => GetAttribute("SecurityEnabled")?.AsBoolean() ?? false;
+        public bool SecurityEnabled
+        {
+            get => GetAttribute("SecurityEnabled")?.AsBoolean() ?? false;
+            set => SetAttributeValue("SecurityEnabled", value.ToString());
+        }
 
         public int PasswordHistory => int.TryParse(GetAttributeValue("PasswordHistory"), out int history) ? history : 0;
 

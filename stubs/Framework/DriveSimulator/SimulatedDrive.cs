@@ -112,8 +112,22 @@ namespace DriveSimulator
             lock (sync)
             {
                 log.Add("ReadParams " + address);
+                if (parameters.ContainsKey(address) && signals.TryGetValue(address, out Queue<uint> signal) && signal.Count > 0)
+                {
+                    // A measured signal: each read gives its next value, in turn.
+                    parameters[address] = signal.Dequeue();
+                    signal.Enqueue(parameters[address]);
+                }
                 return parameters.TryGetValue(address, out value);
             }
+        }
+
+        private readonly Dictionary<ushort, Queue<uint>> signals = new Dictionary<ushort, Queue<uint>>();
+
+        /// <summary>Makes the value at an address a signal the drive measures (a current, a voltage): each read gives its next value, over and over.</summary>
+        public void SetSignal(ushort address, params uint[] values)
+        {
+            lock (sync) signals[address] = new Queue<uint>(values ?? new uint[0]);
         }
 
         /// <summary>Writes a value of the given width (16, 32 or 64 bits; 0 keeps the value as it is); refused at an address the drive doesn't hold or holds read-only.</summary>

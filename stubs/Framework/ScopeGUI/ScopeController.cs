@@ -30,6 +30,7 @@ namespace ScopeGUI
         {
             TraceController = new TraceController(this);
             ChannelData = new ChannelData(this);
+            ChannelController = new ChannelController(this);
         }
 
         public TriggerData TriggerData { get; } = new TriggerData();
@@ -39,6 +40,8 @@ namespace ScopeGUI
         public TraceController TraceController { get; }
 
         public ChannelData ChannelData { get; }
+
+        public ChannelController ChannelController { get; }
 
         /// <summary>The performance cursors shown over the traces (none until ShowPerformanceCursor).</summary>
         public List<ScopeCustomCursorInfo> PerformanceCursors { get; private set; } = new List<ScopeCustomCursorInfo>();

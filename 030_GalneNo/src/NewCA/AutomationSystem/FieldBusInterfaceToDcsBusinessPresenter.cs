@@ -26,6 +26,8 @@ namespace GalneNo.NewCA.AutomationSystem
     using KalaMVParameterTemplates;
     using GalneNo.CommonUtility;
     using UIMessagesLibrary.UISpecificMessages;
+    using CommonDtmShared.CommonEnums;
+    using static GalneNo.NewCA.ConnectionChecksLV.IAttributeId;
 
     #endregion
 
@@ -484,7 +486,7 @@ namespace GalneNo.NewCA.AutomationSystem
             UpdateSlotADependentControls();
             foreach (var parameterId in CamDeviceParameterIds)
             {
-                UpdateParameterValue(parameterId, isEditable: false);
+                UpdateParameterValue(parameterId, false);
             }
 
             // update workspace path
@@ -669,6 +671,14 @@ namespace GalneNo.NewCA.AutomationSystem
                 SetLinkedParamAttributeValue(ipSettingParamName, "TextData3", ips);
                 SetLinkedParamAttributeValue(ipSettingParamName, "TextData4", ipg);
             }
+        }
+
+        /// <summary>
+        /// The address a RAM parameter (IPC, IPM, IPG, IPA, IPS, IPT) holds, as shown.
+        /// </summary>
+        private string GetIpInfoOfParameter(string parameterId)
+        {
+            return CaBusinessPresenterUtility?.GetAttributeFromRamConfiguration(parameterId, "Value")?.AsString();
         }
 
         /// <summary>

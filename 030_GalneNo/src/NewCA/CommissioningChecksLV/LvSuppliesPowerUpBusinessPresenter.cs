@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using CommonFmkBusiness.UiPresenters;
 using ParametersManager.Valorizations.Attributes;
 using ParametersManager.Valorizations.Parameters;
 using KalaMVDtm.CommonUtilities;

@@ -12,6 +12,7 @@ using QuaveVo.Properties;
 using Newtonsoft.Json;
 using ParametersManager.Valorizations.Groups;
 using ParametersManager.Valorizations.Parameters;
+using AttributeId = GalneNo.NewCA.ConnectionChecksLV.IAttributeId;
 
 namespace GalneNo.NewCA.CommissioningChecksLV
 {

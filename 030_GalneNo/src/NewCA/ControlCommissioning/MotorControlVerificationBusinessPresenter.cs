@@ -1,8 +1,7 @@
 namespace GalneNo.NewCA.ControlCommissioning
 {
     using EvvaNia.CommissioningAssistant;
-    using JalnorelMVParameterTemplates;
-    using BralaDor.Valorizations.Groups;
+    using KalaMVParameterTemplates;
     using QuaveVo;
     using QuaveVo.CommissioningAssistant;
     using ParametersManager.Valorizations.Attributes;
@@ -560,7 +559,7 @@ namespace GalneNo.NewCA.ControlCommissioning
         {
             // The status is re-read from the device each time, so this can run outside the
             // value-changed event.
-            this.m_HmisValue = (this.DeviceBrick?.ParametersManager?.GetElement(this.HmisValueAttribute) as IAttribute)?.AsString();
+            this.m_HmisValue = (this.DeviceBrick?.ParametersManager?.GetElement(HmisValueAttribute) as IAttribute)?.AsString();
 
             if (this.m_HmisValue != null)
             {
@@ -2100,7 +2099,7 @@ namespace GalneNo.NewCA.ControlCommissioning
             {
                 var savingTraceFileStatus = (this.GetAttributeOfParameterFromLinkedConf("MCV_SavingTraceFile", "CheckBoxChecked")?.AsBoolean()) ?? false;
                 // Advances only before the trace is saved, and once PSD4 reports stable speed.
-                if (!savingTraceFileStatus && this.ValidateIsMotorSpeedStabilized("PSD4"))
+                if (!savingTraceFileStatus && this.ValidateIsMotorSpeedStabilized("PSD4", string.Empty))
                 {
                     this.SetLinkedParamAttributeValue("MCV_SavingTraceFile", "TextData1", Resources.Cv_MotorSpeedStabilized);
                     // Waits up to 10 s, or less if signalled, before recording continues.

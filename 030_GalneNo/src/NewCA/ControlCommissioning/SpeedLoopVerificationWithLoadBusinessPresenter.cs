@@ -8,7 +8,6 @@ using CommonDtmShared;
 using DD.FM;
 using DD.FM.Architecture;
 using KalaMVParameterTemplates;
-using GalneNo.Monitoring;
 using QuaveVo;
 using QuaveVo.CommissioningAssistant;
 using KernelInterfaces.Techno;
@@ -18,9 +17,7 @@ using ParametersManager.Valorizations.Attributes;
 using ParametersManager.Valorizations.Groups;
 using ParametersManager.Valorizations.Parameters;
 using ScopeCommon;
-using SystemDevice.DriveDevice;
 using UIMessagesLibrary.UISpecificMessages;
-using static QuaveVo.Utility.UiCommonUtility;
 
 namespace GalneNo.NewCA.ControlCommissioning
 {

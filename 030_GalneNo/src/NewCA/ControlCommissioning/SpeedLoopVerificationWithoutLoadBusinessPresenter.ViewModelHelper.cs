@@ -6,7 +6,6 @@ using System;
 using QuaveVo;
 using QuaveVo.CommissioningAssistant;
 using ScopeCommon;
-using ParametersManager.OfflineModel.Model;
 using ParametersManager.Valorizations;
 
 namespace GalneNo.NewCA.ControlCommissioning

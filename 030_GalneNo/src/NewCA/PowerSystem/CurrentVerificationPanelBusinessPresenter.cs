@@ -5,7 +5,6 @@ using System.IO;
 using System.Linq;
 using System.Threading;
 using CommonDtmShared;
-using CommonFmkBusinessLib.Utilities;
 using DD.FM;
 using DD.FM.Architecture;
 using DD.SysDev.Architecture;

@@ -2,9 +2,8 @@ using CommonDtmShared;
 using CommonDtmShared.PleaseWaitDialogBox;
 using DD.FM;
 using DD.FM.Architecture;
-using DD.FM.Architecture.SafetyParams;
+using static DD.FM.Architecture.SafetyParams;
 using DD.SysDev.Architecture;
-using GalneNo.NewCa.PowerSystem.VoltageVerification;
 using QuaveVo;
 using QuaveVo.NewCA;
 using QuaveVo.Properties;
@@ -18,10 +17,11 @@ using System.Collections.Generic;
 using System.IO;
 using System.Threading;
 using UIMessagesLibrary.UISpecificMessages;
-using CommissioningAssistant = QuaveVo.CommissioningAssistant;
 
 namespace GalneNo.NewCA.PowerSystem
 {
+    using CommissioningAssistant = QuaveVo.CommissioningAssistant;
+
     public class VoltageVerificationWithOutCompBusinessPresenter : VoltageVerificationCompBusinessPresenter
     {
         #region AttributeValue

@@ -10,7 +10,6 @@ using QuaveVo;
 using QuaveVo.CommissioningAssistant;
 using TorriTia.Common;
 using TorriTia.NewCA.Controls;
-using TorriTiaControls.NewCAControls;
 using Newtonsoft.Json.Linq;
 
 #endregion

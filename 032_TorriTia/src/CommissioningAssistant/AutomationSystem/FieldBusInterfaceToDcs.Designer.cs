@@ -55,7 +55,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem
             panelNote2 = new System.Windows.Forms.Panel();
             lbl_Note = new System.Windows.Forms.Label();
             lblModbusTcpLabel = new System.Windows.Forms.Label();
-            chkRestartVsd = new TorriTia.NewCA.OnlineControls.AutoTickLabelTextBoxButton();
+            chkRestartVsd = new TorriTia.NewCA.Controls.AutoTickLabelTextBoxButton();
             labelPanel = new System.Windows.Forms.Panel();
             vsdLabel = new System.Windows.Forms.Label();
             descriptionLabel = new System.Windows.Forms.Label();
@@ -77,7 +77,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem
             this.setProfibusChkBox = new TorriTia.NewCA.Controls.ChkBoxControl();
             this.checkProfibusChkBox = new TorriTia.NewCA.Controls.ChkBoxControl();
             this.profibusNotePanel = new System.Windows.Forms.Panel();
-            this.restartVsdProfibusChkBox = new TorriTia.NewCA.OnlineControls.AutoTickLabelTextBoxButton();
+            this.restartVsdProfibusChkBox = new TorriTia.NewCA.Controls.AutoTickLabelTextBoxButton();
             this.profibusNoteLabel = new System.Windows.Forms.Label();
             this.profibusLabel = new System.Windows.Forms.Label();
             this.profibusCodeDescPanel = new System.Windows.Forms.Panel();
@@ -99,7 +99,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem
             this.setCANOpenChkBox = new TorriTia.NewCA.Controls.ChkBoxControl();
             this.checkCanOpenChkBox = new TorriTia.NewCA.Controls.ChkBoxControl();
             this.canOpenNotePanel = new System.Windows.Forms.Panel();
-            this.restartVsdCanOpenChkBox = new TorriTia.NewCA.OnlineControls.AutoTickLabelTextBoxButton();
+            this.restartVsdCanOpenChkBox = new TorriTia.NewCA.Controls.AutoTickLabelTextBoxButton();
             this.canOpenNoteLabel = new System.Windows.Forms.Label();
             this.canOpenLabel = new System.Windows.Forms.Label();
             this.canOpenPanel = new System.Windows.Forms.Panel();
@@ -145,7 +145,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem
             this.FBIDCS_DcnRestartVSD = new System.Windows.Forms.Panel();
             this.NoteLabel = new System.Windows.Forms.Label();
             this.NoteDescription = new System.Windows.Forms.Label();
-            this.FBIDCS_DncAutoTickLabelTextBoxButton = new TorriTia.NewCA.OnlineControls.AutoTickLabelTextBoxButton();
+            this.FBIDCS_DncAutoTickLabelTextBoxButton = new TorriTia.NewCA.Controls.AutoTickLabelTextBoxButton();
             this.serialModbusContainer = new CommonDtmControls.CustomControls.CustomCollapseGroupContainer();
             this.serialModbusControlsHolder = new System.Windows.Forms.TableLayoutPanel();
             this.smbAddLabelTextBoxControl = new TorriTia.NewCA.OnlineControls.LabelLabelTextComboControl();
@@ -156,7 +156,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem
             this.smbPanelNote2 = new System.Windows.Forms.Panel();
             this.lbl_SmbNote = new System.Windows.Forms.Label();
             this.lblSerialLabel = new System.Windows.Forms.Label();
-            this.smbChkRestartVsd = new TorriTia.NewCA.OnlineControls.AutoTickLabelTextBoxButton();
+            this.smbChkRestartVsd = new TorriTia.NewCA.Controls.AutoTickLabelTextBoxButton();
             this.smbLabelPanel = new System.Windows.Forms.Panel();
             this.smbVsdLabel = new System.Windows.Forms.Label();
             this.smbDescriptionLabel = new System.Windows.Forms.Label();
@@ -172,7 +172,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem
             this.setEtherCatConfiguration = new TorriTia.NewCA.Controls.ChkBoxControl();
             this.checkEthernetConfiguration = new TorriTia.NewCA.Controls.ChkBoxControl();
             this.etherCatNotePanel = new System.Windows.Forms.Panel();
-            this.restartVsdEthercat = new TorriTia.NewCA.OnlineControls.AutoTickLabelTextBoxButton();
+            this.restartVsdEthercat = new TorriTia.NewCA.Controls.AutoTickLabelTextBoxButton();
             this.noteEtherCat = new System.Windows.Forms.Label();
             this.noteTextlEtherCat = new System.Windows.Forms.Label();
             this.etherCatCodeDesVsd = new System.Windows.Forms.Panel();
@@ -203,7 +203,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem
             this.profinetNetworkConfig = new TorriTia.NewCA.Controls.ChkBoxControl();
             this.checkProfinetConfig = new TorriTia.NewCA.Controls.ChkBoxControl();
             this.restartPanel = new System.Windows.Forms.Panel();
-            this.restartControl = new TorriTia.NewCA.OnlineControls.AutoTickLabelTextBoxButton();
+            this.restartControl = new TorriTia.NewCA.Controls.AutoTickLabelTextBoxButton();
             this.note = new System.Windows.Forms.Label();
             this.profinetConnectLabel = new System.Windows.Forms.Label();
             this.profinetCodeDescVsd = new System.Windows.Forms.Panel();
@@ -220,14 +220,14 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem
             this.profinetAlertMessage = new TorriTia.NewCA.OnlineControls.AlertMessageControl();
             this.profinetV2Container = new CommonDtmControls.CustomControls.CustomCollapseGroupContainer();
             this.profinetV2ControlsHolder = new System.Windows.Forms.TableLayoutPanel();
-            this.chkDisableAuthentication = new TorriTia.NewCA.OnlineControls.AutoTickLabelTextBoxButton();
+            this.chkDisableAuthentication = new TorriTia.NewCA.Controls.AutoTickLabelTextBoxButton();
             this.labelTextControl_ProfinetV2Lff = new TorriTia.NewCA.OnlineControls.LabelLabelTextComboControl();
             this.labelTextControl_ProfinetV2Cll = new TorriTia.NewCA.OnlineControls.LabelLabelTextComboControl();
             this.profinetV2CodeDescVsd = new System.Windows.Forms.Panel();
             this.label_ProfinetV2Vsd = new System.Windows.Forms.Label();
             this.label_ProfinetV2Desc = new System.Windows.Forms.Label();
             this.label_ProfinetV2Code = new System.Windows.Forms.Label();
-            this.chkEnableUserAuth = new TorriTia.NewCA.OnlineControls.AutoTickLabelTextBoxButton();
+            this.chkEnableUserAuth = new TorriTia.NewCA.Controls.AutoTickLabelTextBoxButton();
             this.panelLinks = new System.Windows.Forms.Panel();
             this.linkLabel_ProfinetV2GsdmlWebView = new System.Windows.Forms.LinkLabel();
             this.linkLabel_ProfinetV2Gsdml = new System.Windows.Forms.LinkLabel();

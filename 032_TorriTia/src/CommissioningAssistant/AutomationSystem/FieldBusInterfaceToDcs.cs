@@ -6,11 +6,9 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem
     using System.Windows.Forms;
     using Common;
     using CommonDtmControls.CustomControls;
-    using DeviceSWLibrary.Dtm;
     using GUILibraryInterfaces.UIPresenter;
     using QuaveVo.CommissioningAssistant;
     using QuaveVo.CommissioningAssistant.PreConditionStartUp;
-    using QuaveVo.Service;
     using TorriTia.NewCA.Controls;
     using TorriTia.NewCA.OnlineControls;
     using Properties;

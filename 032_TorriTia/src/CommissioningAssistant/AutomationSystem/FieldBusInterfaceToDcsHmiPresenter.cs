@@ -1,26 +1,7 @@
 using System.Windows.Forms;
-using CABasePostCommissioning.BasePanel;
-using EvvaNia.Log;
-using EvvaNia.Sketching;
-using EvvaNia.Sketching.SketchHmi;
-using QuaveVo.BackPlane;
 using QuaveVo.CommissioningAssistant;
-using TorriTiaControls.CommissioningAssistant.AutomationSystem;
-using KernelInterfaces.Algorithm;
-using KernelInterfaces.Data;
 using KernelInterfaces.Techno;
 using UIMessagesLibrary.UISpecificMessages;
-using HmiMessageManager;
-using QuaveVo.Scan;
-using GUILibraryInterfaces.IPanels;
-using HMIDeviceLibrary.Initialization;
-using QuaveVo.BackPlane.MessageStructures;
-using QuaveVo.CommissioningAssistant.AutomationSystem;
-using TorriTiaControls.CommissioningAssistant;
-using TorriTiaControls.Sketching.Base;
-using TorriTiaControls.Sketching;
-using TorriTiaControls.Scan;
-using CommonFmkHmiLib.Localization;
 namespace TorriTia.CommissioningAssistant.AutomationSystem
 {
     public class FieldBusInterfaceToDcsHmiPresenter : CABaseHMIPresenter

@@ -3,19 +3,11 @@ using System.Drawing;
 using System.Windows.Forms;
 using Microsoft.VisualBasic.PowerPacks;
 using QuaveVo.CommissioningAssistant;
-using TorriTia.ControlsDataPopulation.ControlsValueHolder;
-using TorriTia.Interfaces;
 using TorriTia.Common;
-using OperateCore = Operate.HMIControls.HMIForm;
 using QuaveVo;
-using QuaveVo.Common;
-using TorriTia.ControlsDataPopulation.ControlPropertiesHolder;
 using TorriTia.CommissioningAssistant;
-using TorriTia.HelperClasses;
 using WinPictureBox = System.Windows.Forms.PictureBox;
 using TorriTiaControls;
-using CommonControls = GUILibraryInterfaces.CommonControls;
-using IBoardStatus = FunctionsManager.HMIControls.IBoardStatus;
 
 namespace TorriTia.CommissioningAssistant.AutomationSystem
 {

@@ -5,23 +5,12 @@ using TorriTia.Common;
 using TorriTia.NewCA.Controls;
 using QuaveVo;
 using QuaveVo.CommissioningAssistant;
-using QuaveVo.Util;
-using QuaveVo.Util.Configuration;
-using QuaveVo.Util.Logger;
-using TorriTia.Util;
 using TorriTia.Controls;
-using TorriTia.Common.BusinessLogics;
 using System.Drawing;
 using GUILibraryInterfaces;
-using TorriTia.Common.Controls;
-using TorriTia.Common.Util.VsdParameter;
 using TorriTia.CommissioningAssistant;
 using CommonDtmControls;
-using TorriTia.Common.Util.Popups.HelpViewers;
-using TorriTia.CAShared.Helpers.SchematicDeviceToolTip;
 using System.ComponentModel;
-using QuaveVo.CommissioningAssistant.DynamicUserControl;
-using TorriTia.NewCA.Controls._AI;
 
 namespace TorriTia.CommissioningAssistant.AutomationSystem
 {

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using TorriTia.Common;
 using TorriTia.NewCA.Controls;
 using QuaveVo.CommissioningAssistant;
-using QuaveVo.Events;
 
 namespace TorriTia.CommissioningAssistant.AutomationSystem {
     public partial class HardwiredInterfaceToDcs : CaOnlineBasePanel {

@@ -10,26 +10,16 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem
     using System.Linq.Expressions;
     using System.Windows.Forms;
     using GUILibraryInterfaces;
-    using GUILibraryInterfaces.DisplayData;
     using HMIDeviceLibrary.Common;
-    using HMIDeviceLibrary.Common.NetworkManagement;
-    using HMIDeviceLibrary.DataAcquisition;
-    using HMIDeviceLibrary.Model;
-    using HMIDeviceLibrary.Util.CrossThreadHandling;
     using KalaMVDtm.CommonUtilities;
     using QuaveVo;
     using QuaveVo.CommissioningAssistant;
-    using QuaveVo.HmiCommon;
     using TorriTia.Common;
     using TorriTia.NewCA.Controls;
     using TorriTiaControls;
     using Microsoft.VisualBasic;
     using Microsoft.VisualBasic.PowerPacks;
     using Newtonsoft.Json;
-    using Oscilloscope.Graph.Util;
-    using ScopeCommon.DetailedTraceSetup;
-    using Message = GUILibraryInterfaces.InformationMessaging.Message;
-    using MessageType = GUILibraryInterfaces.MessageType;
     using RegularExpressions = System.Text.RegularExpressions;
     #endregion
 

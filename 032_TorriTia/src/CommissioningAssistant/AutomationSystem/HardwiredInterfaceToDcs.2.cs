@@ -94,7 +94,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem
                 this.SetVisibilityAndUpdateHardwiredInterfaceToDcsUi();
                 this.HmiPresenter?.PerformAction(
                     Enumderations.RemoteAction.AddGroupToMonitoringService.ToString(),
-                    this.HardWiredInterfaceToDcsMonitoringGroupId,
+                    HardWiredInterfaceToDcsMonitoringGroupId,
                     false);
                 this.UpdateVisibilityOfAnalogInputUnitAndDialogs();
                 this.HmiPresenter?.UpdateDataModelToUi();
@@ -156,7 +156,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem
 
             // Pairs with the group added in OnSetActive, so each activation registers the
             // monitoring group once and each leave removes it.
-            this.HmiPresenter?.PerformAction(Enumderations.RemoteAction.RemoveGroupFromMonitoringService.ToString(), this.HardWiredInterfaceToDcsMonitoringGroupId, false);
+            this.HmiPresenter?.PerformAction(Enumderations.RemoteAction.RemoveGroupFromMonitoringService.ToString(), HardWiredInterfaceToDcsMonitoringGroupId, false);
             base.OnLeavePage();
         }
 

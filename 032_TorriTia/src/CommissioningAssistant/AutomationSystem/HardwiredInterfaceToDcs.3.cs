@@ -1,20 +1,9 @@
 using System.Windows.Forms;
-using CommonFmkHmiLib;
 using GUILibrary;
 using EvvaNia;
-using JalnorelMVDtm.CommonUtilities;
-using JalnorelMVDtm.CommonUtilities.Localization;
-using QuaveVo.Parameters;
-using QuaveVo.TranslatedString;
-using TorriTia.CommissioningAssistant.AutomationSystem.HardWiredInterfaceToDcs;
 using TorriTia.Common;
-using TorriTia.HMIControlsForCA.AutomationSystem.HardWiredInterfaceToDCS;
-using TorriTia.Infrastructure;
 using TorriTia.NewCA.Controls;
-using OperatePanelProjModHardWiredInterfaceToDcsGroup;
-using TorriTia.HMIControlsForCA.Common;
 
-using EvvaNia.DataConversion;
 using TorriTia.NewCA.OnlineControls;
 
 using CommonDtmControls.CustomControls;

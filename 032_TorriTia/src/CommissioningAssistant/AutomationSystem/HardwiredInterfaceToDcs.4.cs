@@ -1,10 +1,5 @@
 using QuaveVo;
 using QuaveVo.CommissioningAssistant;
-using QuaveVo.Exceptions;
-using QuaveVo.Helpers;
-using QuaveVo.Interfaces;
-using QuaveVo.Model;
-using QuaveVo.TreeViewHolders;
 using TorriTia.Common;
 using TorriTia.NewCA.Controls;
 using System;

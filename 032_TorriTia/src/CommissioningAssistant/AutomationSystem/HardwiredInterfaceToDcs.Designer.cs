@@ -1,16 +1,9 @@
 using KalaMVDtm.CommonUtilities;
 using QuaveVo;
-using QuaveVo.HardwareManager.PresetControls;
 using TorriTia.CommissioningAssistant;
 using TorriTia.CommissioningAssistant.AutomationSystem;
-using TorriTia.CommissioningAssistant.BrakeControl;
 using TorriTia.Common;
-using TorriTia.Common.ActiveFaultAndWarning;
-using TorriTia.Common.AutomationSystemIoNodeConfiguration;
-using TorriTia.Common.FaultAndWarning;
-using TorriTia.Common.SprocControl;
 using TorriTia.NewCA.Controls;
-using TorriTia.NewCA.CustomOlAndCa;
 using TorriTia.NewCA.OnlineControls;
 using System.Collections.Generic;
 using System.ComponentModel;

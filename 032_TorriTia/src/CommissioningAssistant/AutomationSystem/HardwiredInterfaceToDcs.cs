@@ -3,28 +3,16 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem
     using CommonDtmControls;
     using CommonDtmControls.CustomControls;
     using QuaveVo.CommissioningAssistant;
-    using TorriTia.AlphaNumericKeypad;
     using TorriTia.Common;
-    using TorriTia.CommonControls;
-    using TorriTia.Logging;
     using TorriTia.NewCA.Controls;
-    using TorriTia.NewCA.Controls.DxLinkDiagram;
-    using TorriTia.NewCA.Controls.LedImageControl;
     using TorriTia.NewCA.OnlineControls;
-    using TorriTia.NewCA.PopupWindow;
-    using TorriTia.NumericKeypad.Controls;
-    using TorriTia.HelpManagement;
 
     using Microsoft.VisualBasic.PowerPacks;
 
     using System.Collections.Generic;
     using System.Windows.Forms;
 
-    using UtilityKernel;
 
-    using static TorriTia.ConfigurationEngine.CommonSectionConfig;
-    using static TorriTia.ConfigurationEngine.DcsInterface.DcsInterfaceData;
-    using static TorriTia.NewCA.Controls.CommonUiSettings;
 
     /// <summary>
     /// The class HardwiredInterfaceToDcs to create panel for Hardwired interface to DCS 

@@ -1,6 +1,4 @@
 using GUILibraryInterfaces;
-using GUILibraryInterfaces.Common.MessageModel;
-using KalaMVDtm.CommonUtilities.Types.Basic;
 using QuaveVo.CommissioningAssistant;
 using TorriTia.Common;
 using KernelInterfaces.Techno;

@@ -124,12 +124,12 @@ namespace TorriTia.CommissioningAssistant.MotorIdentifications
             this.lblTxtboxOptimalSamplingRates=new TorriTia.NewCA.OnlineControls.LabelTextBoxInfoComboControl();
             this.chk_PerformAutoTuning = new System.Windows.Forms.Panel();
             this.toggleStartExperiment = new TorriTia.NewCA.OnlineControls.LabelToggleButton();
-            this.btnEraseTuning = new TorriTia.TorriTia.NewCA.Controls.AutoTickLabelTextBoxButton();
-            this.chkScopeRecording = new TorriTia.TorriTia.NewCA.Controls.AutoTickLabelTextBoxButton();
-            this.chkBoxControlPanelDirection = new TorriTia.TorriTia.NewCA.Controls.AutoTickLabelTextBoxButton();
-            this.autoTickLabelTextBoxButton1 = new TorriTia.TorriTia.NewCA.Controls.AutoTickLabelTextBoxButton();
+            this.btnEraseTuning = new TorriTia.NewCA.Controls.AutoTickLabelTextBoxButton();
+            this.chkScopeRecording = new TorriTia.NewCA.Controls.AutoTickLabelTextBoxButton();
+            this.chkBoxControlPanelDirection = new TorriTia.NewCA.Controls.AutoTickLabelTextBoxButton();
+            this.autoTickLabelTextBoxButton1 = new TorriTia.NewCA.Controls.AutoTickLabelTextBoxButton();
             this.alertMessage_CfcIssue = new TorriTia.NewCA.OnlineControls.AlertMessageControl();
-            this.UpdateAndRetry = new TorriTia.TorriTia.NewCA.Controls.AutoTickLabelTextBoxButton();
+            this.UpdateAndRetry = new TorriTia.NewCA.Controls.AutoTickLabelTextBoxButton();
             this.motorStoppedNoteLabel = new System.Windows.Forms.Label();
             this.RotorTimeConstantsTuningResults = new CommonDtmControls.CustomControls.CustomCollapseGroupContainer();
             this.tbl_RotorTimeConstantsResults = new System.Windows.Forms.TableLayoutPanel();

@@ -518,7 +518,7 @@ namespace TorriTia.CommissioningAssistant.MotorIdentifications
             ItemsToWrite itemToWrite = new ItemsToWrite
             {
                 LinkedParameter = lblTextBoxControlTunv.LinkedParameterName,
-                Value = GetValueWithoutUnit(lblTextBoxControlTvt.CustomTextBoxText)
+                Value = Utilities.GetValueWithoutUnit(lblTextBoxControlTvt.CustomTextBoxText)
             };
             // Without a bool answer the colours and the arrow stay as they were.
             if (HmiPresenter?.SendGetInfoRequest("SetColorAndLabelForTunvControl", new object[] { itemToWrite }, false) is bool result)

@@ -4,9 +4,9 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using QuaveVo.Properties;
-using TorriTia.CommissioningAssistant.NivisoIntegration;
 using TorriTia.Common;
 using TorriTia.NewCA.OnlineControls;
+using TorriTia.NewCA.Controls;
 
 namespace TorriTia.CommissioningAssistant.PowerSystem
 {
@@ -121,14 +121,14 @@ namespace TorriTia.CommissioningAssistant.PowerSystem
         /// </summary>
         private void autoTickVoltageMeasCalibration_OnButtonClick(object sender, EventArgs e)
         {
-            BasePanel?.ActivatePanel(nameof(VoltageMeasurementCalibrationUC));
+            BasePanel?.ActivatePanel("VoltageMeasurementCalibrationUC");
             autoTickVoltageMeasCalibration.EnableGreenTick = true;
             CurrentVerification_ValueModified(autoTickVoltageMeasCalibration.AssociatedControlInfo);
         }
         
         private void autoTickCurrentMeasurementCalibration_OnButtonClick(object sender, EventArgs e)
         {
-            BasePanel?.ActivatePanel(nameof(CurrentMeasurementCalibration));
+            BasePanel?.ActivatePanel("CurrentMeasurementCalibration");
             autoTickCurrentMeasurementCalibration.EnableGreenTick = true;
             CurrentVerification_ValueModified(autoTickCurrentMeasurementCalibration.AssociatedControlInfo);
         }

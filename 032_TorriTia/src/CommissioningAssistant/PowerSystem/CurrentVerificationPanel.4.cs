@@ -6,18 +6,12 @@ using System;
 using System.Drawing;
 using System.Resources;
 using System.Windows.Forms;
-using CommonHMI;
 using HMIDeviceLibrary;
 using QuaveVo.CommissioningAssistant;
-using TorriTia.CommissioningAssistant.Common;
 using TorriTia.Common;
 using TorriTia.CommissioningAssistant;
-using Oscilloscope.Graph;
-using TorriTia.Session;
 using TorriTia.NewCA.Controls;
-using TorriTia.NewCA.Controls.IDS.CommandControl;
 using System.Drawing.Imaging;
-using TorriTia.Validations;
 
 #endregion
 namespace TorriTia.CommissioningAssistant.PowerSystem

@@ -6,36 +6,18 @@ namespace TorriTia.CommissioningAssistant.PowerSystem
     using System.Drawing;
     using System.Windows.Forms;
     using GUILibrary;
-    using DeviceView.Definition.TuneValuesPanel.AxisControls;
-    using DeviceView.Main;
     using GUILibraryInterfaces.Common;
-    using GUILibraryInterfaces.InterfacesToLayers;
-    using GUILibraryInterfaces.PanelsInterfaces;
     using TorriTia.Common;
     using TorriTia.NewCA.Controls;
-    using TorriTia.CommissioningAssistant.NewCA.Services;
-    using TorriTia.Common.Menu;
-    using KalaMVCommon;
     using KalaMVDtm.CommonUtilities;
 
     using KernelInterfaces;
-    using KernelInterfaces.ConfigObjects.ScopeConfigModel.TableModel;
-    using KernelInterfaces.Errorlogger;
-    using KernelInterfaces.Generic;
-    using KernelInterfaces.InterfacesToLayers;
-    using KernelInterfaces.ParameterInfo;
-    using KernelInterfaces.RangeModel;
-    using KernelInterfaces.StatusResult;
-    using KOperation = KernelInterfaces.Domain.Operation;
 
     using GUILibraryInterfaces.Common.PropertyModel;
 
-    using CommonPanels.Forms.Common;
 
     using System.Collections.Generic;
     using QuaveVo.CommissioningAssistant;
-    using QuaveVo.Interfaces;
-    using QuaveVo.CommissioningAssistant.ScopeManager;
 
     public partial class CurrentVerificationPanel : ScopeOnlineBasePanel
     {

@@ -9,8 +9,6 @@ using QuaveVo;
 using QuaveVo.CommissioningAssistant;
 using QuaveVo.NewCA;
 using TorriTia.Common;
-using TorriTia.CommissioningAssistant.Common.HmiPresenters;
-using TorriTia.CommissioningAssistant.Common.SingleMotor;
 using System.IO;
 
 
@@ -323,7 +321,7 @@ namespace TorriTia.CommissioningAssistant.PowerSystem
         private void EnableVoltageCompensation_Click(object sender, EventArgs e)
         {
             // Clicks from any other control type are ignored.
-            if (!(sender is NewCA.OnlineControls.AutoTickLabelTextBoxButton))
+            if (!(sender is NewCA.Controls.AutoTickLabelTextBoxButton))
             {
                 return;
             }
@@ -416,7 +414,7 @@ namespace TorriTia.CommissioningAssistant.PowerSystem
         private void Retry_OnButtonClick(object sender, EventArgs e)
         {
             // The retry runs asynchronously. The layout and toggle reset below do not wait for it.
-            if (sender is NewCA.OnlineControls.AutoTickLabelTextBoxButton)
+            if (sender is NewCA.Controls.AutoTickLabelTextBoxButton)
             {
                 (HmiPresenter as VoltageVerificationWithCompHmiPresenter)?.PerformActionAsync("RetryScopeInLowFrequency", true);
 
@@ -437,7 +435,7 @@ namespace TorriTia.CommissioningAssistant.PowerSystem
         /// <param name="e">arg</param>
         private void autoTickStopMotor_OnButtonClick(object sender, EventArgs e)
         {
-            if (sender is NewCA.OnlineControls.AutoTickLabelTextBoxButton)
+            if (sender is NewCA.Controls.AutoTickLabelTextBoxButton)
             {
                 (HmiPresenter as VoltageVerificationWithCompHmiPresenter)?.PerformActionAsync("StopCommandService",null);
             }
@@ -450,7 +448,7 @@ namespace TorriTia.CommissioningAssistant.PowerSystem
         /// <param name="e">arg</param>
         private void autoTickMvSwitchOffProcedure_OnButtonClick(object sender, EventArgs e)
         {
-            if (sender is NewCA.OnlineControls.AutoTickLabelTextBoxButton control)
+            if (sender is NewCA.Controls.AutoTickLabelTextBoxButton control)
             {
                 HmiPresenter?.SendGetInfoRequest("LaunchMvSwitchOffDialog", new object[] { control.LinkedParameterName });
             }
@@ -463,7 +461,7 @@ namespace TorriTia.CommissioningAssistant.PowerSystem
         /// <param name="e">arg</param>
         private void autoTickMvSwitchOnProcedure_OnButtonClick(object sender, EventArgs e)
         {
-            if (sender is NewCA.OnlineControls.AutoTickLabelTextBoxButton control)
+            if (sender is NewCA.Controls.AutoTickLabelTextBoxButton control)
             {
                 HmiPresenter?.SendGetInfoRequest("LaunchMvSwitchOnDialog", new object[] { control.LinkedParameterName });
 
@@ -536,7 +534,7 @@ namespace TorriTia.CommissioningAssistant.PowerSystem
         /// <param name="e"></param>
         private void Finish_Click(object sender, EventArgs e)
         {
-            if (sender is NewCA.OnlineControls.AutoTickLabelTextBoxButton)
+            if (sender is NewCA.Controls.AutoTickLabelTextBoxButton)
             {
                 (HmiPresenter as VoltageVerificationWithCompHmiPresenter)?.PerformActionAsync("StopOnFinishClick", null);
             }

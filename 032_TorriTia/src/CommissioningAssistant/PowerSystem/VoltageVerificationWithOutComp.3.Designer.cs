@@ -1,5 +1,4 @@
 using QuaveVo.CommissioningAssistant;
-using TorriTia.CommissioningAssistant.Controls;
 using TorriTia.Common;
 using TorriTia.NewCA.Controls;
 

@@ -9,14 +9,11 @@ using QuaveVo.CommissioningAssistant;
 using QuaveVo.Properties;
 using TorriTia.Common;
 using TorriTia.NewCA;
-using TorriTia.NewCA.Common;
 using TorriTia.NewCA.Controls;
 using TorriTia.NewCA.OnlineControls;
-using TorriTia.NewCA.Utilities;
 using QuaveVo.NewCA;
 using System.Collections.Generic;
 using CommonDtmControls.CustomControls;
-using HMIDeviceLibrary.Device;
 
 namespace TorriTia.CommissioningAssistant.PowerSystem
 {
@@ -294,7 +291,7 @@ namespace TorriTia.CommissioningAssistant.PowerSystem
                 {
                     // One flag drives both the layout change and the button text, so they always
                     // switch together.
-                    DisableLayout(isButtonTextToBeStart);
+                    BasePanel?.DisableLayout(isButtonTextToBeStart);
                     SetStartStopToggleButtonText(isButtonTextToBeStart);
                 }
             }
@@ -316,7 +313,7 @@ namespace TorriTia.CommissioningAssistant.PowerSystem
                 {
                     // One flag drives both the layout change and the Continue/Stop text, as in
                     // ResetToStartExperiment.
-                    DisableLayout(isButtonTextToBeContinue);
+                    BasePanel?.DisableLayout(isButtonTextToBeContinue);
                     SetContinueStopToggleButtonText(isButtonTextToBeContinue);
                 }
             }
@@ -489,7 +486,7 @@ namespace TorriTia.CommissioningAssistant.PowerSystem
             // other text sends the stop request.
             if (toggleStartExperiment.ButtonCustomText == toggleStartExperiment.ButtonState1Text)
             {
-                DisableLayout(false);
+                BasePanel?.DisableLayout(false);
                 (HmiPresenter as VoltageVerificationWithOutCompHmiPresenter)?.PerformActionAsync("StartScopeInLowFrequency", true);
             }
             else

@@ -191,7 +191,7 @@ namespace TorriTia.ControlCommissioningUC.MechControlCommissioningWithLoad
         private Label descriptionLabel;
         private Label vsdValueLabel;
         private Label codeLabel;
-        private ChkBoxControl contactSeGhd;
+        private ChkBoxControl contactLorreTix;
         private ChkBoxControl reduceCoffBySmallSteps;
         private ChkBoxControl setCofmToComputed;
         private ChkBoxControl setFlurParameterNo;

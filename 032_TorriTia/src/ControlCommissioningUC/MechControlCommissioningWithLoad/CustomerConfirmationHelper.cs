@@ -359,11 +359,11 @@ namespace TorriTia.ControlCommissioningUC.MechControlCommissioningWithLoad
             this.CreteCustomerReportDirectory();
 
             // The presenter shows the dialog. A null or empty path means nothing is printed.
-            string printFileLocation = this.HmiPresenter?.SendGetInfoRequest("ShowSaveFileDialog", new object[] { this.CustomersConfirmation, this.DefaultCustomerReportDirectory }) as string;
+            string printFileLocation = this.HmiPresenter?.SendGetInfoRequest("ShowSaveFileDialog", new object[] { CustomersConfirmation, this.DefaultCustomerReportDirectory }) as string;
 
             if (!string.IsNullOrEmpty(printFileLocation))
             {
-                object[] arguments = { printFileLocation, this.CustomersConfirmation };
+                object[] arguments = { printFileLocation, CustomersConfirmation };
                 object result = this.HmiPresenter?.SendGetInfoRequest("PrintReport", arguments, true);
                 // A null presenter, a null reply or a non-bool reply all count as a failed print.
                 this.printAutoTickControl.EnableGreenTick = result is bool && (bool)result;
@@ -739,6 +739,16 @@ namespace TorriTia.ControlCommissioningUC.MechControlCommissioningWithLoad
         private void SaveWaveFormComboboxValueChanged(object sender, EventArgs e)
         {
             this.ManageVisibilityOfAttachmentControlBasedOnAssociatedComboboxSelection(sender as LabelComboBoxControl, this.cellBypassAttachCopyOfWave);
+        }
+
+        /// <summary>
+        /// remove the attachment from picture box
+        /// </summary>
+        /// <param name="control">signals the attachment</param>
+        private void RemoveAttachment(AutoTickLabelPictureBoxOnlineControl control)
+        {
+            HmiPresenter?.SetInfo("ClearDataInModel", control.LinkedParameterName);
+            control.EnableGreenTick = false;
         }
 
         private void ManageVisibilityOfAttachmentControlBasedOnAssociatedComboboxSelection(LabelComboBoxControl cmbControl,

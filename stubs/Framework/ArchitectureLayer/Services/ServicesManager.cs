@@ -9,6 +9,7 @@ namespace ArchitectureLayer.Services
     {
         private readonly Dictionary<string, Func<object[], object>> services = new Dictionary<string, Func<object[], object>>();
         private bool paused;
+        private readonly HashSet<string> executing = new HashSet<string>();
 
         /// <summary>Raised for each error the project notifies: level and text.</summary>
         public event Action<ErrorLevel, string> ErrorNotified;
@@ -27,7 +28,16 @@ namespace ArchitectureLayer.Services
             {
                 throw new InvalidOperationException("No service registered under the id " + serviceId);
             }
-            object result = execute(arguments ?? new object[0]);
+            object result;
+            lock (executing) executing.Add(serviceId);
+            try
+            {
+                result = execute(arguments ?? new object[0]);
+            }
+            finally
+            {
+                lock (executing) executing.Remove(serviceId);
+            }
             return result == null ? null : result as object[] ?? new[] { result };
         }
 
@@ -59,7 +69,12 @@ namespace ArchitectureLayer.Services
 
         public void Continue() => paused = false;
 
-        public bool IsRunning => !paused;
+        /// <summary>Whether the service of the id is executing now (a looping service: running).</summary>
+        public bool IsRunning(string serviceId)
+        {
+            lock (executing) if (serviceId != null && executing.Contains(serviceId)) return true;
+            return serviceId != null && services.TryGetValue(serviceId, out var execute) && execute.Target is AsynchronousService service && service.IsRunning;
+        }
 
         /// <summary>Pauses the running looping asynchronous service of the id (it does no step until it continues); false when none runs.</summary>
         public bool Pause(string serviceId) => SetPaused(serviceId, true);

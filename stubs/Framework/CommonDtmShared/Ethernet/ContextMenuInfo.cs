@@ -10,7 +10,7 @@ namespace CommonDtmShared.Ethernet
 
         public string MenuItem { get; set; }
 
-        public List<string> RowData { get; set; }
+        public IList<string> RowData { get; set; }
 
         public RAMParameters Parameter { get; set; }
     }

@@ -1,5 +1,5 @@
 // Stand-in for the framework's business presenter of an I/O scanning grid: its columns are those its module entry names
-// ("columns", separated by ';'), its rows what the subclass loads; the panel asks for both with GetFlatGridSettingsRequest.
+// ("columns", separated by ';'), its table made when it starts; a panel with no rows yet asks for it with GetFlatGridSettingsRequest.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -20,6 +20,8 @@ namespace CommonDtmShared.Ethernet
             {
                 gridSettings.ColumnsSettings.Add(new ColumnSetting { Label = column.Trim(), ColumnDisplayType = ColumnDisplayType.Data });
             }
+            // The grid's table is made once its columns are known, before any rows come.
+            LoadGridData();
             return base.InitializePresenter(panelIdentification);
         }
 
@@ -28,6 +30,12 @@ namespace CommonDtmShared.Ethernet
 
         /// <summary>Rebuilds the rows from the scanning slots (a null value is an empty slot).</summary>
         public abstract void UpdateGridOnProfileChange(Dictionary<string, RowData> tableRowData);
+
+        /// <summary>A context menu choice made on the grid's row: the panel is told ("MenuItemSelected") to show it.</summary>
+        public virtual void MenuItemSelectedHandler(ContextMenuInfo contextMenuInfo)
+        {
+            NotifyHMIEventOccured(new HMIEventMessage(panelId, "MenuItemSelected", contextMenuInfo));
+        }
 
         /// <summary>The answer to the grid's settings request: the table of its columns and rows.</summary>
         protected UiResponseMessage GetListGridSettings()

@@ -26,6 +26,18 @@ namespace DD.FM
         MSG_RESULT_OK = OK,
         ButtonNo = No,
         ButtonYes = Yes,
-        GA_MSG_BT_Ok = OK
+        GA_MSG_BT_Ok = OK,
+        OkBt = OK,
+        btOK = OK,
+        BUTTON_OK = OK,
+        BUTTON_NO = No,
+        BtYES_OF_BtYES_OF_BtNO = Yes,
+        BtNO_OF_BtYES_OF_BtNO = No,
+        btNo = No,
+        btYes = Yes,
+        MsgBt_No = No,
+        MsgBt_Yes = Yes,
+        msgBtNo = No,
+        msgBtYes = Yes
     }
 }

@@ -24,6 +24,12 @@ namespace DD.FM
         MsgIco_QUEST = Question,
         IconQuestion = Question,
         GA_MSG_ICO_Question = Question,
-        GA_MSG_ICO_Warning = Warning
+        GA_MSG_ICO_Warning = Warning,
+        InformationIco = Information,
+        warning = Warning,
+        ICO_QUESTION = Question,
+        icQuestion = Question,
+        MsgIco_Question = Question,
+        msgAsk = Question
     }
 }

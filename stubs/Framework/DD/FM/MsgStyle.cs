@@ -27,6 +27,14 @@ namespace DD.FM
         CancelOK = OkCancel,
         YesNoStyle = YesNo,
         MSG_OK = Ok,
-        MSG_OK_CANCEL = OkCancel
+        MSG_OK_CANCEL = OkCancel,
+        buttoncancelok = OkCancel,
+        OKCancel = OkCancel,
+        MS_OK_NO = OkCancel,
+        YesNoCancel = 8,
+        btYesNoCancel = YesNoCancel,
+        Style_YES_NO = YesNo,
+        MsgStyle_YesNo = YesNo,
+        msgBtYesNo = YesNo
     }
 }

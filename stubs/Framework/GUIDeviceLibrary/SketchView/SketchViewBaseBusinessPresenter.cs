@@ -13,6 +13,10 @@ namespace GUIDeviceLibrary.SketchView
 
         protected DataLinker Linker { get; }
 
+        /// <summary>The system device (the drive's parent device).</summary>
+        protected DD.SysDev.Architecture.IDeviceBrick SystemDevice =>
+            kernel?.ElementsProvider.GetElement(kernel.DomainId + "#SystemDeviceModule#SystemDeviceModule.DD.SystemDevice") as DD.SysDev.Architecture.IDeviceBrick;
+
         /// <summary>A linked value changed: the id it was linked under and its new displayed value.</summary>
         public virtual void NotificationLinkedDataHasChanged(object objectId, object newValue)
         {

@@ -1,4 +1,4 @@
-// Stand-in for the framework's wizard: a panel that shows its pages one at a time (each laid out once, when the wizard is made), in the order of its Panel entry's "pages"
+// Stand-in for the framework's wizard: a panel that shows its pages one at a time (each made and laid out once, when first shown), in the order of its Panel entry's "pages"
 // attribute ("id|title;id|title": Panel entries of the module description, each with its HMI presenter), with Back and Next.
 using System;
 using System.Collections.Generic;
@@ -49,11 +49,9 @@ namespace GUILibrary.WizardComponent
             foreach (string page in (entry?.GetAttribute("pages") ?? string.Empty).Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries))
             {
                 string[] idAndTitle = page.Split('|');
-                if (PanelContainer.CreatePanel(kernel, idAndTitle[0].Trim()) is BaseWizardPage wizardPage)
+                if ((kernel as Kernel)?.Panels.Any(p => p.GetAttribute("id") == idAndTitle[0].Trim()) == true)
                 {
-                    wizardPage.BuildLayout(idAndTitle[0].Trim());
-                    wizardPage.Dock = DockStyle.Fill;
-                    pages.Add(wizardPage);
+                    pages.Add(null);
                     string title = idAndTitle.Length > 1 ? idAndTitle[1] : idAndTitle[0];
                     TotalWizardHeaderInfos.Add(new WizardHeaderInfo(idAndTitle[0].Trim(), title, "GRP#" + idAndTitle[0].Trim()));
                 }
@@ -65,7 +63,14 @@ namespace GUILibrary.WizardComponent
         public bool ShowPage(int index)
         {
             if (index < 0 || index >= pages.Count || index == CurrentPageIndex) return false;
+            if (pages[index] == null && PanelContainer.CreatePanel(Kernel, TotalWizardHeaderInfos[index].PanelId) is BaseWizardPage wizardPage)
+            {
+                wizardPage.BuildLayout(TotalWizardHeaderInfos[index].PanelId);
+                wizardPage.Dock = DockStyle.Fill;
+                pages[index] = wizardPage;
+            }
             BaseWizardPage target = pages[index];
+            if (target == null) return false;
             var cancel = new CancelEventArgs();
             target.OnSetActive(cancel, TotalWizardHeaderInfos[index], this);
             if (cancel.Cancel) return false;
@@ -84,6 +89,13 @@ namespace GUILibrary.WizardComponent
         {
             int index = TotalWizardHeaderInfos.FindIndex(header => header.PanelId == panelId);
             return ShowPage(index);
+        }
+
+        /// <summary>Lets the user leave the shown page (true) or holds him on it while a page's test runs (false): Back and Next follow.</summary>
+        public void DisableLayout(bool isEnabled)
+        {
+            back.Enabled = isEnabled && CurrentPageIndex > 0;
+            next.Enabled = isEnabled && CurrentPageIndex < pages.Count - 1;
         }
 
         /// <summary>The pages marked as no longer configured (the menu shows them with the "not configured" picture).</summary>

@@ -82,6 +82,23 @@ namespace GUILibraryInterfaces.UIPresenter
             return (SendRequestsSync(new PerformActionRqst(panelId) { ActionId = actionId, Arguments = arguments }).FirstOrDefault() as PerformActionRspExt)?.Result;
         }
 
+        /// <summary>The help file this presenter's help requests open.</summary>
+        public HelpManager HelpManager { get; } = new HelpManager();
+
+        /// <summary>Asks for the help document at a topic (the business presenter's "ShowHelp" action).</summary>
+        public void ShowHelp(string topic)
+        {
+            SendPerformActionRequest("ShowHelp", topic);
+        }
+
+        /// <summary>Asks for the help document at a topic (the business presenter's "ShowHelp" action); answers that the request was made,
+        /// with the open status -1 when nothing showed it.</summary>
+        public bool ShowHelp3(string topic, out int openStatus)
+        {
+            openStatus = SendPerformActionRequest("ShowHelp", topic) == null ? -1 : 0;
+            return true;
+        }
+
         public virtual void SetMessagesFromExternal(UiEventMessage[] eventMessages)
         {
         }

@@ -8,6 +8,7 @@ namespace KernelInterfaces.Architecture
         Direct,
         DtmModeOnline,
         Standalone,
-        OFFLINE
+        OFFLINE,
+        STANDALONE = Standalone
     }
 }

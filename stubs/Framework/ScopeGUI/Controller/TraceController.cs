@@ -56,7 +56,8 @@ namespace ScopeGUI.Controller
                 scope.SetAcquisitionData("Status", StatusStop);
                 return;
             }
-            acquisition.StepPeriod = Math.Max(1, (int)(rate / 1000));
+            // The drive keeps its samples at its own rate: below the loop's 10 ms steps they are read one after the other.
+            acquisition.StepPeriod = rate < 10000 ? 0 : (int)(rate / 1000);
             if (!device.ExecuteAsynchronousDeviceService(ScopeAcquisition.ServiceId, null, channels))
             {
                 scope.SetAcquisitionData("Status", StatusStop);

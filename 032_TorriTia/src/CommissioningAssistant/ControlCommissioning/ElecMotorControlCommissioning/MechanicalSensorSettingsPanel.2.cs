@@ -143,10 +143,10 @@ namespace TorriTia.CommissioningAssistant.ControlCommissioning.ElecMotorControlC
             this.lblVsd4 = new System.Windows.Forms.Label();
             this.lblDescription4 = new System.Windows.Forms.Label();
             this.lblCode4 = new System.Windows.Forms.Label();
-            this.motorStopped = new TorriTia.NewCA.OnlineControls.AutoTickLabelTextBoxButton();
-            this.motorSpeedAccelerating = new TorriTia.NewCA.OnlineControls.AutoTickLabelTextBoxButton();
-            this.controlPanelTick = new TorriTia.NewCA.OnlineControls.AutoTickLabelTextBoxButton();
-            this.enableEncoderTest = new TorriTia.NewCA.OnlineControls.AutoTickLabelTextBoxButton();
+            this.motorStopped = new TorriTia.NewCA.Controls.AutoTickLabelTextBoxButton();
+            this.motorSpeedAccelerating = new TorriTia.NewCA.Controls.AutoTickLabelTextBoxButton();
+            this.controlPanelTick = new TorriTia.NewCA.Controls.AutoTickLabelTextBoxButton();
+            this.enableEncoderTest = new TorriTia.NewCA.Controls.AutoTickLabelTextBoxButton();
             this.lblEncoderIsWorking = new System.Windows.Forms.Label();
             this.dynamicLabelEncoderTest = new TorriTia.NewCA.Controls.DynamicLabelControl();
             this.MechanicalSpeedSensorSettingsContainer.SuspendLayout();

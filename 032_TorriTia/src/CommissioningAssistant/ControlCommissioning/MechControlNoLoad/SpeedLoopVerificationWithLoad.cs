@@ -432,9 +432,9 @@ namespace TorriTia.CommissioningAssistant.ControlCommissioning.MechControlNoLoad
             this.dynamicLabelStartViaRemoteControl = new TorriTia.NewCA.Controls.DynamicLabelControl();
             this.dynamicLabelMotorOperationSecond = new TorriTia.NewCA.Controls.DynamicLabelControl();
             this.toggleStartExperiment = new TorriTia.NewCA.OnlineControls.LabelToggleButton();
-            this.autoTickSetRefFreq = new TorriTia.NewCA.OnlineControls.AutoTickLabelTextBoxButton();
-            this.autoTickOnControlPanel = new TorriTia.NewCA.OnlineControls.AutoTickLabelTextBoxButton();
-            this.autoTickMotorStopped = new TorriTia.NewCA.OnlineControls.AutoTickLabelTextBoxButton();
+            this.autoTickSetRefFreq = new TorriTia.NewCA.Controls.AutoTickLabelTextBoxButton();
+            this.autoTickOnControlPanel = new TorriTia.NewCA.Controls.AutoTickLabelTextBoxButton();
+            this.autoTickMotorStopped = new TorriTia.NewCA.Controls.AutoTickLabelTextBoxButton();
             this.speedLoopVerificationWithLoadResultContainer = new CommonDtmControls.CustomControls.CustomCollapseGroupContainer();
             this.tableLayoutPanelSpeedLoopResult = new System.Windows.Forms.TableLayoutPanel();
             this.attachPictureControl = new TorriTia.NewCA.OnlineControls.AutoTickLabelPictureBoxOnlineControl();
@@ -454,7 +454,7 @@ namespace TorriTia.CommissioningAssistant.ControlCommissioning.MechControlNoLoad
             this.labelLabelTextSit = new TorriTia.NewCA.OnlineControls.LabelLabelTextComboControl();
             this.chkAdjustAccDec = new TorriTia.NewCA.Controls.ChkBoxControl();
             this.labelToggleSpeedProfileConfig = new TorriTia.NewCA.OnlineControls.LabelToggleButton();
-            this.btnIssueRetry = new TorriTia.NewCA.OnlineControls.AutoTickLabelTextBoxButton();
+            this.btnIssueRetry = new TorriTia.NewCA.Controls.AutoTickLabelTextBoxButton();
             this.labelRichTextBoxIssueDetection2 = new TorriTia.NewCA.Controls.LabelRichTextBoxControl();
             this.flowLayoutSpeedLoopOptimization = new System.Windows.Forms.FlowLayoutPanel();
             this.labelSpeedLoopOptimize = new System.Windows.Forms.Label();

@@ -107,7 +107,7 @@ namespace TorriTia.CommissioningAssistant.DialogWizard.CommissioningChecksLV
            this.powerSupplyVoltageRadioButtonControl.Name = "powerSupplyVoltageRadioButtonControl";
            this.powerSupplyVoltageRadioButtonControl.RadioButtonsGroupName = "";
            this.powerSupplyVoltageRadioButtonControl.SecondRadioBtnText = "DC";
-           this.powerSupplyVoltageRadioButtonControl.SelectedOption = TorriTia.CommissioningAssistant.DialogWizard.Controls.TwoRadioButtonControlEnum.ACOption;
+           this.powerSupplyVoltageRadioButtonControl.SelectedOption = 0; // AC, the first option
            this.powerSupplyVoltageRadioButtonControl.Tag = "SelectedVoltage";
            this.powerSupplyVoltageRadioButtonControl.TooltipText = null;
            this.powerSupplyVoltageRadioButtonControl.TooltipTime = 30000;
@@ -224,7 +224,7 @@ namespace TorriTia.CommissioningAssistant.DialogWizard.CommissioningChecksLV
            this.tnTypeRadioButtonControl.Name = "tnTypeRadioButtonControl";
            this.tnTypeRadioButtonControl.RadioButtonsGroupName = "TN Type";
            this.tnTypeRadioButtonControl.SecondRadioBtnText = "TN-C";
-           this.tnTypeRadioButtonControl.SelectedOption = TorriTia.CommissioningAssistant.DialogWizard.Controls.ThreeRadioButtonControlEnum.TNCOption;
+           this.tnTypeRadioButtonControl.SelectedOption = 1; // TN-C, the second option
            this.tnTypeRadioButtonControl.Tag = "TNType";
            this.tnTypeRadioButtonControl.ThirdRadioBtnText = "TN-C-S";
            this.tnTypeRadioButtonControl.TooltipText = null;

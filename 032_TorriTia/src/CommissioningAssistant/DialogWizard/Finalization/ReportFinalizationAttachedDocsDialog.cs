@@ -396,7 +396,7 @@ namespace TorriTia.CommissioningAssistant.DialogWizard.Finalization
             }
             // With a configuration, nodes follow the configured order and skip unlisted
             // directories. Without one, they follow the order returned by GetDirectories.
-            var subDirectories = (isStructureLoadedFromConfigFile ? configSubFolders.Keys : workspaceSubdirectories).ToList();
+            var subDirectories = (isStructureLoadedFromConfigFile ? (IEnumerable<string>)configSubFolders.Keys : workspaceSubdirectories).ToList();
             if (subDirectories.Any())
             {
                 foreach (var directory in subDirectories)

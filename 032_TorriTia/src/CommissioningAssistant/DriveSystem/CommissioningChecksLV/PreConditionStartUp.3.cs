@@ -84,7 +84,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.CommissioningChecksLV
             // If no page data holds a CaControlValue list for this code, ScrewTypeDetailsMap stays
             // an empty string. If the list has no "Value" entry, FirstOrDefault yields null and so
             // does ?.ToString().
-            if (HmiPresenter?.CurrentPageData?.FirstOrDefault(x => x.ParameterCode == PreConditionScrewTypeInfo)?.Value is List<CaControlValue> caControlValues)
+            if ((HmiPresenter?.CurrentPageData as List<CommissioningAssistantControlInfo>)?.FirstOrDefault(x => x.ParameterCode == PreConditionScrewTypeInfo)?.Value is List<CaControlValue> caControlValues)
             {
                 availablePowerSupplySelected = caControlValues?.Where(caControlValue => caControlValue.AttributeId == "Value").Select(screwInfo => screwInfo.Value).FirstOrDefault()?.ToString();
             }

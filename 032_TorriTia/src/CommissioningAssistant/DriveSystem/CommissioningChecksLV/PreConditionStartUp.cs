@@ -199,9 +199,9 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.CommissioningChecksLV
             {
                 
                 if (value is List<CommissioningAssistantControlInfo> commissioningAssistantControlInfos)
-                    foreach (var commissioningAssistantControlInfo in commissioningAssistantControlInfos)
+                    foreach (var controlInfo in commissioningAssistantControlInfos)
                     {
-                        UpdateGui(commissioningAssistantControlInfo);
+                        UpdateGui(controlInfo);
                     }
                 
                 if (value is CommissioningAssistantControlInfo commissioningAssistantControlInfo)

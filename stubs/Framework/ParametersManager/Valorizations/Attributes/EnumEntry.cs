@@ -15,5 +15,8 @@ namespace ParametersManager.Valorizations.Attributes
         public string Label { get; }
 
         public long Raw { get; }
+
+        /// <summary>The raw value as text.</summary>
+        public string AsString() => Raw.ToString(System.Globalization.CultureInfo.InvariantCulture);
     }
 }

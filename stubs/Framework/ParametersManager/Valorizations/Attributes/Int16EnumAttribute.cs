@@ -6,13 +6,14 @@ namespace ParametersManager.Valorizations.Attributes
 {
     public class Int16EnumAttribute : EnumAttribute<short>
     {
-        private static readonly IDataType Type = new Int16EnumType();
-
         public Int16EnumAttribute(string id, IElement parent) : base(id, parent)
         {
         }
 
-        public override IDataType DataType => Type;
+        private IDataType ownType;
+
+        /// <summary>The attribute's enumerated type, holding its entries.</summary>
+        public override IDataType DataType => ownType ?? (ownType = new Int16EnumType(Entries));
 
         protected override int RawSize => 2;
     }

@@ -73,6 +73,8 @@ namespace ParametersManager.Valorizations.Groups
             }
         }
 
+        public void RemoveParameter(string parameterId) => RemoveParameter(GetParameter(parameterId));
+
         public void AddSubGroup(IGroup subGroup)
         {
             subGroups.Add(subGroup);

@@ -35,6 +35,9 @@ namespace ParametersManager.Valorizations.Groups
 
         void RemoveParameter(IParameter parameter);
 
+        /// <summary>Removes the parameter of that id from the group.</summary>
+        void RemoveParameter(string parameterId);
+
         void AddSubGroup(IGroup subGroup);
 
         void RemoveSubGroup(IGroup subGroup);

@@ -1,0 +1,35 @@
+using KernelInterfaces.Techno;
+using UIMessagesLibrary.UISpecificMessages;
+
+namespace TorriTia.CommissioningAssistant.ControlCommissioning.MechControlNoLoad
+{
+    /// <summary>
+    /// Routes the speed loop verification (without load) page's messages (experiment buttons, result section) to SpeedLoopVerificationWithoutLoad; all
+    /// others go to the base presenter.
+    /// </summary>
+    public class SpeedLoopVerificationWithoutLoadHmiPresenter : CABaseHMIPresenter
+    {
+        private readonly SpeedLoopVerificationWithoutLoad m_Page;
+
+        public SpeedLoopVerificationWithoutLoadHmiPresenter(string panelId, SpeedLoopVerificationWithoutLoad page)
+            : base(panelId, page)
+        {
+            m_Page = page;
+        }
+
+        public override void SetMessagesFromExternal(UiEventMessage[] eventMessages)
+        {
+            var eventInfo = eventMessages.Length > 0 ? eventMessages[0] as EventInfo : null;
+            switch (eventInfo?.InfoId)
+            {
+                case "ResetToStartExperiment" when eventInfo.Value is bool value:
+                    m_Page.ResetToStartExperiment(value);
+                    return;
+                case "SpeedLoopResultSectionVisibility" when eventInfo.Value is bool value:
+                    m_Page.SpeedLoopResultSectionVisibility(value);
+                    return;
+            }
+            base.SetMessagesFromExternal(eventMessages);
+        }
+    }
+}
