@@ -159,6 +159,7 @@ namespace Tests.TorriTiaTests
                 SetCa(kernel, "SysOptions_MultiMotor", configuration, "0");
             }
 
+            WizardAt(kernel, "MotorPanel");
             var wizard = WizardAt(kernel, "ApplicationPanel");
             SetCa(kernel, "Motor_Thumbnail2", "ThumbnailDetails", "{\"RatedFrequency\":{\"Value\":\"60\"},\"RatedSpeedType\":{\"Value\":\"1780\"}}");
             var application = wizard.CurrentPage.Controls.Find("ApplicationHolder", true).Single().Controls.OfType<ThumbnailUC>().First();
