@@ -52,8 +52,8 @@ namespace GalneNo
         private ParametersManagerBrick _extraPMBrick;
         protected const string SynchronizedAttributeParametersManagerPath = "MDL#Environment|CFG#States|CFG#ApplicativeStates|PRM#Synchronized|ATB#value";
 
-        private const string MOTOR_RUNNING = "MDL#Environment|CFG#States|CFG#DeviceStates|PRM#MotorRunning|ATB#value";
-        private const string DCINJECTION_RUNNING = "MDL#Environment|CFG#States|CFG#DeviceStates|PRM#CurrentInjection|ATB#value";
+        private const string MOTOR_RUNNING = "MDL#Environment|CFG#DeviceStates|PRM#MotorRunning|ATB#value";
+        private const string DCINJECTION_RUNNING = "MDL#Environment|CFG#DeviceStates|PRM#CurrentInjection|ATB#value";
         /// <summary>
         /// Drive parameter addresses read live through ReadParamsNonCons, in the order given in
         /// ReadParamsOnline.

@@ -53,8 +53,8 @@ namespace QuaveVo
         DDL,
         DROPDOWNLIST,
         Decimal,
-        DecimalNumber,
-        DescriptionValueTextBox,
+        DecimalNumber = TextBox, // the pages' text box kind of LabelTextBoxInfoControl, which reads TextBox
+        DescriptionValueTextBox = 49, // the value it had
         DigitalOutputLabels,
         DisplayTextBox,
         DoubleLabelRichTextbox,
@@ -111,8 +111,8 @@ namespace QuaveVo
         NumericTextBoxControl,
         NumericValuesCombinedWithText,
         NumericValuesWithOutComboBoxWithoutLogic,
-        OnlineText,
-        OnlineUnit,
+        OnlineText = TextBox, // the pages' text box kind of LabelTextBoxInfoControl, which reads TextBox
+        OnlineUnit = 107, // the value it had
         OnlyView,
         Password,
         PositiveInteger,

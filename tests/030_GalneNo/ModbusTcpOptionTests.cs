@@ -5,6 +5,7 @@ using System.Linq;
 using ArchitectureLayer.Architecture;
 using CommonDtmPanels.Common;
 using CommonDtmPanels.Ethernet;
+using DD.FM;
 using DD.FM.Architecture;
 using GUILibraryInterfaces.BaseClassContainer;
 using ParametersManager.Architecture;
@@ -54,6 +55,45 @@ namespace Tests.GalneNoTests
             string other = Path.Combine(folder, "exported.txt");
             WithFileDialog(other, () => page.Execute("ExportEthFile", null));
             Assert.False(File.Exists(other));
+        }
+
+        [Fact]
+        public void TheDriveProfilesPageSetsTheFallbackModeAndPresetsTheChannelsOnlyAfterTheUsersOk()
+        {
+            Kernel kernel = Start.Kernel();
+            const string Presenter = "KALAMV#DEV#Drive#Presenter#ModbusTCPDriveProfiles";
+            var presenter = kernel.ElementsProvider.GetElement<KernelInterfaces.Techno.BusinessPresenter>(Presenter);
+            var changes = new System.Collections.Generic.List<CommonDtmShared.Ethernet.ProtocolProfileInfo>();
+            presenter.HMIEventOccured += events => changes.AddRange(events.OfType<UIMessagesLibrary.UISpecificMessages.EventInfo>()
+                .Where(e => e.InfoId == "FallbackModeChange").Select(e => (CommonDtmShared.Ethernet.ProtocolProfileInfo)e.Value));
+
+            Assert.Equal(new[] { "Ignore", "Freewheel stop", "Ramp stop", "Fallback speed" },
+                (System.Collections.Generic.IList<string>)((UIMessagesLibrary.UISpecificMessages.GetInfoRsp)presenter.TreatCurrentRequest(
+                    new UIMessagesLibrary.UISpecificMessages.GetInfoRqst("page") { InfoId = "GetFallbackLables" })).Value);
+            presenter.TreatCurrentRequest(new UIMessagesLibrary.UISpecificMessages.SetInfoRqst("page") { InfoId = "SelectedFallbackMode", Value = "Ramp stop" });
+            Assert.Equal("RMP", Model(kernel, "CFG#RAM|PRM#CLL|ATB#Value"));
+            // Told to the page as changed from its factory value.
+            Assert.Equal("Ramp stop", changes.Last().Value);
+            Assert.True(changes.Last().Modified);
+
+            // The preset asks first: cancelled, the channels stay; confirmed, the DFB profile's channels are set.
+            var page = (SketchViewParametersPanel)PanelContainer.CreatePanel(kernel, "ModbusTCPDriveProfilesPanel");
+            MsgBt answer = MsgBt.Cancel;
+            Func<MsgConf, System.Collections.Generic.IList<string>, MsgBt?> answering = (conf, lines) => answer;
+            FunctionsManagerBrick.MessageDialogBoxShowing += answering;
+            try
+            {
+                page.Execute("PreSetParametersDfbProfile", null);
+                Assert.Equal("0", Model(kernel, "CFG#RAM|PRM#CCS|ATB#Value"));
+                answer = MsgBt.btOK;
+                page.Execute("PreSetParametersDfbProfile", null);
+            }
+            finally
+            {
+                FunctionsManagerBrick.MessageDialogBoxShowing -= answering;
+            }
+            Assert.Equal(new[] { "2", "30", "169", "221", "220", "1", "1" },
+                new[] { "CHCF", "CD1", "FR1", "CCS", "RFC", "CD2", "FR2" }.Select(code => Model(kernel, "CFG#RAM|PRM#" + code + "|ATB#Value")));
         }
 
         [Fact]

@@ -62,6 +62,9 @@ namespace Tests.TorriTiaTests
             // The fan supply's fields are shown.
             var checkFan = (ChkBoxControl)page.Controls.Find("vsdCheckFanPowerSupplyChkBoxControl", true).Single();
             Assert.True(checkFan.IsVisible);
+            // No internal UPS: its check is hidden, and the page's shown and hidden fields are kept in the CA model.
+            Assert.False(((ChkBoxControl)page.Controls.Find("internalUpsChkBoxControl", true).Single()).IsVisible);
+            Assert.Equal("False|True", CaValue(kernel, "LvSuppliesPowerUp_InternalUpsSystem", "IsVisible") + "|" + CaValue(kernel, "LvSuppliesPowerUp_CheckFanPowerSupply", "IsVisible"));
 
             // The user ticks the fan supply's check and the LV circuit breakers' check: both are kept in the CA model.
             var breakers = (ChkBoxControl)page.Controls.Find("lvCircuitBreakersChkBoxControl", true).Single();
@@ -70,6 +73,10 @@ namespace Tests.TorriTiaTests
             breakers.CheckedState = true;
             breakers.ValidatePrefilledControl(breakers, EventArgs.Empty);
             Assert.Equal("True", CaValue(kernel, "LvSuppliesPowerUp_CheckFanPowerSupply", "CheckBoxChecked"));
+
+            // The user types the fan supply's measured voltage (a "decimal number" field): it is kept.
+            Type(page.Controls.Find("vsdmeasuredVoltageControl", true).Single(), "230", breakers);
+            Assert.Equal("230", CaValue(kernel, "LvSuppliesPowerUp_VsdMeasuredVoltage", "MeasuredValue"));
             Assert.Equal("True", CaValue(kernel, "LvSuppliesPowerUp_LvCircuitBreakers", "CheckBoxChecked"));
 
             // The assistant opened again: the page is filled from the model.
@@ -121,6 +128,75 @@ namespace Tests.TorriTiaTests
             Assert.Equal("35", details.CableCrossSection.Value);
             Assert.Equal("C16", details.FuseCurrent);
             Assert.True(details.IsLvSupplyConnected.Value);
+        }
+
+        [Fact]
+        public void AnApplicationLubricationDialogOfThePreconditionsIsFilledKeptAndShownAgain()
+        {
+            // An application of configuration 0 with a gearbox lubrication system (12 L/h, 300 kPa) on the applications page.
+            var kernel = Start.Kernel();
+            SetCa(kernel, "Application_Thumbnail1", "ThumbnailHeader", "Application [Configuration 0]");
+            SetCa(kernel, "Application_Thumbnail1", "ThumbnailFooter", "Pump");
+            SetCa(kernel, "Application_Thumbnail1", "ThumbnailDetails", "{\"GearboxDetailsLubricationSystem\":{\"Value\":true},\"LubricationSystemRequiredFlowRate\":{\"Value\":\"12\"},\"LubricationSystemRequiredPressure\":{\"Value\":\"300\"}}");
+            var page = WizardAt(kernel, "PreConditionStartUp").CurrentPage;
+            var thumbnail = page.Controls.Find("preconditionStartUp_ApplicationThumbnailHolder", true).Single().Controls.OfType<ThumbnailUC>().First();
+
+            // The user opens its dialog: the application's name and needs are shown; the user ticks the check and clicks OK.
+            var shown = new System.Collections.Generic.List<bool>();
+            PSDialogBoxGeneric.Answer = dialog =>
+            {
+                Assert.IsType<CaPreConditionApplicationDialog>(dialog);
+                var form = Shown(dialog);
+                var lubrication = (LubricationSystemControl)dialog.Controls.Find("lubricationSystemControl", true).Single();
+                Assert.Equal("Pump|12 L/h|300 kPa", lubrication.LabelName + "|" + lubrication.RequiredFlowRateText + "|" + lubrication.RequiredPressureText);
+                var check = (CheckBoxLabelConfigurableControl)dialog.Controls.Find("applicationGearLubricationCheckBox", true).Single();
+                shown.Add(check.CheckedState);
+                check.CheckedState = true;
+                ((Button)dialog.Controls.Find("okButton", true).Single()).PerformClick();
+                form.Controls.Remove(dialog);
+                form.Close();
+            };
+            var click = typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic);
+            click.Invoke(thumbnail.Controls.Find("pbControlImg", true).Single(), new object[] { EventArgs.Empty });
+            Assert.True(Newtonsoft.Json.JsonConvert.DeserializeObject<PreConditionApplicationDetails>(CaValue(kernel, "PreConditionStartUp_ApplicationThumbnail1", "ThumbnailDetails")).ApplicationGearLubricationCheck);
+
+            // Opened again from the page: the check is shown ticked.
+            click.Invoke(thumbnail.Controls.Find("pbControlImg", true).Single(), new object[] { EventArgs.Empty });
+            Assert.Equal(new[] { false, true }, shown);
+        }
+
+        [Fact]
+        public void AMotorLubricationDialogOfThePreconditionsShowsTheMotorsNeedsAndKeepsTheCheck()
+        {
+            // One motor of configuration 0 with a lubrication system (5 L/h, 200 kPa) on the motors page.
+            var kernel = Start.Kernel();
+            foreach (var (attribute, motors) in new[] { ("TextData1", "1"), ("TextData2", "0"), ("TextData3", "0"), ("TextData4", "0") })
+            {
+                SetCa(kernel, "SysOptions_MultiMotor", attribute, motors);
+            }
+
+            SetCa(kernel, "Motor_Thumbnail1", "ThumbnailHeader", "Motor [Configuration 0]");
+            SetCa(kernel, "Motor_Thumbnail1", "ThumbnailFooter", "Main motor");
+            SetCa(kernel, "Motor_Thumbnail1", "ThumbnailDetails", "{\"LubricationSystem\":true,\"LubricationSystemRequiredFlowRateType\":{\"Value\":\"5\"},\"LubricationSystemRequiredPressureType\":{\"Value\":\"200\"}}");
+            var page = WizardAt(kernel, "PreConditionStartUp").CurrentPage;
+            var thumbnail = page.Controls.Find("motorBearingFlowLayoutPanel", true).Single().Controls.OfType<ThumbnailUC>().First();
+
+            // The user opens its dialog, sees the motor's needs, ticks the check and clicks OK: the check is kept with the motor's needs.
+            PSDialogBoxGeneric.Answer = dialog =>
+            {
+                var form = Shown(dialog);
+                var motor = dialog.Controls.Find("motorsPanel", true).Single().Controls.OfType<LubricationSystemControl>().Single();
+                Assert.Equal("Main motor|5 L/h|200 kPa", motor.LabelName + "|" + motor.RequiredFlowRateText + "|" + motor.RequiredPressureText);
+                ((CheckBoxLabelConfigurableControl)dialog.Controls.Find("bearLubricationCheckBox", true).Single()).CheckedState = true;
+                ((Button)dialog.Controls.Find("okButton", true).Single()).PerformClick();
+                form.Controls.Remove(dialog);
+                form.Close();
+            };
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(thumbnail.Controls.Find("pbControlImg", true).Single(), new object[] { EventArgs.Empty });
+            var kept = Newtonsoft.Json.JsonConvert.DeserializeObject<MotorBearingLubricationSystemDetails>(CaValue(kernel, "PreConditionStartUp_MotorThumbnail1", "ThumbnailDetails"));
+            Assert.True(kept.BearLubricationCheck);
+            Assert.Equal("5", kept.ParallelMotorDictionary["Main motor"].RequiredFlowRate.Value);
         }
 
         [Fact]

@@ -157,6 +157,35 @@ namespace Tests.TorriTiaTests
         }
 
         [Fact]
+        public void TheCoolingSystemPageKeepsAnAirConditionersPowerAndItsSum()
+        {
+            var kernel = Start.Kernel();
+            var wizard = WizardAt(kernel, "CoolingSystemData");
+            var form = new Form { Width = 1200, Height = 900 };
+            wizard.Dock = DockStyle.Fill;
+            form.Controls.Add(wizard);
+            form.Show();
+
+            // The user ticks air conditioning, types 7.5 in the first air conditioner's row and leaves it: the row and the installed AC
+            // power's sum are kept.
+            ((ChkBoxControl)wizard.CurrentPage.Controls.Find("chk_AC", true).Single()).CheckedState = true;
+            Application.DoEvents();
+            var row = (EditableLabelTextBox)wizard.CurrentPage.Controls.Find("flowLayoutPanel_ACPower", true).Single().Controls.OfType<EditableLabelTextBox>().First();
+            var box = (TextBox)row.Controls.Find("txt_Custom", true).Single();
+            box.Focus();
+            box.Text = "7.5";
+            wizard.CurrentPage.Controls.Find("chk_StdAirCooling", true).Single().Focus();
+            Application.DoEvents();
+            Assert.Equal("7.5|7.5", CaModel(kernel)["CoolingSystem_AC1", "MeasuredValue"] + "|" + CaModel(kernel)["CoolingSystem_SumOfInstalledACPower", "MeasuredValue"]);
+
+            // The assistant opened again: the page is filled from the model.
+            form.Close();
+            var again = WizardAt(kernel, "CoolingSystemData").CurrentPage;
+            var kept = again.Controls.Find("flowLayoutPanel_ACPower", true).Single().Controls.OfType<EditableLabelTextBox>().First();
+            Assert.Equal("7.5", ((TextBox)kept.Controls.Find("txt_Custom", true).Single()).Text);
+        }
+
+        [Fact]
         public void AnApplicationsDialogKeepsItsFieldsAndTurnsTheMotorSideSpeedThroughTheGearRatio()
         {
             var kernel = Start.Kernel();

@@ -1,5 +1,8 @@
 using System;
+using System.IO;
 using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
 using GUILibrary.WizardComponent;
 using GUILibraryInterfaces.BaseClassContainer;
 using GUILibraryInterfaces.DialogBox;
@@ -34,6 +37,77 @@ namespace Tests.TorriTiaTests
                 Assert.NotNull(((CABasePanel)wizard.CurrentPage).HmiPresenter);
                 Assert.NotNull(kernel.ElementsProvider.GetElement<object>("KALAMV#CA#Presenter#" + id));
             }
+        }
+
+        [Fact]
+        public void ATuningInRotationConfirmedInTheSafetyWarningSendsTunrToTheDriveAndKeepsTheScopeTrace()
+        {
+            var kernel = Start.Kernel();
+            var drive = Online(kernel).Drive;
+            string workspace = Path.Combine(Path.GetTempPath(), "ca-tuning-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(workspace);
+            var environment = kernel.ElementsProvider.GetElement<ParametersManager.Architecture.ParametersManagerBrick>(EnvironmentId);
+            environment.GetAttribute("MDL#Environment|CFG#States|CFG#ApplicativeStates|ATB#WorkSpacePath").ChangeFrom(this, workspace, true);
+            // A project open in the workspace: the presenter takes it up as when a project opens.
+            var presenter = kernel.ElementsProvider.GetElement<KernelInterfaces.Techno.BusinessPresenter>("KALAMV#CA#Presenter#TuningInRotation");
+            presenter.ReleasePresenter();
+            presenter.InitializePresenter("TuningInRotation");
+            var page = PageAt(kernel, "TuningInRotation");
+            // The user confirms the safety warning with its OK button.
+            PSDialogBoxGeneric.Answer = dialog => ((System.Windows.Forms.Button)dialog.Controls.Find("buttonOK", true).Single()).PerformClick();
+
+            var run = Task.Run(() => page.PerformAction("StartTuning"));
+            // The scope records: the motor is started from the control panel, the user stops the scope when the tuning is over.
+            Assert.True(SpinWait.SpinUntil(() => CaValue(kernel, "TR_IniScopeRecording", "CheckBoxChecked") == "True", TimeSpan.FromSeconds(60)));
+            Assert.Equal(1u, drive.GetParameter(14988));
+            environment.GetAttribute("MDL#Environment|CFG#DeviceStates|PRM#MotorRunning|ATB#value").ChangeFromString(this, "true");
+            // The page waits for the scope's stop once the control panel is shown: the user stops the scope then.
+            var states = presenter.GetType().GetField("m_ScopeStatesHandler", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            Assert.True(SpinWait.SpinUntil(() => ((GalneNo.NewCA.TuningInRotationScopeStatesHandler)states.GetValue(presenter)).TuningInRotationScopeStates
+                == GalneNo.NewCA.TuningInRotationScopeStates.Wait, TimeSpan.FromSeconds(60)));
+            kernel.ElementsProvider.GetElements<ScopeGUI.ScopeGUIBrick>().Single().Controller.TraceController.StopDataAcquisition();
+
+            Assert.True(run.Wait(TimeSpan.FromSeconds(60)));
+            Assert.Equal("True", CaValue(kernel, "TR_OperateMotorDirection", "CheckBoxChecked"));
+            Assert.Equal("True", CaValue(kernel, "TR_AutoTuneScopeAcquisition", "CheckBoxChecked"));
+            Assert.Single(Directory.GetFiles(workspace, "*TuningRotation.ps3sconfig", SearchOption.AllDirectories));
+            Assert.Single(Directory.GetFiles(workspace, "*TuningInRotation.ps3trace", SearchOption.AllDirectories));
+            Directory.Delete(workspace, true);
+        }
+
+        [Fact]
+        public void ARotorTimeConstantTuningRunsToItsCalculationWhichTheRefusedLibraryStopsWithAWarning()
+        {
+            var kernel = Start.Kernel();
+            var drive = Online(kernel).Drive;
+            string workspace = Path.Combine(Path.GetTempPath(), "ca-rotor-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(workspace);
+            var environment = kernel.ElementsProvider.GetElement<ParametersManager.Architecture.ParametersManagerBrick>(EnvironmentId);
+            environment.GetAttribute("MDL#Environment|CFG#States|CFG#ApplicativeStates|ATB#WorkSpacePath").ChangeFrom(this, workspace, true);
+            var presenter = kernel.ElementsProvider.GetElement<KernelInterfaces.Techno.BusinessPresenter>("KALAMV#CA#Presenter#RotorTimeConstantTuning");
+            presenter.ReleasePresenter();
+            presenter.InitializePresenter("RotorTimeConstantTuning");
+            var page = PageAt(kernel, "RotorTimeConstantTuning");
+            PSDialogBoxGeneric.Answer = dialog => ((System.Windows.Forms.Button)dialog.Controls.Find("buttonOK", true).Single()).PerformClick();
+            // The drive's PSD1 tells the motor speed stable (bit 2).
+            drive.SetParameter(14983, 4);
+
+            var run = Task.Run(() => page.PerformAction("StartTuning"));
+            Assert.True(SpinWait.SpinUntil(() => CaValue(kernel, "RTCT_IniScopeRecording", "CheckBoxChecked") == "True", TimeSpan.FromSeconds(60)));
+            environment.GetAttribute("MDL#Environment|CFG#DeviceStates|PRM#MotorRunning|ATB#value").ChangeFromString(this, "true");
+            var states = presenter.GetType().GetField("m_ScopeStatesHandler", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            Assert.True(SpinWait.SpinUntil(() => ((GalneNo.NewCA.TuningInRotationScopeStatesHandler)states.GetValue(presenter)).TuningInRotationScopeStates
+                == GalneNo.NewCA.TuningInRotationScopeStates.Wait, TimeSpan.FromSeconds(60)));
+            // The control panel shows the motor's speed: stable, the page stops the motor in free wheel; the scope is stopped after the coast-down.
+            environment.GetAttribute("MDL#Environment|CFG#ATVCommandState|PRM#State_MotorSpeedValue|ATB#command.value").ChangeFromString(this, "250");
+            kernel.ElementsProvider.GetElements<ScopeGUI.ScopeGUIBrick>().Single().Controller.TraceController.StopDataAcquisition();
+
+            // The trace is kept, the calculation library (RrIdentif.dll) is refused by its integrity check: the page warns, no TRA is written.
+            Assert.True(run.Wait(TimeSpan.FromSeconds(60)));
+            Assert.Single(Directory.GetFiles(workspace, "*.ps3trace", SearchOption.AllDirectories));
+            Assert.Equal("True", CaValue(kernel, "RTCT_TraCalcAlertMsg", "IsVisible"));
+            Assert.Equal(QuaveVo.Properties.Resources.Rtct_UnexpectedTripDuringExperimrent, CaValue(kernel, "RTCT_TraCalcAlertMsg", "Value"));
+            Directory.Delete(workspace, true);
         }
 
         [Fact]

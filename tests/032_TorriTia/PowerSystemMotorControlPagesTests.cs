@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Threading;
 using DD.ProtMgr.Architecture;
 using DD.SysDev.Architecture;
 using EvvaNia;
@@ -46,6 +47,12 @@ namespace Tests.TorriTiaTests
             JObject shown = null;
             PSDialogBoxGeneric.Answer = dialog =>
             {
+                // The safety warning comes first: the user confirms it with its OK button.
+                if (dialog is DD.FM.Architecture.SafetyWarningDialog)
+                {
+                    ((System.Windows.Forms.Button)dialog.Controls.Find("buttonOK", true).Single()).PerformClick();
+                    return;
+                }
                 Assert.IsType<MvSwitchOnDialog>(dialog);
                 shown = JObject.Parse(CaValue(kernel, "Preparation_MvSwitchOnThumbnailDetails", "ThumbnailDetails"));
             };
@@ -93,6 +100,22 @@ namespace Tests.TorriTiaTests
             Assert.Equal(true, page.SendGetInfoRequest("LaunchMvSwitchOffDialog", new object[] { "Preparation_MvSwitchOffThumbnailDetails" }));
             Assert.Equal("True", CaValue(kernel, "Preparation_MvSwitchOffThumbnailDetails", "CheckBoxChecked"));
             Assert.True((bool)JObject.Parse(CaValue(kernel, "Preparation_MvSwitchOffThumbnailDetails", "ThumbnailDetails"))["SwitchOffMvPower"]["Value"]);
+        }
+
+        [Fact]
+        public void TheStandStillAutotuneCommandReachesTheDriveAndTheApplyStepIsTickedOnThePage()
+        {
+            var kernel = Start.Kernel();
+            var drive = Online(kernel).Drive;
+            PageAt(kernel, "StandStillAutoTune");
+            // The user has checked that the rotor is stopped, then runs the autotune (the device's function).
+            kernel.ElementsProvider.GetElement<ParametersManagerBrick>(CaModelBrickId)
+                .GetAttribute("MDL#DeviceParameters|CFG#CAM|PRM#SSAT_CheckRotorIsStoped|ATB#CheckBoxChecked").ChangeFromString(this, "true");
+
+            kernel.ServicesManager.ExecuteInternalService("AutotuneCommandService");
+
+            Assert.True(SpinWait.SpinUntil(() => CaValue(kernel, "SSAT_ApplayButtonAutoTuning", "CheckBoxChecked") == "True", TimeSpan.FromSeconds(20)));
+            Assert.True(drive.Autotuned);
         }
 
         private static System.Collections.Generic.IEnumerable<TorriTia.NewCA.Controls.CheckBoxLabelConfigurableControl> Steps(System.Windows.Forms.Control control) =>

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
-using CommonDtmShared.CommonEnums;
 using GalneNo.NewCA.PowerSystem;
 using GUILibraryInterfaces.DialogBox;
 using ParametersManager.Architecture;
@@ -40,8 +39,8 @@ namespace Tests.TorriTiaTests
             presenter.InitializePresenter(panelId);
             var page = PageAt(kernel, panelId);
             environment.GetAttribute(MotorRunning).ChangeFromString(this, "true");
-            // The user confirms the safety warning before the run.
-            PSDialogBoxGeneric.Answer = dialog => dialog.Result[0] = DialogBoxResult.Yes;
+            // The user confirms the safety warning with its OK button (the current verification reads it as CDBR_YES, the voltage one as OK).
+            PSDialogBoxGeneric.Answer = dialog => ((System.Windows.Forms.Button)dialog.Controls.Find("buttonOk", true).Single()).PerformClick();
             return (kernel, drive, page);
         }
 
@@ -80,8 +79,6 @@ namespace Tests.TorriTiaTests
         public void AVoltageVerificationWithCompensationAcquiresEachPhaseAndComputesItsRmsVoltages()
         {
             var (kernel, drive, page) = RunningOnPage("KALAMV#CA#Presenter#VoltageVerificationWithComp", "VoltageVerificationWithComp");
-            // The user confirms the safety warning with its OK button.
-            PSDialogBoxGeneric.Answer = dialog => ((System.Windows.Forms.Button)dialog.Controls.Find("buttonOk", true).Single()).PerformClick();
             // The drive's scope channels: PSD1 (the reference) swings +/-6000, PSD2 (the measurement) +/-3000.
             drive.SetSignal(14983, 6000u, unchecked((uint)-6000));
             drive.SetSignal(14984, 3000u, unchecked((uint)-3000));

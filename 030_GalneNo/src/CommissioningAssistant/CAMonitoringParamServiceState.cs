@@ -6,12 +6,12 @@ namespace GalneNo.CommissioningAssistant
     public enum CAMonitoringParamServiceState
     {
         /// <summary>
-        /// Stopped is listed first, so it is the default value of this enum.
+        /// NotStarted is listed first, so it is the default value of this enum (the state before the first start).
         /// </summary>
+        NotStarted,
         Stopped,
         Started,
-        Paused,
-        NotStarted
+        Paused
     }
 
 }

@@ -338,7 +338,7 @@ namespace GalneNo.CommissioningAssistant
 			// HMI is told.
 			this.ReadPSD1Parameter();
 
-            this.SendInfoToHmi("OnMotorSpeedValueChanged", result);
+            this.SendHMINotification("OnMotorSpeedValueChanged", result);
         }
 
 		private void ReadPSD1Parameter()

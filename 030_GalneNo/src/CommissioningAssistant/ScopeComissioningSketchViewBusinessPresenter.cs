@@ -8,35 +8,19 @@ using DD.FM.Architecture;
 using DD.SysDev.Architecture;
 using GalneNo.Properties;
 using KernelInterfaces.Techno;
-using KernelInterfaces.Utils;
 using ParametersManager.Architecture;
 using ParametersManager.Valorizations.Attributes;
-using PresenterUICOMMON.Services.Impl.PanelControlService;
 using ScopeCommon;
 using ScopeCommon.Configuration;
 using ScopeGUI;
-using ScopeGUI.Architecture.ScopeModel;
-using ScopeGUI.Services;
 using UIMessagesLibrary.UISpecificMessages;
-using GalneNo.FunctionSettings;
-using Core.Formatter;
-using ParametersManager.Visitors;
 using KernelInterfaces;
 using Newtonsoft.Json;
 using System.Xml.Serialization;
 using System.IO;
-using TransactionManager;
-using SystemDevice.MapiAccess;
-using GalneNo.Utilities;
 using QuaveVo.CommissioningAssistant;
-using DriveInterfaces;
-using Linker;
 using EvvaNia;
 using ArchitectureLayer;
-using KalaMVParameterTemplates.Attributes;
-using KalaMVParameterTemplates.Constants;
-using Core.FormatterSvc;
-using PresenterUICOMMON.Services.Impl;
 
 namespace GalneNo.CommissioningAssistant
 {
@@ -161,7 +145,7 @@ namespace GalneNo.CommissioningAssistant
 
             Linker.UnRegisterLink("SCOPE_STATUS");
             Linker.UnRegisterLink("SCOPE_STATE");
-            if (HmisAttribute != null) HmisAttribute.ValueChanged -= NotifyHmisValueChangeToHmi;
+            if (HmisValueAttribute != null) HmisValueAttribute.ValueChanged -= NotifyHmisValueChangeToHmi;
             return base.ReleasePresenter();
         }
 
@@ -671,7 +655,7 @@ namespace GalneNo.CommissioningAssistant
 
         private ScopeType GetScopeType()
         {
-            return scopeGUIBrick.Controller.SelectedScopeType;
+            return (ScopeType)Enum.Parse(typeof(ScopeType), scopeGUIBrick.ScopeConfiguration.SelectedScope);
         }
 
         /// <summary>

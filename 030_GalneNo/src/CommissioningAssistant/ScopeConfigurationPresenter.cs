@@ -8,7 +8,6 @@ using ParametersManager.Valorizations.Attributes;
 using ParametersManager.Valorizations.Attributes.Enum;
 using ScopeCommon;
 using ScopeGUI;
-using UIMessagesLibrary.CommonMessages;
 
 namespace GalneNo.CommissioningAssistant
 {

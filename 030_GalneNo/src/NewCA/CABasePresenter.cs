@@ -459,6 +459,15 @@ namespace GalneNo.NewCA
                     CaBusinessPresenterUtility?.DisplayErrorMessage(arguments as string);
                     response.Success = true;
                     break;
+                case "UpdateParameterVisibility":
+                    // The page's shown/hidden controls by linked parameter, kept in their IsVisible attribute (the report reads it).
+                    foreach (var visibility in arguments as Dictionary<string, bool> ?? new Dictionary<string, bool>())
+                    {
+                        SetLinkedParamAttributeValue(visibility.Key, "IsVisible", visibility.Value);
+                    }
+
+                    response.Success = arguments is Dictionary<string, bool>;
+                    break;
             }
 
             return response;

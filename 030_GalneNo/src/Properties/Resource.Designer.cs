@@ -936,5 +936,29 @@ namespace GalneNo.Properties {
                 return ResourceManager.GetString("ISC_statementOfHazard", resourceCulture);
             }
         }
+        
+        public static string Finalization {
+            get {
+                return ResourceManager.GetString("Finalization", resourceCulture);
+            }
+        }
+        
+        public static string Message_Title_Error {
+            get {
+                return ResourceManager.GetString("Message_Title_Error", resourceCulture);
+            }
+        }
+        
+        public static string Exception_UnAuthorisedFileAccess {
+            get {
+                return ResourceManager.GetString("Exception_UnAuthorisedFileAccess", resourceCulture);
+            }
+        }
+        
+        public static string Exception_ExportTrace_Failed {
+            get {
+                return ResourceManager.GetString("Exception_ExportTrace_Failed", resourceCulture);
+            }
+        }
     }
 }

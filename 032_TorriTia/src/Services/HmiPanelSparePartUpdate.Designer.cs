@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using CommonDtmControls.CustomControls;
 using GUILibraryInterfaces.Common;
+using PropertyModel = GUILibraryInterfaces.Common.PropertyModel;
 using QuaveVo;
 using QuaveVo.CommissioningAssistant;
 using TorriTia.NewCA.Controls;

@@ -1,6 +1,4 @@
-using GUILibrary.Operate.HMIControls.HMIControlFactory;
 using GUILibraryInterfaces.Common;
-using GUILibraryInterfaces.Service;
 using GUILibraryInterfaces.UIPresenter;
 using KalaMVDtm.CommonUtilities;
 using QuaveVo;
@@ -8,7 +6,6 @@ using QuaveVo.CommissioningAssistant;
 using QuaveVo.CommissioningAssistant.Finalization.ConfigurationFinalization;
 using QuaveVo.NewCA;
 using QuaveVo.Services;
-using QuaveVo.Utils;
 using TorriTia.Common;
 using TorriTia.NewCA.Controls;
 using TorriTia.NewCA.OnlineControls;

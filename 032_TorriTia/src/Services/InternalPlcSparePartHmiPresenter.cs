@@ -1,11 +1,8 @@
 using System.Windows.Forms;
 
 using QuaveVo.CommissioningAssistant;
-using QuaveVo.GlobalMemory;
 using TorriTia.Common;
-using TorriTia.Interfaces;
 
-using KernelInterfaces.GUI;
 using KernelInterfaces.Techno;
 
 using UIMessagesLibrary.UISpecificMessages;

@@ -5,11 +5,11 @@ using System.Windows.Forms;
 using System.Drawing;
 using QuaveVo.CommissioningAssistant;
 using QuaveVo.CommissioningAssistant.Finalization;
+using ConfigurationFinalization = QuaveVo.CommissioningAssistant.Finalization.ConfigurationFinalization;
 using QuaveVo.NewCA;
 using QuaveVo.Services;
 using TorriTia.Common;
 using TorriTia.Properties;
-using TorriTiaControls.Controls.Textbox;
 using TorriTia.NewCA.Controls;
 using TorriTia.NewCA.OnlineControls;
 using Syncfusion.Windows.Forms.Tools;
@@ -562,7 +562,7 @@ namespace TorriTia.Services
                             Margin = new Padding(0, 0, 0, 00),
                             Padding = new Padding(0, 50, 0, 0),
                             Dock = DockStyle.Fill,
-                            Font = Font = myFont,
+                            Font = myFont,
                             ButtonLabelCustomText = buttonName
                         };
                         MCSP_MasterControllerFwVersionstableLayoutPanel.SetRowSpan(linkLabelButtonControl, 5);
@@ -586,7 +586,7 @@ namespace TorriTia.Services
                                 ButtonLabelCustomText = buttonName,
                                 LabelCustomText = softwareVersion.Remedy,
                                 Margin = new Padding(0, 3, 0, 3),
-                                Font = Font = myFont
+                                Font = myFont
                             };
                             // FPGA and slot targets show only the remedy link, without an update
                             // button.

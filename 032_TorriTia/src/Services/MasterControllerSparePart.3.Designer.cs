@@ -7,11 +7,8 @@ namespace TorriTia.Services
     using QuaveVo;
     using QuaveVo.CommissioningAssistant;
     using TorriTia.Common;
-    using TorriTia.CommonLib;
-    using TorriTia.CommonResources;
 
     using TorriTia.NewCA.Controls;
-    using TorriTia.UGESManager.Commands;
 
     public partial class MasterControllerSparePart
     {

@@ -1,6 +1,5 @@
 using EvvaNia;
 using TorriTia.Common;
-using TorriTia.Groups;
 using TorriTia.NewCA.Controls;
 using TorriTia.NewCA.OnlineControls;
 using System;

@@ -2,24 +2,13 @@
 
 using CommonDtmControls;
 using CommonDtmControls.CustomControls;
-using CommonDtmControls.TablePanel;
-using CommonDtmComponents;
-using CommonDtmShared.ExtensionClasses;
 using GUILibraryInterfaces;
-using KalaMVIOCommunicationLib;
-using KalaMVMenus.Kernel;
 using QuaveVo.CommissioningAssistant;
-using QuaveVo.CommissioningAssistant.InfoObjectsDotNet;
 using TorriTia.Common;
 using TorriTia.NewCA.Controls;
 using TorriTia.NewCA.OnlineControls;
 using TorriTia.Properties;
 using Newtonsoft.Json;
-using Zallanex.OnlineUIMessages;
-using Zallanex.OpenDeviceManager.UIInterfaces.Services.Online;
-using Zallanex.ServiceOnline;
-using Zallanex.ServiceOnline.Interfaces.CommissioningAssistant;
-using Zallanex.ServiceOnline.Interfaces.ParameterConfiguration;
 using System;
 using System.Collections.Generic;
 using System.IO;

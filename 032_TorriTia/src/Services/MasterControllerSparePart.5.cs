@@ -3,16 +3,11 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Jalnorel.EvvaNia;
-using JalnorelMVDtm.CommonUtilities;
 using QuaveVo;
 using QuaveVo.CommissioningAssistant;
 using TorriTia.Common;
 using TorriTia.NewCA;
-using TorriTia.NewCA.Common;
 using TorriTia.NewCA.Controls;
-using TorriTia.NewCA.Controls.LabelAndTextBox;
-using TorriTia.NewCA.Controls.ValueCheck;
 using TorriTia.Properties;
 
 namespace TorriTia.Services

@@ -5,14 +5,8 @@ using System.Windows.Forms;
 using QuaveVo;
 using QuaveVo.CommissioningAssistant;
 using TorriTia.Common;
-using TorriTia.Common.Helpers;
 using TorriTia.NewCA.Controls;
-using TorriTia.UserControls;
-using QuaveVo.CommissioningAssistant.UserControls;
-using QuaveVo.CommissioningAssistant.EventArguments;
 using TorriTia.Properties;
-using QuaveVo.CommissioningAssistant.UserControls.EventArguments;
-using TorriTia.NewCA.Field;
 
 namespace TorriTia.Services
 {

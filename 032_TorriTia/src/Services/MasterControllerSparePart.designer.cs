@@ -205,7 +205,7 @@ namespace TorriTia.Services
 
         private void ApplySparePartPsxFile_OnButtonClick(object sender, System.EventArgs e)
         {
-            if (!(sender is NewCA.OnlineControls.AutoTickLabelTextBoxButton lblTblController))
+            if (!(sender is NewCA.Controls.AutoTickLabelTextBoxButton lblTblController))
             {
                 return;
             }
@@ -258,7 +258,7 @@ namespace TorriTia.Services
 
         private void EnableUserAuth_OnButtonClick(object sender, System.EventArgs e)
         {
-            if (!(sender is NewCA.OnlineControls.AutoTickLabelTextBoxButton)) { return; }
+            if (!(sender is NewCA.Controls.AutoTickLabelTextBoxButton)) { return; }
             HmiPresenter?.SendSetInfoRequest("SetUserAuthenticationOfDtm", (ushort)0, false);
         }
 

@@ -1,7 +1,6 @@
 #region Using
 
 using System.Windows.Forms;
-using QuaveVo.Interface.HMI.Common;
 using QuaveVo.Services;
 using TorriTia.Common;
 using UIMessagesLibrary.UISpecificMessages;

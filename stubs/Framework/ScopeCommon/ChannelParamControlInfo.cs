@@ -8,5 +8,8 @@ namespace ScopeCommon
         public string DeviceName { get; set; }
 
         public string Code { get; set; }
+
+        /// <summary>The channel's Y axis is drawn upside down.</summary>
+        public bool YAxisInverted { get; set; }
     }
 }

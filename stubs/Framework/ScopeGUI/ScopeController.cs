@@ -1,8 +1,11 @@
 // Stand-in for the scope window's controller: holds the scope's trigger settings, its configuration (a file opened, fast or slow scope
 // selected), its channel data and traces, and the performance cursors the device computes ("DeviceCustomCursor"); it finds its device and
 // the scope's data model (ScopeDataPM: acquisition status, selected scope and rate, supported rates and trigger delays) by the ids of the
-// brick's entry. The window itself isn't drawn: its traces are drawn to an image when one is saved or copied.
+// brick's entry. The window itself isn't drawn: its traces are drawn to an image when one is saved or copied. Files it asks the user for
+// (a configuration to open, traces to import, an image to save) are chosen in the functions manager's file dialog.
+using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Drawing.Imaging;
 using System.Globalization;
 using System.Linq;
@@ -87,6 +90,81 @@ namespace ScopeGUI
         /// <summary>Lays the graphs out again (no window is drawn here).</summary>
         public void RecalculateGraphSizes(bool redraw)
         {
+        }
+
+        /// <summary>Shows the configuration changed (selected scope, sampling) again.</summary>
+        public void ReloadScopeHmi()
+        {
+            ShowSettings();
+        }
+
+        /// <summary>Asks for a configuration file (from the folder given) and opens it; its path, or empty when none was chosen or it can't be read.</summary>
+        public string OpenScopeConfigurationFile(string initialDirectory = null)
+        {
+            string file = ChooseFile("Open", initialDirectory, "Scope configuration (*.ps3sconfig)|*.ps3sconfig");
+            return file != null && OpenScopeConfiguration(file) ? file : string.Empty;
+        }
+
+        /// <summary>Saves the configuration to the file it was opened from or last saved to; false when it has none or can't be written.</summary>
+        public bool SaveScopeConfiguration()
+        {
+            return Configuration.FilePath != null && Configuration.Save(Configuration.FilePath);
+        }
+
+        /// <summary>Saves the configuration (the selected scope's settings) to a file; false when it can't be written.</summary>
+        public bool SaveScopeConfiguration(string filePath)
+        {
+            return !string.IsNullOrEmpty(filePath) && Configuration.Save(filePath);
+        }
+
+        /// <summary>Asks for a traces file and shows its traces; false when none was chosen or it can't be read.</summary>
+        public bool ImportScopeTraces()
+        {
+            string file = ChooseFile("Open", null, "Scope traces (*.xml)|*.xml");
+            return file != null && ImportTrace(file);
+        }
+
+        /// <summary>Writes the traces to a new file in the folder of the configuration; false when there is none or nothing was written.</summary>
+        public bool ExportScopeTraces()
+        {
+            return Configuration.FilePath != null && ExportScopeTraces(Path.GetDirectoryName(Path.GetFullPath(Configuration.FilePath))).Length > 0;
+        }
+
+        /// <summary>Writes the traces to a new file (ScopeTraces_date_time.xml) in the folder; its path, or empty when there are no traces or it can't be written.</summary>
+        public string ExportScopeTraces(string folderName)
+        {
+            if (string.IsNullOrEmpty(folderName)) return string.Empty;
+            string file = Path.Combine(folderName, "ScopeTraces_" + DateTime.Now.ToString("yyyyMMdd_HHmmss", CultureInfo.InvariantCulture) + ".xml");
+            try
+            {
+                Directory.CreateDirectory(folderName);
+            }
+            catch (Exception)
+            {
+                return string.Empty;
+            }
+            return ExportScopeTrace(file) ? file : string.Empty;
+        }
+
+        /// <summary>Writes the traces (the domain's: this kernel's) to the file; throws when it can't be written (no access: UnauthorizedAccessException).</summary>
+        public void ExportTrace(string domainId, string filePath)
+        {
+            TraceController.Save(filePath);
+        }
+
+        /// <summary>Asks for an image file and saves the traces drawn (with the legend) to it as PNG; false when none was chosen.</summary>
+        public bool SaveTraceImage()
+        {
+            string file = ChooseFile("Save", null, "PNG image (*.png)|*.png");
+            return file != null && SaveTraceImage(file, ImageFormat.Png, true);
+        }
+
+        /// <summary>The file chosen in the functions manager's file dialog, null when none was.</summary>
+        private string ChooseFile(string dialogType, string initialDirectory, string filter)
+        {
+            var functionsManager = kernel?.ElementsProvider.GetElements<DD.FM.Architecture.FunctionsManagerBrick>().FirstOrDefault();
+            var settings = new GUILibraryInterfaces.DialogBox.FileDialogSettings(dialogType, initialDirectory ?? string.Empty, string.Empty, filter, false);
+            return functionsManager?.DisplayOpenFileDialogBox(settings)?.FirstOrDefault();
         }
 
         /// <summary>Reads a configuration file into the scope; false (nothing changed) when it can't be read.</summary>

@@ -1,9 +1,12 @@
 // Stand-in for the framework's service tab: the tree of the service nodes its business presenter shows, asked again when its
-// presenter tells it that a node's visibility changed and when it opens.
+// presenter tells it that a node's visibility changed and when it opens. Selecting a node opens the page its business presenter names
+// for it (as the active page, laid out) beside the tree.
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using ArchitectureLayer.Architecture;
+using GUILibrary.WizardComponent;
 using GUILibraryInterfaces.BaseClassContainer;
 using GUILibraryInterfaces.UIPresenter;
 using KernelInterfaces.Techno;
@@ -13,11 +16,39 @@ namespace ServicesPanelPresenter
 {
     public class ServicesPanel : PanelContainer
     {
-        private readonly TreeView tree = new TreeView { Dock = DockStyle.Fill };
+        private readonly TreeView tree = new TreeView { Dock = DockStyle.Left, Width = 220 };
 
         public ServicesPanel()
         {
             Controls.Add(tree);
+            tree.AfterSelect += (sender, e) => OpenNode(e.Node.Name);
+        }
+
+        /// <summary>The page shown for the selected node, if any.</summary>
+        public IPanelContainer NodePage { get; private set; }
+
+        private string openNode;
+
+        /// <summary>Selects the node and opens its page, as a click does.</summary>
+        public void SelectNode(string nodeId)
+        {
+            tree.SelectedNode = tree.Nodes[nodeId];
+            OpenNode(nodeId);
+        }
+
+        private void OpenNode(string nodeId)
+        {
+            if (nodeId == openNode) return;
+            var response = hmiPresenter?.SendRequestsSync(new GetInfoRqst(panelId) { InfoId = ServicesPanelBusinessPresenter.NodePanelInfoId, arguments = new object[] { nodeId } }).FirstOrDefault() as GetInfoRsp;
+            if (!(response?.Value is string pageId) || !(PanelContainer.CreatePanel(Kernel, pageId) is Control page)) return;
+            if (NodePage is Control shown) Controls.Remove(shown);
+            openNode = nodeId;
+            NodePage = (IPanelContainer)page;
+            page.Dock = DockStyle.Fill;
+            Controls.Add(page);
+            page.BringToFront();
+            (page as BaseWizardPage)?.OnSetActive(new CancelEventArgs(), null, null);
+            NodePage.BuildLayout(null);
         }
 
         /// <summary>The ids of the nodes shown.</summary>

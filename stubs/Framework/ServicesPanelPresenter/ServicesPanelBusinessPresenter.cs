@@ -1,6 +1,7 @@
 // Stand-in for the framework's business presenter of the service tab: a tree of service nodes, the groups of its services model
 // (the entry's "dataSource": a model brick; "group": the tree's root group path), a node shown while its group's "Visibility"
-// attribute is true. GetInfo "Nodes" answers the ids of the nodes shown; the panel registering ("REGISTER_CLIENT#..") is a property.
+// attribute is true. GetInfo "Nodes" answers the ids of the nodes shown, "NodePanel" (argument: a node's id) the id of the page its
+// group's "Panel" attribute names; the panel registering ("REGISTER_CLIENT#..") is a property.
 using System.Collections.Generic;
 using KernelInterfaces.Techno;
 using ParametersManager.Architecture;
@@ -13,6 +14,7 @@ namespace ServicesPanelPresenter
     public class ServicesPanelBusinessPresenter : BusinessPresenter
     {
         public const string NodesInfoId = "Nodes";
+        public const string NodePanelInfoId = "NodePanel";
 
         public override bool InitializePresenter(string id)
         {
@@ -27,6 +29,10 @@ namespace ServicesPanelPresenter
             {
                 return new GetInfoRsp(panelId) { InfoId = get.InfoId, Value = VisibleNodes() };
             }
+            if (request is GetInfoRqst node && node.InfoId == NodePanelInfoId)
+            {
+                return new GetInfoRsp(panelId) { InfoId = node.InfoId, Value = NodePanel(node.arguments?[0] as string) };
+            }
             return base.TreatCurrentRequest(request);
         }
 
@@ -40,6 +46,24 @@ namespace ServicesPanelPresenter
                 Collect(root, nodes);
             }
             return nodes;
+        }
+
+        /// <summary>The page id the node's "Panel" attribute names, or null.</summary>
+        public string NodePanel(string nodeId)
+        {
+            var brick = Description == null ? null : kernel.ElementsProvider.GetElement(Description.GetAttribute("dataSource")) as IParametersManagerPort;
+            return brick?.GetElement(Description.GetAttribute("group")) is IGroup root ? Find(root, nodeId)?.GetAttribute("Panel")?.AsString() : null;
+        }
+
+        private static IGroup Find(IGroup group, string nodeId)
+        {
+            foreach (IGroup node in group.GetSubgroups())
+            {
+                if (node.Id == nodeId) return node;
+                IGroup found = Find(node, nodeId);
+                if (found != null) return found;
+            }
+            return null;
         }
 
         private static void Collect(IGroup group, List<string> nodes)

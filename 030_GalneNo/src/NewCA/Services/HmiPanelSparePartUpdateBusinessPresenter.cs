@@ -1,3 +1,4 @@
+using CommonDtmShared.CommonEnums;
 using DD.FM;
 using DD.FM.Architecture;
 using DD.SysDev.Architecture;
@@ -5,7 +6,7 @@ using GUILibraryInterfaces.DialogBox;
 using GalneNo.Properties;
 using QuaveVo.CommissioningAssistant;
 using QuaveVo.CommissioningAssistant.Finalization.ConfigurationFinalization;
-using QuaveVo.Frames;
+using KernelInterfaces.Techno;
 using QuaveVo.Properties;
 using QuaveVo.Services;
 using ParametersManager.Valorizations.Attributes;
@@ -16,6 +17,7 @@ using System.Diagnostics;
 using System.IO;
 using UIMessagesLibrary.UISpecificMessages;
 using Newtonsoft.Json;
+using AttributeId = GalneNo.NewCA.ConnectionChecksLV.IAttributeId;
 
 namespace GalneNo.NewCA.Services
 {

@@ -1,3 +1,4 @@
+using CommonDtmShared.CommonEnums;
 using DD.FM;
 using GUILibraryInterfaces.DialogBox;
 using EvvaNia.CommissioningAssistant;

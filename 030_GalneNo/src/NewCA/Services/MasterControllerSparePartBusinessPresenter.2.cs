@@ -11,8 +11,8 @@ using KalaMVDtm.CommonUtilities.Helpers;
 using KalaMVDtmKernelPanels.TopologyPanel;
 using GalneNo.CommonUtility;
 using QuaveVo.CommissioningAssistant.Finalization;
+using ConfigurationFinalization = QuaveVo.CommissioningAssistant.Finalization.ConfigurationFinalization;
 using QuaveVo.Services;
-using QuaveVo.TopologyPanel;
 using Newtonsoft.Json;
 using ParametersManager;
 using ParametersManager.Valorizations.Attributes;
@@ -141,7 +141,7 @@ namespace GalneNo.NewCA.Services
             // The file dialog returns [result, settings]. Any other length, or a result other than
             // OK, means cancelled, and nothing is changed.
             if (result?.Length == 2 &&
-                (GUILibraryInterfaces.DialogBox.DialogBoxResult)result[0] == GUILibraryInterfaces.DialogBox.DialogBoxResult.OK)
+                (CommonDtmShared.CommonEnums.DialogBoxResult)result[0] == CommonDtmShared.CommonEnums.DialogBoxResult.OK)
             {
                 if (result[1]?.ToString() != null)
                 {

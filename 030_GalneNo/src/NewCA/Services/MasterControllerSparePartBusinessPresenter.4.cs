@@ -5,16 +5,11 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using ParametersManager.Valorizations;
 using ParametersManager.Valorizations.Parameters;
-using ProtocolsManager;
 using QuaveVo;
 using GalneNo.Properties;
 using ParametersManager.Valorizations.Attributes;
 using ParametersManager.Valorizations.Groups;
 using UIMessagesLibrary;
-using Evmenia.CSharp.CommonUtilities.SymbolicServices.SymbolicManager;
-using Evmenia.CSharp.CommonUtilities.SymbolicServices.SymbolicResolver;
-using ParametersManagement;
-using Evmenia.CSharp.CommonUtilities.Services.FileService;
 using Resources = QuaveVo.Properties.Resources;
 
 namespace GalneNo.NewCA.Services

@@ -1,12 +1,8 @@
 using CommonDtmShared;
 using CommonDtmShared.Ethernet;
 using CommonDtmShared.PleaseWaitDialogBox;
-using CommonParametersManager.Parameters.ParameterTypes;
-using CommonParameterTemplates.Shared;
 using DD.FM;
 using DD.SysDev.Architecture;
-using DiagnosticCommon;
-using GUIDeviceLibrary.GUIDevice.GUIDeviceBrick;
 using GUILibraryInterfaces.DialogBox;
 using EvvaNia.CommissioningAssistant;
 using GalneNo.CommonUtility;

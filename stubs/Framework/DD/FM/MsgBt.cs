@@ -38,6 +38,8 @@ namespace DD.FM
         MsgBt_No = No,
         MsgBt_Yes = Yes,
         msgBtNo = No,
-        msgBtYes = Yes
+        msgBtYes = Yes,
+        BtOui = Yes,
+        MsgYes = Yes
     }
 }

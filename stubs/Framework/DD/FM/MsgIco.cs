@@ -30,6 +30,14 @@ namespace DD.FM
         ICO_QUESTION = Question,
         icQuestion = Question,
         MsgIco_Question = Question,
-        msgAsk = Question
+        msgAsk = Question,
+        Critical = Error,
+        IcoQuestion = Question,
+        IcoError = Error,
+        MsgIco_Error = Error,
+        MsgIco_Warning = Warning,
+        nkWarning = Warning,
+        MsgInfo = Information,
+        MsgError = Error
     }
 }

@@ -35,6 +35,13 @@ namespace DD.FM
         btYesNoCancel = YesNoCancel,
         Style_YES_NO = YesNo,
         MsgStyle_YesNo = YesNo,
-        msgBtYesNo = YesNo
+        msgBtYesNo = YesNo,
+        Yes_No = YesNo,
+        Ouin = YesNo,
+        MsgStl_Ok = Ok,
+        MsgStl_YesNo = YesNo,
+        nkOk = Ok,
+        MsgYes_No = YesNo,
+        MsgOK = Ok
     }
 }

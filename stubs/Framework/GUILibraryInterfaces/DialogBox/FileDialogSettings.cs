@@ -12,6 +12,12 @@ namespace GUILibraryInterfaces.DialogBox
             MultiSelect = multiSelect;
         }
 
+        /// <summary>A dialog choosing one file.</summary>
+        public FileDialogSettings(string dialogType, string initialDirectory, string fileName, string filter)
+            : this(dialogType, initialDirectory, fileName, filter, false)
+        {
+        }
+
         public string DialogType { get; }
 
         public string InitialDirectory { get; }

@@ -3,7 +3,8 @@
 // stops the drive's scope ("ScopeStop") and keeps one trace a channel (time in ms -> the drive's value, signed). Its status goes to the scope's
 // data model (ScopeDataPM|CFG#ScopeAcquisition: Status "WaitingForTrigger" from the start until the drive gives its first sample, then
 // "Running", "Stop" when stopped; ScopeStateCurrent "Acquisition"/"Idle"). The scope triggers on the drive's first sample (the trigger's delay
-// is not modelled). Traces are written to and read from a file (the stand-in's XML) and drawn to an image.
+// is not modelled; a forced trigger sets "Running" at once). With traces kept (EnableKeepTrace) an acquisition adds its traces to those shown.
+// Traces are written to and read from a file (the stand-in's XML) and drawn to an image (a channel scaled by hand: zero at the bottom).
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -13,6 +14,7 @@ using System.Threading;
 using System.Xml;
 using DD.SysDev.Architecture;
 using ScopeCommon;
+using UIMessagesLibrary.UISpecificMessages;
 
 namespace ScopeGUI.Controller
 {
@@ -27,6 +29,7 @@ namespace ScopeGUI.Controller
         private List<TraceControlInfo> traces = new List<TraceControlInfo>();
         private Thread watcher;
         private volatile bool stopAsked;
+        private volatile bool triggerForced;
         private bool legend = true;
         private bool groupYAxis;
 
@@ -65,6 +68,7 @@ namespace ScopeGUI.Controller
             }
             scope.SetAcquisitionData("ScopeStateCurrent", "Acquisition");
             stopAsked = false;
+            triggerForced = false;
             watcher = new Thread(() => Watch(device, acquisition, channels, points, rate)) { IsBackground = true, Name = "ScopeTraces" };
             watcher.Start();
         }
@@ -81,6 +85,36 @@ namespace ScopeGUI.Controller
         public IList<TraceControlInfo> FetchTraceDataList()
         {
             lock (sync) return traces.ToList();
+        }
+
+        /// <summary>Triggers the running acquisition now, without waiting for the drive's first sample.</summary>
+        public void ForceTrigger()
+        {
+            triggerForced = true;
+        }
+
+        /// <summary>Keeps the traces shown when a new acquisition comes (its traces added to them), or not; told to the scope's data (KeepTraceActivated).</summary>
+        public void EnableKeepTrace(bool keepTrace)
+        {
+            scope.Configuration.KeepTrace = keepTrace;
+            scope.SetAcquisitionData("KeepTraceActivated", keepTrace ? "true" : "false");
+        }
+
+        /// <summary>The traces of the channel (the parameter's code) that hold points.</summary>
+        public IList<TraceControlInfo> GetTraceListWithData(string channelId)
+        {
+            return FetchTraceDataList().Where(t => t.Code == channelId && t.Data.Count > 0).ToList();
+        }
+
+        /// <summary>The parameter a trace shows (the trace of that code): its code and its last value.</summary>
+        public IList<ParamControlInfo> GetParametersFromTrace(string traceId)
+        {
+            return FetchTraceDataList().Where(t => t.Code == traceId).Select(t => new ParamControlInfo
+            {
+                Id = t.Code,
+                Label = t.Code,
+                Value = t.Data.Count > 0 ? t.Data.Last().Value.ToString(CultureInfo.InvariantCulture) : string.Empty
+            }).ToList();
         }
 
         public void DeleteAllTrace()
@@ -109,7 +143,7 @@ namespace ScopeGUI.Controller
             bool triggered = false;
             while (!stopAsked && acquisition.IsRunning && acquisition.Attributes.Samples.Count < points)
             {
-                if (!triggered && acquisition.Attributes.Samples.Count > 0)
+                if (!triggered && (triggerForced || acquisition.Attributes.Samples.Count > 0))
                 {
                     triggered = true;
                     scope.SetAcquisitionData("Status", StatusRunning);
@@ -125,7 +159,7 @@ namespace ScopeGUI.Controller
                 for (int i = 0; i < kept.Count; i++) trace.Data[i * rate / 1000.0] = unchecked((int)kept[i][channel]);
                 captured.Add(trace);
             }
-            lock (sync) traces = captured;
+            lock (sync) traces = scope.Configuration.KeepTrace ? traces.Concat(captured).ToList() : captured;
             watcher = null;
             scope.SetAcquisitionData("ScopeStateCurrent", "Idle");
             scope.SetAcquisitionData("Status", StatusStop);
@@ -134,8 +168,22 @@ namespace ScopeGUI.Controller
         /// <summary>Writes the traces to a file; false when there is none or the file can't be written.</summary>
         internal bool Export(string path)
         {
+            if (FetchTraceDataList().Count == 0 || string.IsNullOrEmpty(path)) return false;
+            try
+            {
+                Save(path);
+                return true;
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
+
+        /// <summary>Writes the traces to a file (none: an empty list); throws when the file can't be written.</summary>
+        internal void Save(string path)
+        {
             IList<TraceControlInfo> list = FetchTraceDataList();
-            if (list.Count == 0 || string.IsNullOrEmpty(path)) return false;
             var document = new XmlDocument();
             XmlElement root = document.CreateElement("ScopeTraces");
             document.AppendChild(root);
@@ -152,15 +200,7 @@ namespace ScopeGUI.Controller
                 }
                 root.AppendChild(element);
             }
-            try
-            {
-                document.Save(path);
-                return true;
-            }
-            catch (Exception)
-            {
-                return false;
-            }
+            document.Save(path);
         }
 
         /// <summary>Reads the traces of a file written by Export in place of the traces shown; false when it can't be read.</summary>
@@ -209,6 +249,8 @@ namespace ScopeGUI.Controller
                         if (data.Count < 2) continue;
                         var scaleOf = groupYAxis ? points : data;
                         double vMin = scaleOf.Min(p => p.Value), vMax = scaleOf.Max(p => p.Value);
+                        ChannelScalingInfo scaling = scope.ChannelController.ScalingOf(list[i].Code);
+                        if (scaling?.ZeroPosition == ZeroPosition.Bottom) vMin = Math.Min(0, vMin);
                         PointF[] line = data.Select(p => new PointF(
                             (float)((p.Key - tMin) / Math.Max(tMax - tMin, 1e-9) * (width - 1)),
                             (float)((height - 1) - (p.Value - vMin) / Math.Max(vMax - vMin, 1e-9) * (height - 1)))).ToArray();

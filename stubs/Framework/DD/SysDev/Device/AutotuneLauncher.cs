@@ -1,4 +1,4 @@
-// Stand-in for the framework's asynchronous device service that tunes the motor: asks the drive for an autotune and answers whether the drive reports the motor tuned.
+// Stand-in for the framework's asynchronous device service that tunes the motor: asks the drive for an autotune (the command panel's Command_Autotune state tells whether it was accepted) and answers whether the drive reports the motor tuned.
 using System;
 using ArchitectureLayer.Services;
 using DD.ProtMgr.Architecture;
@@ -23,6 +23,8 @@ namespace DD.SysDev.Device
         {
             IProtocolsManagerPort protocols = device.ProtocolsManager;
             object[] started = protocols?.ExecuteCommunicationService("Autotune");
+            (device as DeviceBrick)?.ExtraDataParametersManager?.GetAttribute("MDL#Environment|CFG#ATVCommandState|PRM#Command_Autotune|ATB#command.state")
+                ?.ChangeFromString(this, (started != null && Convert.ToBoolean(started[0])).ToString());
             object[] status = started != null && Convert.ToBoolean(started[0]) ? protocols.ExecuteCommunicationService("GetAutotuneStatus") : null;
             tuned = status != null && status.Length > 1 && Convert.ToBoolean(status[0]) && Convert.ToBoolean(status[1]);
         }

@@ -65,6 +65,18 @@ namespace ParametersManager.Valorizations.Groups
 
         public void AddParameter(IParameter parameter, string parameterId) => AddParameter(parameter);
 
+        public void AddParameter(IParameter parameter, string parameterId, bool notify)
+        {
+            if (notify)
+            {
+                AddParameter(parameter);
+            }
+            else if (parameter != null && !parameters.Contains(parameter))
+            {
+                parameters.Add(parameter);
+            }
+        }
+
         public void RemoveParameter(IParameter parameter)
         {
             if (parameters.Remove(parameter))

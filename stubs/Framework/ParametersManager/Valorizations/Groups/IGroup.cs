@@ -33,6 +33,9 @@ namespace ParametersManager.Valorizations.Groups
         /// <summary>Adds the parameter, found in the group by its id.</summary>
         void AddParameter(IParameter parameter, string parameterId);
 
+        /// <summary>Adds the parameter by its id; the flag says whether the group's listeners are told (OnParameterAdded).</summary>
+        void AddParameter(IParameter parameter, string parameterId, bool notify);
+
         void RemoveParameter(IParameter parameter);
 
         /// <summary>Removes the parameter of that id from the group.</summary>

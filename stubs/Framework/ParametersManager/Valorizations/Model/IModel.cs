@@ -27,6 +27,9 @@ namespace ParametersManager.Valorizations.Model
 
         bool SetFileContent(string fileName, string version, byte[] fileData, string confName, string currentUsecase);
 
+        /// <summary>A file's content given as text (its bytes in Base64, as a JSON export holds them).</summary>
+        bool SetFileContent(string fileName, string version, string fileData, string confName, string currentUsecase);
+
         TypeOfDatasetChange ValidateFileContent(string fileName, string version, byte[] fileData, string confName);
     }
 }

@@ -209,6 +209,9 @@ namespace ParametersManager.Valorizations.Model
         public bool SetFileContent(string fileName, string version, byte[] fileData, string confName, string currentUsecase) =>
             files.SetFileContent(fileName, version, fileData, confName, currentUsecase);
 
+        public bool SetFileContent(string fileName, string version, string fileData, string confName, string currentUsecase) =>
+            SetFileContent(fileName, version, fileData == null ? null : Convert.FromBase64String(fileData), confName, currentUsecase);
+
         public TypeOfDatasetChange ValidateFileContent(string fileName, string version, byte[] fileData, string confName) =>
             files.ValidateFileContent(fileName, version, fileData, confName);
 
