@@ -38,12 +38,12 @@ namespace QuaveVo
         ComboWithEditOption,
         ComboWithNoEditOption,
         Custom,
-        CustomComboBox,
-        CustomComboBoxType,
+        CustomComboBox = Combobox, // the screw type selection's kind, LabelConfigurablePanelControl reads ComboBox
+        CustomComboBoxType = 34, // the value it had
         CustomFourSignificantDigit,
         CustomFourSignificantDigitWithHexCheckbox,
-        CustomTextBox,
-        CustomTextBoxReadOnly,
+        CustomTextBox = TextBox, // the screw type and other pages' text box kind of LabelConfigurablePanelControl/LabelTextBoxInfoControl, which read TextBox
+        CustomTextBoxReadOnly = 38, // the value it had
         CustomTextBoxWithReadOnly,
         CustomTextBoxWithoutUnit,
         CustomValueControlTypeNumeric,
@@ -120,8 +120,8 @@ namespace QuaveVo
         ReadOnlyString,
         Selector,
         SketchViewValueType,
-        String,
-        StringTextBox,
+        String = TextBox, // the dialogs' text box kind, as CABaseDetailsDialog's IsStringValueControlType tells ("textbox")
+        StringTextBox = 116, // the value it had
         TEXT,
         TEXTCOMBO,
         TextBoxAndCombo,

@@ -39,6 +39,9 @@ namespace Tests.GalneNoTests
             Assert.Equal("REF-OLD-01", CaPages.CaValue(kernel, "MCSP_DriveReference", "Value"));
             Assert.Equal("None", CaPages.CaValue(kernel, "MCSP_DriveSlotAModule", "Value"));
             Assert.Equal("False", CaPages.CaValue(kernel, "MCSP_ImportSparePartFile", "CheckBoxChecked"));
+            // The page's drive values are read once: the Services model keeps that they were.
+            var services = kernel.ElementsProvider.GetElement<ParametersManager.Architecture.ParametersManagerBrick>("KALAMV#DEV#Drive$DEV#Services#DeviceModule.CD.ParameterModel");
+            Assert.True(services.GetModel("DeviceParameters").GetGroup("MasterControllerSparePart_DeviceParametersValue").GetAttribute("IsDataInitialized").AsBoolean());
         }
 
         [Fact]

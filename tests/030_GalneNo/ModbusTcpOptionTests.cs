@@ -75,6 +75,13 @@ namespace Tests.GalneNoTests
             // Told to the page as changed from its factory value.
             Assert.Equal("Ramp stop", changes.Last().Value);
             Assert.True(changes.Last().Modified);
+            // The holdup time is set in seconds: written in TOUT's unit (0.1 s), told back to the page in seconds.
+            var holdup = new System.Collections.Generic.List<object>();
+            presenter.HMIEventOccured += events => holdup.AddRange(events.OfType<UIMessagesLibrary.UISpecificMessages.EventInfo>()
+                .Where(e => e.InfoId == "HoldupTimeChange").Select(e => ((CommonDtmShared.Ethernet.ProtocolProfileInfo)e.Value).Value));
+            presenter.TreatCurrentRequest(new UIMessagesLibrary.UISpecificMessages.SetInfoRqst("page") { InfoId = "SelectedHoldupTime", Value = 2.5m });
+            Assert.Equal("25", Model(kernel, "CFG#RAM|PRM#TOUT|ATB#Value"));
+            Assert.Equal(2.5m, holdup.Last());
 
             // The preset asks first: cancelled, the channels stay; confirmed, the DFB profile's channels are set.
             var page = (SketchViewParametersPanel)PanelContainer.CreatePanel(kernel, "ModbusTCPDriveProfilesPanel");

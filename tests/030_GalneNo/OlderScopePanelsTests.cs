@@ -90,6 +90,32 @@ namespace Tests.GalneNoTests
         }
 
         [Fact]
+        public void TheControlBandwidthPanelCopiesItsScopeConfigurationKeepsItsCriteriaAndMonitorsCrfa()
+        {
+            Kernel kernel = Start.Kernel();
+            var page = Page(kernel, "ElectricalControlBandwidthSettingPanel");
+            var presenter = kernel.ElementsProvider.GetElement<GalneNo.CommissioningAssistant.ScopeComissioningSketchViewBusinessPresenter>("KALAMV#DEV#Drive#Presenter#ElectricalControlBandwidthSetting");
+            presenter.CABinaryFilePath = Directory.CreateDirectory(Path.Combine(folder, "report")).FullName;
+            // The shipped configuration copied to the commissioning data's folder (the copy moves the working directory there: put back).
+            var copied = (string)page.Execute("CopyElecControlBandwidthConfigurationFile", null);
+            Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
+            Assert.Equal(File.ReadAllText(kernel.GetFullAbsoluteBinPath("Commissioning Report/ElecBandwidth_SETTING.ps3sconfig")), File.ReadAllText(copied));
+
+            // The performance criteria: a value given is kept, an empty one leaves the kept value.
+            Assert.Equal(true, page.Execute("UPDATE_PERFORMANCE_CRITERIA", new object[] { new QuaveVo.PerformanceCriteriaInfo { IdPerturbationLimit = "12", AvgCurrentID = "40" } }));
+            page.Execute("UPDATE_PERFORMANCE_CRITERIA", new object[] { new QuaveVo.PerformanceCriteriaInfo { AvgCurrentID = "45" } });
+            var criteria = (QuaveVo.PerformanceCriteriaInfo)page.Execute("READ_PERFORMANCE_CRITERIA", null);
+            Assert.Equal(new[] { "12", "45" }, new[] { criteria.IdPerturbationLimit, criteria.AvgCurrentID });
+
+            // CRFA joins the monitoring group, and leaves it.
+            var monitoring = (ParametersManager.Valorizations.Groups.IGroup)kernel.ElementsProvider.GetElement<ParametersManagerBrick>("KALAMV#DEV#Drive#DeviceModule.CD.ParameterModel").GetElement("MDL#DeviceParameters|GRP#MonitoringParameterList");
+            page.Execute("AddCRTAtoMonitoringParam", null);
+            Assert.Equal(new[] { "CRFA" }, monitoring.GetParameters().Select(p => p.Id));
+            page.Execute("RemoveCRTAtoMonitoringParam", null);
+            Assert.Empty(monitoring.GetParameters());
+        }
+
+        [Fact]
         public void ARateIsRoundedUpToASupportedOneAndADelayTakenOnlyWhenSupported()
         {
             Kernel kernel = Start.Kernel();

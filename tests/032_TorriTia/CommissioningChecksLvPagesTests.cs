@@ -103,6 +103,8 @@ namespace Tests.TorriTiaTests
                 var ok = dialog.Controls.Find("okButton", true).Single();
                 Type(dialog.Controls.Find("cableCrossSectionControl", true).Single(), crossSection, ok);
                 Type(dialog.Controls.Find("fuseCurrentControl", true).Single(), "C16", ok);
+                Descendants(dialog.Controls.Find("screwTypeSelection", true).Single()).OfType<ComboBox>().Single().SelectedItem = "M6";
+                Type(dialog.Controls.Find("TighteningTorque", true).Single(), "5.5", ok);
                 foreach (var name in new[] { "cableCrossSectionConsistentCheckBox", "fuseSelectedCheckBox", "lvSupplyConnectedCheckBox" })
                 {
                     ((CheckBoxLabelConfigurableControl)dialog.Controls.Find(name, true).Single()).CheckedState = true;
@@ -205,6 +207,37 @@ namespace Tests.TorriTiaTests
             var saved = FillTheCabinetOptions(string.Empty).Split(new[] { '|' }, 2);
             Assert.Equal(ThumbnailStatus.Incomplete, (ThumbnailStatus)Enum.Parse(typeof(ThumbnailStatus), saved[0]));
             Assert.Equal("C16", Newtonsoft.Json.JsonConvert.DeserializeObject<PcsoCabinetOptionDetails>(saved[1]).FuseCurrent);
+        }
+
+        [Fact]
+        public void APowerCablesTighteningTorqueTypedInItsScrewTypeFieldIsKeptAndShownAgain()
+        {
+            // A power cable listed on the preconditions page; the user opens its dialog, types side A's tightening torque (a screw
+            // type field, "custom text box") and clicks OK: it is kept in the CA model, and shown when the dialog opens again.
+            var kernel = Start.Kernel();
+            SetCa(kernel, "PreConditionStartUp_PowerCableThumbnail1", "ThumbnailHeader", "Power cable #1");
+            SetCa(kernel, "PreConditionStartUp_PowerCableThumbnail1", "ThumbnailFooter", "Input cable L104");
+            var page = WizardAt(kernel, "PreConditionStartUp").CurrentPage;
+            var thumbnail = page.Controls.Find("PreConditionStartUpThumbnailHolder", true).Single().Controls.OfType<ThumbnailUC>().Single();
+            var shown = new System.Collections.Generic.List<string>();
+            PSDialogBoxGeneric.Answer = dialog =>
+            {
+                var form = Shown(dialog);
+                var torque = dialog.Controls.Find("sideAScrewTypeConfigurableControl", true).Single().Controls.Find("TighteningTorque", true).Single();
+                var box = Descendants(torque).OfType<TextBox>().Single();
+                shown.Add(box.Text);
+                Type(torque, "14", dialog.Controls.Find("okButton", true).Single());
+                ((Button)dialog.Controls.Find("okButton", true).Single()).PerformClick();
+                form.Controls.Remove(dialog);
+                form.Close();
+            };
+            var click = typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic);
+            click.Invoke(thumbnail.Controls.Find("pbControlImg", true).Single(), new object[] { EventArgs.Empty });
+            var kept = Newtonsoft.Json.JsonConvert.DeserializeObject<PreConditionStartUpDetails>(CaValue(kernel, "PreConditionStartUp_PowerCableThumbnail1", "ThumbnailDetails"));
+            Assert.Equal("14", kept.SideAScrewTypeDetails.TighteningTorque.Value);
+
+            click.Invoke(thumbnail.Controls.Find("pbControlImg", true).Single(), new object[] { EventArgs.Empty });
+            Assert.Equal(new[] { string.Empty, "14 Nm" }, shown);
         }
     }
 }

@@ -111,6 +111,65 @@ namespace Tests.TorriTiaTests
         }
 
         [Fact]
+        public void TheMechanicalSensorSettingsPageComparesTheSensorsDatasheetWithTheDrivesEncoderType()
+        {
+            var kernel = Start.Kernel();
+            Online(kernel);
+            // No speed sensor described: the datasheet's encoder type is the drive's undefined one (UECP's UND), the copy button hidden.
+            WizardAt(kernel, "MechanicalSensorSettingsPanel");
+            Assert.Equal("Undefined", CaValue(kernel, "MSSS_UECPDataSheet", "Value"));
+            Assert.NotNull(kernel.ElementsProvider.GetElement<object>("KALAMV#CA#Presenter#MechanicalSensorSettingsPanel"));
+        }
+
+        [Fact]
+        public void ASpeedLoopVerificationWithoutLoadRunsTheMotorAtTheReferenceFrequencyAndKeepsTheTraceAndItsImage()
+        {
+            var kernel = Start.Kernel();
+            var drive = Online(kernel).Drive;
+            string workspace = Path.Combine(Path.GetTempPath(), "ca-speedloop-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(workspace);
+            var environment = kernel.ElementsProvider.GetElement<ParametersManager.Architecture.ParametersManagerBrick>(EnvironmentId);
+            environment.GetAttribute("MDL#Environment|CFG#States|CFG#ApplicativeStates|ATB#WorkSpacePath").ChangeFrom(this, workspace, true);
+            var presenter = kernel.ElementsProvider.GetElement<KernelInterfaces.Techno.BusinessPresenter>("KALAMV#CA#Presenter#SpeedLoopVerificationWithoutLoad");
+            presenter.ReleasePresenter();
+            presenter.InitializePresenter("SpeedLoopVerificationWithoutLoad");
+            var page = PageAt(kernel, "SpeedLoopVerificationWithoutLoad");
+            // The user confirms the safety warning with its OK button.
+            PSDialogBoxGeneric.Answer = dialog => ((System.Windows.Forms.Button)dialog.Controls.Find("buttonOk", true).Single()).PerformClick();
+
+            var run = Task.Run(() => page.PerformAction("StartExperiment"));
+            // The scope records; the page waits for the motor to run and the scope to stop.
+            var states = presenter.GetType().GetField("m_ScopeStatesHandler", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            Assert.True(SpinWait.SpinUntil(() => ((GalneNo.NewCA.ScopeStatesHandler)states.GetValue(presenter)).VoltageVerificationScopeStates
+                == GalneNo.NewCA.VoltageVerificationScopeStates.Wait, TimeSpan.FromSeconds(60)));
+            // The reference frequency (the mechanical performance criteria's, 50 Hz by default) written x10 to the command; PSA1 = 200 on the drive.
+            Assert.Equal("500", environment.GetAttribute("MDL#Environment|CFG#ATVCommandState|PRM#Command_Value|ATB#command.value").AsString());
+            Assert.Equal(200u, drive.GetParameter(14980));
+            // The scope's "waiting for trigger" reaches the page while it waits (the scope stand-in tells it at once, as the recording starts);
+            // the motor is started from the control panel, then the user stops the scope.
+            var scopeStatus = kernel.ElementsProvider.GetElement<ParametersManager.Architecture.ParametersManagerBrick>("KALAMV#DEV#Drive#DeviceModule.CD.ExtraData.ParameterModel")
+                .GetAttribute("MDL#ScopeDataPM|CFG#ScopeAcquisition|ATB#Status");
+            Assert.Equal("Running", scopeStatus.AsString());
+            scopeStatus.ChangeFrom(this, "WaitingForTrigger", true);
+            environment.GetAttribute("MDL#Environment|CFG#DeviceStates|PRM#MotorRunning|ATB#value").ChangeFromString(this, "true");
+            kernel.ElementsProvider.GetElements<ScopeGUI.ScopeGUIBrick>().Single().Controller.TraceController.StopDataAcquisition();
+            // The page lowers the reference and waits for the motor's frequency (RFR) to fall to 3 Hz before it stops the motor.
+            drive.SetParameter(3202, 0);
+
+            Assert.True(run.Wait(TimeSpan.FromSeconds(60)));
+            Assert.Equal("30", environment.GetAttribute("MDL#Environment|CFG#ATVCommandState|PRM#Command_Value|ATB#command.value").AsString());
+            Assert.Equal("True", CaValue(kernel, "SLVWO_SettingReferenceFrequency", "CheckBoxChecked"));
+            Assert.Equal("True", CaValue(kernel, "SLVWO_OnTheControlPanel", "CheckBoxChecked"));
+            Assert.Single(Directory.GetFiles(workspace, "*SpeedLoopVerificationWithoutLoadTrace.ps3trace", SearchOption.AllDirectories));
+            Assert.Single(Directory.GetFiles(workspace, "*SpeedLoopWithoutLoadWaveFormImage.jpg", SearchOption.AllDirectories));
+            // The result section asks the user whether the speed response is right; the waveform image is enabled.
+            Assert.Equal("True", CaValue(kernel, "SLVWO_IsSpeedResponseCorrect", "IsVisible"));
+            Assert.Equal("True", CaValue(kernel, "SLVWO_ResultContainerVisibility", "IsVisible"));
+            Assert.Equal("True", CaValue(kernel, "SLVWO_Waveform", "IsEnable"));
+            Directory.Delete(workspace, true);
+        }
+
+        [Fact]
         public void TheCustomersConfirmationOfTheLoadTestIsRecordedInTheCaModel()
         {
             var kernel = Start.Kernel();

@@ -29,7 +29,7 @@ namespace Tests.TorriTiaTests
         {
             var kernel = Start.Kernel();
             var wizard = (BaseWizardPanel)PanelContainer.CreatePanel(kernel, "CommissioningAssistant");
-            foreach (var id in new[] { "Preparation", "MotorControlSetupLevel", "DefaultParameterCheck", "StandStillAutoTune", "SpeedProfileConfiguration" })
+            foreach (var id in new[] { "Preparation", "MotorControlSetupLevel", "DefaultParameterCheck", "StandStillAutoTune", "SpeedProfileConfigurationPanel" })
             {
                 Assert.True(wizard.ActivatePanel(id));
                 Assert.IsAssignableFrom<CABasePanel>(wizard.CurrentPage);

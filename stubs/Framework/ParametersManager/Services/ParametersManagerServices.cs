@@ -59,6 +59,10 @@ namespace ParametersManager.Services
                     return new object[] { GetEditModeValueFromRawValue(attribute ?? parameter?.GetAttribute(attributeId), value) };
                 case PMServicesType.WriteRawValueFromAttribute:
                     return new object[] { WriteEditModeValueToAttribute(this, attribute ?? parameter?.GetAttribute(attributeId), value) };
+                case PMServicesType.GetFormatedByteElementValue:
+                    return new object[] { GetFormatedByteElementValue(attribute ?? parameter?.GetAttribute(attributeId), value) };
+                case PMServicesType.GetUnformattedByteElementValue:
+                    return new object[] { GetUnformattedByteElementValue(attribute ?? parameter?.GetAttribute(attributeId), value) };
                 default:
                     return null;
             }
@@ -226,6 +230,34 @@ namespace ParametersManager.Services
 
         protected virtual void ShowErrorMessageWhenParametersWritingToTheDeviceFailed(List<IAttribute> failedAttributes)
         {
+        }
+
+        /// <summary>A raw value shown in its parameter's unit: times the scale its unit label begins with ("0.1 s": 20 gives "2.0 s"); a value that isn't a number as it is.</summary>
+        protected virtual string GetFormatedByteElementValue(IAttribute relatedAttribute, string rawValue)
+        {
+            if (!decimal.TryParse(rawValue, NumberStyles.Float, CultureInfo.InvariantCulture, out decimal raw)) return rawValue;
+            decimal scale = UnitScale(relatedAttribute, out string unit);
+            return (raw * scale).ToString(CultureInfo.InvariantCulture) + (string.IsNullOrEmpty(unit) ? string.Empty : " " + unit);
+        }
+
+        /// <summary>A value in its parameter's unit back to the raw value (divided by the unit's scale, rounded); a value that isn't a number as it is.</summary>
+        protected virtual string GetUnformattedByteElementValue(IAttribute relatedAttribute, string formattedValue)
+        {
+            if (!decimal.TryParse(formattedValue, NumberStyles.Float, CultureInfo.InvariantCulture, out decimal value)) return formattedValue;
+            return Math.Round(value / UnitScale(relatedAttribute, out _)).ToString(CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>The scale a parameter's unit label begins with ("0.1 s": 0.1, unit "s"); 1 and the whole label otherwise.</summary>
+        private static decimal UnitScale(IAttribute attribute, out string unit)
+        {
+            unit = (attribute?.Parent as IParameter)?.UnitLabel ?? string.Empty;
+            string[] parts = unit.Split(new[] { ' ' }, 2);
+            if (parts.Length == 2 && decimal.TryParse(parts[0], NumberStyles.Float, CultureInfo.InvariantCulture, out decimal scale) && scale != 0)
+            {
+                unit = parts[1];
+                return scale;
+            }
+            return 1;
         }
 
         private static EnumEntry Entry(IAttribute attribute, Func<EnumEntry, bool> match) => (attribute as EnumAttribute)?.Entries.FirstOrDefault(match);
