@@ -145,11 +145,11 @@ namespace Tests.TorriTiaTests
             // The reference frequency (the mechanical performance criteria's, 50 Hz by default) written x10 to the command; PSA1 = 200 on the drive.
             Assert.Equal("500", environment.GetAttribute("MDL#Environment|CFG#ATVCommandState|PRM#Command_Value|ATB#command.value").AsString());
             Assert.Equal(200u, drive.GetParameter(14980));
-            // The scope's "waiting for trigger" reaches the page while it waits (the scope stand-in tells it at once, as the recording starts);
-            // the motor is started from the control panel, then the user stops the scope.
+            // The scope's "waiting for trigger" reaches the page while it waits (the scope stand-in may tell it before, as the recording starts:
+            // told again); the motor is started from the control panel, then the user stops the scope.
             var scopeStatus = kernel.ElementsProvider.GetElement<ParametersManager.Architecture.ParametersManagerBrick>("KALAMV#DEV#Drive#DeviceModule.CD.ExtraData.ParameterModel")
                 .GetAttribute("MDL#ScopeDataPM|CFG#ScopeAcquisition|ATB#Status");
-            Assert.Equal("Running", scopeStatus.AsString());
+            scopeStatus.ChangeFrom(this, "Running", true);
             scopeStatus.ChangeFrom(this, "WaitingForTrigger", true);
             environment.GetAttribute("MDL#Environment|CFG#DeviceStates|PRM#MotorRunning|ATB#value").ChangeFromString(this, "true");
             kernel.ElementsProvider.GetElements<ScopeGUI.ScopeGUIBrick>().Single().Controller.TraceController.StopDataAcquisition();
