@@ -14,7 +14,7 @@ using Xunit;
 
 namespace Tests.GalneNoTests
 {
-    /// <summary>Issue 15: a saved project's RAM configuration read back by the apply-import dialog's presenter, reached from the start by its id.</summary>
+    /// <summary>A saved project's RAM configuration read back by the apply-import dialog's presenter, reached from the start by its id.</summary>
     public class ApplyImportProjectTests : IDisposable
     {
         private const string EnvironmentId = "KALAMV#SystemDeviceModule#SystemDeviceModule.CD.ExtraData.ParameterModel";

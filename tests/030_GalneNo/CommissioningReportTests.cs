@@ -15,7 +15,7 @@ using Xunit;
 
 namespace Tests.GalneNoTests
 {
-    /// <summary>Issue 16: the commissioning report, printed by the code's own generator (CAReportGeneration) from the CA model of the start.</summary>
+    /// <summary>The commissioning report, printed by the code's own generator (CAReportGeneration) from the CA model of the start.</summary>
     public class CommissioningReportTests
     {
         private const string CaModelBrickId = "KALAMV#DEV#Drive$DEV#Commissioning#DeviceModule.CD.ParameterModel";

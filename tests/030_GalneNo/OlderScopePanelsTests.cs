@@ -14,7 +14,7 @@ using static Tests.Common.CaPages;
 
 namespace Tests.GalneNoTests
 {
-    /// <summary>Issue 17: the older CA scope panels (scope configuration, electrical control bandwidth setting), opened from the start by
+    /// <summary>The older CA scope panels (scope configuration, electrical control bandwidth setting), opened from the start by
     /// their panel ids, the scope acquiring from the drive stand-in.</summary>
     public class OlderScopePanelsTests : IDisposable
     {

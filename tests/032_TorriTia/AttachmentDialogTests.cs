@@ -15,7 +15,7 @@ using Xunit;
 
 namespace Tests.TorriTiaTests
 {
-    /// <summary>Issue 11: the attachment dialog of the pages' attachment controls, opened by its id from the wizard's pages.</summary>
+    /// <summary>The attachment dialog of the pages' attachment controls, opened by its id from the wizard's pages.</summary>
     public class AttachmentDialogTests : IDisposable
     {
         private const string CaModelBrickId = "KALAMV#DEV#Drive$DEV#Commissioning#DeviceModule.CD.ParameterModel";

@@ -22,12 +22,12 @@ using static Tests.Common.FileDialogs;
 
 namespace Tests.TorriTiaTests
 {
-    /// <summary>Issue 15: the pages "automation system" and "finalization" of the commissioning assistant, walked in the wizard from the start.</summary>
+    /// <summary>The pages "automation system" and "finalization" of the commissioning assistant, walked in the wizard from the start.</summary>
     public class AutomationFinalizationPagesTests : IDisposable
     {
         private const string WorkSpacePath = "MDL#Environment|CFG#States|CFG#ApplicativeStates|ATB#WorkSpacePath";
 
-        private readonly string folder = Path.Combine(Path.GetTempPath(), "ca-issue15-" + Guid.NewGuid().ToString("N"));
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "ca-automation-" + Guid.NewGuid().ToString("N"));
 
         public AutomationFinalizationPagesTests() => Directory.CreateDirectory(folder);
 

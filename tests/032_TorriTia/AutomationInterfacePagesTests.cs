@@ -13,7 +13,7 @@ using Texts = QuaveVo.Properties.Resources;
 
 namespace Tests.TorriTiaTests
 {
-    /// <summary>Issue 15 (session 3): the pages "hardwired interface to DCS", "fieldbus interface to DCS" and "miscellaneous configuration".</summary>
+    /// <summary>The pages "hardwired interface to DCS", "fieldbus interface to DCS" and "miscellaneous configuration".</summary>
     public class AutomationInterfacePagesTests
     {
         private const string TopologyId = "KALAMV#SystemDeviceModule#SystemDeviceModule.CD.ParameterModel";

@@ -14,7 +14,7 @@ using static Tests.Common.CaPages;
 
 namespace Tests.TorriTiaTests
 {
-    /// <summary>Issue 12: the pages "preconditions for start-up" (with its options) and "LV supplies power-up", walked in the wizard.</summary>
+    /// <summary>The pages "preconditions for start-up" (with its options) and "LV supplies power-up", walked in the wizard.</summary>
     public class CommissioningChecksLvPagesTests : IDisposable
     {
         public void Dispose() => PSDialogBoxGeneric.Answer = null;

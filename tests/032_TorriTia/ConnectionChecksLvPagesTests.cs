@@ -17,7 +17,7 @@ using static Tests.Common.CaPages;
 
 namespace Tests.TorriTiaTests
 {
-    /// <summary>Issue 13: the pages "low-voltage connection checks" of the commissioning assistant, walked in the wizard from the start.</summary>
+    /// <summary>The pages "low-voltage connection checks" of the commissioning assistant, walked in the wizard from the start.</summary>
     public class ConnectionChecksLvPagesTests
     {
         private const string DriveModelId = "KALAMV#DEV#Drive#DeviceModule.CD.ParameterModel";

@@ -12,7 +12,7 @@ using static Tests.Common.CaPages;
 
 namespace Tests.TorriTiaTests
 {
-    /// <summary>Issue 12: the pages "drive system" of the commissioning assistant, walked in the wizard from the start.</summary>
+    /// <summary>The pages "drive system" of the commissioning assistant, walked in the wizard from the start.</summary>
     public class DriveSystemPagesTests
     {
 

@@ -15,7 +15,7 @@ using static Tests.Common.CaPages;
 
 namespace Tests.TorriTiaTests
 {
-    /// <summary>Issue 12: the pages of external equipment, their thumbnails and detail dialogs, walked in the wizard from the start.</summary>
+    /// <summary>The pages of external equipment, their thumbnails and detail dialogs, walked in the wizard from the start.</summary>
     public class ExternalEquipmentPagesTests : IDisposable
     {
 

@@ -13,7 +13,7 @@ using static Tests.Common.CaPages;
 
 namespace Tests.TorriTiaTests
 {
-    /// <summary>Issue 14 (session 3): the tuning, speed-loop and customer confirmation pages, walked in the wizard from the start.</summary>
+    /// <summary>The tuning, speed-loop and customer confirmation pages, walked in the wizard from the start.</summary>
     public class MotorControlCommissioningPagesTests : IDisposable
     {
         public MotorControlCommissioningPagesTests()

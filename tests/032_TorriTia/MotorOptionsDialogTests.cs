@@ -13,7 +13,7 @@ using static Tests.Common.CaPages;
 
 namespace Tests.TorriTiaTests
 {
-    /// <summary>Issue 13: the motor options dialog, opened from a motor thumbnail of the cabinet and motor options page, against the drive stand-in.</summary>
+    /// <summary>The motor options dialog, opened from a motor thumbnail of the cabinet and motor options page, against the drive stand-in.</summary>
     public class MotorOptionsDialogTests : IDisposable
     {
         private const ushort Oct1Address = 15124;

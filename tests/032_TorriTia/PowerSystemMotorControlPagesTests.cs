@@ -17,7 +17,7 @@ using static Tests.Common.CaPages;
 
 namespace Tests.TorriTiaTests
 {
-    /// <summary>Issue 14: the pages "power system", "motor identifications" and "control commissioning", walked in the wizard from the start.</summary>
+    /// <summary>The pages "power system", "motor identifications" and "control commissioning", walked in the wizard from the start.</summary>
     public class PowerSystemMotorControlPagesTests : IDisposable
     {
         private const string AllowModification = "MDL#Environment|CFG#States|CFG#ApplicativeStates|ATB#AllowModification";

@@ -12,7 +12,7 @@ using static Tests.Common.CaPages;
 
 namespace Tests.TorriTiaTests
 {
-    /// <summary>Issue 14: the power system scope pages, run from the wizard against the drive stand-in, the scope acquiring its channels.</summary>
+    /// <summary>The power system scope pages, run from the wizard against the drive stand-in, the scope acquiring its channels.</summary>
     public class PowerSystemScopePagesTests : IDisposable
     {
         private const string MotorRunning = "MDL#Environment|CFG#DeviceStates|PRM#MotorRunning|ATB#value";

@@ -19,11 +19,11 @@ using static Tests.Common.CaPages;
 
 namespace Tests.TorriTiaTests
 {
-    /// <summary>Issues 15/16: the report finalization page of the CA wizard (the report printed through the report generator, the
+    /// <summary>The report finalization page of the CA wizard (the report printed through the report generator, the
     /// attached documents) and the spare-part management page, from the start.</summary>
     public class ReportFinalizationPagesTests : IDisposable
     {
-        private readonly string workspace = Path.Combine(Path.GetTempPath(), "ca-issue16-" + Guid.NewGuid().ToString("N"));
+        private readonly string workspace = Path.Combine(Path.GetTempPath(), "ca-report-" + Guid.NewGuid().ToString("N"));
 
         public ReportFinalizationPagesTests() => Directory.CreateDirectory(workspace);
 

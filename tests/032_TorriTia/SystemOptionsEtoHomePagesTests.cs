@@ -14,7 +14,7 @@ using static Tests.Common.CaPages;
 
 namespace Tests.TorriTiaTests
 {
-    /// <summary>Issue 12 (session 3): the ETO details, system options, room cooling check and home pages, the page configured rule and
+    /// <summary>The ETO details, system options, room cooling check and home pages, the page configured rule and
     /// the application dialog's motors, from the start.</summary>
     public class SystemOptionsEtoHomePagesTests : IDisposable
     {
