@@ -95,7 +95,11 @@ namespace EtherNet
         /// <param name="uploadedData">uploadedData</param>
         public virtual void DecodeData(ref byte[] uploadedData)
         {
-            Array.Copy(uploadedData, this.Offset, this.data, 0, Math.Max(0, Math.Min(this.DataSize, uploadedData.Length - this.Offset)));
+            int length = Math.Min(this.DataSize, uploadedData.Length - this.Offset);
+            if (length > 0)
+            {
+                Array.Copy(uploadedData, this.Offset, this.data, 0, length);
+            }
         }
 
         /// <summary>

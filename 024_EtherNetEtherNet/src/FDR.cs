@@ -241,7 +241,7 @@ namespace EtherNet.EtherNet
                     IExtendedAttribute av = rfdr.GetAttribute("Value");
                     if (av != null)
                     {
-                        this.UpdateAttributeValue(av, toBeDecoded[enableBitPosition]);
+                        this.UpdateAttributeValue(av, toBeDecoded[enableBitPosition] ? "ENABLE" : "DISABLE");
                     }
                 }
 
@@ -252,15 +252,15 @@ namespace EtherNet.EtherNet
                     IExtendedAttribute av = rsyncroDirection.GetAttribute("Value");
                     if (av != null)
                     {
-                        // Bit 5 set gives 1 and clear gives 0, the reverse order of the "STD" and
-                        // "DTS" text that encode compares against.
+                        // Bit 5 set gives "DTS" and clear gives "STD", the text encode compares
+                        // against.
                         if (toBeDecoded[strDir])
                         {
-                            this.UpdateAttributeValue(av, 1);
+                            this.UpdateAttributeValue(av, "DTS");
                         }
                         else
                         {
-                            this.UpdateAttributeValue(av, 0);
+                            this.UpdateAttributeValue(av, "STD");
                         }
                     }
                 }
