@@ -1,6 +1,6 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
-using System.Linq;
 using System.Runtime.Serialization.Formatters.Binary;
 using DD.SysDev.Architecture;
 using GalneNo.NewCA.ImportCaProject.RamConfiguration;
@@ -14,7 +14,7 @@ using Xunit;
 
 namespace Tests.GalneNoTests
 {
-    /// <summary>Issue 15: a saved project's RAM configuration read back by the apply-import dialog's presenter, reached from the start by its id.</summary>
+    /// <summary>A saved project's RAM configuration read back by the apply-import dialog's presenter, reached from the start by its id.</summary>
     public class ApplyImportProjectTests : IDisposable
     {
         private const string EnvironmentId = "KALAMV#SystemDeviceModule#SystemDeviceModule.CD.ExtraData.ParameterModel";
@@ -53,21 +53,21 @@ namespace Tests.GalneNoTests
             Apply(kernel);
             Assert.Equal("False", ImportTicked(kernel));
 
-            Ram(kernel, "ITH", "Value").ChangeFromString(null, "620");
-            var saved = new RamConfiguration { Id = "RAM", Parameter = new[] { "ITH", "FRS" }.Select(id => new Parameter { Id = id, Value = Ram(kernel, id, "Value").AsString() }).ToList() };
+            var saved = new RamConfiguration { Id = "RAM", Parameter = new List<Parameter> { new Parameter { Id = "ITH", Value = "555" }, new Parameter { Id = "FRS", Value = "500" } } };
             Directory.CreateDirectory(Path.Combine(folder, "Device Parameters To Import"));
             using (var stream = File.Create(Path.Combine(folder, "Device Parameters To Import", "ImportedRamConfiguration")))
             {
                 new BinaryFormatter().Serialize(stream, saved);
             }
-            Ram(kernel, "ITH", "Value").ChangeFromString(null, "480");
 
             Apply(kernel);
 
-            // The saved file is read and the import ticked on the control board identification page (the drive is online); the
-            // model has no motor configuration file (CfgMotorPrm) and no parameter interpreter here, so no value is applied.
+            // The saved file is read and the import ticked on the control board identification page (the drive is online). The motor
+            // configuration file (CfgMotorPrm) holds ITH, but each value's kind is asked of the parameter engine's interpreter, which
+            // its integrity check refuses here: no value is applied to the project or written to the drive.
             Assert.Equal("True", ImportTicked(kernel));
-            Assert.Equal("480", Ram(kernel, "ITH", "Value").AsString());
+            Assert.Equal("500", Ram(kernel, "ITH", "Value").AsString());
+            Assert.Equal(520u, protocols.Drive.GetParameter(9622));
             Assert.Equal(string.Empty, Ram(kernel, "ITH", "CompareValue").AsString());
             Assert.Equal("False", environment.GetAttribute("MDL#Environment|CFG#States|CFG#ApplicativeStates|ATB#IsExecutingImport")?.AsString() ?? "False");
         }
