@@ -78,7 +78,7 @@ namespace Tests.EtherNetTests
             // Enabled and server-to-drive in the model: the PRM file's Ethernet file carries bit 15 set and bit 5 clear.
             EncoderModels.Attribute(kernel, "CFG#FDR|PRM#EnableFDR|ATB#Value").ChangeFrom(this, "ENABLE");
             EncoderModels.Attribute(kernel, "CFG#FDR|PRM#SynchroDirection|ATB#Value").ChangeFrom(this, "STD");
-            byte[] ethernetFile = DownloadedFiles()["/Modules/Conf/1/ADV/IPCL/Config.cfg"];
+            byte[] ethernetFile = DownloadedFiles()["/Modules/Conf/1/ADV/IPCL/Config.eth"];
             Assert.Equal(0, ethernetFile[Fdr] & 0x20);
             Assert.Equal(0x80, ethernetFile[Fdr + 1] & 0x80);
         }
