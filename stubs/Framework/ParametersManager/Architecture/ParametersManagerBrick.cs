@@ -18,6 +18,8 @@ namespace ParametersManager.Architecture
     {
         private readonly List<IModel> models = new List<IModel>();
         private readonly Dictionary<string, List<KeyValuePair<string, XmlElement>>> descriptionFiles = new Dictionary<string, List<KeyValuePair<string, XmlElement>>>();
+        private readonly Dictionary<string, XmlElement> describedModels = new Dictionary<string, XmlElement>();
+        private readonly List<string> unbuiltModels = new List<string>();
 
         protected IKernel kernel;
 
@@ -40,7 +42,8 @@ namespace ParametersManager.Architecture
         /// The framework's lifecycle: the configuration document named by the entry's "configuration" attribute
         /// (validated against configSchemas) goes to DoLoadConfiguration; then each model description named by
         /// "model" (several separated by ';': the first ones are the other parts' additions to the models, read as they are; the
-        /// last is the brick's own, which goes to LoadModelFromResource with the module's id).
+        /// last is the brick's own, which goes to LoadModelFromResource with the module's id). Each model is built once, from all
+        /// its files: those the additions alone describe, then those of the brick's own file, when that is read.
         /// </summary>
         public virtual void Attach(IKernel kernel, string id, XmlElement description)
         {
@@ -60,7 +63,7 @@ namespace ParametersManager.Architecture
                 string[] files = modelFiles.Split(';');
                 for (int i = 0; i < files.Length - 1; i++)
                 {
-                    LoadModelDescription(files[i]);
+                    LoadModelDescription(files[i], false);
                 }
                 LoadModelFromResource(moduleId, files[files.Length - 1], null);
             }
@@ -93,7 +96,7 @@ namespace ParametersManager.Architecture
         /// <summary>Reads the model description file (a &lt;Model&gt;, or &lt;Models&gt; holding several), adds its models, then applies the data buffer (saved values) if any.</summary>
         public virtual void LoadModelFromResource(string moduleId, string modelBufferFilePath, string modelDataBuffer)
         {
-            LoadModelDescription(modelBufferFilePath);
+            LoadModelDescription(modelBufferFilePath, true);
             if (modelDataBuffer != null)
             {
                 var data = new XmlDocument();
@@ -102,13 +105,28 @@ namespace ParametersManager.Architecture
             }
         }
 
-        /// <summary>Reads a model description file (a &lt;Model&gt;, or &lt;Models&gt; holding several) into the brick's models.</summary>
-        private void LoadModelDescription(string modelBufferFilePath)
+        /// <summary>Reads a model description file (a &lt;Model&gt;, or &lt;Models&gt; holding several) into the brick's models (or, not built, into their descriptions).</summary>
+        private void LoadModelDescription(string modelBufferFilePath, bool build)
         {
             var document = new XmlDocument();
             document.Load(kernel.GetFullAbsoluteBinPath(modelBufferFilePath));
             XmlElement root = document.DocumentElement;
-            IEnumerable<XmlElement> descriptions = root.Name == "Model" ? new[] { root } : root.SelectNodes("Model").OfType<XmlElement>();
+            IList<XmlElement> descriptions = root.Name == "Model" ? new[] { root } : root.SelectNodes("Model").OfType<XmlElement>().ToList();
+            if (!build)
+            {
+                foreach (XmlElement description in descriptions)
+                {
+                    Described(modelBufferFilePath, description);
+                    unbuiltModels.Remove(description.GetAttribute("id"));
+                    unbuiltModels.Add(description.GetAttribute("id"));
+                }
+                return;
+            }
+            foreach (string modelId in unbuiltModels.Where(m => descriptions.All(d => d.GetAttribute("id") != m)))
+            {
+                models.Add(Model.Build(describedModels[modelId], PMId, kernel));
+            }
+            unbuiltModels.Clear();
             foreach (XmlElement description in descriptions)
             {
                 IModel former = GetModel(description.GetAttribute("id"));
@@ -118,12 +136,15 @@ namespace ParametersManager.Architecture
                 }
                 models.Add(Model.Build(Described(modelBufferFilePath, description), PMId, kernel));
             }
+            // Built: a later file merges a model's files anew, so that no model handed out sees its description change.
+            describedModels.Clear();
         }
 
         /// <summary>
         /// A model described in several files (each part shipping the entries it uses) is built from all of them: the
         /// descriptions of one model id, one a file (a file loaded again replaces its own), merged by configuration id
         /// (and a parameter or an attribute described in several files gets the attributes or properties of each).
+        /// The files merged before the model is built stay merged: a further file is merged into them; a file loaded again merges them all anew.
         /// </summary>
         private XmlElement Described(string file, XmlElement description)
         {
@@ -132,29 +153,42 @@ namespace ParametersManager.Architecture
             {
                 descriptionFiles[modelId] = known = new List<KeyValuePair<string, XmlElement>>();
             }
-            known.RemoveAll(k => k.Key == file);
+            bool again = known.RemoveAll(k => k.Key == file) > 0;
             known.Add(new KeyValuePair<string, XmlElement>(file, description));
             if (known.Count == 1)
             {
-                return description;
+                return describedModels[modelId] = description;
             }
-            var merged = (XmlElement)new XmlDocument().ImportNode(known[0].Value, true);
+            if (!again && known.Count > 2 && describedModels.TryGetValue(modelId, out XmlElement merged))
+            {
+                Merge(merged, description);
+                return merged;
+            }
+            merged = (XmlElement)new XmlDocument().ImportNode(known[0].Value, true);
             merged.OwnerDocument.AppendChild(merged);
             foreach (KeyValuePair<string, XmlElement> other in known.Skip(1))
             {
                 Merge(merged, other.Value);
             }
-            return merged;
+            return describedModels[modelId] = merged;
         }
 
         private static void Merge(XmlElement into, XmlElement from)
         {
+            // The entries already there by name and id (the first of each), so that a long description merges in one pass.
+            var entries = new Dictionary<string, XmlElement>();
+            foreach (XmlElement entry in into.ChildNodes.OfType<XmlElement>())
+            {
+                string key = entry.Name + "#" + entry.GetAttribute("id");
+                if (!entries.ContainsKey(key)) entries[key] = entry;
+            }
             foreach (XmlElement child in from.ChildNodes.OfType<XmlElement>())
             {
-                XmlElement same = into.ChildNodes.OfType<XmlElement>().FirstOrDefault(e => e.Name == child.Name && e.GetAttribute("id") == child.GetAttribute("id") && child.HasAttribute("id"));
-                if (same == null)
+                string key = child.Name + "#" + child.GetAttribute("id");
+                if (!child.HasAttribute("id") || !entries.TryGetValue(key, out XmlElement same))
                 {
-                    into.AppendChild(into.OwnerDocument.ImportNode(child, true));
+                    var added = (XmlElement)into.AppendChild(into.OwnerDocument.ImportNode(child, true));
+                    if (!entries.ContainsKey(key)) entries[key] = added;
                 }
                 else if (child.Name == "Configuration" || child.Name == "Group" || child.Name == "Parameter" || child.Name == "Attribute")
                 {
