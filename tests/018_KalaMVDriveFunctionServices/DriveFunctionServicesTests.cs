@@ -166,6 +166,32 @@ namespace Tests.KalaMVDriveFunctionServicesTests
             Assert.Equal(new[] { "ULN" }, configured.GetParameters().Select(p => p.Id));
         }
 
+        [Fact]
+        public void TheFaultParameterDialogOffersEachGroupOnceEachTimeItIsOpened()
+        {
+            Kernel kernel = Start.Kernel();
+            var shown = new List<string[]>();
+            Action<Form> look = form => form.Shown += (s, e) =>
+            {
+                shown.Add(((TreeView)form.Controls.Find("tree", true)[0]).Nodes.Cast<TreeNode>().Select(g => g.Text).ToArray());
+                ((Button)form.Controls.Find("cancel", true)[0]).PerformClick();
+            };
+            FunctionsManagerBrick.DialogBoxShowing += look;
+            try
+            {
+                XmlElement menu = kernel.Functions.Single(f => f.GetAttribute("title") == "Configure fault parameters");
+                kernel.RunFunction(menu);
+                kernel.RunFunction(menu);
+            }
+            finally
+            {
+                FunctionsManagerBrick.DialogBoxShowing -= look;
+            }
+            Assert.Equal(2, shown.Count);
+            Assert.Equal(shown[0].Distinct(), shown[0]);
+            Assert.Equal(shown[0], shown[1]);
+        }
+
         private static TabsPanel Tabs(Kernel kernel)
         {
             var tabs = new TabsPanel(kernel);

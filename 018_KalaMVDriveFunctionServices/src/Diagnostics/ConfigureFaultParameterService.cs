@@ -46,15 +46,13 @@ namespace KalaMVDriveFunctionServices.Diagnostics
             }
         }
 
-        /// <summary>
-        /// Never cleared, so each execution appends the full menu again onto earlier entries.
-        /// </summary>
         private readonly List<ConfigureParams> _allParameters = new List<ConfigureParams>();
         private readonly List<ConfigureParams> _configureParameters = new List<ConfigureParams>();
 
 
         private void PopulateAllParameters()
         {
+            _allParameters.Clear();
             if (_deviceModel != null)
             {
                 var fullMenuGroup = _deviceModel.GetGroup(FullMenuParamGroup);
