@@ -280,6 +280,39 @@ namespace Tests.BelneFenTests
             }
         }
 
+        [Fact]
+        public void DiagnosticsBringTheDrivesNetworkDiagnosticsIntoTheModel()
+        {
+            Kernel kernel = Start.Kernel();
+            var drive = Online(kernel).Drive;
+            ushort register = 64001;
+            foreach (uint value in new uint[] { 192, 168, 1, 20, 255, 255, 255, 0, 192, 168, 1, 1 }) drive.SetParameter(register++, value);
+            const string Network = "MDL#DeviceParameters|CFG#DiagBasicNetworkData|PRM#";
+            string Diagnostic(string parameter) => Drive(kernel, Network + parameter + "|ATB#Value").AsString();
+
+            Menu(kernel, "Diagnostics");
+            try
+            {
+                // The drive's embedded port: its address registers and its diagnostics (MAC, frames, Modbus counters).
+                Assert.True(Eventually(() => Diagnostic("MbMsgReceived") == "190"));
+                Assert.Equal("192.168.1.20", Diagnostic("DiagIpAddress"));
+                Assert.Equal("255.255.255.0", Diagnostic("DiagSubnet"));
+                Assert.Equal("192.168.1.1", Diagnostic("DiagGateway"));
+                Assert.Equal("00-80-F4-00-00-01", Diagnostic("DiagMacAddress"));
+                Assert.Equal("1200", Diagnostic("DiagEtherRecOk"));
+                Assert.Equal("1150", Diagnostic("DiagEtherTransOk"));
+                Assert.Equal("2", Diagnostic("OpenClientCon"));
+                Assert.Equal("3", Diagnostic("MbErrMsgSent"));
+                Assert.Equal("200", Diagnostic("MbMsgSent"));
+                Assert.True(Environment(kernel, "MDL#Environment|CFG#AdditionnalStates|CFG#DiagnosticData|ATB#DiagnosticDataRefreshed").AsBoolean());
+            }
+            finally
+            {
+                Menu(kernel, "Stop diagnostics");
+            }
+            Assert.Contains("Physical 22 00010101C8", drive.Log);
+        }
+
         private static void SetProjectAddress(Kernel kernel, params int[] bytes)
         {
             for (int i = 0; i < 4; i++) Drive(kernel, Ram + "IC0" + (i + 1) + "|ATB#Value").ChangeFrom(null, bytes[i]);

@@ -1,4 +1,4 @@
-// Stand-in for the medium-voltage drive itself: parameters by address, objects by id, files by path, a session, command rights, an autotune and a motor state changed by the commands written to it.
+// Stand-in for the medium-voltage drive itself: parameters by address, objects by id, files by path, a session, command rights, an autotune, a motor state changed by the commands written to it and its network diagnostics.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -383,14 +383,31 @@ namespace DriveSimulator
         #endregion
 
         #region Physical requests
-        /// <summary>Logs a raw request (function code and payload); the simulated drive answers none.</summary>
+        /// <summary>The raw request of the embedded port's basic network diagnostics.</summary>
+        public const int NetworkDiagnosticsFunction = 22;
+
+        /// <summary>The embedded port's diagnostics as the drive keeps them: the basic network diagnostics' data (MAC address at byte 22,
+        /// Ethernet frames received and sent at 34 and 38, Modbus open connections at 42, error messages, messages sent and received at 44, 48, 52).</summary>
+        public const string EmbeddedPortDiagnosticsPath = "Proc:/Mod/Diag/1/ADV/IPCL/DiagBasic0.bin";
+
+        /// <summary>The embedded port's address, subnet mask and gateway registers, a byte each (IC01-IC04, IM01-IM04, IG01-IG04).</summary>
+        public const ushort EmbeddedPortAddressRegister = 64001;
+
+        /// <summary>Answers a raw request (function code and payload, hex): the basic network diagnostics, as the request echoed, the data's
+        /// length (two bytes) and the data: the embedded port's diagnostics with its address, mask and gateway (bytes 10 to 21) from its registers.</summary>
         public bool TryPhysicalRequest(int function, string payload, out byte[] answer)
         {
             lock (sync)
             {
                 log.Add("Physical " + function + " " + payload);
                 answer = null;
-                return false;
+                if (function != NetworkDiagnosticsFunction || !files.TryGetValue(EmbeddedPortDiagnosticsPath, out byte[] diagnostics)) return false;
+                var data = new byte[Math.Max(diagnostics.Length, 22)];
+                Array.Copy(diagnostics, data, diagnostics.Length);
+                for (int i = 0; i < 12; i++) data[10 + i] = (byte)GetParameter((ushort)(EmbeddedPortAddressRegister + i));
+                byte[] request = Hex(payload ?? string.Empty);
+                answer = request.Concat(new[] { (byte)(data.Length >> 8), (byte)data.Length }).Concat(data).ToArray();
+                return true;
             }
         }
         #endregion
@@ -423,7 +440,12 @@ namespace DriveSimulator
         private static byte[] Bytes(XmlElement entry)
         {
             if (entry.HasAttribute("text")) return System.Text.Encoding.ASCII.GetBytes(entry.GetAttribute("text"));
-            string hex = entry.GetAttribute("hex").Replace(" ", string.Empty);
+            return Hex(entry.GetAttribute("hex"));
+        }
+
+        private static byte[] Hex(string text)
+        {
+            string hex = text.Replace(" ", string.Empty);
             var bytes = new byte[hex.Length / 2];
             for (int i = 0; i < bytes.Length; i++) bytes[i] = byte.Parse(hex.Substring(2 * i, 2), NumberStyles.HexNumber, CultureInfo.InvariantCulture);
             return bytes;
