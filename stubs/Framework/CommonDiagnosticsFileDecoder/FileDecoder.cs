@@ -1,4 +1,4 @@
-// Stand-in for the diagnostics file decoder: the values of a file's bytes by the fields of its layout (UInt16 -> ushort, UInt32 -> uint, big-endian; String -> ASCII up to the first zero); a field past the end of the data is left out.
+// Stand-in for the diagnostics file decoder: the values of a file's bytes by the fields of its layout (UInt16 -> ushort, UInt32 -> uint, big-endian; Mac -> the bytes as hyphen-separated hex; String -> ASCII up to the first zero); a field past the end of the data is left out.
 using System.Collections.Generic;
 using System.Text;
 
@@ -29,6 +29,9 @@ namespace CommonDiagnosticsFileDecoder
                         break;
                     case "UInt32":
                         values[field.Name] = (uint)((data[field.Offset] << 24) | (data[field.Offset + 1] << 16) | (data[field.Offset + 2] << 8) | data[field.Offset + 3]);
+                        break;
+                    case "Mac":
+                        values[field.Name] = System.BitConverter.ToString(data, field.Offset, field.Size);
                         break;
                     default:
                         string text = Encoding.ASCII.GetString(data, field.Offset, field.Size);

@@ -1,4 +1,4 @@
-// Stand-in for the diagnostics file decoder's field of a file layout: a value at a byte offset, of a size and type (UInt16, UInt32 big-endian, or String).
+// Stand-in for the diagnostics file decoder's field of a file layout: a value at a byte offset, of a size and type (UInt16, UInt32 big-endian, Mac or String).
 namespace CommonDiagnosticsFileDecoder
 {
     public class FileTemplateField
