@@ -1,5 +1,6 @@
-// The host stand-in's device window: one page a panel of the module description, one menu entry a function.
+// The host stand-in's device window: one page a tab (or a panel in no tab) of the module description, one menu entry a function.
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Xml;
@@ -23,10 +24,18 @@ namespace Frame
 
             Tabs = new TabsPanel(kernel);
             int tabOrder = 0;
+            // The tabs of the module description, by the ids the plug-in's code names them, each with its nodes' panels.
+            var inTabs = new HashSet<string>();
+            foreach (XmlElement tab in kernel.Tabs)
+            {
+                foreach (XmlElement node in tab.SelectNodes("Node")) inTabs.Add(node.GetAttribute("panel"));
+                Tabs.Handle(new AddTabPageAttribute { OwnerID = "DEV#Drive", TabPageID = tab.GetAttribute("id"), PanelID = tab.GetAttribute("id"), TabOrder = tabOrder++, Visible = true });
+            }
             foreach (XmlElement entry in kernel.Panels)
             {
-                // Panels marked page="false" are sub-panels and dialog boxes, opened by id by the panels themselves.
-                if (entry.GetAttribute("page") == "false") continue;
+                // Panels marked page="false" are sub-panels and dialog boxes, opened by id by the panels themselves; the others are
+                // pages of their own, unless a tab shows them.
+                if (entry.GetAttribute("page") == "false" || inTabs.Contains(entry.GetAttribute("id"))) continue;
                 Tabs.Handle(new AddTabPageAttribute { OwnerID = "DEV#Drive", TabPageID = entry.GetAttribute("id"), PanelID = entry.GetAttribute("id"), TabOrder = tabOrder++, Visible = true });
             }
 

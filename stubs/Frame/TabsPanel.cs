@@ -1,4 +1,4 @@
-// The host stand-in's tab handling: the device window's pages, driven by the tab-page messages and by the "DeviceView.TabsPanel.*" services.
+// The host stand-in's tab handling: the device window's pages, driven by the tab-page messages and by the "DeviceView.TabsPanel.*" services; the tab and node on screen go to the Environment model.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using System.Xml;
 using ArchitectureLayer.Architecture;
 using CommonFmkMessages;
+using ParametersManager.Architecture;
 
 namespace Frame
 {
@@ -14,6 +15,9 @@ namespace Frame
         private readonly Kernel kernel;
         private readonly Dictionary<string, TabPage> pages = new Dictionary<string, TabPage>();
         private readonly List<string> order = new List<string>();
+        private const string EnvironmentPm = "#SystemDeviceModule#SystemDeviceModule.CD.ExtraData.ParameterModel";
+        private const string ActiveTabPath = "MDL#Environment|CFG#States|CFG#ApplicativeStates|ATB#ActiveTab";
+        private const string ActiveNodePath = "MDL#Environment|CFG#States|CFG#ApplicativeStates|ATB#ActiveNode";
 
         public TabsPanel(Kernel kernel)
         {
@@ -37,10 +41,18 @@ namespace Frame
             switch (message)
             {
                 case AddTabPageAttribute add:
+                    // The page shows a panel entry, or a tab entry's nodes.
                     XmlElement entry = kernel.Panels.FirstOrDefault(p => p.GetAttribute("id") == add.PanelID);
-                    if (entry == null) return false;
-                    var page = new TabPage(add.TitleAttribute ?? entry.GetAttribute("title")) { Name = add.TabPageID };
-                    page.Controls.Add(DeviceWindow.OpenPanel(kernel, entry));
+                    XmlElement tab = kernel.Tabs.FirstOrDefault(t => t.GetAttribute("id") == add.PanelID);
+                    if (entry == null && tab == null) return false;
+                    var page = new TabPage(add.TitleAttribute ?? (entry ?? tab).GetAttribute("title")) { Name = add.TabPageID };
+                    if (entry != null) page.Controls.Add(DeviceWindow.OpenPanel(kernel, entry));
+                    else
+                    {
+                        var nodes = new TabNodes(kernel, tab);
+                        nodes.NodeSelected += () => { if (SelectedTab == page) SetState(ActiveNodePath, nodes.ActiveNode); };
+                        page.Controls.Add(nodes);
+                    }
                     pages[add.TabPageID] = page;
                     order.Insert(Math.Min(Math.Max(add.TabOrder, 0), order.Count), add.TabPageID);
                     if (add.Visible) Show(add.TabPageID, true);
@@ -67,6 +79,28 @@ namespace Frame
                     return false;
             }
         }
+
+        /// <summary>As the host does, the Environment model holds the tab on screen and its tree's node.</summary>
+        protected override void OnSelectedIndexChanged(EventArgs e)
+        {
+            base.OnSelectedIndexChanged(e);
+            TellActive();
+        }
+
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            TellActive();
+        }
+
+        private void TellActive()
+        {
+            SetState(ActiveTabPath, SelectedPageId ?? string.Empty);
+            SetState(ActiveNodePath, (SelectedTab?.Controls.OfType<TabNodes>().FirstOrDefault())?.ActiveNode ?? string.Empty);
+        }
+
+        private void SetState(string path, string value) =>
+            kernel.ElementsProvider.GetElement<IParametersManagerPort>(kernel.DomainId + EnvironmentPm)?.GetAttribute(path)?.ChangeFromString(this, value);
 
         private bool Show(string tabPageId, bool shown)
         {

@@ -115,8 +115,11 @@ namespace Tests.GalneNoTests
             drive.SetParameter(9602, 515);
             drive.SetParameter(11922, 420);
             var grid = (MonitoringParameterGridPanel)PanelContainer.CreatePanel(kernel, "MonitoringGridPanel");
+            var window = new Frame.DeviceWindow(kernel);
+            window.Show();
+            Frame.TabsPanel tabs = window.Tabs;
 
-            Environment(kernel, "MDL#Environment|CFG#States|CFG#ApplicativeStates|ATB#ActiveTab").ChangeFromString(null, "MonitoringTabPage");
+            tabs.SelectedTab = tabs.TabPages["MonitoringTabPage"];
             grid.SelectGroup("PumpMonitoring");
 
             Assert.True(Eventually(() => Value(kernel, "FRS") == "515" && Value(kernel, "DRYF") == "420"));
@@ -124,7 +127,7 @@ namespace Tests.GalneNoTests
             Assert.Equal(new[] { "FRS", "ITH", "DRYF" }, grid.Rows.Rows.Cast<System.Data.DataRow>().Select(r => (string)r["Code"]).ToArray());
 
             // Another tab shown: the monitoring is paused and the model keeps its values.
-            Environment(kernel, "MDL#Environment|CFG#States|CFG#ApplicativeStates|ATB#ActiveTab").ChangeFromString(null, "ParametersTabPage");
+            tabs.SelectedTab = tabs.TabPages["ParametersListTabPage"];
             System.Threading.Thread.Sleep(300);
             drive.SetParameter(11922, 430);
             System.Threading.Thread.Sleep(400);

@@ -46,6 +46,9 @@ namespace ArchitectureLayer.Architecture
         /// <summary>The module description's panel entries, in their order.</summary>
         public IList<XmlElement> Panels { get; } = new List<XmlElement>();
 
+        /// <summary>The module description's tab entries (the device window's tabs, each with its nodes), in their order.</summary>
+        public IList<XmlElement> Tabs { get; } = new List<XmlElement>();
+
         /// <summary>The module description's function entries (the device's menu), in their order.</summary>
         public IList<XmlElement> Functions { get; } = new List<XmlElement>();
 
@@ -91,6 +94,7 @@ namespace ArchitectureLayer.Architecture
             }
             foreach (XmlElement entry in root.SelectNodes("Panel")) Panels.Add(entry);
             foreach (XmlElement entry in root.SelectNodes("Function")) Functions.Add(entry);
+            foreach (XmlElement entry in root.SelectNodes("Tab")) Tabs.Add(entry);
             ModuleLoaded?.Invoke();
         }
 
