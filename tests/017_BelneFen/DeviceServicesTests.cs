@@ -313,6 +313,85 @@ namespace Tests.BelneFenTests
             Assert.Contains("Physical 22 00010101C8", drive.Log);
         }
 
+        /// <summary>A port's basic diagnostics as the drive keeps them: MAC address at byte 22, frames received and sent at 34 and 38, Modbus
+        /// open connections at 42, error messages, messages sent and received at 44, 48, 52 (big-endian).</summary>
+        private static byte[] PortDiagnostics(byte[] mac, uint received, uint sent, ushort connections, uint errors, uint messagesSent, uint messagesReceived)
+        {
+            var data = new byte[56];
+            Array.Copy(mac, 0, data, 22, 6);
+            void Put(int offset, uint value, int size)
+            {
+                for (int i = 0; i < size; i++) data[offset + i] = (byte)(value >> (8 * (size - 1 - i)));
+            }
+            Put(34, received, 4);
+            Put(38, sent, 4);
+            Put(42, connections, 2);
+            Put(44, errors, 4);
+            Put(48, messagesSent, 4);
+            Put(52, messagesReceived, 4);
+            return data;
+        }
+
+        [Fact]
+        public void EthernetDiagnosticsBringThePortsDiagnosticsFileIntoTheModelAndThePageOnScreen()
+        {
+            Kernel kernel = Start.Kernel();
+            var drive = Online(kernel).Drive;
+            drive.SetFile("Proc:/Mod/Diag/1/ADV/IPCL/DiagBasic0.bin", PortDiagnostics(new byte[] { 0x00, 0x80, 0xF4, 0x12, 0x34, 0x56 }, 4000, 3900, 4, 1, 700, 698));
+            const string Advanced = "MDL#DeviceParameters|CFG#DiagAdvancedNetworkData|PRM#";
+            string Diagnostic(string parameter) => Drive(kernel, Advanced + parameter + "|ATB#Value").AsString();
+            using (var window = new Frame.DeviceWindow(kernel))
+            {
+                window.Show();
+                // The diagnostic tab opens on its generic settings node: the embedded port's Ethernet diagnostics.
+                window.Tabs.SelectedTab = window.Tabs.TabPages["DiagnosticTabPage"];
+                Menu(kernel, "Ethernet diagnostics");
+                try
+                {
+                    Assert.True(Eventually(() => Diagnostic("MbMsgReceived") == "698"));
+                    Assert.Equal("00-80-F4-12-34-56", Diagnostic("DiagMacAddress"));
+                    Assert.Equal("4000", Diagnostic("DiagEtherRecOk"));
+                    Assert.Equal("3900", Diagnostic("DiagEtherTransOk"));
+                    Assert.Equal("4", Diagnostic("MbOpenClientCon"));
+                    Assert.Equal("1", Diagnostic("MbErrMsgSent"));
+                    Assert.Equal("700", Diagnostic("MbMsgSent"));
+                    var page = window.Tabs.SelectedTab.Controls[0].Controls.OfType<CommonDtmPanels.Diagnostic.GenericEthernetDiagnosticPanel>().Single();
+                    // The page is told on the window's thread.
+                    Assert.True(Eventually(() =>
+                    {
+                        Application.DoEvents();
+                        return page.Values["macaddress"] == "00-80-F4-12-34-56" && page.Values["ethernetframesrxok"] == "4000";
+                    }));
+                }
+                finally
+                {
+                    Menu(kernel, "Stop Ethernet diagnostics");
+                }
+            }
+        }
+
+        [Fact]
+        public void EthernetDiagnosticsOnTheFdrNodeBringTheFdrClientsStateIntoTheModel()
+        {
+            Kernel kernel = Start.Kernel();
+            var drive = Online(kernel).Drive;
+            drive.SetFile("Proc:/Mod/Diag/1/ADV/IPCL/DiagFdrClient0.bin", new byte[] { 0x00, 0x03, 0x00, 0x07 });
+            Environment(kernel, "MDL#Environment|CFG#States|CFG#ApplicativeStates|ATB#ActiveNode").ChangeFromString(null, "DiagnosticDataSources.TVDiagnostic.FDRDiagnostics");
+
+            Menu(kernel, "Ethernet diagnostics");
+            try
+            {
+                Assert.True(Eventually(() => Drive(kernel, "MDL#DeviceParameters|CFG#DiagAdvancedFDR|PRM#DiagFDRError|ATB#Value").AsString() == "7"));
+                Assert.Equal("3", Drive(kernel, "MDL#DeviceParameters|CFG#DiagAdvancedFDR|PRM#DiagFDRStatus|ATB#Value").AsString());
+                // The FDR file isn't the basic one: the network data keep their values.
+                Assert.Equal("0", Drive(kernel, "MDL#DeviceParameters|CFG#DiagAdvancedNetworkData|PRM#MbMsgReceived|ATB#Value").AsString());
+            }
+            finally
+            {
+                Menu(kernel, "Stop Ethernet diagnostics");
+            }
+        }
+
         private static void SetProjectAddress(Kernel kernel, params int[] bytes)
         {
             for (int i = 0; i < 4; i++) Drive(kernel, Ram + "IC0" + (i + 1) + "|ATB#Value").ChangeFrom(null, bytes[i]);

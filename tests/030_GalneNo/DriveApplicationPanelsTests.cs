@@ -114,13 +114,13 @@ namespace Tests.GalneNoTests
             var drive = Online(kernel).Drive;
             drive.SetParameter(9602, 515);
             drive.SetParameter(11922, 420);
-            var grid = (MonitoringParameterGridPanel)PanelContainer.CreatePanel(kernel, "MonitoringGridPanel");
             var window = new Frame.DeviceWindow(kernel);
             window.Show();
             Frame.TabsPanel tabs = window.Tabs;
 
             tabs.SelectedTab = tabs.TabPages["MonitoringTabPage"];
-            grid.SelectGroup("PumpMonitoring");
+            var grid = tabs.SelectedTab.Controls[0].Controls.OfType<MonitoringParameterGridPanel>().Single();
+            grid.Controls.OfType<System.Windows.Forms.ListBox>().Single().SelectedItem = "PumpMonitoring";
 
             Assert.True(Eventually(() => Value(kernel, "FRS") == "515" && Value(kernel, "DRYF") == "420"));
             Assert.True(Eventually(() => Row(grid, "DRYF") == "420"));
