@@ -2,10 +2,12 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.IO;
 using System.Windows.Forms;
 using System.Xml;
 using ArchitectureLayer.Architecture;
 using CommonFmkMessages;
+using ParametersManager.Architecture;
 
 namespace Frame
 {
@@ -14,11 +16,17 @@ namespace Frame
         private readonly Kernel kernel;
         private readonly StatusStrip statusStrip = new StatusStrip();
         private readonly ToolStripStatusLabel status = new ToolStripStatusLabel();
-        private readonly TextBox log = new TextBox { Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Vertical, Dock = DockStyle.Bottom, Height = 90 };
+        private readonly TextBox log = new TextBox { Name = "log", Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Vertical, Dock = DockStyle.Bottom, Height = 90 };
+
+        private const string EnvironmentPm = "#SystemDeviceModule#SystemDeviceModule.CD.ExtraData.ParameterModel";
+        private const string WorkSpacePath = "MDL#Environment|CFG#States|CFG#ApplicativeStates|ATB#WorkSpacePath";
+        private const string UIVisitedOnce = "MDL#Environment|CFG#States|CFG#AdditionnalStates|CFG#UIVisited|PRM#UIVisitedOnce|ATB#value";
 
         public DeviceWindow(Kernel kernel)
         {
             this.kernel = kernel;
+            // Until a project is saved or opened, the workspace is a folder of the program's data.
+            SetEnvironment(kernel, WorkSpacePath, kernel.GetProgramDataFolderPath("Workspace"));
             Text = "Device " + kernel.DomainId;
             Size = new Size(1100, 760);
 
@@ -113,7 +121,7 @@ namespace Frame
         {
             using (var dialog = new SaveFileDialog { Filter = "Project (*.xml)|*.xml" })
             {
-                if (dialog.ShowDialog(this) == DialogResult.OK) Act("Save project", () => kernel.SaveProject(dialog.FileName));
+                if (dialog.ShowDialog(this) == DialogResult.OK) SaveProject(dialog.FileName);
             }
         }
 
@@ -121,9 +129,28 @@ namespace Frame
         {
             using (var dialog = new OpenFileDialog { Filter = "Project (*.xml)|*.xml" })
             {
-                if (dialog.ShowDialog(this) == DialogResult.OK) Act("Open project", () => kernel.OpenProject(dialog.FileName));
+                if (dialog.ShowDialog(this) == DialogResult.OK) OpenProject(dialog.FileName);
             }
         }
+
+        /// <summary>Saves the project to the file the Project menu's dialog gave; its folder is the workspace from then on.</summary>
+        public void SaveProject(string projectPath) => Act("Save project", () => { kernel.SaveProject(projectPath); SetWorkspace(projectPath); });
+
+        /// <summary>Opens the project of the file the Project menu's dialog gave; its folder is the workspace from then on.</summary>
+        public void OpenProject(string projectPath) => Act("Open project", () => { kernel.OpenProject(projectPath); SetWorkspace(projectPath); });
+
+        private void SetWorkspace(string projectPath) => SetEnvironment(kernel, WorkSpacePath, Path.GetDirectoryName(Path.GetFullPath(projectPath)));
+
+        /// <summary>As the host does, the device's UI is marked visited once it is shown.</summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            SetEnvironment(kernel, UIVisitedOnce, "true");
+        }
+
+        /// <summary>Sets an attribute of the Environment model (the host's states the plug-in reads).</summary>
+        internal static void SetEnvironment(Kernel kernel, string path, string value) =>
+            kernel.ElementsProvider.GetElement<IParametersManagerPort>(kernel.DomainId + EnvironmentPm)?.GetAttribute(path)?.ChangeFromString(null, value);
 
         private void Act(string title, Action action)
         {

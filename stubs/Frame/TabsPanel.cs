@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Xml;
 using ArchitectureLayer.Architecture;
 using CommonFmkMessages;
-using ParametersManager.Architecture;
 
 namespace Frame
 {
@@ -15,7 +14,6 @@ namespace Frame
         private readonly Kernel kernel;
         private readonly Dictionary<string, TabPage> pages = new Dictionary<string, TabPage>();
         private readonly List<string> order = new List<string>();
-        private const string EnvironmentPm = "#SystemDeviceModule#SystemDeviceModule.CD.ExtraData.ParameterModel";
         private const string ActiveTabPath = "MDL#Environment|CFG#States|CFG#ApplicativeStates|ATB#ActiveTab";
         private const string ActiveNodePath = "MDL#Environment|CFG#States|CFG#ApplicativeStates|ATB#ActiveNode";
 
@@ -99,8 +97,7 @@ namespace Frame
             SetState(ActiveNodePath, (SelectedTab?.Controls.OfType<TabNodes>().FirstOrDefault())?.ActiveNode ?? string.Empty);
         }
 
-        private void SetState(string path, string value) =>
-            kernel.ElementsProvider.GetElement<IParametersManagerPort>(kernel.DomainId + EnvironmentPm)?.GetAttribute(path)?.ChangeFromString(this, value);
+        private void SetState(string path, string value) => DeviceWindow.SetEnvironment(kernel, path, value);
 
         private bool Show(string tabPageId, bool shown)
         {

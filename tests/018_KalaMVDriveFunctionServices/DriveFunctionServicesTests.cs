@@ -180,7 +180,7 @@ namespace Tests.KalaMVDriveFunctionServicesTests
             var functions = kernel.ElementsProvider.GetElement<FunctionsManagerBrick>("KALAMV#FunctionModule#FunctionModule.DD.UserFunctions");
 
             Set(kernel, EnvironmentPm, PasswordLevel, "MvCustomerExpert");
-            Run(kernel, "DiagnosticServices");
+            Window.Click(window, "Device", "Diagnostic services (tabs by password level)");
             Assert.Equal(AllTabs.Except(new[] { "CommissionTab", "ServicesTabPage" }), tabs.VisiblePageIds);
             Assert.False(functions.functionsProvider.IsFunctionEnabled("EditTopologyDialog"));
             Assert.Equal("True", Get(kernel, EnvironmentPm, "MDL#Environment|CFG#States|CFG#ApplicativeStates|ATB#AllowModification"));
@@ -189,14 +189,14 @@ namespace Tests.KalaMVDriveFunctionServicesTests
 
             tabs.SelectedTab = tabs.TabPages["OperateTab"];
             Set(kernel, EnvironmentPm, PasswordLevel, "MvCommissioningExpert");
-            Run(kernel, "DiagnosticServices");
+            Window.Click(window, "Device", "Diagnostic services (tabs by password level)");
             Assert.Equal(AllTabs, tabs.VisiblePageIds);
             Assert.Equal("TopologyTabPage", tabs.SelectedPageId);
             Assert.Equal("TopologyTabPage", Get(kernel, EnvironmentPm, "MDL#Environment|CFG#States|CFG#ApplicativeStates|ATB#ActiveTab"));
             Assert.True(functions.functionsProvider.IsFunctionEnabled("EditTopologyDialog"));
 
             Set(kernel, EnvironmentPm, PasswordLevel, "None");
-            Run(kernel, "DiagnosticServices");
+            Window.Click(window, "Device", "Diagnostic services (tabs by password level)");
             Assert.Equal(AllTabs.Except(new[] { "CommissionTab" }), tabs.VisiblePageIds);
             Assert.Equal("ServicesTabPage", tabs.SelectedPageId);
         }

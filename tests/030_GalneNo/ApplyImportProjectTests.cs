@@ -47,7 +47,8 @@ namespace Tests.GalneNoTests
             Assert.True(protocols.Connect());
             var environment = kernel.ElementsProvider.GetElement<ParametersManagerBrick>(EnvironmentId);
             environment.GetAttribute("MDL#Environment|CFG#States|CFG#ApplicativeStates|PRM#Synchronized|ATB#value").ChangeFromString(null, "YES");
-            environment.GetAttribute("MDL#Environment|CFG#States|CFG#ApplicativeStates|ATB#WorkSpacePath").ChangeFrom(this, folder, true);
+            // The project saved from the window in the folder, which is its workspace from then on.
+            using (var window = new Frame.DeviceWindow(kernel)) window.SaveProject(Path.Combine(folder, "Project.xml"));
 
             // No saved project in the workspace: nothing is imported.
             Apply(kernel);

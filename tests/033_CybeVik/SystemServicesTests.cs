@@ -89,23 +89,57 @@ namespace Tests.CybeVikTests
             // Refused until the window was visited once.
             Assert.Equal(new object[] { false }, Run("ExportDtmDataService"));
 
-            System.ExtraDataParametersManager.GetAttribute("MDL#Environment|CFG#States|CFG#AdditionnalStates|CFG#UIVisited|PRM#UIVisitedOnce|ATB#value").ChangeFrom(this, true, true);
-            var shown = new List<string>();
-            var timer = new global::System.Windows.Forms.Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
+            // The window shown: the device's UI is visited; the export from its menu reaches the check.
+            using (var window = new Frame.DeviceWindow(kernel))
             {
-                foreach (Form box in Application.OpenForms.Cast<Form>().ToList())
+                window.Show();
+                var shown = new List<string>();
+                var timer = new global::System.Windows.Forms.Timer { Interval = 100 };
+                timer.Tick += (s, e) =>
                 {
-                    shown.Add(box.Text);
-                    box.Close();
-                }
-            };
-            timer.Start();
-            object[] result = Run("ExportDtmDataService");
-            timer.Stop();
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f != window).ToList())
+                    {
+                        shown.Add(box.Text);
+                        box.Close();
+                    }
+                };
+                timer.Start();
+                Window.Click(window, "Device", "Export the configuration package");
+                timer.Stop();
 
-            Assert.Empty(result);
-            Assert.Equal(new[] { "Warning_Title" }, shown);
+                Assert.Equal("Export the configuration package: ", Window.Log(window).Last());
+                Assert.Equal(new[] { "Warning_Title" }, shown);
+            }
+        }
+
+        [Fact]
+        public void TheDownloadFromTheMenuWritesTheChangedValuesToTheDriveAndReports()
+        {
+            using (var window = new Frame.DeviceWindow(kernel))
+            {
+                window.Show();
+                Window.Click(window, "Device", "Connect");
+                Device.ParametersManager.GetAttribute("MDL#DeviceParameters|CFG#RAM|PRM#ITH|ATB#Value").ChangeFromString(null, "480");
+
+                Window.Click(window, "Device", "Download to the drive");
+                for (int i = 0; i < 200 && System.IsServiceRunning("DownloadSystem"); i++) Thread.Sleep(50);
+
+                Assert.Equal(480u, Drive.GetParameter(IthAddress));
+                Assert.Equal(new[] { "INFO: Message_Title_Download_Status: Message_Download_Warning", "Download to the drive: True", "INFO: Message_Title_Download_Status: MESSAGE_DOWNLOAD_SUCCESSFULL" },
+                    Window.Log(window).Where(l => l.Contains("Download")));
+            }
+        }
+
+        [Fact]
+        public void TheAddressCheckFromTheMenuAsksNoDriveOutsideAPs3FdtHost()
+        {
+            using (var window = new Frame.DeviceWindow(kernel))
+            {
+                window.Show();
+                Window.Click(window, "Device", "Connect");
+                Window.Click(window, "Device", "Check the drive's address");
+                Assert.Equal("Check the drive's address: True", Window.Log(window).Last());
+            }
         }
 
         [Fact]
