@@ -1,7 +1,9 @@
+using System.Linq;
 using System.Windows.Forms;
 using ArchitectureLayer.Architecture;
 using Frame;
 using ParametersManager.Architecture;
+using ServicesPanelPresenter;
 using Tests.Common;
 using Xunit;
 
@@ -35,10 +37,12 @@ namespace Tests.BelneFenTests
                 nodes.SelectNode("ProtocolsAndProfiles");
                 Assert.Equal("DiagnosticDataSources.TVDiagnostic.ProtocolsAndProfiles", Environment(kernel, ActiveNode));
 
-                // A tab without a tree: no node is on screen.
-                tabs.SelectedTab = tabs.TabPages["OperateTab"];
-                Assert.Equal("OperateTab", Environment(kernel, ActiveTab));
+                // A tab without a tree: no node is on screen, until the services panel's own tree has one selected.
+                tabs.SelectedTab = tabs.TabPages["ServicesTabPage"];
+                Assert.Equal("ServicesTabPage", Environment(kernel, ActiveTab));
                 Assert.Equal("", Environment(kernel, ActiveNode));
+                tabs.SelectedTab.Controls[0].Controls.OfType<ServicesPanel>().Single().SelectNode("Services.TVServices.FaultHistoryNode");
+                Assert.Equal("ServicesDataSources.TVServices.FaultHistoryNode", Environment(kernel, ActiveNode));
             }
         }
     }

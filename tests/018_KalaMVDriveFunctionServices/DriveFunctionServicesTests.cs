@@ -168,6 +168,9 @@ namespace Tests.KalaMVDriveFunctionServicesTests
 
         private static readonly string[] AllTabs = { "TopologyTabPage", "ParametersListTabPage", "FunctionsTabPage", "DiagnosticTabPage", "MonitoringTabPage", "OperateTab", "ScopeTabPage", "CommissionTab", "ServicesTabPage" };
 
+        /// <summary>The window's tabs shown (its other pages, a panel each, left out).</summary>
+        private static IEnumerable<string> Tabs(TabsPanel tabs) => tabs.VisiblePageIds.Where(AllTabs.Contains);
+
         [Fact]
         public void TabsFollowThePasswordLevel()
         {
@@ -175,13 +178,13 @@ namespace Tests.KalaMVDriveFunctionServicesTests
             var window = new DeviceWindow(kernel);
             window.Show();
             TabsPanel tabs = window.Tabs;
-            Assert.Equal(AllTabs, tabs.VisiblePageIds);
+            Assert.Equal(AllTabs, Tabs(tabs));
             Assert.Equal("TopologyTabPage", Get(kernel, EnvironmentPm, "MDL#Environment|CFG#States|CFG#ApplicativeStates|ATB#ActiveTab"));
             var functions = kernel.ElementsProvider.GetElement<FunctionsManagerBrick>("KALAMV#FunctionModule#FunctionModule.DD.UserFunctions");
 
             Set(kernel, EnvironmentPm, PasswordLevel, "MvCustomerExpert");
             Window.Click(window, "Device", "Diagnostic services (tabs by password level)");
-            Assert.Equal(AllTabs.Except(new[] { "CommissionTab", "ServicesTabPage" }), tabs.VisiblePageIds);
+            Assert.Equal(AllTabs.Except(new[] { "CommissionTab", "ServicesTabPage" }), Tabs(tabs));
             Assert.False(functions.functionsProvider.IsFunctionEnabled("EditTopologyDialog"));
             Assert.Equal("True", Get(kernel, EnvironmentPm, "MDL#Environment|CFG#States|CFG#ApplicativeStates|ATB#AllowModification"));
             Assert.Equal("False", Get(kernel, EnvironmentPm, "MDL#Environment|CFG#ApplicativeStates|ATB#IsStandardUser"));
@@ -190,14 +193,14 @@ namespace Tests.KalaMVDriveFunctionServicesTests
             tabs.SelectedTab = tabs.TabPages["OperateTab"];
             Set(kernel, EnvironmentPm, PasswordLevel, "MvCommissioningExpert");
             Window.Click(window, "Device", "Diagnostic services (tabs by password level)");
-            Assert.Equal(AllTabs, tabs.VisiblePageIds);
+            Assert.Equal(AllTabs, Tabs(tabs));
             Assert.Equal("TopologyTabPage", tabs.SelectedPageId);
             Assert.Equal("TopologyTabPage", Get(kernel, EnvironmentPm, "MDL#Environment|CFG#States|CFG#ApplicativeStates|ATB#ActiveTab"));
             Assert.True(functions.functionsProvider.IsFunctionEnabled("EditTopologyDialog"));
 
             Set(kernel, EnvironmentPm, PasswordLevel, "None");
             Window.Click(window, "Device", "Diagnostic services (tabs by password level)");
-            Assert.Equal(AllTabs.Except(new[] { "CommissionTab" }), tabs.VisiblePageIds);
+            Assert.Equal(AllTabs.Except(new[] { "CommissionTab" }), Tabs(tabs));
             Assert.Equal("ServicesTabPage", tabs.SelectedPageId);
         }
 

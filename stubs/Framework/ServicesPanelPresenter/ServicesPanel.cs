@@ -1,6 +1,6 @@
 // Stand-in for the framework's service tab: the tree of the service nodes its business presenter shows, asked again when its
 // presenter tells it that a node's visibility changed and when it opens. Selecting a node opens the page its business presenter names
-// for it (as the active page, laid out) beside the tree.
+// for it (as the active page, laid out) beside the tree, and is the Environment model's active node.
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
@@ -10,6 +10,7 @@ using GUILibrary.WizardComponent;
 using GUILibraryInterfaces.BaseClassContainer;
 using GUILibraryInterfaces.UIPresenter;
 using KernelInterfaces.Techno;
+using ParametersManager.Architecture;
 using UIMessagesLibrary.UISpecificMessages;
 
 namespace ServicesPanelPresenter
@@ -17,6 +18,9 @@ namespace ServicesPanelPresenter
     public class ServicesPanel : PanelContainer
     {
         private readonly TreeView tree = new TreeView { Dock = DockStyle.Left, Width = 220 };
+        private const string TreeId = "ServicesDataSources.TVServices";
+        private const string EnvironmentPm = "#SystemDeviceModule#SystemDeviceModule.CD.ExtraData.ParameterModel";
+        private const string ActiveNodePath = "MDL#Environment|CFG#States|CFG#ApplicativeStates|ATB#ActiveNode";
 
         public ServicesPanel()
         {
@@ -39,6 +43,8 @@ namespace ServicesPanelPresenter
         private void OpenNode(string nodeId)
         {
             if (nodeId == openNode) return;
+            // The node on screen, as the code names the services tree's nodes.
+            Kernel?.ElementsProvider.GetElement<IParametersManagerPort>(Kernel.DomainId + EnvironmentPm)?.GetAttribute(ActiveNodePath)?.ChangeFromString(this, TreeId + nodeId.Substring(nodeId.LastIndexOf('.')));
             var response = hmiPresenter?.SendRequestsSync(new GetInfoRqst(panelId) { InfoId = ServicesPanelBusinessPresenter.NodePanelInfoId, arguments = new object[] { nodeId } }).FirstOrDefault() as GetInfoRsp;
             if (!(response?.Value is string pageId) || !(PanelContainer.CreatePanel(Kernel, pageId) is Control page)) return;
             if (NodePage is Control shown) Controls.Remove(shown);
