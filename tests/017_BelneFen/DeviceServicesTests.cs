@@ -287,28 +287,32 @@ namespace Tests.BelneFenTests
             var drive = Online(kernel).Drive;
             ushort register = 64001;
             foreach (uint value in new uint[] { 192, 168, 1, 20, 255, 255, 255, 0, 192, 168, 1, 1 }) drive.SetParameter(register++, value);
+            drive.SetFile("Proc:/Mod/Diag/1/ADV/IPCL/DiagBasic0.bin", PortDiagnostics(new byte[] { 0x00, 0x80, 0xF4, 0xAB, 0xCD, 0xEF }, 5100, 5000, 3, 2, 800, 790));
             const string Network = "MDL#DeviceParameters|CFG#DiagBasicNetworkData|PRM#";
             string Diagnostic(string parameter) => Drive(kernel, Network + parameter + "|ATB#Value").AsString();
 
-            Menu(kernel, "Diagnostics");
-            try
+            using (var window = new Frame.DeviceWindow(kernel))
             {
-                // The drive's embedded port: its address registers and its diagnostics (MAC, frames, Modbus counters).
-                Assert.True(Eventually(() => Diagnostic("MbMsgReceived") == "190"));
-                Assert.Equal("192.168.1.20", Diagnostic("DiagIpAddress"));
-                Assert.Equal("255.255.255.0", Diagnostic("DiagSubnet"));
-                Assert.Equal("192.168.1.1", Diagnostic("DiagGateway"));
-                Assert.Equal("00-80-F4-00-00-01", Diagnostic("DiagMacAddress"));
-                Assert.Equal("1200", Diagnostic("DiagEtherRecOk"));
-                Assert.Equal("1150", Diagnostic("DiagEtherTransOk"));
-                Assert.Equal("2", Diagnostic("OpenClientCon"));
-                Assert.Equal("3", Diagnostic("MbErrMsgSent"));
-                Assert.Equal("200", Diagnostic("MbMsgSent"));
-                Assert.True(Environment(kernel, "MDL#Environment|CFG#AdditionnalStates|CFG#DiagnosticData|ATB#DiagnosticDataRefreshed").AsBoolean());
-            }
-            finally
-            {
-                Menu(kernel, "Stop diagnostics");
+                Window.Click(window, "Device", "Diagnostics");
+                try
+                {
+                    // The drive's embedded port: its address registers and its diagnostics (MAC, frames, Modbus counters).
+                    Assert.True(Eventually(() => Diagnostic("MbMsgReceived") == "790"));
+                    Assert.Equal("192.168.1.20", Diagnostic("DiagIpAddress"));
+                    Assert.Equal("255.255.255.0", Diagnostic("DiagSubnet"));
+                    Assert.Equal("192.168.1.1", Diagnostic("DiagGateway"));
+                    Assert.Equal("00-80-F4-AB-CD-EF", Diagnostic("DiagMacAddress"));
+                    Assert.Equal("5100", Diagnostic("DiagEtherRecOk"));
+                    Assert.Equal("5000", Diagnostic("DiagEtherTransOk"));
+                    Assert.Equal("3", Diagnostic("OpenClientCon"));
+                    Assert.Equal("2", Diagnostic("MbErrMsgSent"));
+                    Assert.Equal("800", Diagnostic("MbMsgSent"));
+                    Assert.True(Environment(kernel, "MDL#Environment|CFG#AdditionnalStates|CFG#DiagnosticData|ATB#DiagnosticDataRefreshed").AsBoolean());
+                }
+                finally
+                {
+                    Window.Click(window, "Device", "Stop diagnostics");
+                }
             }
             Assert.Contains("Physical 22 00010101C8", drive.Log);
         }
@@ -345,7 +349,7 @@ namespace Tests.BelneFenTests
                 window.Show();
                 // The diagnostic tab opens on its generic settings node: the embedded port's Ethernet diagnostics.
                 window.Tabs.SelectedTab = window.Tabs.TabPages["DiagnosticTabPage"];
-                Menu(kernel, "Ethernet diagnostics");
+                Window.Click(window, "Device", "Ethernet diagnostics");
                 try
                 {
                     Assert.True(Eventually(() => Diagnostic("MbMsgReceived") == "698"));
@@ -365,7 +369,7 @@ namespace Tests.BelneFenTests
                 }
                 finally
                 {
-                    Menu(kernel, "Stop Ethernet diagnostics");
+                    Window.Click(window, "Device", "Stop Ethernet diagnostics");
                 }
             }
         }

@@ -179,9 +179,11 @@ namespace Tests.KalaMVDriveFunctionServicesTests
             FunctionsManagerBrick.DialogBoxShowing += look;
             try
             {
-                XmlElement menu = kernel.Functions.Single(f => f.GetAttribute("title") == "Configure fault parameters");
-                kernel.RunFunction(menu);
-                kernel.RunFunction(menu);
+                using (var window = new DeviceWindow(kernel))
+                {
+                    Window.Click(window, "Device", "Configure fault parameters");
+                    Window.Click(window, "Device", "Configure fault parameters");
+                }
             }
             finally
             {
