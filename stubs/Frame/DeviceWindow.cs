@@ -1,10 +1,13 @@
-// The host stand-in's device window: one page a panel of the module description, one menu entry a function.
+// The host stand-in's device window: one page a tab (or a panel in no tab) of the module description, one menu entry a function.
 using System;
+using System.Collections.Generic;
 using System.Drawing;
+using System.IO;
 using System.Windows.Forms;
 using System.Xml;
 using ArchitectureLayer.Architecture;
 using CommonFmkMessages;
+using ParametersManager.Architecture;
 
 namespace Frame
 {
@@ -13,20 +16,34 @@ namespace Frame
         private readonly Kernel kernel;
         private readonly StatusStrip statusStrip = new StatusStrip();
         private readonly ToolStripStatusLabel status = new ToolStripStatusLabel();
-        private readonly TextBox log = new TextBox { Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Vertical, Dock = DockStyle.Bottom, Height = 90 };
+        private readonly TextBox log = new TextBox { Name = "log", Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Vertical, Dock = DockStyle.Bottom, Height = 90 };
+
+        private const string EnvironmentPm = "#SystemDeviceModule#SystemDeviceModule.CD.ExtraData.ParameterModel";
+        private const string WorkSpacePath = "MDL#Environment|CFG#States|CFG#ApplicativeStates|ATB#WorkSpacePath";
+        private const string UIVisitedOnce = "MDL#Environment|CFG#States|CFG#AdditionnalStates|CFG#UIVisited|PRM#UIVisitedOnce|ATB#value";
 
         public DeviceWindow(Kernel kernel)
         {
             this.kernel = kernel;
+            // Until a project is saved or opened, the workspace is a folder of the program's data.
+            SetEnvironment(kernel, WorkSpacePath, kernel.GetProgramDataFolderPath("Workspace"));
             Text = "Device " + kernel.DomainId;
             Size = new Size(1100, 760);
 
             Tabs = new TabsPanel(kernel);
             int tabOrder = 0;
+            // The tabs of the module description, by the ids the plug-in's code names them, each with its nodes' panels.
+            var inTabs = new HashSet<string>();
+            foreach (XmlElement tab in kernel.Tabs)
+            {
+                foreach (XmlElement node in tab.SelectNodes("Node")) inTabs.Add(node.GetAttribute("panel"));
+                Tabs.Handle(new AddTabPageAttribute { OwnerID = "DEV#Drive", TabPageID = tab.GetAttribute("id"), PanelID = tab.GetAttribute("id"), TabOrder = tabOrder++, Visible = true });
+            }
             foreach (XmlElement entry in kernel.Panels)
             {
-                // Panels marked page="false" are sub-panels and dialog boxes, opened by id by the panels themselves.
-                if (entry.GetAttribute("page") == "false") continue;
+                // Panels marked page="false" are sub-panels and dialog boxes, opened by id by the panels themselves; the others are
+                // pages of their own, unless a tab shows them.
+                if (entry.GetAttribute("page") == "false" || inTabs.Contains(entry.GetAttribute("id"))) continue;
                 Tabs.Handle(new AddTabPageAttribute { OwnerID = "DEV#Drive", TabPageID = entry.GetAttribute("id"), PanelID = entry.GetAttribute("id"), TabOrder = tabOrder++, Visible = true });
             }
 
@@ -104,7 +121,7 @@ namespace Frame
         {
             using (var dialog = new SaveFileDialog { Filter = "Project (*.xml)|*.xml" })
             {
-                if (dialog.ShowDialog(this) == DialogResult.OK) Act("Save project", () => kernel.SaveProject(dialog.FileName));
+                if (dialog.ShowDialog(this) == DialogResult.OK) SaveProject(dialog.FileName);
             }
         }
 
@@ -112,9 +129,28 @@ namespace Frame
         {
             using (var dialog = new OpenFileDialog { Filter = "Project (*.xml)|*.xml" })
             {
-                if (dialog.ShowDialog(this) == DialogResult.OK) Act("Open project", () => kernel.OpenProject(dialog.FileName));
+                if (dialog.ShowDialog(this) == DialogResult.OK) OpenProject(dialog.FileName);
             }
         }
+
+        /// <summary>Saves the project to the file the Project menu's dialog gave; its folder is the workspace from then on.</summary>
+        public void SaveProject(string projectPath) => Act("Save project", () => { kernel.SaveProject(projectPath); SetWorkspace(projectPath); });
+
+        /// <summary>Opens the project of the file the Project menu's dialog gave; its folder is the workspace from then on.</summary>
+        public void OpenProject(string projectPath) => Act("Open project", () => { kernel.OpenProject(projectPath); SetWorkspace(projectPath); });
+
+        private void SetWorkspace(string projectPath) => SetEnvironment(kernel, WorkSpacePath, Path.GetDirectoryName(Path.GetFullPath(projectPath)));
+
+        /// <summary>As the host does, the device's UI is marked visited once it is shown.</summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            SetEnvironment(kernel, UIVisitedOnce, "true");
+        }
+
+        /// <summary>Sets an attribute of the Environment model (the host's states the plug-in reads).</summary>
+        internal static void SetEnvironment(Kernel kernel, string path, string value) =>
+            kernel.ElementsProvider.GetElement<IParametersManagerPort>(kernel.DomainId + EnvironmentPm)?.GetAttribute(path)?.ChangeFromString(null, value);
 
         private void Act(string title, Action action)
         {

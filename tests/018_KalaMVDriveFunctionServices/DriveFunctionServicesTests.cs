@@ -166,46 +166,69 @@ namespace Tests.KalaMVDriveFunctionServicesTests
             Assert.Equal(new[] { "ULN" }, configured.GetParameters().Select(p => p.Id));
         }
 
-        private static TabsPanel Tabs(Kernel kernel)
+        [Fact]
+        public void TheFaultParameterDialogOffersEachGroupOnceEachTimeItIsOpened()
         {
-            var tabs = new TabsPanel(kernel);
-            var document = new XmlDocument();
-            foreach (string id in new[] { "TopologyTabPage", "CommissionTab", "ServicesTabPage" })
+            Kernel kernel = Start.Kernel();
+            var shown = new List<string[]>();
+            Action<Form> look = form => form.Shown += (s, e) =>
             {
-                XmlElement panel = document.CreateElement("Panel");
-                panel.SetAttribute("id", id);
-                panel.SetAttribute("title", id);
-                panel.SetAttribute("type", typeof(Panel).AssemblyQualifiedName);
-                kernel.Panels.Add(panel);
-                Assert.True(tabs.Handle(new AddTabPageAttribute { OwnerID = "DEV#Drive", TabPageID = id, PanelID = id, TabOrder = 9, Visible = true }));
+                shown.Add(((TreeView)form.Controls.Find("tree", true)[0]).Nodes.Cast<TreeNode>().Select(g => g.Text).ToArray());
+                ((Button)form.Controls.Find("cancel", true)[0]).PerformClick();
+            };
+            FunctionsManagerBrick.DialogBoxShowing += look;
+            try
+            {
+                using (var window = new DeviceWindow(kernel))
+                {
+                    Window.Click(window, "Device", "Configure fault parameters");
+                    Window.Click(window, "Device", "Configure fault parameters");
+                }
             }
-            return tabs;
+            finally
+            {
+                FunctionsManagerBrick.DialogBoxShowing -= look;
+            }
+            Assert.Equal(2, shown.Count);
+            Assert.Equal(shown[0].Distinct(), shown[0]);
+            Assert.Equal(shown[0], shown[1]);
         }
+
+        private static readonly string[] AllTabs = { "TopologyTabPage", "ParametersListTabPage", "FunctionsTabPage", "DiagnosticTabPage", "MonitoringTabPage", "OperateTab", "ScopeTabPage", "CommissionTab", "ServicesTabPage" };
+
+        /// <summary>The window's tabs shown (its other pages, a panel each, left out).</summary>
+        private static IEnumerable<string> Tabs(TabsPanel tabs) => tabs.VisiblePageIds.Where(AllTabs.Contains);
 
         [Fact]
         public void TabsFollowThePasswordLevel()
         {
             Kernel kernel = Start.Kernel();
-            TabsPanel tabs = Tabs(kernel);
+            var window = new DeviceWindow(kernel);
+            window.Show();
+            TabsPanel tabs = window.Tabs;
+            Assert.Equal(AllTabs, Tabs(tabs));
+            Assert.Equal("TopologyTabPage", Get(kernel, EnvironmentPm, "MDL#Environment|CFG#States|CFG#ApplicativeStates|ATB#ActiveTab"));
             var functions = kernel.ElementsProvider.GetElement<FunctionsManagerBrick>("KALAMV#FunctionModule#FunctionModule.DD.UserFunctions");
 
             Set(kernel, EnvironmentPm, PasswordLevel, "MvCustomerExpert");
-            Run(kernel, "DiagnosticServices");
-            Assert.Equal(new[] { "TopologyTabPage" }, tabs.VisiblePageIds);
+            Window.Click(window, "Device", "Diagnostic services (tabs by password level)");
+            Assert.Equal(AllTabs.Except(new[] { "CommissionTab", "ServicesTabPage" }), Tabs(tabs));
             Assert.False(functions.functionsProvider.IsFunctionEnabled("EditTopologyDialog"));
             Assert.Equal("True", Get(kernel, EnvironmentPm, "MDL#Environment|CFG#States|CFG#ApplicativeStates|ATB#AllowModification"));
             Assert.Equal("False", Get(kernel, EnvironmentPm, "MDL#Environment|CFG#ApplicativeStates|ATB#IsStandardUser"));
             Assert.Equal("Yes", Get(kernel, TopologyPm, "MDL#Topology|CFG#System_Temp|CFG#Drive_Temp|CFG#Commissioning_Temp|PRM#Commissioning_Identification|ATB#Commissioning_CommissioningModuleLoaded"));
 
+            tabs.SelectedTab = tabs.TabPages["OperateTab"];
             Set(kernel, EnvironmentPm, PasswordLevel, "MvCommissioningExpert");
-            Run(kernel, "DiagnosticServices");
-            Assert.Equal(new[] { "TopologyTabPage", "CommissionTab", "ServicesTabPage" }, tabs.VisiblePageIds);
+            Window.Click(window, "Device", "Diagnostic services (tabs by password level)");
+            Assert.Equal(AllTabs, Tabs(tabs));
             Assert.Equal("TopologyTabPage", tabs.SelectedPageId);
+            Assert.Equal("TopologyTabPage", Get(kernel, EnvironmentPm, "MDL#Environment|CFG#States|CFG#ApplicativeStates|ATB#ActiveTab"));
             Assert.True(functions.functionsProvider.IsFunctionEnabled("EditTopologyDialog"));
 
             Set(kernel, EnvironmentPm, PasswordLevel, "None");
-            Run(kernel, "DiagnosticServices");
-            Assert.Equal(new[] { "TopologyTabPage", "ServicesTabPage" }, tabs.VisiblePageIds);
+            Window.Click(window, "Device", "Diagnostic services (tabs by password level)");
+            Assert.Equal(AllTabs.Except(new[] { "CommissionTab" }), Tabs(tabs));
             Assert.Equal("ServicesTabPage", tabs.SelectedPageId);
         }
 
@@ -213,7 +236,7 @@ namespace Tests.KalaMVDriveFunctionServicesTests
         public void TopologyEditingStaysClosedOnlineAndRecoveryModeDisablesTheDeviceMenu()
         {
             Kernel kernel = Start.Kernel();
-            Tabs(kernel);
+            new DeviceWindow(kernel);
             var functions = kernel.ElementsProvider.GetElement<FunctionsManagerBrick>("KALAMV#FunctionModule#FunctionModule.DD.UserFunctions");
             functions.DisableFunctions("EditTopologyDialog");
             Set(kernel, EnvironmentPm, "MDL#Environment|CFG#States|CFG#ApplicativeStates|PRM#Synchronized|ATB#value", "YES");

@@ -114,17 +114,20 @@ namespace Tests.GalneNoTests
             var drive = Online(kernel).Drive;
             drive.SetParameter(9602, 515);
             drive.SetParameter(11922, 420);
-            var grid = (MonitoringParameterGridPanel)PanelContainer.CreatePanel(kernel, "MonitoringGridPanel");
+            var window = new Frame.DeviceWindow(kernel);
+            window.Show();
+            Frame.TabsPanel tabs = window.Tabs;
 
-            Environment(kernel, "MDL#Environment|CFG#States|CFG#ApplicativeStates|ATB#ActiveTab").ChangeFromString(null, "MonitoringTabPage");
-            grid.SelectGroup("PumpMonitoring");
+            tabs.SelectedTab = tabs.TabPages["MonitoringTabPage"];
+            var grid = tabs.SelectedTab.Controls[0].Controls.OfType<MonitoringParameterGridPanel>().Single();
+            grid.Controls.OfType<System.Windows.Forms.ListBox>().Single().SelectedItem = "PumpMonitoring";
 
             Assert.True(Eventually(() => Value(kernel, "FRS") == "515" && Value(kernel, "DRYF") == "420"));
             Assert.True(Eventually(() => Row(grid, "DRYF") == "420"));
             Assert.Equal(new[] { "FRS", "ITH", "DRYF" }, grid.Rows.Rows.Cast<System.Data.DataRow>().Select(r => (string)r["Code"]).ToArray());
 
             // Another tab shown: the monitoring is paused and the model keeps its values.
-            Environment(kernel, "MDL#Environment|CFG#States|CFG#ApplicativeStates|ATB#ActiveTab").ChangeFromString(null, "ParametersTabPage");
+            tabs.SelectedTab = tabs.TabPages["ParametersListTabPage"];
             System.Threading.Thread.Sleep(300);
             drive.SetParameter(11922, 430);
             System.Threading.Thread.Sleep(400);
