@@ -503,8 +503,9 @@ namespace TorriTia.Services
         {
 
             bool mergecell = false;
-            using (var myFont = new Font("Arial", 9, FontStyle.Regular))
-            using (var boldFont = new Font("Arial", 9, FontStyle.Bold))
+            // The fonts stay with the labels they are given to (disposed, they could no longer be measured or drawn).
+            var myFont = new Font("Arial", 9, FontStyle.Regular);
+            var boldFont = new Font("Arial", 9, FontStyle.Bold);
                 foreach (SoftwareVersion softwareVersion in softwareVersions)
                 {
                     MCSP_MasterControllerFwVersionstableLayoutPanel.Controls.Add(new Label

@@ -1,6 +1,6 @@
 // Stand-in for the framework's service tab: the tree of the service nodes its business presenter shows, asked again when its
 // presenter tells it that a node's visibility changed and when it opens. Selecting a node opens the page its business presenter names
-// for it (as the active page, laid out) beside the tree.
+// for it (as the active page, laid out) beside the tree; rebuilding the tree opens no page.
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
@@ -21,8 +21,10 @@ namespace ServicesPanelPresenter
         public ServicesPanel()
         {
             Controls.Add(tree);
-            tree.AfterSelect += (sender, e) => OpenNode(e.Node.Name);
+            tree.AfterSelect += (sender, e) => { if (!showingNodes && e.Node != null) OpenNode(e.Node.Name); };
         }
+
+        private bool showingNodes;
 
         /// <summary>The page shown for the selected node, if any.</summary>
         public IPanelContainer NodePage { get; private set; }
@@ -59,17 +61,36 @@ namespace ServicesPanelPresenter
         public override void Attach(IKernel kernel, string panelId)
         {
             base.Attach(kernel, panelId);
+            if (hmiPresenter?.BusinessPresenter != null) hmiPresenter.BusinessPresenter.HMIEventOccured += OnNodesChanged;
             ShowNodes();
+        }
+
+        private void OnNodesChanged(UiEventMessage[] events)
+        {
+            if (!events.OfType<EventInfo>().Any(e => e.InfoId == ServicesPanelBusinessPresenter.NodesInfoId)) return;
+            if (InvokeRequired) BeginInvoke((MethodInvoker)ShowNodes);
+            else ShowNodes();
         }
 
         /// <summary>Asks the business side for the nodes shown and shows them.</summary>
         public void ShowNodes()
         {
             var response = hmiPresenter?.SendRequestsSync(new GetInfoRqst(panelId) { InfoId = ServicesPanelBusinessPresenter.NodesInfoId }).FirstOrDefault() as GetInfoRsp;
-            tree.Nodes.Clear();
-            foreach (string node in response?.Value as IEnumerable<string> ?? new string[0])
+            showingNodes = true;
+            tree.BeginUpdate();
+            try
             {
-                tree.Nodes.Add(node, node.Substring(node.LastIndexOf('.') + 1));
+                tree.Nodes.Clear();
+                foreach (string node in response?.Value as IEnumerable<string> ?? new string[0])
+                {
+                    tree.Nodes.Add(node, node.Substring(node.LastIndexOf('.') + 1));
+                }
+                if (openNode != null && tree.Nodes.ContainsKey(openNode)) tree.SelectedNode = tree.Nodes[openNode];
+            }
+            finally
+            {
+                tree.EndUpdate();
+                showingNodes = false;
             }
         }
     }

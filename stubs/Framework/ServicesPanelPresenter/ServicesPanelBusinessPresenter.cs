@@ -1,6 +1,6 @@
 // Stand-in for the framework's business presenter of the service tab: a tree of service nodes, the groups of its services model
 // (the entry's "dataSource": a model brick; "group": the tree's root group path), a node shown while its group's "Visibility"
-// attribute is true. GetInfo "Nodes" answers the ids of the nodes shown, "NodePanel" (argument: a node's id) the id of the page its
+// attribute is true, a change of a node's Visibility told to the tab (event "Nodes" with the nodes shown). GetInfo "Nodes" answers the ids of the nodes shown, "NodePanel" (argument: a node's id) the id of the page its
 // group's "Panel" attribute names; the panel registering ("REGISTER_CLIENT#..") is a property.
 using System.Collections.Generic;
 using KernelInterfaces.Techno;
@@ -19,6 +19,14 @@ namespace ServicesPanelPresenter
         public override bool InitializePresenter(string id)
         {
             bool result = base.InitializePresenter(id);
+            var brick = Description == null ? null : kernel.ElementsProvider.GetElement(Description.GetAttribute("dataSource")) as IParametersManagerPort;
+            if (brick?.GetElement(Description.GetAttribute("group")) is IGroup root)
+            {
+                foreach (IAttribute visibility in Visibilities(root))
+                {
+                    visibility.ValueChanged += (sender, attribute) => NotifyHMIEventOccured(new EventInfo(panelId) { InfoId = NodesInfoId, Value = VisibleNodes() });
+                }
+            }
             SetPropertyValue(id, "REGISTER_CLIENT#DEV#Drive$DEV#Services", true);
             return result;
         }
@@ -64,6 +72,15 @@ namespace ServicesPanelPresenter
                 if (found != null) return found;
             }
             return null;
+        }
+
+        private static IEnumerable<IAttribute> Visibilities(IGroup group)
+        {
+            foreach (IGroup node in group.GetSubgroups())
+            {
+                if (node.GetAttribute("Visibility") is IAttribute visibility) yield return visibility;
+                foreach (IAttribute inner in Visibilities(node)) yield return inner;
+            }
         }
 
         private static void Collect(IGroup group, List<string> nodes)

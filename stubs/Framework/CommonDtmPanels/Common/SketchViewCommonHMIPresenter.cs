@@ -31,13 +31,13 @@ namespace CommonDtmPanels.Common
             return (SendRequestsSync(new PerformActionRqst(panelId) { ActionId = actionId, Arguments = arguments }).FirstOrDefault() as PerformActionRspExt)?.Result;
         }
 
-        /// <summary>A pushed SketchviewControlInfo sets that parameter's row; "IsOnline" tells the panel the device's state.</summary>
+        /// <summary>A pushed row (SketchviewControlInfo or a settings row's info) sets that parameter's row; "IsOnline" tells the panel the device's state.</summary>
         public override void SetMessagesFromExternal(UiEventMessage[] eventMessages)
         {
             var panel = panelContainer as SketchViewCommonPanel;
             foreach (EventInfo eventInfo in eventMessages.OfType<EventInfo>())
             {
-                if (eventInfo.Value is SketchviewControlInfo controlInfo)
+                if (SketchViewCommonPanel.RowInfo(eventInfo.Value) is SketchviewControlInfo controlInfo)
                 {
                     panel?.SetControlValue(controlInfo);
                 }

@@ -41,8 +41,23 @@ namespace CommonDtmPanels.Common
             }
             foreach (SketchviewUserControl row in SketchviewControls.Where(r => !string.IsNullOrEmpty(r.LinkedParameterName)).ToList())
             {
-                SetControlValue(hmiPresenter?.SendGetInfoRequest(row.LinkedParameterName) as SketchviewControlInfo);
+                SetControlValue(RowInfo(hmiPresenter?.SendGetInfoRequest(row.LinkedParameterName)));
             }
+        }
+
+        /// <summary>The row an answer describes: a SketchviewControlInfo, or a settings row's info (its Code, Value and EnumItems).</summary>
+        public static SketchviewControlInfo RowInfo(object answer)
+        {
+            if (answer == null || answer is SketchviewControlInfo) return answer as SketchviewControlInfo;
+            Type type = answer.GetType();
+            if (!(type.GetProperty("Code")?.GetValue(answer) is string code)) return null;
+            return new SketchviewControlInfo
+            {
+                Id = code,
+                ParameterCode = code,
+                Value = type.GetProperty("Value")?.GetValue(answer) as string,
+                EnumItems = type.GetProperty("EnumItems")?.GetValue(answer) as System.Collections.ObjectModel.Collection<string>
+            };
         }
 
         /// <summary>Sends the values the user commits in the parameter rows among these controls.</summary>

@@ -1,6 +1,7 @@
 // Stand-in for the framework's sketch view pages of the drive's functions (pump, application, diagnostic pages): the rows of the
-// parameters its Panel entry names ("parameters": codes; "init": the GetInfo ids it asks for when it opens), Apply and Cancel (the
-// "ExecuteGlobalAction" of the window's global actions) and buttons for the entry's "actions" (PerformAction ids).
+// parameters its Panel entry names ("parameters": codes; "init": the GetInfo ids it asks for when it opens, their answers shown below
+// the rows), Apply and Cancel (the "ExecuteGlobalAction" of the window's global actions) and buttons for the entry's "actions"
+// (PerformAction ids; "Id=Code" sends the value of the row of that code as the action's argument).
 using System;
 using System.Drawing;
 using System.Linq;
@@ -41,13 +42,32 @@ namespace CommonDtmPanels.Common
             buttons.Controls.Add(Button("Cancel", () => Execute("ExecuteGlobalAction", GlobalActions.Cancel)));
             foreach (string action in Split(entry?.GetAttribute("actions")))
             {
-                buttons.Controls.Add(Button(action, () => Execute(action, null)));
+                string[] idAndRow = action.Split('=');
+                buttons.Controls.Add(Button(idAndRow[0], () => Execute(idAndRow[0], idAndRow.Length > 1 ? RowValue(idAndRow[1]) : null)));
             }
             layout.Controls.Add(buttons);
             layout.Controls.Add(status);
+            layout.Controls.Add(answers);
             BindEventHanders(layout.Controls);
-            foreach (string infoId in initInfoIds) hmiPresenter?.SendGetInfoRequest(infoId);
+            foreach (string infoId in initInfoIds) InitAnswers[infoId] = hmiPresenter?.SendGetInfoRequest(infoId);
+            answers.Text = string.Join(System.Environment.NewLine, InitAnswers.Select(a => a.Key + ": " + Describe(a.Value)));
             InitializePanel();
+        }
+
+        private readonly Label answers = new Label { AutoSize = true };
+
+        /// <summary>The answers to the entry's "init" GetInfo ids, asked when the page opened.</summary>
+        public System.Collections.Generic.Dictionary<string, object> InitAnswers { get; } = new System.Collections.Generic.Dictionary<string, object>();
+
+        private string RowValue(string code) => SketchviewControls.FirstOrDefault(r => r.LinkedParameterName == code)?.Value;
+
+        private static string Describe(object answer)
+        {
+            if (answer is System.Collections.IDictionary values)
+            {
+                return string.Join(", ", values.Keys.Cast<object>().Select(k => k + " = " + values[k]));
+            }
+            return Convert.ToString(answer ?? "no answer");
         }
 
         /// <summary>Sends an action to the business side, then asks again for the rows' values.</summary>
