@@ -84,8 +84,8 @@ namespace QuaveVo
         LabelComboBoxControl,
         LabelMaskedTextBox,
         LabelMultiLineTextBox,
-        LabelTextBox,
-        LabelTextBoxInfoComboControl,
+        LabelTextBox = TextBox, // the commissioning context page's text box kind of LabelTextBoxInfoControl, which reads TextBox
+        LabelTextBoxInfoComboControl = 80, // the value it had
         LabelTextCombo,
         LabelValue,
         LabelWithBackground,

@@ -29,8 +29,12 @@ namespace QuaveVo.CommissioningAssistant
         OffLine,
         Attachment,
         ControlSendAndGetInfo,
-        MultipleControlGetInfo,
-        NoneROCustomField,
+
+        /// <summary>
+        /// The report finalization's print controls: the print icon.
+        /// </summary>
+        MultipleControlGetInfo = PrintIcon,
+        NoneROCustomField = 9,
         CommissioningAssistant,
         NotSet,
         StreamReportToPrinter,

@@ -111,7 +111,7 @@ namespace QuaveVo.CommissioningAssistant
         IntegerHolder = Numeric,
         IntegerValue = Numeric,
         IntegerValues = Numeric,
-        IsInt = Numeric,
+        IsInt = All, // the commissioning context page's holder of its free-text fields (customer, address, ...)
         IsString = All,
         LabelString = All,
         Long = Numeric,

@@ -1,0 +1,127 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using GUILibraryInterfaces.DialogBox;
+using Newtonsoft.Json;
+using ParametersManager.Architecture;
+using QuaveVo.CommissioningAssistant;
+using QuaveVo.CommissioningAssistant.Dialog.AutomationSystem.MotorControlPresets;
+using Tests.Common;
+using TorriTia.CommissioningAssistant;
+using TorriTia.CommissioningAssistant.DialogWizard.AutomationSystem;
+using Xunit;
+using static Tests.Common.CaPages;
+using static Tests.Common.FileDialogs;
+
+namespace Tests.TorriTiaTests
+{
+    /// <summary>CA pages' controls used as the user does: the commissioning context's text boxes, the fans' Apply, the report's
+    /// print, the motor control presets' expert parameters dialog.</summary>
+    public class CaPageControlsTests : IDisposable
+    {
+        public void Dispose() => PSDialogBoxGeneric.Answer = null;
+
+        private static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
+
+        private static void Raise(Control control, string method) =>
+            typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
+
+        [Fact]
+        public void TheCustomerTypedOnTheCommissioningContextPageIsKeptInTheCaModel()
+        {
+            var kernel = Start.Kernel();
+            // The wizard opens on the commissioning context page.
+            var page = ((GUILibrary.WizardComponent.BaseWizardPanel)GUILibraryInterfaces.BaseClassContainer.PanelContainer.CreatePanel(kernel, "CommissioningAssistant")).CurrentPage;
+            var control = Find<TorriTia.NewCA.Controls.LabelTextBoxInfoControl>(page, "customerLabelTextBoxInfoControl");
+            var customer = control.Controls.Find("controlValuePanel", true).Single().Controls.OfType<TextBox>().Single();
+
+            // The user types in the box and leaves it (the control is validated as focus moves on).
+            Raise(customer, "OnEnter");
+            customer.Text = "Harbour pumping station";
+            Raise(customer, "OnLeave");
+            control.ValidatePrefilledControl(control, EventArgs.Empty);
+            Assert.Equal("Harbour pumping station", CaValue(kernel, "CommContext_Customer", "Value"));
+        }
+
+        [Fact]
+        public void TheFansOfTheMiscellaneousPageAreWrittenToTheDriveByItsApplyButton()
+        {
+            var kernel = Start.Kernel();
+            var drive = Online(kernel).Drive;
+            var page = WizardAt(kernel, "MiscellaneousConfiguration").CurrentPage;
+            var caModel = kernel.ElementsProvider.GetElement<ParametersManagerBrick>(CaModelBrickId);
+            // The fans' states as the page's presenter and its fan controls keep them (the enum's value).
+            void Fan(string fan, FanState state) =>
+                caModel.GetAttribute($"MDL#DeviceParameters|CFG#CAM|PRM#{fan}|ATB#FanState").ChangeFrom(null, state, true);
+
+            Fan("MC_FanGV31", FanState.Yes);     // transformer 1, fan 1: present and redundant
+            Fan("MC_FanGV33", FanState.Mapped);  // transformer 1, fan 3
+            Fan("MC_FanGV42", FanState.Mapped);  // transformer 2, fan 2
+            Fan("MC_FanGV22", FanState.Mapped);  // power cells, fan 2
+            Fan("MC_FanGV29", FanState.Yes);     // power cells, fan 9 (high byte, bit 0)
+            Raise(Find<Button>(Find<Control>(page, "autoTick_ApplyFanConfiguration"), "button_AutoTickLblTxt"), "OnClick");
+
+            Assert.Equal(0x0205u, drive.GetParameter(15306));  // FRC3: T2 fans in the high byte, T1 in the low
+            Assert.Equal(0x0001u, drive.GetParameter(15308));  // FRC5: the redundant ones
+            Assert.Equal(0x0102u, drive.GetParameter(15305));  // FRC2: power-cell fans 2 and 9
+            Assert.Equal(0x0100u, drive.GetParameter(15307));  // FRC4
+            Assert.Equal("True", CaValue(kernel, "MC_ApplyFanConfiguration", "CheckBoxChecked"));
+        }
+
+        [Fact]
+        public void TheReportFinalizationPagesPrintIconPrintsTheFullAndThePartialReport()
+        {
+            string workspace = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "ca-print-" + Guid.NewGuid().ToString("N"))).FullName;
+            try
+            {
+                var kernel = Start.Kernel();
+                kernel.ElementsProvider.GetElement<ParametersManagerBrick>(EnvironmentId)
+                    .GetAttribute("MDL#Environment|CFG#States|CFG#ApplicativeStates|ATB#WorkSpacePath").ChangeFrom(this, workspace, true);
+                var page = WizardAt(kernel, "ReportFinalization").CurrentPage;
+                var reportType = Find<Control>(page, "generateReportLabelComboBoxControl").Controls.Find("comboBox", true).OfType<ComboBox>().Single();
+                Assert.Equal(new[] { "Full report", "Partial report" }, reportType.Items.Cast<string>());
+                var print = Find<PictureBox>(Find<Control>(page, "printAutoTickControl"), "pbPrintIcon");
+                // Steps not configured yet: the user prints in any case.
+                PSDialogBoxGeneric.Answer = dialog => Raise(dialog.Controls.Find("okButton", true).Single(), "OnClick");
+
+                foreach (var (type, file) in new[] { ("Full report", "full.pdf"), ("Partial report", "partial.pdf") })
+                {
+                    reportType.SelectedItem = type;
+                    string chosen = Path.Combine(workspace, file);
+                    WithFileDialog(chosen, () => { Raise(print, "OnClick"); return true; });
+                    Assert.True(new FileInfo(chosen).Length > 0, type);
+                }
+                Assert.True(Find<PictureBox>(page, "picturePreviewPdfTraceFile").Visible);
+            }
+            finally
+            {
+                Directory.Delete(workspace, true);
+            }
+        }
+
+        [Fact]
+        public void TheExpertParametersDialogOfTheMotorControlPresetsKeepsTheFactoryValuesTyped()
+        {
+            var kernel = Start.Kernel();
+            var page = WizardAt(kernel, "MotorControlPresets").CurrentPage;
+            string status = null;
+            PSDialogBoxGeneric.Answer = dialog =>
+            {
+                Assert.IsType<ExpertParamsDialog>(dialog);
+                var rsa = Find<TextBox>(dialog, "RSADefaultTextBox");
+                rsa.Text = "120";
+                Raise(rsa, "OnLeave");
+                status = Find<Label>(dialog, "RSAStatusLabel").Text;
+                Raise(Find<Button>(dialog, "okButton"), "OnClick");
+            };
+            Raise(Find<PictureBox>(page, "pbExpertImage"), "OnClick");
+
+            // No application value is read from the drive offline: the comparison is not applicable.
+            Assert.Equal(QuaveVo.Properties.Resources.MCP_NotApplicable, status);
+            var kept = JsonConvert.DeserializeObject<ExpertParamsDetails>(CaValue(kernel, "MCP_Thumbnail", "ThumbnailDetails"));
+            Assert.Equal("120", kept.RSADefault.Value);
+        }
+    }
+}
