@@ -16,5 +16,8 @@ namespace ParametersManager.Valorizations.Attributes
         public string Value => value as string;
 
         protected override object Parse(string text) => text;
+
+        /// <summary>An enumerated value is kept by its name (the CA model's fan states: "None", compared with the enum's names).</summary>
+        protected override object Coerce(object newValue) => newValue is System.Enum ? newValue.ToString() : base.Coerce(newValue);
     }
 }
