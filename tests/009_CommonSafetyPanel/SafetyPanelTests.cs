@@ -126,6 +126,35 @@ namespace Tests.CommonSafetyPanelTests
         }
 
         [Fact]
+        public void ExportReportAndOpenTakeTheFilesChosenInTheirFileDialogs()
+        {
+            BaseSafetyPanel configuration = CreateConfiguration();
+            Transfer(configuration);
+            string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "safety-" + Guid.NewGuid().ToString("N"))).FullName;
+            try
+            {
+                string export = Path.Combine(folder, "safety.xml");
+                AnsweringFileDialog(export, () => Invoke(configuration, "buttonExport_Click"));
+                Assert.Contains("code=\"SC40\" value=\"120\"", File.ReadAllText(export));
+                string report = Path.Combine(folder, "safety.html");
+                AnsweringFileDialog(report, () => Invoke(configuration, "btnSafetyReport_Click"));
+                Assert.Contains("SC40", File.ReadAllText(report));
+
+                // Opened from the home page over the configuration there (the user agrees to overwrite it).
+                Module.SetValue("SC40", "100");
+                var home = (SettingSafetyPanel2)PanelContainer.CreatePanel(kernel, "SafetyHome");
+                home.BuildLayout("SafetyHome");
+                answers.Enqueue(dialog => ((SafetyMessageDialog)dialog).Reply(ModalResult.Yes));
+                AnsweringFileDialog(export, () => Invoke(home, "BtnOpen_Click"));
+                Assert.Equal("120", Module.Parameter("SC40").Value);
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        }
+
+        [Fact]
         public void TheDiagnosticsPanelsShowTheModulesStatus()
         {
             var cip = (CIPSafetyDisplayPanel)PanelContainer.CreatePanel(kernel, "SafetyCipDiagnostics");
@@ -160,6 +189,33 @@ namespace Tests.CommonSafetyPanelTests
             answers.Enqueue(dialog => Invoke(dialog, "AcceptAndCloseDialog"));
             answers.Enqueue(dialog => ((SafetyMessageDialog)dialog).Reply(ModalResult.OK));
             Invoke(configuration, "OnTransferButtonClicked");
+        }
+
+        /// <summary>Runs the action, answering the file dialog it opens as the user does: the file's path in its name box, then Save or Open.</summary>
+        private static void AnsweringFileDialog(string file, Action action)
+        {
+            bool answered = false;
+            void Answer(object sender, EventArgs e)
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(form => form.Controls.OfType<Button>().Any(b => b.Text == "Save" || b.Text == "Open"));
+                if (dialog == null || answered)
+                {
+                    return;
+                }
+                answered = true;
+                dialog.Controls.OfType<ComboBox>().Single(box => box.GetType() == typeof(ComboBox) && box.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+                dialog.Controls.OfType<Button>().Single(b => b.Text == "Save" || b.Text == "Open").PerformClick();
+            }
+            Application.Idle += Answer;
+            try
+            {
+                action();
+            }
+            finally
+            {
+                Application.Idle -= Answer;
+            }
+            Assert.True(answered);
         }
 
         private static void EnterPassword(PSDialogBoxGeneric dialog, string password)
