@@ -97,7 +97,7 @@ namespace Tests.CybeVikTests
                 var timer = new global::System.Windows.Forms.Timer { Interval = 100 };
                 timer.Tick += (s, e) =>
                 {
-                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f != window).ToList())
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => !(f is Frame.DeviceWindow)).ToList())
                     {
                         shown.Add(box.Text);
                         box.Close();
