@@ -70,10 +70,11 @@ namespace Tests.TorriTiaTests
         {
             var window = new Frame.DeviceWindow(kernel);
             window.Show();
-            TabPage tab = window.Tabs.TabPages["CommissioningAssistant"];
-            window.Tabs.SelectedTab = tab;
+            window.Tabs.SelectedTab = window.Tabs.TabPages["CommissionTab"];
+            var nodes = (Frame.TabNodes)window.Tabs.SelectedTab.Controls[0];
+            nodes.SelectNode("CommissioningAssistant");
             Application.DoEvents();
-            return (window, (BaseWizardPanel)tab.Controls[0]);
+            return (window, nodes.Controls.OfType<BaseWizardPanel>().Single());
         }
 
         public static IEnumerable<object[]> PageGroups() => new[]
