@@ -76,6 +76,8 @@ namespace GUILibrary.WizardComponent
             if (cancel.Cancel) return false;
             CurrentPage?.OnLeavePage();
             content.Controls.Clear();
+            // The page fills the panel, which scrolls when the page's controls need more height than it shows.
+            content.AutoScrollMinSize = new Size(0, target.GetPreferredSize(new Size(content.ClientSize.Width, 0)).Height);
             content.Controls.Add(target);
             CurrentPageIndex = index;
             header.Text = TotalWizardHeaderInfos[index].PanelHeaderName;
