@@ -317,6 +317,28 @@ namespace Tests.BelneFenTests
             Assert.Contains("Physical 22 00010101C8", drive.Log);
         }
 
+        [Fact]
+        public void TheFaultHistoryUploadFromTheMenuFetchesTheDrivesFaultHistoryFile()
+        {
+            Kernel kernel = Start.Kernel();
+            var drive = Online(kernel).Drive;
+            drive.SetFile("User:/Drive/Log/FaultHistory.csv", System.Text.Encoding.ASCII.GetBytes("Date;Time;Fault\r\n"));
+
+            using (var window = new Frame.DeviceWindow(kernel))
+            {
+                Window.Click(window, "Device", "Upload the fault history file");
+                try
+                {
+                    // Its loop asks the drive for the file at each step; the bytes are only checked for type (the service's own words).
+                    Assert.True(Eventually(() => drive.Log.Contains("UploadFile User:/Drive/Log/FaultHistory.csv")));
+                }
+                finally
+                {
+                    Window.Click(window, "Device", "Stop uploading the fault history file");
+                }
+            }
+        }
+
         /// <summary>A port's basic diagnostics as the drive keeps them: MAC address at byte 22, frames received and sent at 34 and 38, Modbus
         /// open connections at 42, error messages, messages sent and received at 44, 48, 52 (big-endian).</summary>
         private static byte[] PortDiagnostics(byte[] mac, uint received, uint sent, ushort connections, uint errors, uint messagesSent, uint messagesReceived)
