@@ -132,6 +132,7 @@ namespace Tests.TorriTiaTests
                         Application.DoEvents();
                         AssertLaidOut(dialog);
                         Assert.True(dialog.Controls.Find("motorNameplateContainer", true).Single().Width > 400);
+                        Assert.True(dialog.Controls.Find("motorManufacturerControl", true).Single().Controls.Find("controlValuePanel", true).Single().Width > 100);
                         foreach (string button in new[] { "okButton", "cancelButton" })
                         {
                             Assert.True(ShownBounds(dialog.Controls.Find(button, true).Single(), dialog).Width < dialog.Width / 4, button);
