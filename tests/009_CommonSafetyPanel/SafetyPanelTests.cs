@@ -191,9 +191,11 @@ namespace Tests.CommonSafetyPanelTests
             Invoke(configuration, "OnTransferButtonClicked");
         }
 
-        /// <summary>Runs the action, answering the file dialog it opens as the user does: the file's path in its name box, then Save or Open.</summary>
+        /// <summary>Runs the action, answering the file dialog it opens as the user does: the file's path in its name box, then Save or Open.
+        /// Mono's dialog opens on the folder last used, else the desktop, and stops on a message box when that folder is gone: the desktop folder is made first.</summary>
         private static void AnsweringFileDialog(string file, Action action)
         {
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Desktop));
             bool answered = false;
             void Answer(object sender, EventArgs e)
             {
