@@ -20,19 +20,38 @@ using Xunit;
 
 namespace Tests.CommonSafetyPanelTests
 {
-    /// <summary>The safety panels' jobs, from the start: the home page "SafetyHome", its configuration panel and pages, the dialogs by id.</summary>
+    /// <summary>The safety panels' jobs, from the device window: the home page (node "Safety" of the Functions tab), its configuration panel and
+    /// pages, the dialogs by id, the diagnostics (Diagnostic tab).</summary>
     public class SafetyPanelTests : IDisposable
     {
         private const string Password = "Ab1!cd";
         private readonly Kernel kernel = Start.Kernel();
         private readonly Queue<Action<PSDialogBoxGeneric>> answers = new Queue<Action<PSDialogBoxGeneric>>();
 
+        private readonly Frame.DeviceWindow window;
+
         public SafetyPanelTests()
         {
             PSDialogBoxGeneric.Answer = dialog => answers.Dequeue()(dialog);
+            window = new Frame.DeviceWindow(kernel);
         }
 
-        public void Dispose() => PSDialogBoxGeneric.Answer = null;
+        public void Dispose()
+        {
+            PSDialogBoxGeneric.Answer = null;
+            window.Dispose();
+        }
+
+        /// <summary>The page of a node of the window's tab, selected in the tab's tree as the user does.</summary>
+        private PanelContainer Page(string tabId, string nodeId)
+        {
+            window.Show();
+            window.Tabs.SelectedTab = window.Tabs.TabPages[tabId];
+            var nodes = (Frame.TabNodes)window.Tabs.SelectedTab.Controls[0];
+            nodes.SelectNode(nodeId);
+            Application.DoEvents();
+            return nodes.Controls.OfType<PanelContainer>().Single(page => page.Visible);
+        }
 
         private SafetyModule Module => kernel.ElementsProvider.GetElement<SafetyModule>("KALAMV#DEV#Drive#SafetyModule");
 
@@ -142,8 +161,7 @@ namespace Tests.CommonSafetyPanelTests
 
                 // Opened from the home page over the configuration there (the user agrees to overwrite it).
                 Module.SetValue("SC40", "100");
-                var home = (SettingSafetyPanel2)PanelContainer.CreatePanel(kernel, "SafetyHome");
-                home.BuildLayout("SafetyHome");
+                var home = (SettingSafetyPanel2)Page("FunctionsTabPage", "Safety");
                 answers.Enqueue(dialog => ((SafetyMessageDialog)dialog).Reply(ModalResult.Yes));
                 AnsweringFileDialog(export, () => Invoke(home, "BtnOpen_Click"));
                 Assert.Equal("120", Module.Parameter("SC40").Value);
@@ -157,9 +175,7 @@ namespace Tests.CommonSafetyPanelTests
         [Fact]
         public void TheDiagnosticsPanelsShowTheModulesStatus()
         {
-            var cip = (CIPSafetyDisplayPanel)PanelContainer.CreatePanel(kernel, "SafetyCipDiagnostics");
-            cip.CreateControl();
-            cip.BuildLayout("SafetyCipDiagnostics");
+            var cip = (CIPSafetyDisplayPanel)Page("DiagnosticTabPage", "SafetyCipDiagnostics");
             Assert.Equal("SCNA_NoPasswordConfigured", Field<TextBox>(cip, "SCNA_value").Text);
             Assert.Equal("SSTA_SwitchOnDisabled", Field<TextBox>(cip, "SSTA_value").Text);
 
@@ -174,8 +190,7 @@ namespace Tests.CommonSafetyPanelTests
 
         private BaseSafetyPanel CreateConfiguration()
         {
-            var home = (SettingSafetyPanel2)PanelContainer.CreatePanel(kernel, "SafetyHome");
-            home.BuildLayout("SafetyHome");
+            var home = (SettingSafetyPanel2)Page("FunctionsTabPage", "Safety");
             answers.Enqueue(dialog => EnterPassword(dialog, Password));
             Invoke(home, "BtnCreate_Click");
             var configuration = (BaseSafetyPanel)PanelContainer.GetPanel(kernel, "SafetyBasePanelDirectLogic");
