@@ -64,10 +64,7 @@ namespace Tests.SecurityFileEncoderTests
             var device = kernel.ElementsProvider.GetElement<DeviceBrick>("KALAMV#DEV#Drive#DeviceModule.DD.Device");
             ((DD.ProtMgr.Architecture.ProtocolsManagerPort)device.ProtocolsManager).Drive.SetFile("User:/Drive/Conf/ConfPackage.cfg", DrivePackages.ConfPackage((policyPath, policy)));
             EncoderModels.Attribute(kernel, Policy + "SecurityEnabled").ChangeFrom(this, false);
-            kernel.ServicesManager.ExecuteInternalService("Connect", new object[0]);
-            Assert.True(device.InitSynchronousDeviceService("UploadDevice"));
-            Assert.Equal(new object[] { true }, device.ExecuteSynchronousDeviceService("UploadDevice"));
-            device.EndSynchronousDeviceService("UploadDevice");
+            Assert.Equal(Window.Uploaded, Window.UploadFromTheDrive(kernel).Skip(1));
 
             Assert.True(EncoderModels.Attribute(kernel, Policy + "SecurityEnabled").AsBoolean());
             Assert.Equal("X5", EncoderModels.Attribute(kernel, Policy + "SlotId").AsString());

@@ -16,7 +16,6 @@ namespace Tests.EtherNetTests
     public class EthernetFileUploadTests
     {
         private const string DeviceId = "KALAMV#DEV#Drive#DeviceModule.DD.Device";
-        private const string SystemId = "KALAMV#SystemDeviceModule#SystemDeviceModule.DD.SystemDevice";
         private const string ConfPackagePath = "User:/Drive/Conf/ConfPackage.cfg";
         private const string CommunicationMode = "CFG#States|CFG#AdditionnalStates|CFG#CommunicationMode|PRM#";
 
@@ -31,22 +30,11 @@ namespace Tests.EtherNetTests
 
         private string Fdr_(string parameter) => EncoderModels.Attribute(kernel, "CFG#FDR|PRM#" + parameter + "|ATB#Value").AsString();
 
-        /// <summary>The log's lines of an upload that succeeded, after its warning.</summary>
-        private static readonly string[] Uploaded = { "Upload from the drive: True", "INFO: Message_Title_Upload_Status: MESSAGE_UPLOAD_SUCCESSFULL" };
-
-        /// <summary>The drive's upload from the window's Device menu: Connect, then "Upload from the drive"; the window's log lines of the upload.</summary>
+        /// <summary>The drive's upload from the window's Device menu, the drive's configuration package holding the Ethernet file.</summary>
         private string[] Upload(byte[] ethernetFile)
         {
             Drive.SetFile(ConfPackagePath, DrivePackages.ConfPackage(("/Modules/Conf/1/ADV/IPCL/Config.eth", ethernetFile)));
-            using (var window = new Frame.DeviceWindow(kernel))
-            {
-                window.Show();
-                Window.Click(window, "Device", "Connect");
-                Window.Click(window, "Device", "Upload from the drive");
-                var system = kernel.ElementsProvider.GetElement<SystemDeviceBrick>(SystemId);
-                for (int i = 0; i < 200 && system.IsServiceRunning("UploadSystem"); i++) System.Threading.Thread.Sleep(50);
-                return Window.Log(window).Where(line => line.Contains("Upload") || line.Contains("UPLOAD")).ToArray();
-            }
+            return Window.UploadFromTheDrive(kernel);
         }
 
         /// <summary>An embedded Ethernet file: the FDR control word (low byte first) and a synchronisation cycle of 300.</summary>
@@ -68,7 +56,7 @@ namespace Tests.EtherNetTests
             // 2900 bytes: the last section's block (at 2976) lies past the end of the file.
             byte[] file = EthernetFile(2900, 0, 0);
 
-            Assert.Equal(Uploaded, Upload(file).Skip(1));
+            Assert.Equal(Window.Uploaded, Upload(file).Skip(1));
 
             Assert.Equal("300", Fdr_("AutomaticSynchroCycle"));
             Assert.Equal(Convert.ToBase64String(file), EncoderModels.Attribute(kernel, "CFG#EthernetConfiguration|PRM#EthernetEmb|ATB#Value").AsString());
@@ -78,7 +66,7 @@ namespace Tests.EtherNetTests
         public void TheFdrSettingsOfAnUploadReachTheNextDownload()
         {
             // FDR disabled (bit 15 clear), drive-to-server direction (bit 5 set).
-            Assert.Equal(Uploaded, Upload(EthernetFile(2992, 0x20, 0x00)).Skip(1));
+            Assert.Equal(Window.Uploaded, Upload(EthernetFile(2992, 0x20, 0x00)).Skip(1));
 
             Assert.Equal("DISABLE", Fdr_("EnableFDR"));
             Assert.Equal("DTS", Fdr_("SynchroDirection"));

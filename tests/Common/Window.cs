@@ -14,6 +14,23 @@ namespace Tests.Common
             items.Cast<ToolStripItem>().Single(i => i.Text == title).PerformClick();
         }
 
+        /// <summary>The drive's upload from a device window's Device menu: Connect, then "Upload from the drive", waited for; the lines its log shows of the upload.</summary>
+        public static string[] UploadFromTheDrive(ArchitectureLayer.Architecture.Kernel kernel)
+        {
+            using (var window = new DeviceWindow(kernel))
+            {
+                window.Show();
+                Click(window, "Device", "Connect");
+                Click(window, "Device", "Upload from the drive");
+                var system = kernel.ElementsProvider.GetElement<DD.SysDev.Architecture.SystemDeviceBrick>("KALAMV#SystemDeviceModule#SystemDeviceModule.DD.SystemDevice");
+                for (int i = 0; i < 200 && system.IsServiceRunning("UploadSystem"); i++) System.Threading.Thread.Sleep(50);
+                return Log(window).Where(line => line.Contains("Upload") || line.Contains("UPLOAD")).ToArray();
+            }
+        }
+
+        /// <summary>The log's lines of an upload that succeeded, after its warning.</summary>
+        public static readonly string[] Uploaded = { "Upload from the drive: True", "INFO: Message_Title_Upload_Status: MESSAGE_UPLOAD_SUCCESSFULL" };
+
         /// <summary>The lines the window's log shows.</summary>
         public static string[] Log(DeviceWindow window) =>
             window.Controls.Find("log", true)[0].Text.Split(new[] { System.Environment.NewLine }, System.StringSplitOptions.RemoveEmptyEntries);
