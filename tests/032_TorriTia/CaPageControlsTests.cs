@@ -17,11 +17,26 @@ using static Tests.Common.FileDialogs;
 
 namespace Tests.TorriTiaTests
 {
-    /// <summary>CA pages' controls used as the user does: the commissioning context's text boxes, the fans' Apply, the report's
+    /// <summary>CA pages' controls, in the device window's commissioning assistant, used as the user does: the commissioning context's text boxes, the fans' Apply, the report's
     /// print, the motor control presets' expert parameters dialog.</summary>
     public class CaPageControlsTests : IDisposable
     {
-        public void Dispose() => PSDialogBoxGeneric.Answer = null;
+        private Frame.DeviceWindow window;
+
+        public void Dispose()
+        {
+            PSDialogBoxGeneric.Answer = null;
+            window?.Dispose();
+        }
+
+        /// <summary>The CA page of the id (the first page when none), shown in the device window's commissioning assistant.</summary>
+        private Control PageShown(ArchitectureLayer.Architecture.Kernel kernel, string panelId)
+        {
+            GUILibrary.WizardComponent.BaseWizardPanel wizard;
+            (window, wizard) = CaTab(kernel);
+            if (panelId != null) Assert.True(wizard.ActivatePanel(panelId));
+            return wizard.CurrentPage;
+        }
 
         private static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
 
@@ -33,7 +48,7 @@ namespace Tests.TorriTiaTests
         {
             var kernel = Start.Kernel();
             // The wizard opens on the commissioning context page.
-            var page = ((GUILibrary.WizardComponent.BaseWizardPanel)GUILibraryInterfaces.BaseClassContainer.PanelContainer.CreatePanel(kernel, "CommissioningAssistant")).CurrentPage;
+            var page = PageShown(kernel, null);
             var control = Find<TorriTia.NewCA.Controls.LabelTextBoxInfoControl>(page, "customerLabelTextBoxInfoControl");
             var customer = control.Controls.Find("controlValuePanel", true).Single().Controls.OfType<TextBox>().Single();
 
@@ -50,7 +65,7 @@ namespace Tests.TorriTiaTests
         {
             var kernel = Start.Kernel();
             var drive = Online(kernel).Drive;
-            var page = WizardAt(kernel, "MiscellaneousConfiguration").CurrentPage;
+            var page = PageShown(kernel, "MiscellaneousConfiguration");
             var caModel = kernel.ElementsProvider.GetElement<ParametersManagerBrick>(CaModelBrickId);
             // The fans' states as the page's presenter and its fan controls keep them (the enum's value).
             void Fan(string fan, FanState state) =>
@@ -79,7 +94,7 @@ namespace Tests.TorriTiaTests
                 var kernel = Start.Kernel();
                 kernel.ElementsProvider.GetElement<ParametersManagerBrick>(EnvironmentId)
                     .GetAttribute("MDL#Environment|CFG#States|CFG#ApplicativeStates|ATB#WorkSpacePath").ChangeFrom(this, workspace, true);
-                var page = WizardAt(kernel, "ReportFinalization").CurrentPage;
+                var page = PageShown(kernel, "ReportFinalization");
                 var reportType = Find<Control>(page, "generateReportLabelComboBoxControl").Controls.Find("comboBox", true).OfType<ComboBox>().Single();
                 Assert.Equal(new[] { "Full report", "Partial report" }, reportType.Items.Cast<string>());
                 var print = Find<PictureBox>(Find<Control>(page, "printAutoTickControl"), "pbPrintIcon");
@@ -105,7 +120,7 @@ namespace Tests.TorriTiaTests
         public void TheExpertParametersDialogOfTheMotorControlPresetsKeepsTheFactoryValuesTyped()
         {
             var kernel = Start.Kernel();
-            var page = WizardAt(kernel, "MotorControlPresets").CurrentPage;
+            var page = PageShown(kernel, "MotorControlPresets");
             string status = null;
             PSDialogBoxGeneric.Answer = dialog =>
             {

@@ -66,17 +66,6 @@ namespace Tests.TorriTiaTests
             Assert.True(overlapping.Count == 0, $"{page.Name}: overlapping inputs {string.Join(", ", overlapping)}");
         }
 
-        private static (Frame.DeviceWindow window, BaseWizardPanel wizard) CaTab(ArchitectureLayer.Architecture.Kernel kernel)
-        {
-            var window = new Frame.DeviceWindow(kernel);
-            window.Show();
-            window.Tabs.SelectedTab = window.Tabs.TabPages["CommissionTab"];
-            var nodes = (Frame.TabNodes)window.Tabs.SelectedTab.Controls[0];
-            nodes.SelectNode("CommissioningAssistant");
-            Application.DoEvents();
-            return (window, nodes.Controls.OfType<BaseWizardPanel>().Single());
-        }
-
         public static IEnumerable<object[]> PageGroups() => new[]
         {
             new object[] { "PreConditionStartUp,PreConditionStartUpOpts,LvSuppliesPowerUp" },

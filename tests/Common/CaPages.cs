@@ -27,6 +27,18 @@ namespace Tests.Common
             return wizard;
         }
 
+        /// <summary>The commissioning assistant as the device window shows it: its Commissioning tab, node "CommissioningAssistant" (the window, to dispose, and the wizard).</summary>
+        public static (Frame.DeviceWindow window, BaseWizardPanel wizard) CaTab(ArchitectureLayer.Architecture.Kernel kernel)
+        {
+            var window = new Frame.DeviceWindow(kernel);
+            window.Show();
+            window.Tabs.SelectedTab = window.Tabs.TabPages["CommissionTab"];
+            var nodes = (Frame.TabNodes)window.Tabs.SelectedTab.Controls[0];
+            nodes.SelectNode("CommissioningAssistant");
+            System.Windows.Forms.Application.DoEvents();
+            return (window, System.Linq.Enumerable.Single(System.Linq.Enumerable.OfType<BaseWizardPanel>(nodes.Controls)));
+        }
+
         public static CABaseHMIPresenter PageAt(ArchitectureLayer.Architecture.Kernel kernel, string panelId) =>
             ((CABasePanel)WizardAt(kernel, panelId).CurrentPage).HmiPresenter;
 
