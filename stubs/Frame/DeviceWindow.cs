@@ -66,7 +66,7 @@ namespace Frame
             kernel.ServicesManager.ErrorNotified += (level, message) => Log(level + ": " + message);
             // As the host does, an error a panel lets through is written in the log instead of ending the program.
             Application.ThreadException += (s, e) => Log("Error: " + e.Exception.GetBaseException().Message);
-            kernel.ServicesManager.EventNotified += (name, content) => status.Text = name;
+            kernel.ServicesManager.EventNotified += (name, content) => OnWindowThread(() => status.Text = name);
 
             Controls.Add(Tabs);
             Controls.Add(log);
@@ -136,8 +136,9 @@ namespace Frame
         /// <summary>Saves the project to the file the Project menu's dialog gave; its folder is the workspace from then on.</summary>
         public void SaveProject(string projectPath) => Act("Save project", () => { kernel.SaveProject(projectPath); SetWorkspace(projectPath); });
 
-        /// <summary>Opens the project of the file the Project menu's dialog gave; its folder is the workspace from then on.</summary>
-        public void OpenProject(string projectPath) => Act("Open project", () => { kernel.OpenProject(projectPath); SetWorkspace(projectPath); });
+        /// <summary>Opens the project of the file the Project menu's dialog gave; its folder is the workspace from then on, and the
+        /// device's pages are shown anew with its values.</summary>
+        public void OpenProject(string projectPath) => Act("Open project", () => { kernel.OpenProject(projectPath); SetWorkspace(projectPath); Tabs.ReopenPanels(); });
 
         private void SetWorkspace(string projectPath) => SetEnvironment(kernel, WorkSpacePath, Path.GetDirectoryName(Path.GetFullPath(projectPath)));
 
@@ -165,6 +166,24 @@ namespace Frame
             }
         }
 
-        private void Log(string line) => log.AppendText(line + Environment.NewLine);
+        private void Log(string line) => OnWindowThread(() => log.AppendText(line + Environment.NewLine));
+
+        /// <summary>Writes the window's controls on the window's thread (before its handle exists, on the caller's): a notifying
+        /// thread's write is queued to it.</summary>
+        private void OnWindowThread(Action write)
+        {
+            if (!InvokeRequired) write();
+            else
+            {
+                try
+                {
+                    BeginInvoke(write);
+                }
+                catch (InvalidOperationException)
+                {
+                    // A window closed or disposed has no handle left to queue the write to: the write goes with it.
+                }
+            }
+        }
     }
 }

@@ -1,4 +1,4 @@
-// The host stand-in's tree of a tab's nodes: each node of a Tab entry shows its panel beside the tree; the node selected is the active node.
+// The host stand-in's tree of a tab's nodes: each node of a Tab entry shows its panel (made when first shown) beside the tree; the node selected is the active node.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -12,27 +12,26 @@ namespace Frame
     {
         private readonly TreeView tree = new TreeView { Name = "tree", Dock = DockStyle.Left, Width = 220, HideSelection = false };
         private readonly Dictionary<string, Control> panels = new Dictionary<string, Control>();
+        private readonly Dictionary<string, XmlElement> entries = new Dictionary<string, XmlElement>();
+        private readonly Kernel kernel;
         private readonly string treeId;
 
         public TabNodes(Kernel kernel, XmlElement tab)
         {
+            this.kernel = kernel;
             Dock = DockStyle.Fill;
             treeId = tab.GetAttribute("tree");
             foreach (XmlElement node in tab.SelectNodes("Node"))
             {
                 XmlElement entry = kernel.Panels.FirstOrDefault(p => p.GetAttribute("id") == node.GetAttribute("panel"));
                 if (entry == null) continue;
-                Control panel = DeviceWindow.OpenPanel(kernel, entry);
-                panel.Visible = false;
-                panels[node.GetAttribute("id")] = panel;
+                entries[node.GetAttribute("id")] = entry;
                 tree.Nodes.Add(node.GetAttribute("id"), entry.GetAttribute("title"));
-                Controls.Add(panel);
             }
             // A tab of one node and no tree shows its panel alone.
             if (treeId.Length > 0) Controls.Add(tree);
-            tree.AfterSelect += (s, e) => Show(e.Node.Name);
+            tree.AfterSelect += (s, e) => NodeSelected?.Invoke();
             if (tree.Nodes.Count > 0) tree.SelectedNode = tree.Nodes[0];
-            if (SelectedNodeId != null) Show(SelectedNodeId);
         }
 
         /// <summary>The active node's id as the plug-in's code names it (the tree, '.', the node), or "" for a tab without a tree.</summary>
@@ -40,17 +39,31 @@ namespace Frame
 
         public string SelectedNodeId => tree.SelectedNode?.Name;
 
-        /// <summary>Raised when the user selects another node.</summary>
+        /// <summary>Raised when the user selects another node (its panel is shown by ShowSelected).</summary>
         public event Action NodeSelected;
 
         /// <summary>Selects a node, as a click on it does.</summary>
         public void SelectNode(string nodeId) => tree.SelectedNode = tree.Nodes[nodeId];
 
-        private void Show(string nodeId)
+        /// <summary>Shows the selected node's panel, made when the node is first shown (the Environment's active node is then that node).</summary>
+        public void ShowSelected()
         {
+            string nodeId = SelectedNodeId;
+            if (nodeId == null) return;
+            if (!panels.ContainsKey(nodeId)) Controls.Add(panels[nodeId] = DeviceWindow.OpenPanel(kernel, entries[nodeId]));
             foreach (var panel in panels) panel.Value.Visible = panel.Key == nodeId;
             panels[nodeId].BringToFront();
-            NodeSelected?.Invoke();
+        }
+
+        /// <summary>Closes the nodes' panels, as the host closes a device's pages: each is made again when its node is next shown.</summary>
+        public void ClosePanels()
+        {
+            foreach (Control panel in panels.Values)
+            {
+                (panel as GUILibraryInterfaces.BaseClassContainer.IPanelContainer)?.DestroyLayout();
+                panel.Dispose();
+            }
+            panels.Clear();
         }
     }
 }

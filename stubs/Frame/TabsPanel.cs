@@ -48,7 +48,7 @@ namespace Frame
                     else
                     {
                         var nodes = new TabNodes(kernel, tab);
-                        nodes.NodeSelected += () => { if (SelectedTab == page) SetState(ActiveNodePath, nodes.ActiveNode); };
+                        nodes.NodeSelected += () => { if (SelectedTab == page) TellActive(); };
                         page.Controls.Add(nodes);
                     }
                     pages[add.TabPageID] = page;
@@ -78,6 +78,13 @@ namespace Frame
             }
         }
 
+        /// <summary>Shows the device's pages anew (a project opened): the tabs' node panels are made again, the one on screen at once.</summary>
+        public void ReopenPanels()
+        {
+            foreach (TabPage page in pages.Values) page.Controls.OfType<TabNodes>().FirstOrDefault()?.ClosePanels();
+            TellActive();
+        }
+
         /// <summary>As the host does, the Environment model holds the tab on screen and its tree's node.</summary>
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
@@ -93,8 +100,11 @@ namespace Frame
 
         private void TellActive()
         {
+            TabNodes nodes = SelectedTab?.Controls.OfType<TabNodes>().FirstOrDefault();
             SetState(ActiveTabPath, SelectedPageId ?? string.Empty);
-            SetState(ActiveNodePath, (SelectedTab?.Controls.OfType<TabNodes>().FirstOrDefault())?.ActiveNode ?? string.Empty);
+            SetState(ActiveNodePath, nodes?.ActiveNode ?? string.Empty);
+            // A node's panel is made once the Environment names its node the active one.
+            nodes?.ShowSelected();
         }
 
         private void SetState(string path, string value) => DeviceWindow.SetEnvironment(kernel, path, value);

@@ -17,8 +17,8 @@ using static Tests.Common.FileDialogs;
 
 namespace Tests.TorriTiaTests
 {
-    /// <summary>CA pages' controls, in the device window's commissioning assistant, used as the user does: the commissioning context's text boxes, the fans' Apply, the report's
-    /// print, the motor control presets' expert parameters dialog.</summary>
+    /// <summary>CA pages' controls, in the device window's commissioning assistant, used as the user does: the commissioning context's text boxes and a box kept in
+    /// a project opened, the fans' Apply, the report's print, the motor control presets' expert parameters dialog.</summary>
     public class CaPageControlsTests : IDisposable
     {
         private Frame.DeviceWindow window;
@@ -58,6 +58,31 @@ namespace Tests.TorriTiaTests
             Raise(customer, "OnLeave");
             control.ValidatePrefilledControl(control, EventArgs.Empty);
             Assert.Equal("Harbour pumping station", CaValue(kernel, "CommContext_Customer", "Value"));
+        }
+
+        [Fact]
+        public void ABoxTickedInASavedProjectIsTickedOnThePageShownWhenTheProjectIsOpenedOnANewStart()
+        {
+            string project = Path.Combine(Path.GetTempPath(), "ca-project-" + Guid.NewGuid().ToString("N") + ".xml");
+            TorriTia.NewCA.Controls.ChkBoxControl Tools(Control page) => Find<TorriTia.NewCA.Controls.ChkBoxControl>(page, "toolsRequiredChkBoxControl");
+            try
+            {
+                // The user ticks the commissioning context's tools box, moves on (the control is validated) and saves the project.
+                var tools = Tools(PageShown(Start.Kernel(), null));
+                Raise(Find<CheckBox>(tools, "cbCustom"), "OnClick");
+                tools.ValidatePrefilledControl(tools, EventArgs.Empty);
+                window.SaveProject(project);
+                window.Dispose();
+
+                // A new start with the page on screen: the project opened, the page shows its value.
+                Assert.False(Tools(PageShown(Start.Kernel(), null)).CheckedState);
+                window.OpenProject(project);
+                Assert.True(Tools(window.Tabs.SelectedTab.Controls[0].Controls.OfType<GUILibrary.WizardComponent.BaseWizardPanel>().Single().CurrentPage).CheckedState);
+            }
+            finally
+            {
+                File.Delete(project);
+            }
         }
 
         [Fact]

@@ -31,8 +31,11 @@ namespace Tests.Common
         /// <summary>The log's lines of an upload that succeeded, after its warning.</summary>
         public static readonly string[] Uploaded = { "Upload from the drive: True", "INFO: Message_Title_Upload_Status: MESSAGE_UPLOAD_SUCCESSFULL" };
 
-        /// <summary>The lines the window's log shows.</summary>
-        public static string[] Log(DeviceWindow window) =>
-            window.Controls.Find("log", true)[0].Text.Split(new[] { System.Environment.NewLine }, System.StringSplitOptions.RemoveEmptyEntries);
+        /// <summary>The lines the window's log shows, once the window has written those its notifying threads queued to it.</summary>
+        public static string[] Log(DeviceWindow window)
+        {
+            Application.DoEvents();
+            return window.Controls.Find("log", true)[0].Text.Split(new[] { System.Environment.NewLine }, System.StringSplitOptions.RemoveEmptyEntries);
+        }
     }
 }
