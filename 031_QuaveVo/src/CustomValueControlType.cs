@@ -19,19 +19,19 @@ namespace QuaveVo
         TextBoxWithoutUnit,
         TextBoxWithWatermark,
         AMPERE,
-        AlphaText,
-        AnalogInput,
+        AlphaText = TextBox,
+        AnalogInput = 15, // the value it had
         ButtonForDetails,
-        CB,
-        CheckBox,
+        CB = TextBox, // the customer confirmation page types in it (OnTextBoxLeave)
+        CheckBox = 18, // the value it had
         CheckBoxLinkedLabel,
         CheckBoxWithAutoGreenTick,
         CheckedListBox,
-        Collection_ComboBox,
-        ComboBoxAndTickMark,
-        ComboBoxKeepPreviousValue,
-        ComboBoxOption,
-        ComboBoxSeverityColor,
+        Collection_ComboBox = Combobox, // LabelLabelTextComboControl's combo box, the kind the other controls read as Combobox
+        ComboBoxAndTickMark = 23, // the value it had
+        ComboBoxKeepPreviousValue = Combobox,
+        ComboBoxOption = Combobox,
+        ComboBoxSeverityColor = 26, // the value it had
         ComboBoxType,
         ComboListBox,
         ComboTextDefaultWithConnect,
@@ -50,109 +50,109 @@ namespace QuaveVo
         CustomValueControlTypeText,
         CustomizeTextBoxWithLabel,
         CustomizeWithComboBox,
-        DDL,
-        DROPDOWNLIST,
+        DDL = Combobox,
+        DROPDOWNLIST = 46, // the value it had
         Decimal,
         DecimalNumber = TextBox, // the pages' text box kind of LabelTextBoxInfoControl, which reads TextBox
         DescriptionValueTextBox = 49, // the value it had
         DigitalOutputLabels,
         DisplayTextBox,
-        DoubleLabelRichTextbox,
-        DropDown,
-        DummyTextBox,
-        EDIT_AND_STATIC,
-        ELED,
-        EditWithEnter,
-        EditableComboBox,
-        EditableTextBox,
+        DoubleLabelRichTextbox = TextBox, // the mechanical performance criteria page's box (DoubleLabelTextComboCheckBoxLabelControl)
+        DropDown = 53, // the value it had
+        DummyTextBox = TextBox,
+        EDIT_AND_STATIC = 55, // the value it had
+        ELED = TextBox, // the voltage verification page types in it (OnTextBoxLeave)
+        EditWithEnter = TextBox, // DoubleLabelTextComboCheckBoxLabelControl's editable text box
+        EditableComboBox = Combobox,
+        EditableTextBox = 59, // the value it had
         Export,
-        Horizontal,
-        Image,
+        Horizontal = TextBox, // the tuning in rotation page types in it (OnTextBoxLeave)
+        Image = 62, // the value it had
         InOutModeComboBox,
         IncDecControl,
         InductionSensorType,
-        InitSettingsText,
-        LabelAndComboBox,
-        LabelBoxText,
-        LabelButtonComboBox,
+        InitSettingsText = TextBox,
+        LabelAndComboBox = 67, // the value it had
+        LabelBoxText = TextBox,
+        LabelButtonComboBox = 69, // the value it had
         LabelCheckButton,
         LabelCheckDateTimePicker,
         LabelCheckTextBox,
         LabelCheckTextBoxReadOnly,
-        LabelCodeDescriptionValue,
-        LabelComboBox,
-        LabelComboBoxControl,
-        LabelMaskedTextBox,
-        LabelMultiLineTextBox,
+        LabelCodeDescriptionValue = Combobox, // the preparation page chooses in it (OnSelectionChanged)
+        LabelComboBox = 75, // the value it had
+        LabelComboBoxControl = TextBox, // the stand-still autotune page types in it (OnTextBoxLeave/OnTextBoxEnter)
+        LabelMaskedTextBox = TextBox,
+        LabelMultiLineTextBox = RichTextBox,
         LabelTextBox = TextBox, // the commissioning context page's text box kind of LabelTextBoxInfoControl, which reads TextBox
-        LabelTextBoxInfoComboControl = 80, // the value it had
-        LabelTextCombo,
+        LabelTextBoxInfoComboControl = TextBox, // the box of a value shown (stand-still autotune)
+        LabelTextCombo = 81, // the value it had
         LabelValue,
         LabelWithBackground,
         LabelWithWatermarkTextBox,
-        Label_LabelText_Combobox,
-        Label_LabelText_TextBox,
-        Label_TextBox_Info,
-        LastInRow,
-        List,
-        ListBox,
-        ListView,
-        MEASUREDTEXTBOX,
-        Message,
-        Middle,
+        Label_LabelText_Combobox = Combobox,
+        Label_LabelText_TextBox = TextBox,
+        Label_TextBox_Info = TextBox,
+        LastInRow = 88, // the value it had
+        List = Combobox,
+        ListBox = Combobox,
+        ListView = 91, // the value it had
+        MEASUREDTEXTBOX = TextBox,
+        Message = TextBox, // the tuning in rotation page types the VSD values in it (OnTextBoxLeave)
+        Middle = 94, // the value it had
         MultiLineTextBox,
         NUMERICBOXWITHCHECKBOX,
-        NonEditableTextBoxWithMaxSupportedCharactersAndBackColor,
-        NonModifiableControl,
-        NonZeroInteger,
-        Numeric,
-        NumericComboBox,
-        NumericTextBox,
-        NumericTextBoxControl,
+        NonEditableTextBoxWithMaxSupportedCharactersAndBackColor = TextBoxReadonly,
+        NonModifiableControl = 98, // the value it had
+        NonZeroInteger = TextBox,
+        Numeric = 100, // the value it had
+        NumericComboBox = Combobox,
+        NumericTextBox = TextBox,
+        NumericTextBoxControl = 103, // the value it had
         NumericValuesCombinedWithText,
         NumericValuesWithOutComboBoxWithoutLogic,
         OnlineText = TextBox, // the pages' text box kind of LabelTextBoxInfoControl, which reads TextBox
-        OnlineUnit = 107, // the value it had
-        OnlyView,
+        OnlineUnit = TextBox, // the current verification page types the high-speed frequency in it
+        OnlyView = 108, // the value it had
         Password,
-        PositiveInteger,
-        RangeInput,
+        PositiveInteger = TextBox,
+        RangeInput = 111, // the value it had
         ReadOnlyString,
-        Selector,
-        SketchViewValueType,
+        Selector = TextBox, // the mechanical speed sensors page shows the number of encoders in it
+        SketchViewValueType = 114, // the value it had
         String = TextBox, // the dialogs' text box kind, as CABaseDetailsDialog's IsStringValueControlType tells ("textbox")
         StringTextBox = 116, // the value it had
-        TEXT,
-        TEXTCOMBO,
-        TextBoxAndCombo,
+        TEXT = TextBox,
+        TEXTCOMBO = TextBox, // the tuning in rotation page types in it (OnTextBoxLeave)
+        TextBoxAndCombo = 119, // the value it had
         TextBoxAndTickMark,
-        TextBoxComboBox,
-        TextBoxMin,
+        TextBoxComboBox = TextBox, // the voltage measurement calibration page types in it (OnTextBoxLeave)
+        TextBoxMin = 122, // the value it had
         TextBoxNumricUpDown,
         TextBoxWithButton,
         TextBoxWithMinusUnitWithCheck,
         TextBoxWithNoButton,
-        TextBoxWithUnit,
-        TextBoxWithUnitStepUpDown,
-        TextBoxWithUnits,
+        TextBoxWithUnit = TextBox,
+        TextBoxWithUnitStepUpDown = TextBox,
+        TextBoxWithUnits = 129, // the value it had
         TextBoxWithValidation,
-        TextBox_Custom,
-        TextBwithoutLimitsAndDefaultWithTick,
+        TextBox_Custom = TextBox, // LabelLabelTextComboControl's editable text box, the kind the other controls read as TextBox
+        TextBwithoutLimitsAndDefaultWithTick = 132, // the value it had
         TextDropDownCombo,
         TextWithRightClickType,
         TextbBoxAndComboBox,
         TickMark,
-        TwoDecimalPositiveNumberTextBox,
-        Unit,
-        Unknown,
-        ValueHolder,
-        ValueInTextbox,
-        ValueNoControl,
-        ValuePresetControl,
-        ValueTypeComboBoxCalculation,
-        ValueTypeTextBox,
-        ValueUnit,
-        VariableString,
+        TwoDecimalPositiveNumberTextBox = TextBox,
+        Unit = 138, // the value it had
+        Unknown = TextBox, // the tuning in rotation page shows target values in it
+        ValueHolder = TextBox, // the box of a value shown (current verification)
+        ValueInTextbox = TextBox,
+        ValueNoControl = 142, // the value it had
+        ValuePresetControl = TextBox, // the tuning in rotation page shows preset values in it
+        ValueTypeComboBoxCalculation = TextBox, // the rotor time constant tuning page types in it or shows values
+        ValueTypeTextBox = TextBox,
+        ValueUnit = TextBox, // the box of a value shown (preparation)
+        VariableString = 147, // the value it had
         freqRangeTextBoxControl,
         COMBOBOX = Combobox,
         COMBO_BOX = Combobox,
