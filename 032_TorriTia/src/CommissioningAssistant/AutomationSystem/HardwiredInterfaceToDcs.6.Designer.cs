@@ -153,8 +153,8 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem
             this.tableLayoutPanel_OnBoardEtoIo.Controls.Add(this.labelState_L4, 0, 33);
             this.tableLayoutPanel_OnBoardEtoIo.Controls.Add(this.labelState_L3, 0, 31);
             this.tableLayoutPanel_OnBoardEtoIo.Controls.Add(this.labelState_L2, 0, 29);
-            this.tableLayoutPanel_OnBoardEtoIo.Controls.Add(this.labelTextBox_AI5C, 2, 22);
-            this.tableLayoutPanel_OnBoardEtoIo.Controls.Add(this.labelTextBox_AI4C, 2, 21);
+            this.tableLayoutPanel_OnBoardEtoIo.Controls.Add(this.labelTextBox_AI5C, 5, 22);
+            this.tableLayoutPanel_OnBoardEtoIo.Controls.Add(this.labelTextBox_AI4C, 5, 21);
             this.tableLayoutPanel_OnBoardEtoIo.Controls.Add(this.configureOutputRelayPanel, 0, 0);
             this.tableLayoutPanel_OnBoardEtoIo.Controls.Add(this.panel_DigitalIo, 0, 17);
             this.tableLayoutPanel_OnBoardEtoIo.Controls.Add(this.label_DigitalIo1Description, 3, MaxEtoDetails);
