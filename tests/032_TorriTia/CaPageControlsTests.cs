@@ -17,8 +17,8 @@ using static Tests.Common.FileDialogs;
 
 namespace Tests.TorriTiaTests
 {
-    /// <summary>CA pages' controls, in the device window's commissioning assistant, used as the user does: the commissioning context's text boxes, the fans' Apply, the report's
-    /// print, the motor control presets' expert parameters dialog.</summary>
+    /// <summary>CA pages' controls, in the device window's commissioning assistant, used as the user does: the commissioning context's text boxes, the motor control
+    /// presets' number and list fields, the fans' Apply, the report's print, the motor control presets' expert parameters dialog.</summary>
     public class CaPageControlsTests : IDisposable
     {
         private Frame.DeviceWindow window;
@@ -58,6 +58,31 @@ namespace Tests.TorriTiaTests
             Raise(customer, "OnLeave");
             control.ValidatePrefilledControl(control, EventArgs.Empty);
             Assert.Equal("Harbour pumping station", CaValue(kernel, "CommContext_Customer", "Value"));
+        }
+
+        [Fact]
+        public void TheMotorControlPresetsShowTheirNumberAndListFieldsAndKeepTheAccelerationTyped()
+        {
+            var kernel = Start.Kernel();
+            Online(kernel);
+            var caModel = kernel.ElementsProvider.GetElement<ParametersManagerBrick>(CaModelBrickId);
+            caModel.GetAttribute("MDL#DeviceParameters|CFG#CAM|PRM#ACC|ATB#MeasuredValue").ChangeFrom(null, "18", true);
+            caModel.GetAttribute("MDL#DeviceParameters|CFG#CAM|PRM#ACC_Default|ATB#MeasuredValue").ChangeFrom(null, "20", true);
+            var page = PageShown(kernel, "MotorControlPresets");
+            // A field's value control, in its value panel.
+            Control ValueControl(string field) =>
+                Find<Control>(page, field).Controls.Find("controlValuePanel", true).SelectMany(panel => panel.Controls.Cast<Control>()).Single();
+
+            var acc = (TextBox)ValueControl("paramAcc");                   // PositiveInteger
+            Assert.Equal("18", acc.Text);
+            Assert.True(acc.Width > 0 && acc.Height > 0);
+            Assert.Equal("20", ValueControl("accDefault").Text);           // NonZeroInteger
+            Assert.IsType<ComboBox>(ValueControl("paramAST"));             // List
+
+            Raise(acc, "OnEnter");
+            acc.Text = "25";
+            Raise(acc, "OnLeave");
+            Assert.Equal("25", CaValue(kernel, "ACC", "MeasuredValue"));
         }
 
         [Fact]
