@@ -945,8 +945,8 @@ namespace TorriTia.CommissioningAssistant.MotorIdentifications
             this.tblRotationTuningResults.Controls.Add(this.labelTextBox_Tcr, 0, 23);
             this.tblRotationTuningResults.Controls.Add(this.autoTickFinalSettingTorqueue, 0, 24);
             this.tblRotationTuningResults.Controls.Add(this.MotorControlParmsAreConsistant, 0, 16);
-            this.tblRotationTuningResults.Controls.Add(this.lblTextBoxControlTUnU, 0, 22);
-            this.tblRotationTuningResults.Controls.Add(this.lblTextBoxControlTqnc, 0, 23);
+            this.tblRotationTuningResults.Controls.Add(this.lblTextBoxControlTUnU, 0, 20);
+            this.tblRotationTuningResults.Controls.Add(this.lblTextBoxControlTqnc, 0, 21);
             this.tblRotationTuningResults.Controls.Add(this.alertMessageControlErrorTuning, 1, 16);
             this.tblRotationTuningResults.Controls.Add(this.pnl_HeaderTexts, 0, 27);
             this.tblRotationTuningResults.Controls.Add(this.labelTextBoxCaontrolTlim, 0, 28);

@@ -25,6 +25,9 @@ namespace GUILibrary.Controls.IPAddress
             Controls.Add(layout);
         }
 
+        // One row of four fields (22 high with their margins and the 3D border).
+        protected override System.Drawing.Size DefaultSize => new System.Drawing.Size(140, 28);
+
         public event EventHandler<FieldOnLeaveEventArgs> FieldOnLeaveEvent;
 
         public bool AllowInternalTab { get; set; }
