@@ -138,14 +138,14 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem
             // tableLayoutPanel_OnBoardEtoIo
             // 
             resources.ApplyResources(this.tableLayoutPanel_OnBoardEtoIo, "tableLayoutPanel_OnBoardEtoIo");
-            this.tableLayoutPanel_OnBoardEtoIo.Controls.Add(this.labelState_D011, 2, 24);
-            this.tableLayoutPanel_OnBoardEtoIo.Controls.Add(this.labelState_L16, 2, 35);
-            this.tableLayoutPanel_OnBoardEtoIo.Controls.Add(this.labelState_L15, 2, 33);
-            this.tableLayoutPanel_OnBoardEtoIo.Controls.Add(this.labelState_L14, 2, 31);
-            this.tableLayoutPanel_OnBoardEtoIo.Controls.Add(this.labelState_L13, 2, 29);
-            this.tableLayoutPanel_OnBoardEtoIo.Controls.Add(this.labelState_L12, 2, 27);
-            this.tableLayoutPanel_OnBoardEtoIo.Controls.Add(this.labelState_L11, 2, 25);
-            this.tableLayoutPanel_OnBoardEtoIo.Controls.Add(this.labelState_DO12, 2, 23);
+            this.tableLayoutPanel_OnBoardEtoIo.Controls.Add(this.labelState_D011, 5, 24);
+            this.tableLayoutPanel_OnBoardEtoIo.Controls.Add(this.labelState_L16, 5, 35);
+            this.tableLayoutPanel_OnBoardEtoIo.Controls.Add(this.labelState_L15, 5, 33);
+            this.tableLayoutPanel_OnBoardEtoIo.Controls.Add(this.labelState_L14, 5, 31);
+            this.tableLayoutPanel_OnBoardEtoIo.Controls.Add(this.labelState_L13, 5, 29);
+            this.tableLayoutPanel_OnBoardEtoIo.Controls.Add(this.labelState_L12, 5, 27);
+            this.tableLayoutPanel_OnBoardEtoIo.Controls.Add(this.labelState_L11, 5, 25);
+            this.tableLayoutPanel_OnBoardEtoIo.Controls.Add(this.labelState_DO12, 5, 23);
             this.tableLayoutPanel_OnBoardEtoIo.Controls.Add(this.labelState_L8, 0, 41);
             this.tableLayoutPanel_OnBoardEtoIo.Controls.Add(this.labelState_L7, 0, 39);
             this.tableLayoutPanel_OnBoardEtoIo.Controls.Add(this.labelState_L6, 0, 37);
