@@ -140,7 +140,7 @@ namespace TorriTia.NewCA.Controls
             this.screwType.TooltipTime = 30000;
             this.screwType.ToolTipVisible = false;
             this.screwType.Value = null;
-            this.screwType.ValueControlSize = new System.Drawing.Size(76, 21);
+            this.screwType.ValueControlSize = new System.Drawing.Size(76, 22);
             this.screwType.ValueControlType = QuaveVo.CustomValueControlType.CustomTextBox;
             this.screwType.WaterMarkText = "";
 
@@ -174,7 +174,7 @@ namespace TorriTia.NewCA.Controls
             this.seRecommendedTorque.TooltipTime = 30000;
             this.seRecommendedTorque.ToolTipVisible = false;
             this.seRecommendedTorque.Value = null;
-            this.seRecommendedTorque.ValueControlSize = new System.Drawing.Size(76, 21);
+            this.seRecommendedTorque.ValueControlSize = new System.Drawing.Size(76, 22);
             this.seRecommendedTorque.ValueControlType = QuaveVo.CustomValueControlType.CustomTextBox;
             this.seRecommendedTorque.WaterMarkText = "";
 
@@ -209,7 +209,7 @@ namespace TorriTia.NewCA.Controls
             this.TighteningTorque.TooltipTime = 30000;
             this.TighteningTorque.ToolTipVisible = false;
             this.TighteningTorque.Value = null;
-            this.TighteningTorque.ValueControlSize = new System.Drawing.Size(76, 21);
+            this.TighteningTorque.ValueControlSize = new System.Drawing.Size(76, 22);
             this.TighteningTorque.ValueControlType = QuaveVo.CustomValueControlType.CustomTextBox;
             this.TighteningTorque.WaterMarkText = "";
 
