@@ -478,6 +478,7 @@ namespace TorriTia.CommissioningAssistant.MotorIdentifications
             // 
             MotorControlParmsAreConsistant.AssociatedControlInfo = null;
             resources.ApplyResources(MotorControlParmsAreConsistant, "MotorControlParmsAreConsistant");
+            tblRotationTuningResults.SetColumnSpan(MotorControlParmsAreConsistant, 2);
             MotorControlParmsAreConsistant.BackColor = System.Drawing.Color.Transparent;
             MotorControlParmsAreConsistant.CheckBoxVisibility = false;
             MotorControlParmsAreConsistant.CheckedState = false;
@@ -586,7 +587,7 @@ namespace TorriTia.CommissioningAssistant.MotorIdentifications
             alertMessageControlErrorTuning.AlertLabelSize = new System.Drawing.Size(704, 39);
             alertMessageControlErrorTuning.AlertText = "Erase tuning results, check the reason for the bad results and perform a new tuning in rotation.";
             alertMessageControlErrorTuning.AssociatedControlInfo = null;
-            tblRotationTuningResults.SetColumnSpan(alertMessageControlErrorTuning, 3);
+            tblRotationTuningResults.SetColumnSpan(alertMessageControlErrorTuning, 2);
             alertMessageControlErrorTuning.EnableAlertText = true;
             resources.ApplyResources(alertMessageControlErrorTuning, "alertMessageControlErrorTuning");
             alertMessageControlErrorTuning.IsAlertTextVisible = true;

@@ -947,7 +947,7 @@ namespace TorriTia.CommissioningAssistant.MotorIdentifications
             this.tblRotationTuningResults.Controls.Add(this.MotorControlParmsAreConsistant, 0, 16);
             this.tblRotationTuningResults.Controls.Add(this.lblTextBoxControlTUnU, 0, 20);
             this.tblRotationTuningResults.Controls.Add(this.lblTextBoxControlTqnc, 0, 21);
-            this.tblRotationTuningResults.Controls.Add(this.alertMessageControlErrorTuning, 1, 16);
+            this.tblRotationTuningResults.Controls.Add(this.alertMessageControlErrorTuning, 2, 16);
             this.tblRotationTuningResults.Controls.Add(this.pnl_HeaderTexts, 0, 27);
             this.tblRotationTuningResults.Controls.Add(this.labelTextBoxCaontrolTlim, 0, 28);
             this.tblRotationTuningResults.Controls.Add(this.labelTextBoxCaontrolTlig, 0, 29);
