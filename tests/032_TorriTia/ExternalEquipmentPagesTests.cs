@@ -213,5 +213,55 @@ namespace Tests.TorriTiaTests
             Assert.Equal("ACME Pumps", (string)details["Manufacturer"]);
             Assert.Equal("300", (string)details["GearboxRatedSpeedApplicationSide"]["Value"]);
         }
+
+        [Fact]
+        public void ACircuitBreakersDialogOpenedFromTheCaTabKeepsWhatIsTypedInTheCaModel()
+        {
+            var kernel = Start.Kernel();
+            var (window, wizard) = CaTab(kernel);
+            try
+            {
+                Assert.True(wizard.ActivatePanel("MVCircuitBreakerPanelUC"));
+                var breaker = (ThumbnailUC)wizard.CurrentPage.Controls.Find("defaultCircuirBreakerQf1", true).Single();
+
+                // The user opens the first breaker's dialog, types its manufacturer and serial number, and clicks OK.
+                PSDialogBoxGeneric.Answer = dialog =>
+                {
+                    Assert.IsType<CircuitBreakerDialog>(dialog);
+                    var form = new Form();
+                    dialog.Dock = DockStyle.Fill;
+                    form.Controls.Add(dialog);
+                    form.Show();
+                    Type(dialog, "m_ManufacturerPanelControl", "ACME Switchgear");
+                    Type(dialog, "m_SerialNumberPanelControl", "CB-001");
+                    ((Button)dialog.Controls.Find("okButton", true).Single()).PerformClick();
+                    form.Controls.Remove(dialog);
+                    form.Close();
+                };
+                Click(breaker, "pbControlImg");
+
+                var details = Newtonsoft.Json.Linq.JObject.Parse(CaModel(kernel)["MVCB_Thumbnail1", "ThumbnailDetails"]);
+                Assert.Equal("ACME Switchgear", (string)details["Manufacturer"]);
+                Assert.Equal("CB-001", (string)details["SerialNumber"]);
+
+                // Opened again, the dialog shows the manufacturer kept.
+                string shown = null;
+                PSDialogBoxGeneric.Answer = dialog =>
+                {
+                    var form = new Form();
+                    form.Controls.Add(dialog);
+                    form.Show();
+                    shown = Descendants(dialog.Controls.Find("m_ManufacturerPanelControl", true).Single()).OfType<TextBox>().Single().Text;
+                    form.Controls.Remove(dialog);
+                    form.Close();
+                };
+                Click(breaker, "pbControlImg");
+                Assert.Equal("ACME Switchgear", shown);
+            }
+            finally
+            {
+                window.Close();
+            }
+        }
     }
 }
