@@ -42,6 +42,9 @@ namespace Tests.TorriTiaTests
             return bounds;
         }
 
+        /// <summary>The field control (a user control of the page) that holds a box.</summary>
+        private static Control FieldOf(Control box) => box.Parent is UserControl || box.Parent == null ? box.Parent ?? box : FieldOf(box.Parent);
+
         private static bool IsInput(Control control) => control is TextBoxBase || control is ComboBox || control is ButtonBase || control is NumericUpDown;
 
         /// <summary>The shown controls spread over more than the collapsed box, the page's own controls each have a size, no two inputs overlap.</summary>
@@ -87,6 +90,35 @@ namespace Tests.TorriTiaTests
                     Application.DoEvents();
                     AssertLaidOut(wizard.CurrentPage);
                 }
+            }
+            finally
+            {
+                window.Close();
+            }
+        }
+
+        [Fact]
+        public void TheVoltageMeasurementCalibrationShowsItsBoxesWholeWithTheDrivesValues()
+        {
+            var kernel = Start.Kernel();
+            var drive = Online(kernel).Drive;
+            var (window, wizard) = CaTab(kernel);
+            try
+            {
+                Assert.True(wizard.ActivatePanel("VoltageMeasurementCalibrationUC"));
+                Application.DoEvents();
+                var page = wizard.CurrentPage;
+                // Each box and list shown lies whole in its containers, with a width.
+                var cut = Descendants(page).Where(control => (control is TextBoxBase || control is ComboBox) && Shown(control, page))
+                    .Where(control => ShownBounds(control, page).Height < control.Height || ShownBounds(control, page).Width <= 0)
+                    .Select(control => FieldOf(control).Name).ToList();
+                Assert.True(cut.Count == 0, "cut: " + string.Join(", ", cut));
+
+                // The gain L1 shows the drive's value.
+                var gain = page.Controls.Find("gvl1LabelLabelTextComboControl", true).Single().Controls.Find("controlValuePanel", true)
+                    .SelectMany(panel => panel.Controls.OfType<TextBox>()).Single();
+                Assert.Equal("1000", gain.Text);
+                Assert.Equal((uint)1000, drive.GetParameter(14950));
             }
             finally
             {

@@ -227,6 +227,8 @@ namespace GalneNo.NewCA.ConnectionChecksLV
             {
                 this.SetLinkedParamAttributeValue("MMVD_GainValuesUpdated", "CheckBoxChecked", false);
             }
+
+            this.SendInfoToHmi("UpdateGui", (this.GetInfoIdValue("UpdateDataModelToUi", null) as GetInfoRsp)?.Value);
         }
         private void ReadValuesFromDevice()
         {
