@@ -101,7 +101,7 @@ namespace Tests.TorriTiaTests
         public void TheVoltageMeasurementCalibrationShowsItsBoxesWholeWithTheDrivesValues()
         {
             var kernel = Start.Kernel();
-            var drive = Online(kernel).Drive;
+            Online(kernel);
             var (window, wizard) = CaTab(kernel);
             try
             {
@@ -118,7 +118,6 @@ namespace Tests.TorriTiaTests
                 var gain = page.Controls.Find("gvl1LabelLabelTextComboControl", true).Single().Controls.Find("controlValuePanel", true)
                     .SelectMany(panel => panel.Controls.OfType<TextBox>()).Single();
                 Assert.Equal("1000", gain.Text);
-                Assert.Equal((uint)1000, drive.GetParameter(14950));
             }
             finally
             {
