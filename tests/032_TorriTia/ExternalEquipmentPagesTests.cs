@@ -31,6 +31,19 @@ namespace Tests.TorriTiaTests
         private static System.Collections.Generic.IEnumerable<Control> Descendants(Control control) =>
             control.Controls.Cast<Control>().SelectMany(child => new[] { child }.Concat(Descendants(child)));
 
+        /// <summary>A dialog on a form of its own, as the host shows it, while the user works in it.</summary>
+        private static void ShownAsTheHostShowsIt(Control dialog, Action use)
+        {
+            using (var form = new Form())
+            {
+                dialog.Dock = DockStyle.Fill;
+                form.Controls.Add(dialog);
+                form.Show();
+                use();
+                form.Controls.Remove(dialog);
+            }
+        }
+
         /// <summary>The user types a value in a dialog's field and leaves it.</summary>
         private static void Type(Control dialog, string fieldName, string text)
         {
@@ -81,16 +94,13 @@ namespace Tests.TorriTiaTests
             PSDialogBoxGeneric.Answer = dialog =>
             {
                 Assert.IsType<CaMotorDialog>(dialog);
-                var form = new Form();
-                dialog.Dock = DockStyle.Fill;
-                form.Controls.Add(dialog);
-                form.Show();
-                Type(dialog, "motorManufacturerControl", "ACME Motors");
-                Type(dialog, "motorSNControl", "SN-001");
-                Type(dialog, "installReferenceControl", "Pump motor A");
-                ((Button)dialog.Controls.Find("okButton", true).Single()).PerformClick();
-                form.Controls.Remove(dialog);
-                form.Close();
+                ShownAsTheHostShowsIt(dialog, () =>
+                {
+                    Type(dialog, "motorManufacturerControl", "ACME Motors");
+                    Type(dialog, "motorSNControl", "SN-001");
+                    Type(dialog, "installReferenceControl", "Pump motor A");
+                    ((Button)dialog.Controls.Find("okButton", true).Single()).PerformClick();
+                });
             };
             Click(thumbnails[0], "pbControlImg");
 
@@ -196,16 +206,13 @@ namespace Tests.TorriTiaTests
             PSDialogBoxGeneric.Answer = dialog =>
             {
                 Assert.IsType<CaApplicationDialog>(dialog);
-                var form = new Form();
-                dialog.Dock = DockStyle.Fill;
-                form.Controls.Add(dialog);
-                form.Show();
-                Type(dialog, "labelConfigurablePanelControl_Manufacturer", "ACME Pumps");
-                Type(dialog, "gearboxDetailsGearRatioControl", "5");
-                Type(dialog, "gearboxDetailsRatedSpeedMotorSideControl", "1500");
-                ((Button)dialog.Controls.Find("okButton", true).Single()).PerformClick();
-                form.Controls.Remove(dialog);
-                form.Close();
+                ShownAsTheHostShowsIt(dialog, () =>
+                {
+                    Type(dialog, "labelConfigurablePanelControl_Manufacturer", "ACME Pumps");
+                    Type(dialog, "gearboxDetailsGearRatioControl", "5");
+                    Type(dialog, "gearboxDetailsRatedSpeedMotorSideControl", "1500");
+                    ((Button)dialog.Controls.Find("okButton", true).Single()).PerformClick();
+                });
             };
             Click(application, "pbControlImg");
 
@@ -228,15 +235,12 @@ namespace Tests.TorriTiaTests
                 PSDialogBoxGeneric.Answer = dialog =>
                 {
                     Assert.IsType<CircuitBreakerDialog>(dialog);
-                    var form = new Form();
-                    dialog.Dock = DockStyle.Fill;
-                    form.Controls.Add(dialog);
-                    form.Show();
-                    Type(dialog, "m_ManufacturerPanelControl", "ACME Switchgear");
-                    Type(dialog, "m_SerialNumberPanelControl", "CB-001");
-                    ((Button)dialog.Controls.Find("okButton", true).Single()).PerformClick();
-                    form.Controls.Remove(dialog);
-                    form.Close();
+                    ShownAsTheHostShowsIt(dialog, () =>
+                    {
+                        Type(dialog, "m_ManufacturerPanelControl", "ACME Switchgear");
+                        Type(dialog, "m_SerialNumberPanelControl", "CB-001");
+                        ((Button)dialog.Controls.Find("okButton", true).Single()).PerformClick();
+                    });
                 };
                 Click(breaker, "pbControlImg");
 
@@ -248,12 +252,10 @@ namespace Tests.TorriTiaTests
                 string shown = null;
                 PSDialogBoxGeneric.Answer = dialog =>
                 {
-                    var form = new Form();
-                    form.Controls.Add(dialog);
-                    form.Show();
-                    shown = Descendants(dialog.Controls.Find("m_ManufacturerPanelControl", true).Single()).OfType<TextBox>().Single().Text;
-                    form.Controls.Remove(dialog);
-                    form.Close();
+                    ShownAsTheHostShowsIt(dialog, () =>
+                    {
+                        shown = Descendants(dialog.Controls.Find("m_ManufacturerPanelControl", true).Single()).OfType<TextBox>().Single().Text;
+                    });
                 };
                 Click(breaker, "pbControlImg");
                 Assert.Equal("ACME Switchgear", shown);
