@@ -101,7 +101,7 @@ namespace Tests.TorriTiaTests
         public void TheVoltageMeasurementCalibrationShowsItsBoxesWholeWithTheDrivesValues()
         {
             var kernel = Start.Kernel();
-            Online(kernel);
+            var protocols = Online(kernel);
             var (window, wizard) = CaTab(kernel);
             try
             {
@@ -118,6 +118,15 @@ namespace Tests.TorriTiaTests
                 var gain = page.Controls.Find("gvl1LabelLabelTextComboControl", true).Single().Controls.Find("controlValuePanel", true)
                     .SelectMany(panel => panel.Controls.OfType<TextBox>()).Single();
                 Assert.Equal("1000", gain.Text);
+
+                // GVL1 typed and left is written to the drive (parameter 14950), and the box shows what the drive holds.
+                gain.Focus();
+                gain.Text = "1010";
+                page.Controls.Find("gvl2LabelLabelTextComboControl", true).Single().Controls.Find("controlValuePanel", true)
+                    .SelectMany(panel => panel.Controls.OfType<TextBox>()).Single().Focus();
+                Application.DoEvents();
+                Assert.Equal(1010u, protocols.Drive.GetParameter(14950));
+                Assert.Equal("1010", gain.Text);
             }
             finally
             {

@@ -72,23 +72,6 @@ namespace Tests.TorriTiaTests
         }
 
         [Fact]
-        public void AVoltageGainTypedOnThePageIsWrittenToTheDrive()
-        {
-            var kernel = Start.Kernel();
-            var protocols = (ProtocolsManagerPort)kernel.ElementsProvider.GetElement<DeviceBrick>(DeviceId).ProtocolsManager;
-            Assert.True(protocols.Connect());
-            kernel.ElementsProvider.GetElement<ParametersManagerBrick>(EnvironmentId).GetAttribute(Synchronized).ChangeFromString(null, "YES");
-            var page = Page(WizardAt(kernel, "VoltageMeasurementCalibrationUC"));
-            Assert.Equal("1000", CaValue(kernel, "VMC_GVL1", "Value"));
-
-            var shown = page.SendGetInfoRequest("OnControlTextLeave", new object[] { new ItemsToWrite { LinkedParameter = "VMC_GVL1", Value = "1010" } });
-
-            Assert.Equal(1010u, protocols.Drive.GetParameter(14950));
-            Assert.Equal("1010", shown);
-            Assert.Equal("1010", kernel.ElementsProvider.GetElement<ParametersManagerBrick>(DriveModelId).GetAttribute("MDL#DeviceParameters|CFG#RAM|PRM#GVL1|ATB#Value").AsString());
-        }
-
-        [Fact]
         public void TheControlBoardIsIdentifiedFromTheDrive()
         {
             var kernel = Start.Kernel();

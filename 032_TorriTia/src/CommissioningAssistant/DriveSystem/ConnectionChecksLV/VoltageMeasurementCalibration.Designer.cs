@@ -790,7 +790,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.ovl1LabelLabelTextComboControl.LabelDescriptionColumnWidth = 260F;
             this.ovl1LabelLabelTextComboControl.LabelDescriptionText = "";
             this.ovl1LabelLabelTextComboControl.LinkedParameterName = "VMC_OVL1";
-            this.ovl1LabelLabelTextComboControl.LinkedValueAttributeName = "";
+            this.ovl1LabelLabelTextComboControl.LinkedValueAttributeName = "Value";
             this.ovl1LabelLabelTextComboControl.MaxSupportedValue = ((uint)(32767u));
             this.ovl1LabelLabelTextComboControl.MinSupportedValue = ((int)(-32767));
             this.ovl1LabelLabelTextComboControl.Name = "ovl1LabelLabelTextComboControl";
@@ -806,6 +806,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.ovl1LabelLabelTextComboControl.ValueControlType = QuaveVo.CustomValueControlType.TextBox;
             this.ovl1LabelLabelTextComboControl.ValueControlWidth = 100F;
             this.ovl1LabelLabelTextComboControl.Visibility = true;
+            this.ovl1LabelLabelTextComboControl.OnTextBoxLeave += new System.EventHandler(this.LabelLabelTextComboControl_OnTextBoxLeave);
             this.ovl1LabelLabelTextComboControl.ValidateIsPanelConfigured += new System.EventHandler(this.ValidateIsPanelConfigured);
             this.ovl1LabelLabelTextComboControl.ControlValueModified += new TorriTia.NewCA.Controls.CommissioningBaseControl.UpdateValue(this.VoltageMeasurementCalibration_ValueModified);
             // 
@@ -827,7 +828,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.ovl2LabelLabelTextComboControl.LabelDescriptionColumnWidth = 260F;
             this.ovl2LabelLabelTextComboControl.LabelDescriptionText = "";
             this.ovl2LabelLabelTextComboControl.LinkedParameterName = "VMC_OVL2";
-            this.ovl2LabelLabelTextComboControl.LinkedValueAttributeName = "";
+            this.ovl2LabelLabelTextComboControl.LinkedValueAttributeName = "Value";
             this.ovl2LabelLabelTextComboControl.MaxSupportedValue = ((uint)(32767u));
             this.ovl2LabelLabelTextComboControl.MinSupportedValue = ((int)(-32767));
             this.ovl2LabelLabelTextComboControl.Name = "ovl2LabelLabelTextComboControl";
@@ -843,6 +844,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.ovl2LabelLabelTextComboControl.ValueControlType = QuaveVo.CustomValueControlType.TextBox;
             this.ovl2LabelLabelTextComboControl.ValueControlWidth = 100F;
             this.ovl2LabelLabelTextComboControl.Visibility = true;
+            this.ovl2LabelLabelTextComboControl.OnTextBoxLeave += new System.EventHandler(this.LabelLabelTextComboControl_OnTextBoxLeave);
             this.ovl2LabelLabelTextComboControl.ValidateIsPanelConfigured += new System.EventHandler(this.ValidateIsPanelConfigured);
             this.ovl2LabelLabelTextComboControl.ControlValueModified += new TorriTia.NewCA.Controls.CommissioningBaseControl.UpdateValue(this.VoltageMeasurementCalibration_ValueModified);
             // 
@@ -864,7 +866,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.ovl3LabelLabelTextComboControl.LabelDescriptionColumnWidth = 260F;
             this.ovl3LabelLabelTextComboControl.LabelDescriptionText = "";
             this.ovl3LabelLabelTextComboControl.LinkedParameterName = "VMC_OVL3";
-            this.ovl3LabelLabelTextComboControl.LinkedValueAttributeName = "";
+            this.ovl3LabelLabelTextComboControl.LinkedValueAttributeName = "Value";
             this.ovl3LabelLabelTextComboControl.MaxSupportedValue = ((uint)(32767u));
             this.ovl3LabelLabelTextComboControl.MinSupportedValue = ((int)(-32767));
             this.ovl3LabelLabelTextComboControl.Name = "ovl3LabelLabelTextComboControl";
@@ -880,6 +882,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.ovl3LabelLabelTextComboControl.ValueControlType = QuaveVo.CustomValueControlType.TextBox;
             this.ovl3LabelLabelTextComboControl.ValueControlWidth = 100F;
             this.ovl3LabelLabelTextComboControl.Visibility = true;
+            this.ovl3LabelLabelTextComboControl.OnTextBoxLeave += new System.EventHandler(this.LabelLabelTextComboControl_OnTextBoxLeave);
             this.ovl3LabelLabelTextComboControl.ValidateIsPanelConfigured += new System.EventHandler(this.ValidateIsPanelConfigured);
             this.ovl3LabelLabelTextComboControl.ControlValueModified += new TorriTia.NewCA.Controls.CommissioningBaseControl.UpdateValue(this.VoltageMeasurementCalibration_ValueModified);
             // 
@@ -901,7 +904,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.gvl1LabelLabelTextComboControl.LabelDescriptionColumnWidth = 260F;
             this.gvl1LabelLabelTextComboControl.LabelDescriptionText = "";
             this.gvl1LabelLabelTextComboControl.LinkedParameterName = "VMC_GVL1";
-            this.gvl1LabelLabelTextComboControl.LinkedValueAttributeName = "";
+            this.gvl1LabelLabelTextComboControl.LinkedValueAttributeName = "Value";
             this.gvl1LabelLabelTextComboControl.MaxSupportedValue = ((uint)(32767u));
             this.gvl1LabelLabelTextComboControl.MinSupportedValue = ((int)(-32767));
             this.gvl1LabelLabelTextComboControl.Name = "gvl1LabelLabelTextComboControl";
@@ -917,6 +920,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.gvl1LabelLabelTextComboControl.ValueControlType = QuaveVo.CustomValueControlType.TextBox;
             this.gvl1LabelLabelTextComboControl.ValueControlWidth = 100F;
             this.gvl1LabelLabelTextComboControl.Visibility = true;
+            this.gvl1LabelLabelTextComboControl.OnTextBoxLeave += new System.EventHandler(this.LabelLabelTextComboControl_OnTextBoxLeave);
             this.gvl1LabelLabelTextComboControl.ValidateIsPanelConfigured += new System.EventHandler(this.ValidateIsPanelConfigured);
             this.gvl1LabelLabelTextComboControl.ControlValueModified += new TorriTia.NewCA.Controls.CommissioningBaseControl.UpdateValue(this.VoltageMeasurementCalibration_ValueModified);
             // 
@@ -938,7 +942,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.gvl2LabelLabelTextComboControl.LabelDescriptionColumnWidth = 260F;
             this.gvl2LabelLabelTextComboControl.LabelDescriptionText = "";
             this.gvl2LabelLabelTextComboControl.LinkedParameterName = "VMC_GVL2";
-            this.gvl2LabelLabelTextComboControl.LinkedValueAttributeName = "";
+            this.gvl2LabelLabelTextComboControl.LinkedValueAttributeName = "Value";
             this.gvl2LabelLabelTextComboControl.MaxSupportedValue = ((uint)(32767u));
             this.gvl2LabelLabelTextComboControl.MinSupportedValue = ((int)(-32767));
             this.gvl2LabelLabelTextComboControl.Name = "gvl2LabelLabelTextComboControl";
@@ -954,6 +958,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.gvl2LabelLabelTextComboControl.ValueControlType = QuaveVo.CustomValueControlType.TextBox;
             this.gvl2LabelLabelTextComboControl.ValueControlWidth = 100F;
             this.gvl2LabelLabelTextComboControl.Visibility = true;
+            this.gvl2LabelLabelTextComboControl.OnTextBoxLeave += new System.EventHandler(this.LabelLabelTextComboControl_OnTextBoxLeave);
             this.gvl2LabelLabelTextComboControl.ValidateIsPanelConfigured += new System.EventHandler(this.ValidateIsPanelConfigured);
             this.gvl2LabelLabelTextComboControl.ControlValueModified += new TorriTia.NewCA.Controls.CommissioningBaseControl.UpdateValue(this.VoltageMeasurementCalibration_ValueModified);
             // 
@@ -975,7 +980,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.gvl3LabelLabelTextComboControl.LabelDescriptionColumnWidth = 260F;
             this.gvl3LabelLabelTextComboControl.LabelDescriptionText = "";
             this.gvl3LabelLabelTextComboControl.LinkedParameterName = "VMC_GVL3";
-            this.gvl3LabelLabelTextComboControl.LinkedValueAttributeName = "";
+            this.gvl3LabelLabelTextComboControl.LinkedValueAttributeName = "Value";
             this.gvl3LabelLabelTextComboControl.MaxSupportedValue = ((uint)(32767u));
             this.gvl3LabelLabelTextComboControl.MinSupportedValue = ((int)(-32767));
             this.gvl3LabelLabelTextComboControl.Name = "gvl3LabelLabelTextComboControl";
@@ -991,6 +996,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.gvl3LabelLabelTextComboControl.ValueControlType = QuaveVo.CustomValueControlType.TextBox;
             this.gvl3LabelLabelTextComboControl.ValueControlWidth = 100F;
             this.gvl3LabelLabelTextComboControl.Visibility = true;
+            this.gvl3LabelLabelTextComboControl.OnTextBoxLeave += new System.EventHandler(this.LabelLabelTextComboControl_OnTextBoxLeave);
             this.gvl3LabelLabelTextComboControl.ValidateIsPanelConfigured += new System.EventHandler(this.ValidateIsPanelConfigured);
             this.gvl3LabelLabelTextComboControl.ControlValueModified += new TorriTia.NewCA.Controls.CommissioningBaseControl.UpdateValue(this.VoltageMeasurementCalibration_ValueModified);
             // 
@@ -1012,7 +1018,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.ovuLabelLabelTextComboControl.LabelDescriptionColumnWidth = 260F;
             this.ovuLabelLabelTextComboControl.LabelDescriptionText = "";
             this.ovuLabelLabelTextComboControl.LinkedParameterName = "VMC_OVU";
-            this.ovuLabelLabelTextComboControl.LinkedValueAttributeName = "";
+            this.ovuLabelLabelTextComboControl.LinkedValueAttributeName = "Value";
             this.ovuLabelLabelTextComboControl.MaxSupportedValue = ((uint)(32767u));
             this.ovuLabelLabelTextComboControl.MinSupportedValue = ((int)(-32767));
             this.ovuLabelLabelTextComboControl.Name = "ovuLabelLabelTextComboControl";
@@ -1028,6 +1034,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.ovuLabelLabelTextComboControl.ValueControlType = QuaveVo.CustomValueControlType.TextBox;
             this.ovuLabelLabelTextComboControl.ValueControlWidth = 100F;
             this.ovuLabelLabelTextComboControl.Visibility = true;
+            this.ovuLabelLabelTextComboControl.OnTextBoxLeave += new System.EventHandler(this.LabelLabelTextComboControl_OnTextBoxLeave);
             this.ovuLabelLabelTextComboControl.ValidateIsPanelConfigured += new System.EventHandler(this.ValidateIsPanelConfigured);
             this.ovuLabelLabelTextComboControl.ControlValueModified += new TorriTia.NewCA.Controls.CommissioningBaseControl.UpdateValue(this.VoltageMeasurementCalibration_ValueModified);
             // 
@@ -1049,7 +1056,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.ovvLabelLabelTextComboControl.LabelDescriptionColumnWidth = 260F;
             this.ovvLabelLabelTextComboControl.LabelDescriptionText = "";
             this.ovvLabelLabelTextComboControl.LinkedParameterName = "VMC_OVV";
-            this.ovvLabelLabelTextComboControl.LinkedValueAttributeName = "";
+            this.ovvLabelLabelTextComboControl.LinkedValueAttributeName = "Value";
             this.ovvLabelLabelTextComboControl.MaxSupportedValue = ((uint)(32767u));
             this.ovvLabelLabelTextComboControl.MinSupportedValue = ((int)(-32767));
             this.ovvLabelLabelTextComboControl.Name = "ovvLabelLabelTextComboControl";
@@ -1065,6 +1072,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.ovvLabelLabelTextComboControl.ValueControlType = QuaveVo.CustomValueControlType.TextBox;
             this.ovvLabelLabelTextComboControl.ValueControlWidth = 100F;
             this.ovvLabelLabelTextComboControl.Visibility = true;
+            this.ovvLabelLabelTextComboControl.OnTextBoxLeave += new System.EventHandler(this.LabelLabelTextComboControl_OnTextBoxLeave);
             this.ovvLabelLabelTextComboControl.ValidateIsPanelConfigured += new System.EventHandler(this.ValidateIsPanelConfigured);
             this.ovvLabelLabelTextComboControl.ControlValueModified += new TorriTia.NewCA.Controls.CommissioningBaseControl.UpdateValue(this.VoltageMeasurementCalibration_ValueModified);
             // 
@@ -1086,7 +1094,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.ovwLabelLabelTextComboControl.LabelDescriptionColumnWidth = 260F;
             this.ovwLabelLabelTextComboControl.LabelDescriptionText = "";
             this.ovwLabelLabelTextComboControl.LinkedParameterName = "VMC_OVW";
-            this.ovwLabelLabelTextComboControl.LinkedValueAttributeName = "";
+            this.ovwLabelLabelTextComboControl.LinkedValueAttributeName = "Value";
             this.ovwLabelLabelTextComboControl.MaxSupportedValue = ((uint)(32767u));
             this.ovwLabelLabelTextComboControl.MinSupportedValue = ((int)(-32767));
             this.ovwLabelLabelTextComboControl.Name = "ovwLabelLabelTextComboControl";
@@ -1102,6 +1110,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.ovwLabelLabelTextComboControl.ValueControlType = QuaveVo.CustomValueControlType.TextBox;
             this.ovwLabelLabelTextComboControl.ValueControlWidth = 100F;
             this.ovwLabelLabelTextComboControl.Visibility = true;
+            this.ovwLabelLabelTextComboControl.OnTextBoxLeave += new System.EventHandler(this.LabelLabelTextComboControl_OnTextBoxLeave);
             this.ovwLabelLabelTextComboControl.ValidateIsPanelConfigured += new System.EventHandler(this.ValidateIsPanelConfigured);
             this.ovwLabelLabelTextComboControl.ControlValueModified += new TorriTia.NewCA.Controls.CommissioningBaseControl.UpdateValue(this.VoltageMeasurementCalibration_ValueModified);
             // 
@@ -1123,7 +1132,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.gvuLabelLabelTextComboControl.LabelDescriptionColumnWidth = 260F;
             this.gvuLabelLabelTextComboControl.LabelDescriptionText = "";
             this.gvuLabelLabelTextComboControl.LinkedParameterName = "VMC_GVU";
-            this.gvuLabelLabelTextComboControl.LinkedValueAttributeName = "";
+            this.gvuLabelLabelTextComboControl.LinkedValueAttributeName = "Value";
             this.gvuLabelLabelTextComboControl.MaxSupportedValue = ((uint)(32767u));
             this.gvuLabelLabelTextComboControl.MinSupportedValue = ((int)(-32767));
             this.gvuLabelLabelTextComboControl.Name = "gvuLabelLabelTextComboControl";
@@ -1139,6 +1148,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.gvuLabelLabelTextComboControl.ValueControlType = QuaveVo.CustomValueControlType.TextBox;
             this.gvuLabelLabelTextComboControl.ValueControlWidth = 100F;
             this.gvuLabelLabelTextComboControl.Visibility = true;
+            this.gvuLabelLabelTextComboControl.OnTextBoxLeave += new System.EventHandler(this.LabelLabelTextComboControl_OnTextBoxLeave);
             this.gvuLabelLabelTextComboControl.ValidateIsPanelConfigured += new System.EventHandler(this.ValidateIsPanelConfigured);
             this.gvuLabelLabelTextComboControl.ControlValueModified += new TorriTia.NewCA.Controls.CommissioningBaseControl.UpdateValue(this.VoltageMeasurementCalibration_ValueModified);
             // 
@@ -1160,7 +1170,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.gvvLabelLabelTextComboControl.LabelDescriptionColumnWidth = 260F;
             this.gvvLabelLabelTextComboControl.LabelDescriptionText = "";
             this.gvvLabelLabelTextComboControl.LinkedParameterName = "VMC_GVV";
-            this.gvvLabelLabelTextComboControl.LinkedValueAttributeName = "";
+            this.gvvLabelLabelTextComboControl.LinkedValueAttributeName = "Value";
             this.gvvLabelLabelTextComboControl.MaxSupportedValue = ((uint)(32767u));
             this.gvvLabelLabelTextComboControl.MinSupportedValue = ((int)(-32767));
             this.gvvLabelLabelTextComboControl.Name = "gvvLabelLabelTextComboControl";
@@ -1176,6 +1186,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.gvvLabelLabelTextComboControl.ValueControlType = QuaveVo.CustomValueControlType.TextBox;
             this.gvvLabelLabelTextComboControl.ValueControlWidth = 100F;
             this.gvvLabelLabelTextComboControl.Visibility = true;
+            this.gvvLabelLabelTextComboControl.OnTextBoxLeave += new System.EventHandler(this.LabelLabelTextComboControl_OnTextBoxLeave);
             this.gvvLabelLabelTextComboControl.ValidateIsPanelConfigured += new System.EventHandler(this.ValidateIsPanelConfigured);
             this.gvvLabelLabelTextComboControl.ControlValueModified += new TorriTia.NewCA.Controls.CommissioningBaseControl.UpdateValue(this.VoltageMeasurementCalibration_ValueModified);
             // 
@@ -1197,7 +1208,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.gvwLabelLabelTextComboControl.LabelDescriptionColumnWidth = 260F;
             this.gvwLabelLabelTextComboControl.LabelDescriptionText = "";
             this.gvwLabelLabelTextComboControl.LinkedParameterName = "VMC_GVW";
-            this.gvwLabelLabelTextComboControl.LinkedValueAttributeName = "";
+            this.gvwLabelLabelTextComboControl.LinkedValueAttributeName = "Value";
             this.gvwLabelLabelTextComboControl.MaxSupportedValue = ((uint)(32767u));
             this.gvwLabelLabelTextComboControl.MinSupportedValue = ((int)(-32767));
             this.gvwLabelLabelTextComboControl.Name = "gvwLabelLabelTextComboControl";
@@ -1213,6 +1224,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.gvwLabelLabelTextComboControl.ValueControlType = QuaveVo.CustomValueControlType.TextBox;
             this.gvwLabelLabelTextComboControl.ValueControlWidth = 100F;
             this.gvwLabelLabelTextComboControl.Visibility = true;
+            this.gvwLabelLabelTextComboControl.OnTextBoxLeave += new System.EventHandler(this.LabelLabelTextComboControl_OnTextBoxLeave);
             this.gvwLabelLabelTextComboControl.ValidateIsPanelConfigured += new System.EventHandler(this.ValidateIsPanelConfigured);
             this.gvwLabelLabelTextComboControl.ControlValueModified += new TorriTia.NewCA.Controls.CommissioningBaseControl.UpdateValue(this.VoltageMeasurementCalibration_ValueModified);
             // 
