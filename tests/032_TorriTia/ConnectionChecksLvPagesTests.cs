@@ -3,11 +3,8 @@ using System.Linq;
 using CommonDtmShared.Ethernet;
 using DD.FM;
 using DD.FM.Architecture;
-using DD.ProtMgr.Architecture;
-using DD.SysDev.Architecture;
 using GUILibrary.WizardComponent;
 using GUILibraryInterfaces.BaseClassContainer;
-using ParametersManager.Architecture;
 using QuaveVo.CommissioningAssistant;
 using QuaveVo.NewCA;
 using Tests.Common;
@@ -20,8 +17,6 @@ namespace Tests.TorriTiaTests
     /// <summary>The pages "low-voltage connection checks" of the commissioning assistant, walked in the wizard from the start.</summary>
     public class ConnectionChecksLvPagesTests
     {
-        private const string DriveModelId = "KALAMV#DEV#Drive#DeviceModule.CD.ParameterModel";
-
         private static CABaseHMIPresenter Page(BaseWizardPanel wizard) => ((CABasePanel)wizard.CurrentPage).HmiPresenter;
 
         [Fact]
