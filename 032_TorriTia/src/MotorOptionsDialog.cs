@@ -537,7 +537,7 @@ namespace TorriTia
 			this.paramTHMD.TooltipTime = 30000;
 			this.paramTHMD.ToolTipVisible = false;
 			this.paramTHMD.Value = null;
-			this.paramTHMD.ValueControlType = QuaveVo.CustomValueControlType.ComboBox;
+			this.paramTHMD.ValueControlType = QuaveVo.CustomValueControlType.DescriptionValueTextBox;
 			this.paramTHMD.ValueControlWidth = (float)(180F);
 			this.paramTHMD.ValueType = null;
 			this.paramTHMD.Visibility = true;
