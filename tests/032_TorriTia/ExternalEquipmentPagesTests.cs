@@ -231,7 +231,8 @@ namespace Tests.TorriTiaTests
                 Assert.True(wizard.ActivatePanel("MVCircuitBreakerPanelUC"));
                 var breaker = (ThumbnailUC)wizard.CurrentPage.Controls.Find("defaultCircuirBreakerQf1", true).Single();
 
-                // The user opens the first breaker's dialog, types its manufacturer and serial number, and clicks OK.
+                // The user opens the first breaker's dialog, types its manufacturer and serial number, picks a fuse as its
+                // protection type, and clicks OK.
                 PSDialogBoxGeneric.Answer = dialog =>
                 {
                     Assert.IsType<CircuitBreakerDialog>(dialog);
@@ -239,6 +240,7 @@ namespace Tests.TorriTiaTests
                     {
                         Type(dialog, "m_ManufacturerPanelControl", "ACME Switchgear");
                         Type(dialog, "m_SerialNumberPanelControl", "CB-001");
+                        Descendants(dialog.Controls.Find("m_ProtectionTypePanelControl", true).Single()).OfType<ComboBox>().Single().SelectedItem = "Fuse";
                         ((Button)dialog.Controls.Find("okButton", true).Single()).PerformClick();
                     });
                 };
@@ -247,18 +249,21 @@ namespace Tests.TorriTiaTests
                 var details = Newtonsoft.Json.Linq.JObject.Parse(CaModel(kernel)["MVCB_Thumbnail1", "ThumbnailDetails"]);
                 Assert.Equal("ACME Switchgear", (string)details["Manufacturer"]);
                 Assert.Equal("CB-001", (string)details["SerialNumber"]);
+                Assert.Equal("Fuse", (string)details["ProtectionType"]["Value"]);
 
-                // Opened again, the dialog shows the manufacturer kept.
-                string shown = null;
+                // Opened again, the dialog shows the manufacturer and the protection type kept.
+                string shown = null, protection = null;
                 PSDialogBoxGeneric.Answer = dialog =>
                 {
                     ShownAsTheHostShowsIt(dialog, () =>
                     {
                         shown = Descendants(dialog.Controls.Find("m_ManufacturerPanelControl", true).Single()).OfType<TextBox>().Single().Text;
+                        protection = (string)Descendants(dialog.Controls.Find("m_ProtectionTypePanelControl", true).Single()).OfType<ComboBox>().Single().SelectedItem;
                     });
                 };
                 Click(breaker, "pbControlImg");
                 Assert.Equal("ACME Switchgear", shown);
+                Assert.Equal("Fuse", protection);
             }
             finally
             {
