@@ -58,8 +58,8 @@ namespace Tests.TorriTiaTests
             var declared = page.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
                 .Where(field => typeof(Control).IsAssignableFrom(field.FieldType)).Select(field => (Control)field.GetValue(page))
                 .Where(control => control != null && control.Parent != null && Shown(control, page) && ShownBounds(control.Parent, page).Width > 0)
-                // Blank placeholder images and holders the page fills later (none yet) are left out.
-                .Where(control => !(control is PictureBox) && !(control is Panel && control.Controls.Count == 0))
+                // Blank placeholder images and holders with no child shown (filled later, or their children hidden) are left out.
+                .Where(control => !(control is PictureBox) && !(control is Panel && !control.Controls.Cast<Control>().Any(child => child.Visible)))
                 .Where(control => control.Width == 0 || control.Height == 0).Select(control => control.Name).ToList();
             Assert.True(declared.Count == 0, $"{page.Name}: shown with no size: {string.Join(", ", declared)}");
 

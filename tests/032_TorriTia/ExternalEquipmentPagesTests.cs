@@ -265,5 +265,27 @@ namespace Tests.TorriTiaTests
                 window.Close();
             }
         }
+
+        [Fact]
+        public void TheRedundantSupplyAnswerShowsAndHidesItsDescriptionBox()
+        {
+            var (window, wizard) = CaTab(Start.Kernel());
+            try
+            {
+                Assert.True(wizard.ActivatePanel("ExternalTransformer"));
+                var answer = (ComboBox)wizard.CurrentPage.Controls.Find("parallelSupplySystem", true).Single().Controls.Find("comboBox", true).Single();
+                var description = wizard.CurrentPage.Controls.Find("richTxtBx_ParallelSupplySystem", true).Single();
+
+                answer.SelectedItem = "Yes";
+                Assert.True(description.Visible);
+
+                answer.SelectedItem = "No";
+                Assert.False(description.Visible);
+            }
+            finally
+            {
+                window.Close();
+            }
+        }
     }
 }

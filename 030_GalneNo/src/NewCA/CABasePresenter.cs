@@ -94,9 +94,48 @@ namespace GalneNo.NewCA
         {
         }
 
+        /// <summary>The attributes of the shown page's parameters, with their parameter's id: a change of one is handed to the page.</summary>
+        private readonly Dictionary<IAttribute, string> m_PageAttributes = new Dictionary<IAttribute, string>();
+
+        /// <summary>Set while the page's own write is handled and while a change is handed to the page (neither is handed back).</summary>
+        private bool m_IsUpdatingFromPage;
+
         protected virtual void UpdateActivePageEventValue(bool isActivePage)
         {
             IsPageActive = isActivePage;
+            foreach (IAttribute attribute in m_PageAttributes.Keys)
+            {
+                attribute.ValueChanged -= PageAttribute_ValueChanged;
+            }
+
+            m_PageAttributes.Clear();
+            foreach (IParameter parameter in isActivePage ? GetAllParameters(CurrentGroup) : new List<IParameter>())
+            {
+                foreach (IAttribute attribute in parameter.GetAttributes())
+                {
+                    m_PageAttributes[attribute] = parameter.Id;
+                    attribute.ValueChanged += PageAttribute_ValueChanged;
+                }
+            }
+        }
+
+        /// <summary>Hands a change of the shown page's parameter to the page ("UpdateGui" with the parameter's control info).</summary>
+        private void PageAttribute_ValueChanged(object sender, IAttribute attribute)
+        {
+            if (m_IsUpdatingFromPage || !m_PageAttributes.TryGetValue(attribute, out string parameterId))
+            {
+                return;
+            }
+
+            m_IsUpdatingFromPage = true;
+            try
+            {
+                SendInfoToHmi("UpdateGui", GetAssociatedControlInfo(parameterId));
+            }
+            finally
+            {
+                m_IsUpdatingFromPage = false;
+            }
         }
 
         /// <summary>Tells the page a value by its InfoId.</summary>
@@ -493,7 +532,7 @@ namespace GalneNo.NewCA
             return FunctionsManagerBrick?.DisplayComplexDialogBoxNoBorder(dialogData.DialogToDisplay, new object[] { dialogData });
         }
 
-        /// <summary>The values of a linked parameter, one a CAM attribute, as the page's controls take them.</summary>
+        /// <summary>The values of a linked parameter, one a CAM attribute, as the page's controls take them (a flag as a bool, the others as text).</summary>
         protected CommissioningAssistantControlInfo GetAssociatedControlInfo(string linkedParameter)
         {
             IParameter parameter = CamConfiguration?.GetParameter(linkedParameter);
@@ -509,7 +548,7 @@ namespace GalneNo.NewCA
                 IsWritable = true,
                 ValuesHasUnits = ValueHasUnits(parameter),
                 Value = parameter.GetAttributes()
-                    .Select(attribute => new CaControlValue { AttributeId = attribute.Id, Value = attribute.AsString() })
+                    .Select(attribute => new CaControlValue { AttributeId = attribute.Id, Value = attribute is BooleanAttribute flag ? flag.Value : (object)attribute.AsString() })
                     .ToList()
             };
         }
@@ -524,6 +563,8 @@ namespace GalneNo.NewCA
             }
 
             bool written = true;
+            bool wasUpdatingFromPage = m_IsUpdatingFromPage;
+            m_IsUpdatingFromPage = true;
             foreach (CaControlValue controlValue in controlValues)
             {
                 if (parameter.GetAttribute(controlValue.AttributeId) != null)
@@ -531,6 +572,8 @@ namespace GalneNo.NewCA
                     written &= parameter.SetAttributeValue(controlValue.AttributeId, controlValue.Value?.ToString() ?? string.Empty);
                 }
             }
+
+            m_IsUpdatingFromPage = wasUpdatingFromPage;
 
             return written;
         }

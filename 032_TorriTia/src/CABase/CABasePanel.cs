@@ -167,9 +167,15 @@ namespace TorriTia.CommissioningAssistant
             }
         }
 
-        /// <summary>Shows the values the business presenter gives: a page's list of control infos, or one control's.</summary>
+        /// <summary>Shows the values the business presenter gives: a page's list of control infos, or one control's (on the window's thread).</summary>
         public virtual void UpdateGui(object value)
         {
+            if (this.InvokeRequired)
+            {
+                this.BeginInvoke(new MethodInvoker(() => this.UpdateGui(value)));
+                return;
+            }
+
             if (value is List<CommissioningAssistantControlInfo> controlInfos)
             {
                 foreach (var controlInfo in controlInfos)
