@@ -562,6 +562,12 @@ namespace TorriTia.NewCA.Controls
         /// <param name="ctrlInfoValue"></param>
         public override void UpdateValueToControls(CaControlValue ctrlInfoValue)
         {
+            // A control linked to one attribute shows that attribute's value, not the parameter's other texts.
+            if (LinkedValueAttributeName != string.Empty && ctrlInfoValue.AttributeId != LinkedValueAttributeName)
+            {
+                return;
+            }
+
             if (CustomValueControlType == CustomValueControlType.TextBox ||
                 CustomValueControlType == CustomValueControlType.TextBoxReadOnly)
             {
