@@ -1,8 +1,11 @@
 using System;
 using System.IO;
+using System.Linq;
+using System.Windows.Forms;
 using GalneNo.CommonUtility;
 using GUILibrary.WizardComponent;
 using ParametersManager.Architecture;
+using ParametersManager.Valorizations.Attributes.Enum;
 using QuaveVo.CommissioningAssistant;
 using Tests.Common;
 using TorriTia.CommissioningAssistant;
@@ -17,6 +20,7 @@ namespace Tests.TorriTiaTests
     public class AutomationInterfacePagesTests
     {
         private const string TopologyId = "KALAMV#SystemDeviceModule#SystemDeviceModule.CD.ParameterModel";
+        private const string DriveModelId = "KALAMV#DEV#Drive#DeviceModule.CD.ParameterModel";
         private const string OptionBoardA = "MDL#Topology|CFG#System_Temp|CFG#Drive_Temp|CFG#OB1_Temp|PRM#OB1_Identification|ATB#OB1_Name";
 
         [Fact]
@@ -94,6 +98,27 @@ namespace Tests.TorriTiaTests
             kernel.ElementsProvider.GetElement<ParametersManagerBrick>(CaModelBrickId).GetAttribute("MDL#DeviceParameters|CFG#CAM|PRM#SysOptions_AnalogIsolator|ATB#CheckBoxChecked").ChangeFromString(null, "False");
             page.SendGetInfoRequest("HardwiredInterfaceToDcsVisibilityAndUiUpdate", null, false);
             Assert.Equal("False", CaValue(kernel, "HWI2DCS_AI_PowerAnalogIsolators", "IsVisible"));
+        }
+
+        [Fact]
+        public void OnlineTheHardwiredPagesRelayListOffersTheDriveParametersValues()
+        {
+            var kernel = Start.Kernel();
+            Online(kernel);
+            var (window, wizard) = CaTab(kernel);
+            try
+            {
+                Assert.True(wizard.ActivatePanel("HardwiredInterfaceToDcs"));
+                Application.DoEvents();
+                var r61 = (IEnumerableAttribute)kernel.ElementsProvider.GetElement<ParametersManagerBrick>(DriveModelId).GetAttribute("MDL#DeviceParameters|CFG#RAM|PRM#R61|ATB#Value");
+                var list = wizard.CurrentPage.Controls.Find("lblTextBoxR61Control", true).Single().Controls.Find("controlValuePanel", true)
+                    .SelectMany(panel => panel.Controls.OfType<ComboBox>()).Single();
+                Assert.Equal(r61.GetPossibleDisplayedValues(), list.Items.Cast<string>().ToList());
+            }
+            finally
+            {
+                window.Close();
+            }
         }
 
         [Fact]

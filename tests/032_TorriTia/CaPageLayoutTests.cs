@@ -127,6 +127,15 @@ namespace Tests.TorriTiaTests
                 Application.DoEvents();
                 Assert.Equal(1010u, protocols.Drive.GetParameter(14950));
                 Assert.Equal("1010", gain.Text);
+
+                // So is the divider gain GVD1 (parameter 14962).
+                var divider = page.Controls.Find("labelLabelTextComboControl_GVD1", true).Single().Controls.Find("controlValuePanel", true)
+                    .SelectMany(panel => panel.Controls.OfType<TextBox>()).Single();
+                divider.Focus();
+                divider.Text = "1020";
+                gain.Focus();
+                Application.DoEvents();
+                Assert.Equal(1020u, protocols.Drive.GetParameter(14962));
             }
             finally
             {

@@ -295,7 +295,7 @@ namespace GalneNo.NewCA
 
         /// <summary>
         /// For each of the page's linked parameters that mirrors an enumerated drive parameter (its "Code" attribute names it), the values
-        /// it may take; their codes are kept in <see cref="PossibleCodeVsValuesOfEnumerableAttributes"/>.
+        /// of the drive parameter's enumeration; their codes and raw values are kept in <see cref="PossibleCodeVsValuesOfEnumerableAttributes"/>.
         /// </summary>
         protected Dictionary<string, List<string>> GetEnumerableParametersPossibleValues()
         {
@@ -310,10 +310,10 @@ namespace GalneNo.NewCA
                     continue;
                 }
 
-                List<string> values = CaBusinessPresenterUtility.GetPossibleValuesOfAttribute(enumerableAttribute);
+                List<string> values = CaBusinessPresenterUtility.GetPossibleDisplayValuesOfAttribute(enumerableAttribute);
                 possibleValues[parameter.Id] = values;
-                PossibleCodeVsValuesOfEnumerableAttributes[parameter.Id] = values.Select((value, index) => new { value, index })
-                    .GroupBy(item => item.value).ToDictionary(group => group.Key, group => group.First().index);
+                PossibleCodeVsValuesOfEnumerableAttributes[parameter.Id] = values.Select(enumerableAttribute.GetCodeValueFromDisplayedValue).Distinct()
+                    .ToDictionary(value => value, value => int.Parse(enumerableAttribute.GetRawValueByCode(value), System.Globalization.CultureInfo.InvariantCulture));
             }
 
             return possibleValues;
@@ -425,6 +425,9 @@ namespace GalneNo.NewCA
                     break;
                 case "PreviewPdfFile":
                     response.Value = PreviewPdfFile(arguments?.FirstOrDefault() as string);
+                    break;
+                case "GetEnumerableParametersPossibleValues":
+                    response.Value = GetEnumerableParametersPossibleValues();
                     break;
             }
 
