@@ -393,8 +393,8 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem
             var yesText = Resources.txtYes;
             var labelComboBoxControl = sender as LabelComboBoxControl;
             // Unlike the fallback-speed checks, this is an exact match against the resource text
-            // for Yes. Any other selection hides the IO scanner panel and its check box.
-            bool isVisible = labelComboBoxControl.ComboBoxSelectedValue.Equals(yesText);
+            // for Yes. Any other selection, or none, hides the IO scanner panel and its check box.
+            bool isVisible = labelComboBoxControl.ComboBoxSelectedValue == yesText;
             FIDCS_CommandReferenceConfigIoScannerPanel.Visible = isVisible;
             FIDCS_CommandReferenceConfigIoScannerChkBox.IsVisible = isVisible;
             FieldBusInterfaceToDcs_ValueModified(FIDCS_CommandReferenceConfigIoScannerChkBox.AssociatedControlInfo);
