@@ -58,7 +58,7 @@ namespace Frame
             var project = new ToolStripMenuItem("Project");
             project.DropDownItems.Add("Save project...", null, (s, e) => SaveProject());
             project.DropDownItems.Add("Open project...", null, (s, e) => OpenProject());
-            project.DropDownItems.Add("Close project", null, (s, e) => Act("Close project", kernel.CloseProject));
+            project.DropDownItems.Add("Close project", null, (s, e) => CloseProject());
             menu.Items.Add(project);
 
             statusStrip.Items.Add(status);
@@ -139,6 +139,12 @@ namespace Frame
         /// <summary>Opens the project of the file the Project menu's dialog gave; its folder is the workspace from then on, and the
         /// device's pages are shown anew with its values.</summary>
         public void OpenProject(string projectPath) => Act("Open project", () => { kernel.OpenProject(projectPath); SetWorkspace(projectPath); Tabs.ReopenPanels(); });
+
+        /// <summary>True once the project is closed: its elements are released and, as the host does, the device's window closes.</summary>
+        public bool ProjectClosed { get; private set; }
+
+        /// <summary>Closes the project: the elements release it and the window closes (the start then shows a new device's window).</summary>
+        public void CloseProject() => Act("Close project", () => { kernel.CloseProject(); ProjectClosed = true; Close(); });
 
         private void SetWorkspace(string projectPath) => SetEnvironment(kernel, WorkSpacePath, Path.GetDirectoryName(Path.GetFullPath(projectPath)));
 

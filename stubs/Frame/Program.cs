@@ -21,7 +21,16 @@ namespace Frame
         public static void Main()
         {
             Application.EnableVisualStyles();
-            Application.Run(new DeviceWindow(CreateKernel()));
+            // A closed project closes its window; as the host does then, a new device's window is shown, where a project can be opened.
+            var context = new ApplicationContext();
+            void ShowDevice()
+            {
+                var window = new DeviceWindow(CreateKernel());
+                window.FormClosed += (s, e) => { if (window.ProjectClosed) ShowDevice(); else context.ExitThread(); };
+                window.Show();
+            }
+            ShowDevice();
+            Application.Run(context);
         }
     }
 }

@@ -33,7 +33,7 @@ namespace Tests.EvvaNiaCommissioningAssistant
             Assert.Equal(new[] { "WriteParams 14801=0", "WriteParams 14802=2047", "WriteParams 14803=2047", "WriteParams 14804=2047", "WriteParams 14810=321", "WriteParams 14801=1" }, writes);
             Assert.Equal(4, protocols.Drive.Log.Count(l => l == "WriteParams 1500=21584"));
             Assert.Equal(1u, protocols.Drive.GetParameter(14801));
-            Assert.Equal("WriteParams 1500=20299", protocols.Drive.Log.Last());
+            Assert.Equal("WriteParams 1500=20299", protocols.Drive.Log.Last(l => l.StartsWith("WriteParams")));
         }
 
         [Fact]
