@@ -104,7 +104,7 @@ namespace Tests.TorriTiaTests
         public void OnlineTheHardwiredPagesRelayListOffersTheDriveParametersValues()
         {
             var kernel = Start.Kernel();
-            Online(kernel);
+            var protocols = Online(kernel);
             var (window, wizard) = CaTab(kernel);
             try
             {
@@ -114,6 +114,8 @@ namespace Tests.TorriTiaTests
                 var list = wizard.CurrentPage.Controls.Find("lblTextBoxR61Control", true).Single().Controls.Find("controlValuePanel", true)
                     .SelectMany(panel => panel.Controls.OfType<ComboBox>()).Single();
                 Assert.Equal(r61.GetPossibleDisplayedValues(), list.Items.Cast<string>().ToList());
+                list.SelectedItem = "Circuit breaker close command";
+                Assert.Equal(372u, protocols.Drive.GetParameter(15310));
             }
             finally
             {

@@ -1,4 +1,4 @@
-// Stand-in for the parameters manager's enumerated attribute typed by its raw value (EnumAttribute<uint> for a UInt32 enumeration, ...).
+// Stand-in for the parameters manager's enumerated attribute typed by its raw value (EnumAttribute<uint> for a UInt32 enumeration, ...): its object is the code's raw value.
 namespace ParametersManager.Valorizations.Attributes
 {
     public abstract class EnumAttribute<T> : EnumAttribute
@@ -6,5 +6,7 @@ namespace ParametersManager.Valorizations.Attributes
         protected EnumAttribute(string id, IElement parent) : base(id, parent)
         {
         }
+
+        public override object AsObject() => value == null ? null : System.Convert.ChangeType(ByCode(AsString()).Raw, typeof(T), System.Globalization.CultureInfo.InvariantCulture);
     }
 }
