@@ -363,8 +363,6 @@ namespace CommonServicesPanel.DriveIdentificationChange
 
                 if (referenceFilterUtility.FamilyFirmWareReferenceInfoMapping != null)
                 {
-                    IsCreateModeActivated = false;
-
                     if (this.IsCreateModeActivated)
                     {
                         PopulateReferenceDependancies("All");
