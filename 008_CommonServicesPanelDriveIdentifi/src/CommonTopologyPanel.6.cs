@@ -108,9 +108,9 @@ namespace CommonServicesPanel.DriveIdentificationChange
 
                     selectedData.VCAL = chosenReference.VCAL;
                     selectedData.WCAL = chosenReference.WCAL;
-                    // A country standard must be selected, because SelectedItem is dereferenced
-                    // here without a null check.
-                    selectedData.CountryStnadard = cmbCStandard.SelectedItem.ToString();
+                    // The country standard is copied only when one is selected.
+                    if (cmbCStandard.SelectedItem != null)
+                        selectedData.CountryStnadard = cmbCStandard.SelectedItem.ToString();
 
                     selectedData.PWRC = chosenReference.PWRC;
                     selectedData.PWRCV = chosenReference.PWRCV;
@@ -263,12 +263,16 @@ namespace CommonServicesPanel.DriveIdentificationChange
         }
 
         /// <summary>
-        /// Copies the recovery form into m_ApmInfoModel, so that model must already have been
-        /// loaded, either by ticking cbDeviceRegistered or by UpdateExtendedWarranty. A country
-        /// must also be selected, as SelectedValue is dereferenced directly.
+        /// Copies the recovery form into m_ApmInfoModel, which is loaded either by ticking
+        /// cbDeviceRegistered or by UpdateExtendedWarranty. Without a loaded model both flags stay
+        /// false. An unselected country is stored as an empty string.
         /// </summary>
         private void UpdateApmInfoModel(SelectedReferenceData selectedData)
         {
+            if (m_ApmInfoModel == null)
+            {
+                return;
+            }
             selectedData.RegistrationTextUpdateDecider.IsRegistrationTextUpdateRequired = true;
             selectedData.RegistrationTextUpdateDecider.IsPrtBitModificationRequired = false;
             m_ApmInfoModel.RegistrationInfo.DeviceInfo.SerialNo = txtDeviceSerialNumber.Text;
@@ -285,7 +289,7 @@ namespace CommonServicesPanel.DriveIdentificationChange
             m_ApmInfoModel.RegistrationInfo.OemIntegratorInfo.ZipCode = txtZipCode.Text;
             m_ApmInfoModel.RegistrationInfo.OemIntegratorInfo.City = txtCity.Text;
             m_ApmInfoModel.RegistrationInfo.OemIntegratorInfo.State = txtStateProvince.Text;
-            m_ApmInfoModel.RegistrationInfo.OemIntegratorInfo.Country = cmbCountry.SelectedValue.ToString();
+            m_ApmInfoModel.RegistrationInfo.OemIntegratorInfo.Country = cmbCountry.SelectedValue?.ToString() ?? string.Empty;
             // Index 0 of the warranty box means extended warranty, matching
             // SetRegisteredWithWarranty.
             m_ApmInfoModel.RegistrationInfo.WarantyExtended = cmbExtWarranty.SelectedIndex == 0 ? true : false;
@@ -597,7 +601,7 @@ namespace CommonServicesPanel.DriveIdentificationChange
                 lastPart = lstBox.SelectedItem.ToString();
             }
 
-            if(cmbSeries.SelectedItem.ToString().Equals("AVLSeries"))
+            if(cmbSeries.SelectedItem != null && cmbSeries.SelectedItem.ToString().Equals("AVLSeries"))
             {
                 if (cmbCStandard.SelectedItem.ToString().Equals("CE (Europe)"))
                 {
