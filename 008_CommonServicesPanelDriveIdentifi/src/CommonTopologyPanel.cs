@@ -418,6 +418,10 @@ namespace CommonServicesPanel.DriveIdentificationChange
         /// </summary>
         private void EnableDisablePanel()
         {
+            if (null == neraTopologyHmiPresenter)
+            {
+                return;
+            }
             this.isDtrEnabled = (bool)neraTopologyHmiPresenter.SendGetInfoRequest("IsDtrEnabled");
             if (!this.isDtrEnabled)
             {
