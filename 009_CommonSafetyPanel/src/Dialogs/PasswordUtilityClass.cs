@@ -26,10 +26,10 @@ namespace CommonSafetyPanel.Dialogs
         /// </returns>
         public bool IsMatch(string newPassword, int maxLength)
         {
-            // The lookaheads need a digit and a letter anywhere, and the unanchored .{n} only
-            // needs n characters in a row, so maxLength acts as a minimum: with 8, "abc1!xyz"
-            // passes and "ab1!" fails.
-            string pattern = "(?=.*\\d)(?=.*[A-Za-z]).{" + maxLength.ToString() + "}";
+            // The lookaheads need a digit and a letter anywhere, and the anchored .{0,n} limits
+            // the whole password to at most maxLength characters: with 8, "abc1!xyz" and "ab1!"
+            // pass and "abc1!xyz9" fails.
+            string pattern = "^(?=.*\\d)(?=.*[A-Za-z]).{0," + maxLength.ToString() + "}\\z";
 
             return System.Text.RegularExpressions.Regex.IsMatch(newPassword, pattern) && ContainsSpecialChars(newPassword);
         }
