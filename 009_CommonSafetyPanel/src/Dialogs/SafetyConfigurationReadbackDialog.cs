@@ -120,9 +120,11 @@ namespace CommonSafetyPanel.Dialogs
 
                     // Blanks a group name that repeats the previous row's, so groups A, A, B
                     // display as A, blank, B.
-                    if (SafetyGroupName != null && SafetyGroupName.Equals(lastRowValue))
+                    if (SafetyGroupName != null && SafetyGroupName.Equals(lastRowValue)
+                            && e.RowIndex == dataGridViewRow.Index && e.ColumnIndex == 0)
                     {
-                        dataGridViewRow.Cells[0].Value = null;
+                        e.Value = String.Empty;
+                        e.FormattingApplied = true;
                     }
 
                     lastRowValue = (SafetyGroupName == null) ? null : SafetyGroupName.ToString();
