@@ -56,7 +56,7 @@ namespace CommonSafetyPanel
                     }
                        
                     else
-                        base.SetMessagesFromExternal(eventMessages);
+                        base.SetMessagesFromExternal(new UiEventMessage[] { eventMessages[i] });
                 }
             }
 
