@@ -76,7 +76,7 @@ namespace CommonSafetyPanel.Settings
 
                         // Read before SetSmsTypeBasedControls, because the image files are
                         // resolved relative to this path.
-                        globalImagePath =  ((HMIPresenter)hmiPresenter)?.GetInfo("GetGlobalPathFromResource")?.ToString();
+                        globalImagePath =  ((HMIPresenter)hmiPresenter)?.GetInfo("GetGlobalPathFromResource")?.ToString() ?? string.Empty;
 
                         SetSmsTypeBasedControls();
                     }
