@@ -20,8 +20,8 @@ namespace KalaMVCAParametersManager
     public class KalaMVCAParametersManagerBrick : ParametersManagerBrick
     {
         private const string SystemBrickPath = @"KALAMV#SystemDeviceModule#SystemDeviceModule.DD.SystemDevice";
-        private const string PathCurrentDriveIdentification = @"MDL#Topology|CFG#Drive_Current|PRM#Drive_Identification|";
-        private const string PathTempDriveIdentification = @"MDL#Topology|CFG#Drive_Temp|PRM#Drive_Identification|";
+        private const string PathCurrentDriveIdentification = @"MDL#Topology|CFG#System_Current|CFG#Drive_Current|PRM#Drive_Identification|";
+        private const string PathTempDriveIdentification = @"MDL#Topology|CFG#System_Temp|CFG#Drive_Temp|PRM#Drive_Identification|";
         private const string IsDtmSynchronizedPath = @"MDL#Environment|CFG#States|CFG#ApplicativeStates|PRM#Synchronized|ATB#value";
         private const string EnvironmentPmPath = @"#SystemDeviceModule#SystemDeviceModule.CD.ExtraData.ParameterModel";
         private const string PasswordLevel = @"MDL#Environment|CFG#States|CFG#ApplicativeStates|PRM#ServicePasswordLevel|ATB#ServiceExpertLevel";
@@ -92,7 +92,7 @@ namespace KalaMVCAParametersManager
 
         private void IsDtmSynchronizedValueChanged(object sender, IAttribute attribute)
         {
-            if (attribute?.AsString().ToUpper() == "YES" && this.m_CaBusinessPresenterUtility != null)
+            if (attribute?.AsString()?.ToUpper() == "YES" && this.m_CaBusinessPresenterUtility != null)
             {
                 if (this.m_CaBusinessPresenterUtility.IsIrSetTo321())
                 {
