@@ -65,7 +65,7 @@ namespace KalaMVCommandServices.Commands
 					short target;
 					// A target that does not parse as a 16-bit integer (for example "40000", above
 					// 32767, or "12.5") skips the write for this cycle.
-					if(short.TryParse(commandValue.AsDisplayedValue(), out target))
+					if(commandValue != null && short.TryParse(commandValue.AsDisplayedValue(), out target))
 					{
 						protocolsManagerPort.ExecuteCommunicationService("WriteCmdAndTarget", runOrder, resetOrder, reverseOrder, target, freeWheelStop);
 						// Reset is a one-shot order. It is cleared only when it was sent in this
