@@ -1667,11 +1667,17 @@ namespace EvvaNia.CommissioningAssistant
                                 {
                                     foreach (var item in existingFile)
                                     {
-                                        File.Delete(item);
+                                        if (!string.Equals(Path.GetFullPath(item), Path.GetFullPath(destFileName), StringComparison.OrdinalIgnoreCase))
+                                        {
+                                            File.Delete(item);
+                                        }
                                     }
                                 }
 
-                                sourceFile.MoveTo(newFilePathName);
+                                if (!string.Equals(Path.GetFullPath(destFileName), Path.GetFullPath(newFilePathName), StringComparison.OrdinalIgnoreCase))
+                                {
+                                    sourceFile.MoveTo(newFilePathName);
+                                }
                             }
 
                         }
