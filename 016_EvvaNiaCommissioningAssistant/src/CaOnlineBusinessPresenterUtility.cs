@@ -47,9 +47,9 @@ namespace EvvaNia.CommissioningAssistant
                     // The MAC text is split on '-' and must give exactly 15 parts; parts 2 to 7
                     // are then used as the six MAC bytes, so any other layout leaves the result
                     // empty.
-                    var eigth = byte.Parse(macParts[2]);
-                    // byte.Parse reads the part as decimal, not hex, so a part like "1A" throws
-                    // and the catch below returns an empty string. Flipping bit 1 of the first
+                    var eigth = byte.Parse(macParts[2], System.Globalization.NumberStyles.HexNumber);
+                    // byte.Parse reads the part as hex, so a part like "1A" is accepted; a part
+                    // that is not hex makes the catch below return an empty string. Flipping bit 1 of the first
                     // byte gives the modified EUI-64 form, e.g. 0 becomes 2.
                     eigth ^= 2;
                     // FF:FE is inserted between the third and fourth bytes to make the 64-bit
