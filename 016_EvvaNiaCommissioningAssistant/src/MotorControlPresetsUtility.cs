@@ -58,8 +58,8 @@ namespace EvvaNia.CommissioningAssistant
             try
             {
                 var motorDetails = GetCorrespondingCaMotorDetails(linkedParameterName);
-                // Throws if the linked parameter has no header attribute; the catch then keeps the
-                // previous DataSheetsAttached and folder values.
+                // Throws if the linked parameter has no header attribute; the catch then clears
+                // DataSheetsAttached and the folder values.
                 var motor = GetAttributeOfParameterFromLinkedConf(linkedParameterName, Constants.ThumbnailHeader).AsString();
                 DataSheetsAttached = motorDetails?.MotorNameplateDataSheetAttachment;
                 var deviceDirectory = GetWorkspacePath();
@@ -69,6 +69,8 @@ namespace EvvaNia.CommissioningAssistant
             }
             catch (Exception)
             {
+                DataSheetsAttached = null;
+                m_FolderName = null;
             }
         }
 
