@@ -64,8 +64,8 @@ namespace EvvaNia.CommissioningAssistant
             if (Ob1 != null)
             {
                 var ob1Data = GetSlotAVersionValue(Ob1, isSystemVersionCheck);
-                // If the lookup above returns null, this line throws.
-                var updatedValue = ob1Data.Equals("---") ? Ob1 : Ob1 + ":" + ob1Data;
+                // If the lookup above returns null, the bare board name is shown.
+                var updatedValue = ob1Data == null || ob1Data.Equals("---") ? Ob1 : Ob1 + ":" + ob1Data;
                 SetLinkedParamAttributeValue(VersionInfoGridLinkedParaName, VersionInfoGridOb1Attribute, updatedValue);
             }
 
