@@ -374,9 +374,10 @@ namespace BelneFen.Common
             {
                 // take the parameter added in IPConfig form when ipaddress is configured
                 IParameter param = ramConfiguration.GetParameter(str);
-                if ((param != null) && (param.GetAttribute(VALUE_ATTRIBUTE) != null) && param.GetAttribute(EDITING_ATTRIBUTE) != null)
+                int position = arrayPosition++;
+                if (position < ipBytes.Length && (param != null) && (param.GetAttribute(VALUE_ATTRIBUTE) != null) && param.GetAttribute(EDITING_ATTRIBUTE) != null)
                 {
-                    ((IAttribute)param.GetAttribute(VALUE_ATTRIBUTE)).ChangeFrom(this, ipBytes[arrayPosition++],true);
+                    ((IAttribute)param.GetAttribute(VALUE_ATTRIBUTE)).ChangeFrom(this, ipBytes[position],true);
                 }
             }
         }
