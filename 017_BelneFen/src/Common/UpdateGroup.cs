@@ -292,10 +292,11 @@ namespace BelneFen.Common
             lock (this)
             {
                 // Current is read before MoveNext, so the caller must have the enumerator already
-                // positioned on the first item. The loop stops once the byte total reaches maxSize
-                // or the items run out. For example, maxSize 8 with 2-byte parameters gives totals
-                // 2, 4, 6 and 8, and stops after the fourth. count includes every visited item,
-                // even ones that were not added.
+                // positioned on the first item. The loop stops once less than the largest register
+                // (4 bytes) is left below maxSize, or the items run out, so the enumerator stays on
+                // the last item taken. For example, maxSize 8 with 2-byte parameters gives totals
+                // 2, 4 and 6, and stops after the third. count includes every visited item, even
+                // ones that were not added.
                 do
                 {
                     if (paramsToAdd != null)
@@ -304,8 +305,7 @@ namespace BelneFen.Common
                     {
                         // Make temp uint 16 attribute
                         IAttribute addTemp = p.GetAttribute("mbAddress") as UInt16Attribute;
-                        if (addTemp != null)
-                            addAtt = (UInt16Attribute)addTemp;
+                        addAtt = addTemp as UInt16Attribute;
                         if (addAtt != null)
                         {
                             // The unsigned register address is stored as short, so values above
@@ -333,7 +333,7 @@ namespace BelneFen.Common
                     }
                     count++;
                 }
-                while (paramsToAdd != null && (totalSizeInByte < maxSize && paramsToAdd.MoveNext()));
+                while (paramsToAdd != null && (totalSizeInByte + 4 <= maxSize && paramsToAdd.MoveNext()));
                 // The arrays are rebuilt once after the batch rather than after each add.
                 RebuildArrays();
             }
