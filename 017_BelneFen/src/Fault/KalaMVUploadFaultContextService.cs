@@ -63,7 +63,7 @@ namespace BelneFen.Fault
                 FMP.FileTransfert.FileTransferArgs fileTransferArgs = new FMP.FileTransfert.FileTransferArgs();
                 fileTransferArgs.FileOpenMode = "r"; //FileOpenMode - "w" = write mode; "r" = read mode; "wr" = read and/or write mode.
                 fileTransferArgs.FilePath = "User:/Drive/Log/FaultHistory.csv";
-                fileTransferArgs.OperationAborted = true;
+                fileTransferArgs.OperationAborted = false;
 
                 var uploadResult = _protocolsManager.ExecuteCommunicationService("UploadFile", fileTransferArgs);
 
