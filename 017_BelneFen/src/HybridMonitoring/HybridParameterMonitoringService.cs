@@ -83,7 +83,7 @@ namespace BelneFen.HybridMonitoring
         /// <summary>
         /// Addresses follow the dictionary's enumeration order, which UpdateRawValue relies on to
         /// pair values with parameters by position. An entry with no MbAddress is skipped but the
-        /// array keeps one slot per entry, so those slots stay 0 at the end. A non-numeric address
+        /// array keeps one slot per entry, so those slots stay 0 in place. A non-numeric address
         /// also gives 0.
         /// </summary>
         private short[] PopulateAddress()
@@ -97,8 +97,9 @@ namespace BelneFen.HybridMonitoring
                 {
                     short tempValue;
                     short.TryParse(parameter.Value?.MbAddress, out tempValue);
-                    returnData[counter++] = tempValue;
+                    returnData[counter] = tempValue;
                 }
+                counter++;
             }
             return returnData;
         }
