@@ -125,6 +125,8 @@ namespace BelneFen.Import
             bool successfulModuleUpdate = false;
             dictionaryOfFileNameAndData = arguments[0] as Dictionary<String, byte[]>;
             BeforeModuleLoad();
+            try
+            {
             if (dictionaryOfFileNamesAndTheirVersion != null && dictionaryOfFileNameAndData != null)
             {
                 foreach (var keyValue in dictionaryOfFileNameAndData)
@@ -242,7 +244,11 @@ namespace BelneFen.Import
                     }
                 }
             }
-            AfterModuleLoad();
+            }
+            finally
+            {
+                AfterModuleLoad();
+            }
 
             return new object[] { successfulModuleUpdate };
         }
