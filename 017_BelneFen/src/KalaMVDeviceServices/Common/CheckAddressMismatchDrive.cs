@@ -100,7 +100,7 @@ namespace KalaMVDeviceServices.Common
                 //user input connection info
                 object[] connectionInfo = m_ProtocolsManager.GetUserConnectionInfoAsObjects();
 
-                configuration = _deviceBrick.ParametersManager?.GetModel("DeviceParameters")?.GetConfiguration("RAM");
+                configuration = _deviceBrick?.ParametersManager?.GetModel("DeviceParameters")?.GetConfiguration("RAM");
                 if (configuration == null)
                 {
                     // A missing RAM configuration blocks the connection, unlike the other paths,
