@@ -499,6 +499,11 @@ namespace BelneFen.Operate
                     {
                         m_UpdateGroup.ClearAllParams();
                         m_UpdateGroup.Fill(m_OperateEnumerator);
+                        if (m_NeedConnection)
+                        {
+                            m_UpdateGroup.Connect();
+                            m_NeedConnection = false;
+                        }
                         m_UpdateGroup.PerformOnUpdateStep();
                     }
 
@@ -621,6 +626,7 @@ namespace BelneFen.Operate
             byteIndex = byteIndex + ioObjectsByteLength;
             for (int i = 0; i < numOfIOObject; i++)
             {
+                int recordEnd = byteIndex + 3 + 2 * dIOBytes[byteIndex + 1];
                 OperateIO operateIOParameter = GetAssociatedParameterBasedOnLiType(dIOBytes[byteIndex], typeOfLi);
                 if (operateIOParameter != null && !String.IsNullOrEmpty(operateIOParameter.ID))
                 {
@@ -675,6 +681,7 @@ namespace BelneFen.Operate
                         byteIndex = byteIndex + ioObjectsByteLength;
                     }
                 }
+                byteIndex = recordEnd;
             }
         }
 
@@ -696,6 +703,8 @@ namespace BelneFen.Operate
             byteIndex = byteIndex + ioObjectsByteLength;
             for (int i = 0; i < numOfIOObject; i++)
             {
+                int unitLengthIndex = byteIndex + 2 + 2 * analogBytes[byteIndex + 1] + 4;
+                int recordEnd = unitLengthIndex + 1 + analogBytes[unitLengthIndex];
                 OperateIO operateIOParameter;
                 m_OperateIoMapping.TryGetValue(analogBytes[byteIndex], out operateIOParameter);
                 if (operateIOParameter != null && !String.IsNullOrEmpty(operateIOParameter.ID))
@@ -780,6 +789,7 @@ namespace BelneFen.Operate
                         byteIndex = byteIndex + tempLength;
                     }
                 }
+                byteIndex = recordEnd;
             }
         }
 
@@ -800,6 +810,7 @@ namespace BelneFen.Operate
             byteIndex = byteIndex + ioObjectsByteLength;
             for (int i = 0; i < numOfIOObject; i++)
             {
+                int recordEnd = byteIndex + 3 + 2 * dIOBytes[byteIndex + 1];
                 OperateIO operateIOParameter = GetAssociatedParameterBasedOnLiType(dIOBytes[byteIndex], typeOfLi);
                 if (operateIOParameter != null && !String.IsNullOrEmpty(operateIOParameter.ID))
                 {
@@ -850,6 +861,7 @@ namespace BelneFen.Operate
                         byteIndex = byteIndex + ioObjectsByteLength;
                     }
                 }
+                byteIndex = recordEnd;
             }
         }
 
