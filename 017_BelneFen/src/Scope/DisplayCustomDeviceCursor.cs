@@ -714,8 +714,8 @@ namespace BelneFen.Scope
                             var durationofSlowScopeTab = extraBrick.GetElement(AttributeSlowScopePath) as ParametersManager.Valorizations.Attributes.IAttribute;
                             if (durationofSlowScopeTab != null)
                             {
-                                // A failed TryParse leaves samplingduration at 0.
-                                double.TryParse(durationofSlowScopeTab.PersistedValueAsString(), out samplingduration);
+                                // A value that fails to parse gives 0.
+                                samplingduration = SetValueBasedOnLocalization(durationofSlowScopeTab.PersistedValueAsString());
                                 samplingduration = samplingduration / 1000000;
                             }
                         }
@@ -725,7 +725,7 @@ namespace BelneFen.Scope
                             var durationofFastScopeTab = extraBrick.GetElement(AttributeFastScopePath) as ParametersManager.Valorizations.Attributes.IAttribute;
                             if (durationofFastScopeTab != null)
                             {
-                                double.TryParse(durationofFastScopeTab.PersistedValueAsString(), out samplingduration);
+                                samplingduration = SetValueBasedOnLocalization(durationofFastScopeTab.PersistedValueAsString());
                             }
                         }
                     }
