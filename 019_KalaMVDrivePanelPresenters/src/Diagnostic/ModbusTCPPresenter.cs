@@ -252,9 +252,9 @@ namespace KalaMVDrivePanelPresenters.Diagnostic
                     if (success)
                     {
                         Trace.WriteLine("NVL: EthernetDiagnosticService: upload successfull");
-                        // Reached only on success; it expects a second result element and throws
-                        // IndexOutOfRangeException if the service returned only one.
-                        string errorMessage = paramArray[1] as string;
+                        // Reached only on success; the second result element is optional and
+                        // gives a null message if the service returned only one.
+                        string errorMessage = paramArray.Length > 1 ? paramArray[1] as string : null;
                         Trace.WriteLine("Diag: DeleteFile() File=" + filePath + " errorMessage=" + errorMessage);
                     }
                 }
@@ -304,12 +304,12 @@ namespace KalaMVDrivePanelPresenters.Diagnostic
         private Dictionary<string, string> LoadConfiguration()
         {
             Dictionary<string, string> paramValue = new Dictionary<string, string>();
-            // Needs a non-null device brick and an existing configuration; this method has no null
-            // check for either.
-            var configuration = deviceBrick.ParametersManager.GetModel("DeviceParameters").GetConfiguration(GetConfiguration());
+            // Without a device brick or configuration, every parameter is returned with an empty
+            // value.
+            var configuration = deviceBrick != null ? deviceBrick.ParametersManager.GetModel("DeviceParameters").GetConfiguration(GetConfiguration()) : null;
             foreach (string param in paramerIdList)
             {
-                var parameter = configuration.GetParameter(param);
+                var parameter = configuration != null ? configuration.GetParameter(param) : null;
                 string value = string.Empty;
                 if (parameter != null)
                 {
@@ -344,11 +344,10 @@ namespace KalaMVDrivePanelPresenters.Diagnostic
         {
             if (frameTransmitted > 0)
             {
-                // Example: 200 sent and 190 received gives (1 - 0.95) * 100 = 5. When more
-                // messages are received than sent the double is negative, and its cast to uint is
-                // unspecified in an unchecked context. The fraction is truncated, so 4.9 shows as
-                // 4.
-                FailureRate = (uint)((1.0 - ((Double)frameRecieved / (Double)frameTransmitted)) * 100);
+                // Example: 200 sent and 190 received gives (1 - 0.95) * 100 = 5. When at least as
+                // many messages are received as sent the rate is 0. The fraction is truncated, so
+                // 4.9 shows as 4.
+                FailureRate = frameRecieved >= frameTransmitted ? 0 : (uint)((1.0 - ((Double)frameRecieved / (Double)frameTransmitted)) * 100);
             }
         }
 
