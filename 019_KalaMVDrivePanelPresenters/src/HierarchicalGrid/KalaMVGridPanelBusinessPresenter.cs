@@ -405,8 +405,8 @@ namespace KalaMVDrivePanelPresenters.HierarchicalGrid
                     //---------------------------------------------------------------------------------
                     // Get current multi-config state
                     //----------------------------------------------------------------------------------
-                    string deviceId = "KALAMV#DEV#Drive#DeviceModule.DD.Device";
-                    // deviceId has no format placeholder, so string.Format returns it unchanged.
+                    string deviceId = "{0}#DEV#Drive#DeviceModule.DD.Device";
+                    // string.Format puts the kernel domain id in front of the device path.
                     // GetElement returning null, or any missing model, configuration or parameter,
                     // throws here.
                     CommonParameterTemplates.DeviceConfigStateParameters deviceConfigStateParameters
