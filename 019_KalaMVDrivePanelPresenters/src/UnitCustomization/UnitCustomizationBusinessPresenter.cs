@@ -174,9 +174,9 @@ namespace KalaMVDrivePanelPresenters.UnitCustomization
                 // before any value is changed. The matching call with true follows the writes, so
                 // the two calls bracket them. Moving either call, or letting only one run, breaks
                 // that pairing.
-                if (syncParameters.Count > 0)
+                if (syncParameters.Count > 0 && _systemDevice != null)
                 {
-                    // Uses _systemDevice without a null check. InitializePresenter can leave it
+                    // Skipped when _systemDevice is null. InitializePresenter can leave it
                     // null while still returning true.
                     object[] objLockArgs = new object[] {PMServicesType.DoNotBroadCastChanges, false};
                     _systemDevice.ExecuteSynchronousDeviceService(
@@ -208,7 +208,7 @@ namespace KalaMVDrivePanelPresenters.UnitCustomization
                 #region Write changed parameters
                 // Same condition as the first service call, so the pair is always issued together
                 // or not at all.
-                if (syncParameters.Count > 0)
+                if (syncParameters.Count > 0 && _systemDevice != null)
                 {
                     object[] objArg = new object[] { PMServicesType.DoNotBroadCastChanges, true };
                     _systemDevice.ExecuteSynchronousDeviceService(
@@ -344,9 +344,9 @@ namespace KalaMVDrivePanelPresenters.UnitCustomization
                 GetElement<ParametersManager.Architecture.ParametersManagerBrick>(kernel.DomainId + DeviceModuleElementId);
 
             #endregion
-            // Dereferences _devicePm before the null check in the return statement, so a missing
-            // parameter manager throws here instead of returning false.
-            _ramConfiguration = _devicePm.GetModel("DeviceParameters"
+            // A missing parameter manager leaves _ramConfiguration null, and the return statement
+            // then yields false.
+            _ramConfiguration = _devicePm == null ? null : _devicePm.GetModel("DeviceParameters"
                                                    ).GetConfiguration("RAM");
 
             _deviceBrick =
