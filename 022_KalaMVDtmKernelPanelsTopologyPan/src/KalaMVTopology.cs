@@ -308,7 +308,7 @@ namespace KalaMVDtmKernelPanels.TopologyPanel
             _selectedReferenceData.POCT = referenceFilterUtility.GetIdentificationParameterValue("POCT");
             _selectedReferenceData.PRT2  = referenceFilterUtility.GetIdentificationParameterValue("PRT2");
             _selectedReferenceData.PRT = referenceFilterUtility.GetIdentificationParameterValue("PRT");
-            _selectedReferenceData.PIMC = cmbPimc.SelectedValue.ToString();
+            _selectedReferenceData.PIMC = cmbPimc.SelectedValue?.ToString() ?? string.Empty;
             _selectedReferenceData.NCV = ncvSelected;
             _selectedReferenceData.SPN = string.Empty;
 
@@ -1292,11 +1292,19 @@ namespace KalaMVDtmKernelPanels.TopologyPanel
             switch (labelId)
             {
                 case COMBO_OPTION_BOARD1:
-                    comboBoxOptionBoard1.Items.Add(value);
+                    if (comboBoxOptionBoard1.DataSource is List<string> obList1)
+                    {
+                        obList1.Add(value);
+                        (comboBoxOptionBoard1.BindingContext[obList1] as CurrencyManager)?.Refresh();
+                    }
                     comboBoxOptionBoard1.SelectedItem = value;
                     break;
                 case COMBO_OPTION_BOARD2:
-                    comboBoxOptionBoard2.Items.Add(value);
+                    if (comboBoxOptionBoard2.DataSource is List<string> obList2)
+                    {
+                        obList2.Add(value);
+                        (comboBoxOptionBoard2.BindingContext[obList2] as CurrencyManager)?.Refresh();
+                    }
                     comboBoxOptionBoard2.SelectedItem = value;
                     break;
             }
