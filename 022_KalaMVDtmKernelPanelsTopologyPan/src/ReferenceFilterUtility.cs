@@ -156,6 +156,7 @@ namespace KalaMVDtmKernelPanels.TopologyPanel
             catch (System.Exception ex)
             {
                 Trace.WriteLine("Error in ValidateReferenceText. Error=" + ex.Message);
+                isValid = false;
             }
             return isValid;
         }
@@ -395,7 +396,7 @@ namespace KalaMVDtmKernelPanels.TopologyPanel
 
                     foreach (Reference reference in firmwareReferencesItem.Value)
                     {
-                        string pimaValue = reference.id.Substring(12, 2);
+                        string pimaValue = reference.id.Substring(14, 2);
                         string pimaDisplayValue = GetDisplayValue("Output Voltage", pimaValue);
                         if (!pimaDictionary.ContainsKey(pimaValue))
                         {
@@ -807,6 +808,7 @@ namespace KalaMVDtmKernelPanels.TopologyPanel
                     bool isSupported = true;
                     foreach (SupportedValue supportedValue in identification.SupportedValues)
                     {
+                        isSupported = true;
                         if (!string.IsNullOrEmpty(firmwareVersion))
                         {
                             if (supportedValue.supportedFirmware != null)
@@ -1380,7 +1382,7 @@ namespace KalaMVDtmKernelPanels.TopologyPanel
             {
                 var outputVoltageId = reference.Substring(14, 2);
                 string displayVal = GetIdentificationDisplayVal("Output Voltage", outputVoltageId);
-                _tempReferenceData.CmbOutputVoltage = (displayVal != null) ? new KeyValuePair<string, string>(outputVoltageId, displayVal) : new KeyValuePair<string, string>();
+                _tempReferenceData.CmbOutputVoltage = (displayVal != null) ? (KeyValuePair<string, string>?)new KeyValuePair<string, string>(outputVoltageId, displayVal) : null;
                 isValidated = _tempReferenceData.CmbOutputVoltage != null ? true : false;
             }
             else
@@ -1487,6 +1489,7 @@ namespace KalaMVDtmKernelPanels.TopologyPanel
             bool result = false;
             try
             {
+                this.displayRefrence = KALAMV_REFERENCE;
                 refrenceNumber = refrenceNumber.Replace(" ", "");
                 tempSelectedReferenceData.IsATVReference = ((refrenceNumber.Length >= 7) && (KALAMV_REFERENCE.Equals(refrenceNumber.Substring(0, 7)))) ? true : false;
                 var transfoPITP = (refrenceNumber.Length >= 11) ? DecodeRefrenceWords("Transformer Rating", refrenceNumber.Substring(7, 4)) : "";
