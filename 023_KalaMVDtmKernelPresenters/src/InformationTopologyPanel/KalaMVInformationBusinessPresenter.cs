@@ -151,6 +151,7 @@ namespace KalaMVDtmKernelPresenters.InformationTopologyPanel
                     if (theRequest.ActionId == SHOW_OPTION_BOARD_HELP)
                     {
                         rsp.Result = ShowOptionBoardHelp(theRequest.Arguments);
+                        response = rsp;
                     }
                 }
             }
@@ -253,6 +254,7 @@ namespace KalaMVDtmKernelPresenters.InformationTopologyPanel
                 string pathValueConf1 = @"Bitmaps\ATV6000\Conf1_Green.png";
 
                 string iconParameterConf2PathPath = "MDL#DEV#DriveFunctions|CFG#DEV#DriveFunctions|CFG#DriveV1Functions|CFG#MultiConfigService|CFG#ActiveSwitching|CFG#Config2Service|PRM#Icon|ATB#path";
+                string pathValueConf2 = @"Bitmaps\ATV6000\Conf2_Green.png";
 
                 string iconParameterConf3PathPath = "MDL#DEV#DriveFunctions|CFG#DEV#DriveFunctions|CFG#DriveV1Functions|CFG#MultiConfigService|CFG#ActiveSwitching|CFG#Config3Service|PRM#Icon|ATB#path";
                 string pathValueConf3 = @"Bitmaps\ATV6000\Conf3_Green.png";
@@ -306,6 +308,10 @@ namespace KalaMVDtmKernelPresenters.InformationTopologyPanel
                                     attributeIcon = param;
                                 }
 
+                                if (attributeIcon != null)
+                                {
+                                    attributeIcon.ChangeFrom(this, pathValueConf2);
+                                }
                                 ChangeGridColumnHeaderName(COLUMN_NAME_CURRENT_VALUE, conf2Name);
                                 break;
                             }
@@ -516,6 +522,10 @@ namespace KalaMVDtmKernelPresenters.InformationTopologyPanel
             {
                 var systemDevice = kernel.ElementsProvider.GetElement<DeviceBrick>("KALAMV#DEV#Drive#DeviceModule.DD.Device");
                 var parameter = systemDevice.ParametersManager.GetElement(StomAttribute) as IParameter;
+                if (m_StomAttribute != null)
+                {
+                    m_StomAttribute.ValueChanged -= OnStomAttributeValueChanged;
+                }
                 m_StomAttribute = parameter?.GetAttribute(AttributeValue);
                 if (m_StomAttribute != null)
                 {
