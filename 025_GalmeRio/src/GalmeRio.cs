@@ -75,7 +75,8 @@ namespace GalmeRio
         {
             get
             {
-                return lMnemos;
+                // A list the native side did not give is asked again; until then no mnemonic is known.
+                return GetParametersMnemo() ?? new List<string>();
             }
         }
 
@@ -134,7 +135,23 @@ namespace GalmeRio
 
                     // Any previous native instance is released before a new one is created, so
                     // calling initialize again does not leak it.
+                    // Its extracted library is deleted once the instance is gone, unless the new
+                    // one was extracted to the same file.
+                    string oldDllPath;
+                    m_gpDLL.TryGetValue(this.m_pParamterManagement, out oldDllPath);
+                    m_gpDLL.Remove(this.m_pParamterManagement);
                     Wrapper.pam_destroy_instance(this.m_pParamterManagement);
+                    if (oldDllPath != null && (pamDllPaths == null || pamDllPaths.Length < 2 || pamDllPaths[1] != oldDllPath))
+                    {
+                        try
+                        {
+                            kernel.FilesManager.DeleteIsolatedStorageFile(oldDllPath);
+                        }
+                        catch (Exception ex)
+                        {
+                            Console.WriteLine(ex.ToString());
+                        }
+                    }
 
                     // Instanciate Pam object
                     this.m_pParamterManagement = Wrapper.pam_create_instance(pamDllPath);
@@ -212,8 +229,8 @@ namespace GalmeRio
                     {
                         //then we can modify the parameters     
                         //so we call again the function to put the instrument in factory settings              
-                        bRet = Wrapper.enable_consistency(this.m_pParamterManagement);
-                        if (!bRet)
+                        bRet = Wrapper.back_to_factory_settings(this.m_pParamterManagement);
+                        if (!Wrapper.enable_consistency(this.m_pParamterManagement))
                         {
                             throw new ArgumentException("The consistency has not been enable correctly");
                         }
@@ -222,7 +239,10 @@ namespace GalmeRio
                     {
                         throw new ArgumentException("The consistency has not been disbale correctly");
                     }
-                    throw new ArgumentException("The factory settings has failed");
+                    if (!bRet)
+                    {
+                        throw new ArgumentException("The factory settings has failed");
+                    }
                 }
 
                 //Reset the currentParameter
@@ -254,7 +274,14 @@ namespace GalmeRio
                     {
                         string path = m_gpDLL[this.m_pParamterManagement];
                         // delete file from isolated storage
-                        kernel.FilesManager.DeleteIsolatedStorageFile(path);
+                        try
+                        {
+                            kernel.FilesManager.DeleteIsolatedStorageFile(path);
+                        }
+                        catch (Exception deleteEx)
+                        {
+                            Console.WriteLine(deleteEx.ToString());
+                        }
                     }
 
                     Wrapper.pam_destroy_instance(this.m_pParamterManagement);
@@ -295,11 +322,11 @@ namespace GalmeRio
                 {
                     bRet = Wrapper.disable_consistency(this.m_pParamterManagement);
                 }
+                this.ConsistencyDisabled = bRet;
+                // The cached parameter is dropped so the next getter re-reads from the native side.
+                // Values may change while consistency is off.
+                currentParameter = null;
             }
-            this.ConsistencyDisabled = bRet;
-            // The cached parameter is dropped so the next getter re-reads from the native side.
-            // Values may change while consistency is off.
-            currentParameter = null;
 
             return bRet;
         }
@@ -420,7 +447,7 @@ namespace GalmeRio
 
                 // A failed read leaves lMnemos null, so GetParametersMnemo tries again on its next
                 // call.
-                if (lMnemos == null)
+                if (lMnemos == null && pDLLResult != IntPtr.Zero)
                 {
                     lMnemos = RetrieveMnemoListFromString(pBuffer);
                 }
@@ -765,7 +792,7 @@ namespace GalmeRio
                                 // The value is the signed or unsigned interpretation of the raw
                                 // 16-bit value. Dictionary.Add throws when two entries share a
                                 // label.
-                                dicoValues.Add(pBuff.Substring(pos + 1), (int)unformat((uint)pVal, param));
+                                dicoValues.Add(pBuff.Substring(pos + 1), unformat(pVal, param));
                             }
 
                             // If no entry carries a dictionary prefix, the mnemonic itself is used
@@ -1718,11 +1745,11 @@ namespace GalmeRio
                 // possible-values branch below reads that type. Min and max do not depend on
                 // IsSigned, because unformat(uint) asks the native side for signedness itself.
                 UpdateMinAndMaxValueParameter(currentParameter);
-                UpdateNbDecimalParameter(currentParameter);
                 UpdateCurrentValue(currentParameter);
                 UpdateDefaultValueParameter(currentParameter);
 
                 UpdateUnitNameParameter(currentParameter); // get current parameter	
+                UpdateNbDecimalParameter(currentParameter);
                 // Only list-like types query allowed values. Every other type clears its old
                 // dictionary so stale entries are not shown.
                 if (currentParameter.Type == KalaMVParameter.enumType.LIST_TYPE ||
