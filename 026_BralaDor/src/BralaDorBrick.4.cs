@@ -825,9 +825,8 @@ namespace BralaDor
                 }
                 CopyConfiguration(selectedConfigurationName, AttributeValue, ramConfiguration, ramConfiguration);
 
-                // If CopyConfiguration throws, the catch below leaves this flag true, so later
-                // configuration selections are ignored, and the progress label and the animation
-                // stay on.
+                // If CopyConfiguration throws, the catch below clears this flag, the progress label
+                // and the animation.
                 bConfigurationChangeInProgress = false;
 
                 if (editingModeChanged && (!editingMode.AsBoolean()) && !isItContinueInLockedMode)
@@ -843,7 +842,9 @@ namespace BralaDor
             }
             catch (Exception ex)
             {
-
+                bConfigurationChangeInProgress = false;
+                currentOperationLabelAttribute?.ChangeFrom(this, string.Empty);
+                rollingAttrib?.ChangeFrom(this, false);
             }
 
         }
