@@ -91,8 +91,8 @@ namespace BralaDor
         }
         /// <summary>
         /// bMembersInitialized becomes true only once driveIdentParam, dataSetState and deviceModel
-        /// all resolve. Until then every call repeats the whole body, including the TopologyApplied
-        /// subscription.
+        /// all resolve. Until then every call repeats the whole body; the TopologyApplied
+        /// subscription is replaced, not added again.
         /// </summary>
         private void InitializeMembers()
         {
@@ -103,6 +103,7 @@ namespace BralaDor
                 protectionManager = new ProtectionManager(deviceBrick);
                 if (systemDevice != null)
                 {
+                    systemDevice.TopologyApplied -= OnTopologyApplied;
                     systemDevice.TopologyApplied += OnTopologyApplied;
                     systExtraPMPort = systemDevice.ExtraDataParametersManager;
                     systDevicePMPort = systemDevice.ParametersManager;
