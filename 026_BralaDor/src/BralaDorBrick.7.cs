@@ -91,7 +91,7 @@ namespace BralaDor
                         {
                             // Parameters the interpreter does not know are returned as their
                             // stored string, without conversion.
-                            result = deviceParameter.GetAttribute(attributeId).AsString();
+                            result = deviceParameter.GetAttribute(attributeId)?.AsString();
                         }
                     }
                 }
@@ -597,6 +597,7 @@ namespace BralaDor
             }
             catch (Exception)
             {
+                isEnableConsistencyInProgress = false;
             }
             return bConsistencyEnabled;
         }
