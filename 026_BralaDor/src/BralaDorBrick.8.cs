@@ -800,6 +800,9 @@ namespace BralaDor
         {
             return IsCommandRegisterBitActive("C3", cmdName, cmd3Attribute.AsString());
         }
+        /// <summary>
+        /// This method checks whether the bit of the CMD5 register (cmd4Attribute) named by cmdName is active.
+        /// </summary>
         private bool IsCMD4Active(string cmdName)
         {
             return IsCommandRegisterBitActive("C5", cmdName, cmd4Attribute.AsString());
@@ -846,7 +849,7 @@ namespace BralaDor
                 {
                     isChannelAssignActive = IsCMD3Active(channel);
                 }
-                else if (channel.StartsWith("C4", StringComparison.OrdinalIgnoreCase))
+                else if (channel.StartsWith("C5", StringComparison.OrdinalIgnoreCase))
                 {
                     isChannelAssignActive = IsCMD4Active(channel);
                 }
