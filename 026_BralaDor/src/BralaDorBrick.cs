@@ -665,8 +665,8 @@ namespace BralaDor
                                            modelBufferFilePath,
                                            modelDataBuffer);
                 // The flag is cleared only after the base load returns. If the base load throws,
-                // the catch below swallows the exception, the flag stays true, and neither
-                // InitializeMembers nor Pretreatments runs.
+                // the catch below clears the flag and rethrows, and neither InitializeMembers nor
+                // Pretreatments runs.
                 bModelIsLoading = false;
 
                 // Members must be initialised before the type map is built, because the loop below
@@ -715,6 +715,8 @@ namespace BralaDor
             }
             catch (Exception)
             {
+                bModelIsLoading = false;
+                throw;
             }
         }
         /// <summary>
@@ -772,8 +774,8 @@ namespace BralaDor
                 this.loadingIsInProgress = true;
                 base.LoadingData(dataElement);
                 ResetPwvuValue();
-                // If anything before this throws, the catch swallows it and loadingIsInProgress
-                // stays true and consistency stays disabled.
+                // If anything before this throws, the catch clears loadingIsInProgress,
+                // re-enables consistency and rethrows.
                 this.loadingIsInProgress = false;
                 EnableConsistency();
 
@@ -829,6 +831,12 @@ namespace BralaDor
             }
             catch (Exception)
             {
+                if (this.loadingIsInProgress)
+                {
+                    this.loadingIsInProgress = false;
+                    EnableConsistency();
+                }
+                throw;
             }
         }
 
