@@ -568,8 +568,7 @@ namespace BralaDor
             global::GalmeRio.IGalmeRio ps3Interpreter)
         {
             // With a null interpreter both bounds become null and the range reads "+[;]". The
-            // possible-values loop below then throws, because foreach over a null collection
-            // fails.
+            // possible-values loop below then adds no label.
             var sMaxValue = ps3Interpreter?.GetNumericalParameterMaxValue(sMnemo).ToString(CultureInfo.InvariantCulture);
             var sMinValue = ps3Interpreter?.GetNumericalParameterMinValue(sMnemo).ToString(CultureInfo.InvariantCulture);
             var attribute = parameter.GetAttribute(AttributeValue);
@@ -591,7 +590,7 @@ namespace BralaDor
             }
 
             var possibleValues = ps3Interpreter?.GetParameterPossibleValues(sMnemo);
-            foreach (string txt in possibleValues?.Keys)
+            foreach (string txt in possibleValues?.Keys ?? Enumerable.Empty<string>())
             {
                 // A length above 2 means at least one label follows "+{". '§' is placed only
                 // between labels.
@@ -629,9 +628,9 @@ namespace BralaDor
             {
                 var attribute = parameter.GetAttribute(AttributeValue);
                 var sRange = "+{";
-                // Label order follows the dictionary enumeration. An empty dictionary yields
-                // "+{}".
-                foreach (var txt in ps3Interpreter.GetParameterPossibleValues(sMnemo).Keys)
+                // Label order follows the dictionary enumeration. An empty dictionary, or none,
+                // yields "+{}".
+                foreach (var txt in ps3Interpreter.GetParameterPossibleValues(sMnemo)?.Keys ?? Enumerable.Empty<string>())
                 {
                     if (sRange.Length > 2)
                     {
