@@ -158,10 +158,8 @@ namespace KalaMVProtocolServices.Common
                 foreach (object obj in parameterIds){
                     UInt16Attribute uInt16Attribute = deviceBrick.ParametersManager.GetAttribute("MDL#DeviceParameters|CFG#RAM|PRM#" + obj + "|ATB#mbAddress") as UInt16Attribute;
                     IAttribute attribute = deviceBrick.ParametersManager.GetAttribute("MDL#DeviceParameters|CFG#RAM|PRM#" + obj + "|ATB#Value");
-                    if (attribute != null && !list2.Contains(attribute)){
+                    if (attribute != null && uInt16Attribute != null && uInt16Attribute.AsObject() != null && !list.Contains(uInt16Attribute.AsObject()) && !list2.Contains(attribute)){
                         list2.Add(attribute);
-                    }
-                    if (uInt16Attribute != null && uInt16Attribute.AsObject() != null && !list.Contains(uInt16Attribute.AsObject())){
                         list.Add(uInt16Attribute.AsObject());
                     }
                 }
@@ -304,7 +302,7 @@ namespace KalaMVProtocolServices.Common
                 if (array != null && array.Length == 2 && array[0] is bool && array[1] is ReadObjectResult[])
                 {
                     ReadObjectResult[] array2 = (ReadObjectResult[])array[1];
-                    if (array2 != null && array2.Length == 1)
+                    if (array2 != null && array2.Length == 1 && array2[0].value != null)
                     {
                        ethernetInfo.IPMode = (int) array2[0].value[0];
                        ethernetInfo.IPModeLabel = GetIPMode(array2[0].value[0],ramConfiguration.GetParameter("IM10").GetAttribute("Value"));
@@ -368,10 +366,10 @@ namespace KalaMVProtocolServices.Common
         private static string GetDeviceNameFromDevice(IDeviceBrick deviceBrick){
             string result = string.Empty;
             object[] args = new object[1] { (ushort)6 };
-            object[] array = deviceBrick.ProtocolsManager.ExecuteCommunicationService("ReadObjects", args);
+            object[] array = deviceBrick.ProtocolsManager?.ExecuteCommunicationService("ReadObjects", args);
             if (array != null && array.Length == 2 && array[0] is bool && array[1] is ReadObjectResult[]){
                 ReadObjectResult[] array2 = (ReadObjectResult[])array[1];
-                if (array2 != null && array2.Length == 1){
+                if (array2 != null && array2.Length == 1 && array2[0].value != null){
                     result = Encoding.ASCII.GetString(array2[0].value);
                 }
             }
@@ -392,10 +390,8 @@ namespace KalaMVProtocolServices.Common
                 foreach (object obj in parameterIds){
                     UInt16Attribute uInt16Attribute = deviceBrick.ParametersManager.GetAttribute("MDL#DeviceParameters|CFG#RAM|PRM#" + obj + "|ATB#mbAddress") as UInt16Attribute;
                     IAttribute attribute = deviceBrick.ParametersManager.GetAttribute("MDL#DeviceParameters|CFG#RAM|PRM#" + obj + "|ATB#Value");
-                    if (attribute != null && !list2.Contains(attribute)){
+                    if (attribute != null && uInt16Attribute != null && uInt16Attribute.AsObject() != null && !list.Contains(uInt16Attribute.AsObject()) && !list2.Contains(attribute)){
                         list2.Add(attribute);
-                    }
-                    if (uInt16Attribute != null && uInt16Attribute.AsObject() != null && !list.Contains(uInt16Attribute.AsObject())){
                         list.Add(uInt16Attribute.AsObject());
                     }
                 }
