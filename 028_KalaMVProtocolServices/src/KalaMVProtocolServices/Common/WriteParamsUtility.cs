@@ -167,9 +167,9 @@ namespace KalaMVProtocolServices.Common
                             if(deviceBrick != null && !deviceBrick.ProtocolsManager.IsInTimeout() && !deviceBrick.ProtocolsManager.IsPrepareToReleaseCommunicationInProgress()){
                                 object[] array2 = deviceBrick.ProtocolsManager.ExecuteCommunicationService(WriteParamsNonConsService, new object[1]{dictionary});
                                 if (array2 != null && array2.Length == 2 && array2[0] is bool && array2[1] is eReadWriteParam[]){
-                                    // When the follow-up write runs, its status replaces the
-                                    // result of the main write.
-                                    result = (bool)array2[0];
+                                    // When the follow-up write runs, its status is combined with
+                                    // the result of the main write.
+                                    result = result && (bool)array2[0];
                                 }
                             }
 
