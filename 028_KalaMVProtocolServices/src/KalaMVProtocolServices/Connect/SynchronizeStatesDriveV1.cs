@@ -541,7 +541,7 @@ namespace KalaMVProtocolServices.Connect
             // 5.
             object[] nonConsecutiveParameters = new object[] { IL1R_PARAMETER_ADD, CMD_PARAMETER_ADD, CMD1_PARAMETER_ADD, CMD2_PARAMETER_ADD, CMD3_PARAMETER_ADD, CMD5_PARAMETER_ADD };
 
-            if (!_systemDevice.ProtocolsManager.IsInTimeout() && !_systemDevice.ProtocolsManager.IsPrepareToReleaseCommunicationInProgress())
+            if (_systemDevice.ProtocolsManager != null && !_systemDevice.ProtocolsManager.IsInTimeout() && !_systemDevice.ProtocolsManager.IsPrepareToReleaseCommunicationInProgress())
             {
                 nonConsecutiveReadResult = _systemDevice.ProtocolsManager.ExecuteCommunicationService(ReadParamsNonConsService, nonConsecutiveParameters);
             }
@@ -764,7 +764,7 @@ namespace KalaMVProtocolServices.Connect
         {
             string pslinValue = "";
             string parameterPSLIN = "NO";
-            if (currentParamValues.ContainsKey(IL1R_PARAMETER_NAME))
+            if (currentParamValues != null && currentParamValues.ContainsKey(IL1R_PARAMETER_NAME))
             {
                 // IL1R as 16 binary characters, most significant first; the last character is LI1,
                 // the one before it LI2 and so on. Example: IL1R 5 gives "...0101", so LI1 and LI3
