@@ -430,6 +430,7 @@ namespace KalaMVProtocolServices.Write
 												if (!argsDic.ContainsKey(address))
 												{
 													argsDic.Add(address, new WriteParamArgs { type = type, value = writeValue });
+													addresses.Add(address);
 												}
 												//Keeping parameter in memory for later processing while getting feedbacks
 												//The feedbacks only contains the addresses
@@ -437,7 +438,6 @@ namespace KalaMVProtocolServices.Write
 												{
 													argsParamDic.Add(address, parameter);
 												}
-												addresses.Add(address);
 											}
 										}
 									}
@@ -463,7 +463,7 @@ namespace KalaMVProtocolServices.Write
 						}
 					}
 					// This output needs to be 2 to initialize the use of the deviation for ramp function.
-					argsDic.Add(CMI_PARM_ADD, new WriteParamArgs { type = eType.TYPE_INT16, value = 0x02 });
+					argsDic[CMI_PARM_ADD] = new WriteParamArgs { type = eType.TYPE_INT16, value = 0x02 };
 					object[] obj = device.ProtocolsManager.ExecuteCommunicationService(WriteParamsNonConsService, new object[] { argsDic });
 					// The mode is set back whatever the write returned. That way the drive does
 					// not stay in the temporary mode after a failed write.
@@ -483,8 +483,7 @@ namespace KalaMVProtocolServices.Write
 								returnValue = ((bool)obj[0]);
 								// Results are matched to addresses by position, so the order of
 								// addresses must follow the order the entries were added to
-								// argsDic. A duplicate address is appended to addresses again but
-								// not to argsDic, which can shift that pairing. The CMI entry is
+								// argsDic; an address is added to both only once. The CMI entry is
 								// added after the loop and has no slot in addresses.
 								for (int i = 0; (i < results.Length && i < addresses.Count); i++)
 								{
@@ -641,18 +640,15 @@ namespace KalaMVProtocolServices.Write
 			else if (attribute is Int16MixedAttribute)
 			{
 				int val;
-				// If parsing fails, val stays 0 and the method still returns true, so 0 is
-				// written.
-				int.TryParse(persistedValue.ToString(), out val);
+				// If parsing fails, the method returns false and the parameter is skipped.
+				ret = int.TryParse(persistedValue.ToString(), out val);
 				writeValue = (ushort)val;
-				ret = true;
 			}
 			else if (attribute is Int32MixedAttribute)
 			{
 				int val;
-				int.TryParse(persistedValue.ToString(), out val);
+				ret = int.TryParse(persistedValue.ToString(), out val);
 				writeValue = (uint)val;
-				ret = true;
 			}
 			else
 			{
