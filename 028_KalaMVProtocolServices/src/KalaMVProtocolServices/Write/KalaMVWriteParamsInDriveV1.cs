@@ -148,6 +148,8 @@ namespace KalaMVProtocolServices.Write
             catch (Exception)
             {
                 success = false;
+                results[0] = success;
+                results[1] = parametersFailedToWrite;
             }
 
             return results;
@@ -274,10 +276,9 @@ namespace KalaMVProtocolServices.Write
                                         {
                                             type = eType.UInt32;
                                         }
-                                        // Only the first parameter seen for an address is written,
-                                        // but every occurrence is still queued in mbAddressList,
-                                        // so later result indices stay aligned one-to-one with the
-                                        // queued entries.
+                                        // Only the first parameter seen for an address is written
+                                        // and queued in mbAddressList, so later result indices stay
+                                        // aligned one-to-one with the queued entries.
                                         if (!dataDictionary.ContainsKey(argMbAddress))
                                         {
                                             dataDictionary.Add(argMbAddress, new WriteParamArgs
@@ -285,15 +286,15 @@ namespace KalaMVProtocolServices.Write
                                                 type = type,
                                                 value = writeValue
                                             });
+                                            mbAddressList.Add(argMbAddress);
                                         }
 
                                         if (!attributeMap.ContainsKey(argMbAddress))
                                         {
                                             attributeMap.Add(argMbAddress, parameter);
                                         }
-                                        // Order here follows the reordered list, so PCA, when
-                                        // present and writable, is queued last.
-                                        mbAddressList.Add(argMbAddress);
+                                        // Order in mbAddressList follows the reordered list, so
+                                        // PCA, when present and writable, is queued last.
                                     }
                                 }
                             }
@@ -313,14 +314,12 @@ namespace KalaMVProtocolServices.Write
                     }
                     else
                     {
-                        // Add would throw if a parameter already used address 8504; the
-                        // surrounding catch in DoExecute would then turn the whole call into a
-                        // failure.
-                        dataDictionary.Add(CMI_PARM_ADD, new WriteParamArgs
+                        // A parameter at address 8504 in the batch is written with this value.
+                        dataDictionary[CMI_PARM_ADD] = new WriteParamArgs
                         {
                             type = eType.Int16,
                             value = 2
-                        });
+                        };
                     }
 
                     object[] result = device.ProtocolsManager.ExecuteCommunicationService("WriteParamsNonCons", dataDictionary);
@@ -330,7 +329,7 @@ namespace KalaMVProtocolServices.Write
                         success = (bool)result[0];
                         // Results are matched to parameters by position in mbAddressList, so this
                         // assumes the device answers in the order addresses were queued; the extra
-                        // CMI_PARM_ADD entry and any duplicate addresses can shift that pairing.
+                        // CMI_PARM_ADD entry can shift that pairing.
                         for (int i = 0; i < resultArray.Length && i < mbAddressList.Count; i++)
                         {
                             var resultBool = resultArray[i] == eReadWriteParam.Success;
