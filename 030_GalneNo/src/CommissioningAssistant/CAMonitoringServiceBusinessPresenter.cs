@@ -169,9 +169,9 @@ namespace GalneNo.CommissioningAssistant
         {
             if (attribute != null)
             {
-                // activeTab is not null-checked here; the config service runs only while the
+                // The config service runs only while the active tab attribute exists, the
                 // editing mode is on and the Commission or Scope tab is active.
-                if (attribute.AsBoolean() && (string.Equals(activeTab.AsString(), CommissionTab) || string.Equals(activeTab.AsString(), ScopeTab)))
+                if (attribute.AsBoolean() && activeTab != null && (string.Equals(activeTab.AsString(), CommissionTab) || string.Equals(activeTab.AsString(), ScopeTab)))
                 {
                     SetConfigMonitorService();
                 }
@@ -251,8 +251,8 @@ namespace GalneNo.CommissioningAssistant
                 }
                 else
                 {
-                    // Going offline stops both services; Stopped is then neither NotStarted nor
-                    // Paused, so SetMonitorService will not restart them.
+                    // Going offline stops both services; SetMonitorService starts them again
+                    // from the Stopped state.
                     StopMonitoringService();
                     StopConfigMonitoringService();
                 }
@@ -265,8 +265,8 @@ namespace GalneNo.CommissioningAssistant
         /// </summary>
         private void SetMonitorService()
         {
-            // Started and Stopped states are left as they are, so this is a no-op for them.
-            if (MonitorServiceState == CAMonitoringParamServiceState.NotStarted)
+            // The Started state is left as it is, so this is a no-op for it.
+            if (MonitorServiceState == CAMonitoringParamServiceState.NotStarted || MonitorServiceState == CAMonitoringParamServiceState.Stopped)
             {
                 StartMonitoringService();
             }
@@ -278,7 +278,7 @@ namespace GalneNo.CommissioningAssistant
 
         private void  SetConfigMonitorService()
         {
-            if (ConfigMonitorServiceState == CAMonitoringParamServiceState.NotStarted)
+            if (ConfigMonitorServiceState == CAMonitoringParamServiceState.NotStarted || ConfigMonitorServiceState == CAMonitoringParamServiceState.Stopped)
             {
                 StartConfigMonitoringService();
             }
