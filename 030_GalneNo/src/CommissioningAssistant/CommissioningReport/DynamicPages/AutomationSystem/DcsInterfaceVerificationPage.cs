@@ -68,7 +68,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Automa
             {
                 // The page index is only bounds-checked here; when the check fails, Graphics keeps
                 // whatever value it already had.
-                if (PdfLoadedDocument.Pages.Count >= CurrentPage)
+                if (PdfLoadedDocument.Pages.Count > CurrentPage)
                 {
                     Graphics = PdfLoadedDocument.Pages[CurrentPage].Graphics;
                 }
