@@ -111,6 +111,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Automa
             catch (Exception)
             {
                 PdfLoadedDocument.Close();
+                throw;
             }
             finally
             {
