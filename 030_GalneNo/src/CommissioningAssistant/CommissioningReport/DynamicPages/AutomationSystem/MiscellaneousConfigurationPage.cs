@@ -668,6 +668,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Automa
 
         private void ConstructLabelBasedOnXLabelPosition(string label, Field dynamicPageField, float xPosition)
         {
+            label = label ?? string.Empty;
             if (m_MiscellaneousConfigurationPage.TryGetValue(label, out var labelValue))
             {
                 label = labelValue;
