@@ -112,7 +112,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Automa
             }
             catch (Exception )
             {
-                // ignored
+                throw;
             }
             finally
             {
