@@ -86,6 +86,8 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Before
             }
             catch (Exception)
             {
+                finalStreamResult.Dispose();
+                throw;
             }
             finally
             {
