@@ -469,10 +469,11 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Commis
                     Graphics = PdfLoadedDocument.Pages[CurrentPage].Graphics;
                 }
 
-                // A null or empty details string reaches the deserializer here whenever only a
-                // header or footer was saved. The branch below draws just the header box when the
-                // result is null.
-                var powerCableDialogDetails = JsonConvert.DeserializeObject<PreConditionStartUpDetails>(datasetAsXml);
+                // A null or empty details string, saved when only a header or footer exists, gives
+                // null details. The branch below draws just the header box when the result is null.
+                var powerCableDialogDetails = string.IsNullOrEmpty(datasetAsXml)
+                    ? null
+                    : JsonConvert.DeserializeObject<PreConditionStartUpDetails>(datasetAsXml);
 
                 HeaderLabel = GetHeaderLabel();
 
@@ -691,8 +692,9 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Commis
                     Graphics = PdfLoadedDocument.Pages[CurrentPage].Graphics;
                 }
 
-                var driveAuxLVSupplyDialogDetails =
-                    JsonConvert.DeserializeObject<DriveAuxiliaryLVDialogDetails>(datasetAsXml);
+                var driveAuxLVSupplyDialogDetails = string.IsNullOrEmpty(datasetAsXml)
+                    ? null
+                    : JsonConvert.DeserializeObject<DriveAuxiliaryLVDialogDetails>(datasetAsXml);
 
                 HeaderLabel = GetHeaderLabel();
                 DialogArea.X = 20;
@@ -798,8 +800,9 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Commis
                     Graphics = PdfLoadedDocument.Pages[CurrentPage].Graphics;
                 }
 
-                var motorDialogDetail =
-                    JsonConvert.DeserializeObject<MotorBearingLubricationSystemDetails>(datasetAsXml);
+                var motorDialogDetail = string.IsNullOrEmpty(datasetAsXml)
+                    ? null
+                    : JsonConvert.DeserializeObject<MotorBearingLubricationSystemDetails>(datasetAsXml);
 
                 HeaderLabel = GetHeaderLabel();
                 DialogArea.X = 20;
@@ -1239,8 +1242,9 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Commis
                         Graphics = PdfLoadedDocument.Pages[CurrentPage].Graphics;
                     }
 
-                    var applicationDialogDetail =
-                        JsonConvert.DeserializeObject<PreConditionApplicationDetails>(datasetAsXml);
+                    var applicationDialogDetail = string.IsNullOrEmpty(datasetAsXml)
+                        ? null
+                        : JsonConvert.DeserializeObject<PreConditionApplicationDetails>(datasetAsXml);
                     DialogArea.X = 20;
                     DialogArea.Width = 500;
 
