@@ -183,7 +183,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Connec
                     // The graphics are refreshed for each panel, because an earlier panel may have
                     // added a page.
                     UpdateCurrentPageGraphics();
-                    var details =
+                    var details = string.IsNullOrEmpty(thumbnailDetails) ? null :
                         JsonConvert.DeserializeObject<CabinetDialogDetails>(thumbnailDetails);
                     // The header label is rebuilt for each panel from the thumbnail details loaded
                     // just above.
