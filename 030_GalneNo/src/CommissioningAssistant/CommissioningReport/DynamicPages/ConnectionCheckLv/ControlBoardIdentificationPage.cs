@@ -88,6 +88,8 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Connec
             catch (Exception)
             {
                 PdfLoadedDocument.Close();
+                memoryStream.Dispose();
+                throw;
             }
 
             return memoryStream;
