@@ -235,6 +235,8 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Connec
             catch (Exception)
             {
                 PdfLoadedDocument.Close();
+                resultMemoryStream.Dispose();
+                throw;
             }
             finally
             {
