@@ -114,6 +114,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Connec
             catch (Exception)
             {
                 PdfLoadedDocument.Close();
+                throw;
             }
             return finalMemoryStream;
         }
