@@ -57,8 +57,8 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Connec
                         var position = new PointF(field.Label.X, field.Label.Y);
 
                         // Plain labels show the text after the first ':' of the matching target; a
-                        // target without ':' throws, and the catch then closes the document.
-                        field.Label.LabelText = systemVersionCheckData?.SoftwareVersions?.Where(p => p.Target.Contains(field.Id)).Select(a => a.Target.Split(':')[1]).FirstOrDefault();
+                        // target without ':' gives no text.
+                        field.Label.LabelText = systemVersionCheckData?.SoftwareVersions?.Where(p => p.Target.Contains(field.Id)).Select(a => a.Target.Split(':').ElementAtOrDefault(1)).FirstOrDefault();
 
                         PdfHelper.DrawString(Graphics, field.Label.LabelText, position, m_Font, PdfBrushes.Black);
                     }
