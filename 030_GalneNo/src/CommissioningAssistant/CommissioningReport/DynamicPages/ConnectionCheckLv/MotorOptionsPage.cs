@@ -19,9 +19,9 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Connec
     public class MotorOptionsPage : PDFPageBase
     {
         /// <summary>
-        /// Set by DrawWarningLabel and never cleared in this class. Once any warning label has been
-        /// drawn, every later CmoMotorTempMeasurement field is skipped. This holds for the rest of
-        /// the page, including the motors that follow.
+        /// Set by DrawWarningLabel and cleared at the start of each motor. Once any warning label has
+        /// been drawn, every later CmoMotorTempMeasurement field is skipped. This holds for the rest
+        /// of the current motor.
         /// </summary>
         private bool m_Alert;
 
@@ -403,6 +403,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Connec
             catch (Exception)
             {
                 PdfLoadedDocument.Close();
+                throw;
             }
 
             return stream;
@@ -450,6 +451,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Connec
                 }
 
                 UpdateCurrentPageGraphics();
+                m_Alert = false;
                 // Null details draw an empty dialog header instead of the sections.
                 var motorOptionsDetails = JsonConvert.DeserializeObject<MotorOptionsDetails>(motorOptionsValue);
                 HeaderLabel = GetHeaderLabel();
@@ -1057,7 +1059,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Connec
                 }
 
                 label2Value = details.GetType().GetProperty(field.TextBox.ParameterName)?.GetValue(details)
-                    .ToString();
+                    ?.ToString();
                 if (m_CmoLabelContainer.TryGetValue(label, out string topData))
                 {
                     label = topData;
