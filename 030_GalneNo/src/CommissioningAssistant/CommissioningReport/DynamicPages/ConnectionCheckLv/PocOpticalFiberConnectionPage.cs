@@ -77,7 +77,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Connec
             {
                 // The graphics of the loaded page are only taken when the page exists; otherwise
                 // drawing uses whatever Graphics already holds.
-                if (PdfLoadedDocument.Pages.Count>=CurrentPage)
+                if (PdfLoadedDocument.Pages.Count>CurrentPage)
                 {
                     Graphics = PdfLoadedDocument.Pages[CurrentPage].Graphics;
                 }
@@ -212,7 +212,8 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Connec
         {
             // The whole fiber data is deserialized again on each call; a null or empty stored
             // value yields no object, and then no cells and no closing dialog area are drawn.
-            var powerCellOpticalFiberData = JsonConvert.DeserializeObject<PowerCellOpticalFiberData>(UtilityCaReport?.GetStringValue("OFC_PowerCellOpticalFiberData", "Value"));
+            var fiberDataJson = UtilityCaReport?.GetStringValue("OFC_PowerCellOpticalFiberData", "Value");
+            var powerCellOpticalFiberData = string.IsNullOrEmpty(fiberDataJson) ? null : JsonConvert.DeserializeObject<PowerCellOpticalFiberData>(fiberDataJson);
             if (powerCellOpticalFiberData != null)
             {
                 var brush = m_IsWarningVisible ? PdfBrushes.Gray : PdfBrushes.Black;
@@ -254,7 +255,8 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Connec
         /// <param name="dynamicPageField"></param>
         private void DrawRxPowerCell(PdfFont font, Field dynamicPageField)
         {
-            var powerCellOpticalFiberData = JsonConvert.DeserializeObject<PowerCellOpticalFiberData>(UtilityCaReport?.GetStringValue("OFC_PowerCellOpticalFiberData", "Value"));
+            var fiberDataJson = UtilityCaReport?.GetStringValue("OFC_PowerCellOpticalFiberData", "Value");
+            var powerCellOpticalFiberData = string.IsNullOrEmpty(fiberDataJson) ? null : JsonConvert.DeserializeObject<PowerCellOpticalFiberData>(fiberDataJson);
             if (powerCellOpticalFiberData != null)
             {
                 var brush = m_IsWarningVisible ? PdfBrushes.Gray : PdfBrushes.Black;
