@@ -68,9 +68,9 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Connec
 
             try
             {
-                // Graphics is replaced only when the header document has at least CurrentPage
+                // Graphics is replaced only when the header document has more than CurrentPage
                 // pages. Otherwise the previously assigned Graphics is kept.
-                if (PdfLoadedDocument.Pages.Count >= CurrentPage)
+                if (PdfLoadedDocument.Pages.Count > CurrentPage)
                 {
                     Graphics = PdfLoadedDocument.Pages[CurrentPage].Graphics;
                 }
