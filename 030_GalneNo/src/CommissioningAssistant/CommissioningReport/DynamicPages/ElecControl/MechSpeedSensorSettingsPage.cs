@@ -367,10 +367,10 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.ElecCo
                 // Only the first unsigned number in the text is used, so a sign or exponent is
                 // ignored. For example, "1.5 kHz" parses as 1.5.
                 bool isValidNumber1 =
-                    double.TryParse(Regex.Match(label1, @"\d+(\.\d+)?").Value, out parsedValue1);
+                    double.TryParse(Regex.Match(label1, @"\d+(\.\d+)?").Value, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out parsedValue1);
 
                 bool isValidNumber2 =
-                    double.TryParse(Regex.Match(label2, @"\d+(\.\d+)?").Value, out double parsedValue2);
+                    double.TryParse(Regex.Match(label2, @"\d+(\.\d+)?").Value, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out double parsedValue2);
 
                 PdfPen pdfPen = PdfPens.LightGreen;
                 PdfBrush pdfBrush =  PdfBrushes.Green;
@@ -386,10 +386,9 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.ElecCo
 
                 PdfFont labelFont;
                 // When only the first value exists, the second is built from the parsed second
-                // number and the unit from the first. Because label2 failed to parse, that number
-                // is 0, so "1.5 kHz" yields "0 kHz". The first value must contain a space, or the
-                // index 1 access throws.
-                if (!string.IsNullOrEmpty(label1) && string.IsNullOrEmpty(label2))
+                // number and the unit from the first, but only if that number parsed and the first
+                // value has a space separated unit. Otherwise the second value is left as it is.
+                if (!string.IsNullOrEmpty(label1) && string.IsNullOrEmpty(label2) && isValidNumber2 && label1.Split(' ').Length > 1)
                 {
                     string unit = label1.Split(' ')[1];
                     label2 = parsedValue2 + " " + unit;
