@@ -118,7 +118,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Extern
 
                     // Null or empty details deserialize to null, and that null selects the
                     // header-only branch below.
-                    var applicationDetails = JsonConvert.DeserializeObject<ApplicationDetails>(tileDetails);
+                    var applicationDetails = string.IsNullOrEmpty(tileDetails) ? null : JsonConvert.DeserializeObject<ApplicationDetails>(tileDetails);
                     HeaderLabel = GetHeaderLabel();
 
                     DialogArea.X = 20;
