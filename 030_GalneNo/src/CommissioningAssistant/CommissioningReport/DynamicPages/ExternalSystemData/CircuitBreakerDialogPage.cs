@@ -464,7 +464,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Extern
             // The "Other Protection Settings:" title is drawn once when either collection has any
             // entries, even if PhaseOverCurrent5051 is hidden.
             if (mvCircuitBreakerDetails.OtherProtections.Settings.Count >= 1 ||
-                mvCircuitBreakerDetails.OtherProtections.OtherSettings.Count >= 1)
+                mvCircuitBreakerDetails.OtherProtections.OtherSettings?.Count >= 1)
             {
                 ValidateYCurrentPosition(20);
                 var position = new PointF(50, YCurrentPosition);
@@ -518,7 +518,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Extern
                     {
                         textboxText = (string)controlValue.Value;
                     }
-                    else if (!string.IsNullOrEmpty(controlValue.ToString()))
+                    else if (!string.IsNullOrEmpty(controlValue.Value?.ToString()))
                     {
                         var valueInUnits =
                             JsonConvert.DeserializeObject<ValueWithUnits>(controlValue.Value.ToString());
