@@ -132,7 +132,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Extern
                     
                     // Empty or null details deserialize to null, and that case draws only the
                     // header box.
-                    MechanicalSpeedSensorDetails? mechanicalSpeedSensorDetails = JsonConvert.DeserializeObject<MechanicalSpeedSensorDetails>(thumbnailDetails);
+                    MechanicalSpeedSensorDetails? mechanicalSpeedSensorDetails = string.IsNullOrEmpty(thumbnailDetails) ? null : JsonConvert.DeserializeObject<MechanicalSpeedSensorDetails>(thumbnailDetails);
                     HeaderLabel = GetHeaderLabel();
                     DialogArea.X = 20;
                     DialogArea.Width = 500;
