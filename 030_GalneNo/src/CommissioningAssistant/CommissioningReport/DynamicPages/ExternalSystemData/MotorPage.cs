@@ -107,7 +107,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Extern
                 }
                 // A null or empty details string deserializes to null and takes the header-only
                 // branch below.
-                CaMotorDetails motorDetails = JsonConvert.DeserializeObject<CaMotorDetails>(dialogPropertiesString);
+                CaMotorDetails motorDetails = string.IsNullOrEmpty(dialogPropertiesString) ? null : JsonConvert.DeserializeObject<CaMotorDetails>(dialogPropertiesString);
                 HeaderLabel = GetHeaderLabel();
                 DialogArea.X = 20;
                 DialogArea.Width = 500;
