@@ -217,13 +217,17 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Extern
                 else if (field.Type == FieldType.DialogLabelTextBox.ToString())
                 {
                     // Fetches the cabinet property whose name matches the field's parameter name;
-                    // an unmatched name or null value keeps the field's previous text.
+                    // an unmatched name or null value leaves the field's text empty.
                     var propertyValue = optionalCabinetDetails.GetType().GetProperty(field.TextBox.ParameterName)?.
                         GetValue(optionalCabinetDetails, null)?.ToString();
 
                     if (propertyValue != null)
                     {
                         field.TextBox.Text = propertyValue;
+                    }
+                    else
+                    {
+                        field.TextBox.Text = string.Empty;
                     }
 
                     field.Label.Y = field.TextBox.Y = YCurrentPosition;
