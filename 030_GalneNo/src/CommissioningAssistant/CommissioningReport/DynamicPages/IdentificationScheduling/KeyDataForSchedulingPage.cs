@@ -70,6 +70,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Identi
                 // On failure the passed-in document is closed here, so the caller must not go on
                 // using it.
                 pdfDocument.Close();
+                throw;
             }
         }
 
