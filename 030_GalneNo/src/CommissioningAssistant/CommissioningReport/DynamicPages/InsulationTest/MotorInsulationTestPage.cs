@@ -116,7 +116,9 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Insula
                         Graphics = PdfLoadedDocument.Pages[CurrentPage].Graphics;
                     }
 
-                    var motorInsulationTestDetails = JsonConvert.DeserializeObject<MotorInsulationTestDetails>(motorInsulationTestDetailsJson);
+                    var motorInsulationTestDetails = string.IsNullOrEmpty(motorInsulationTestDetailsJson)
+                        ? null
+                        : JsonConvert.DeserializeObject<MotorInsulationTestDetails>(motorInsulationTestDetailsJson);
 
                     HeaderLabel = GetHeaderLabel();
 
