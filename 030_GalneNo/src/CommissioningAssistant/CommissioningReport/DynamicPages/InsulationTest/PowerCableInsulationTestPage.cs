@@ -67,7 +67,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Insula
             {
                 var font = new PdfStandardFont(PdfFontFamily.Helvetica, 9);
                 // Pages is zero-based, so when Count equals CurrentPage the indexer throws and the
-                // catch returns an empty stream.
+                // exception reaches the caller after the document is closed.
                 if (PdfLoadedDocument.Pages.Count >= CurrentPage)
                 {
                     Graphics = PdfLoadedDocument.Pages[CurrentPage].Graphics;
@@ -82,6 +82,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Insula
             catch (Exception)
             {
                 PdfLoadedDocument.Close();
+                throw;
             }
             return printMemoryStream;
         }
