@@ -504,10 +504,12 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.MechCo
                 if (m_SectionVisibility == null)
                 {
                     var strData = UtilityCaReport?.GetStringValue(dynamicPageField.DependentParameterId, "Value");
+                    if (string.IsNullOrEmpty(strData))
+                        return fieldVisiblity;
                     m_SectionVisibility = JsonConvert.DeserializeObject<CustomerConfirmationSectionVisibility>(strData);
                 }
 
-                if (!string.IsNullOrEmpty(dynamicPageField.AttributeName))
+                if (m_SectionVisibility != null && !string.IsNullOrEmpty(dynamicPageField.AttributeName))
                 {
                     // The property is looked up by name through reflection, so AttributeName in
                     // the page configuration must match a public property name of
