@@ -326,7 +326,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Mechan
             // of the resource table.
             if (!string.IsNullOrEmpty(dynamicPageField.Label.AttributeName))
             {
-                label = UtilityCaReport.GetStringValue(dynamicPageField.Label.ParameterName, dynamicPageField.Label.AttributeName);
+                label = UtilityCaReport.GetStringValue(dynamicPageField.Label.ParameterName, dynamicPageField.Label.AttributeName) ?? string.Empty;
             }
             else
             {
