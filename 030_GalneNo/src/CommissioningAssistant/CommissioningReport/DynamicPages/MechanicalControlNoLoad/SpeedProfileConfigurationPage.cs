@@ -122,10 +122,10 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Mechan
             PdfLoadedDocument = new PdfLoadedDocument(headerMemoryStream);
             try
             {
-                // Pages is zero-based, so when Count equals CurrentPage the index is one past the
-                // end and throws; the catch below then closes the document and returns an empty
+                // Pages is zero-based, so CurrentPage is used only when it is below Count; an
+                // error later is caught below, which closes the document and returns an empty
                 // stream.
-                if (PdfLoadedDocument.Pages.Count >= CurrentPage)
+                if (PdfLoadedDocument.Pages.Count > CurrentPage)
                 {
                     Graphics = PdfLoadedDocument.Pages[CurrentPage].Graphics;
                 }
