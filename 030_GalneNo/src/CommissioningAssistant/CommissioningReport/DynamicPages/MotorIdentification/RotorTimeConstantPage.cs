@@ -294,7 +294,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.MotorI
             // text.
             var value = details.GetType()
                 .GetProperty(dynamicPageField.TextBox.ParameterName)
-                ?.GetValue(details, null).ToString();
+                ?.GetValue(details, null)?.ToString();
             DrawDialogTextBox(dynamicPageField, value);
         }
 
