@@ -156,8 +156,9 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.MotorI
             catch (Exception)
             {
                 // On failure the document is closed here, and it is closed again in finally. The
-                // returned stream is then empty, or holds only what was saved before the failure.
+                // failure is passed on, so no partial stream is returned.
                 PdfLoadedDocument.Close();
+                throw;
             }
             finally
             {
