@@ -760,8 +760,8 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.MotorI
             if (textValue1 is not null && textValue2 is not null)
             {
                 //Regex to check the string is number or not
-                bool isInt1 = double.TryParse(Regex.Match(textValue1, @"\d+(\.\d+)?").Value, out double value1);
-                bool isInt2 = double.TryParse(Regex.Match(textValue2, @"\d+(\.\d+)?").Value, out double value2);
+                bool isInt1 = double.TryParse(Regex.Match(textValue1, @"\d+(\.\d+)?").Value, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out double value1);
+                bool isInt2 = double.TryParse(Regex.Match(textValue2, @"\d+(\.\d+)?").Value, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out double value2);
 
                 //The default pen property is green and color code will be displayed accordingly
                 var pdfPen = PdfPens.LightGreen;
