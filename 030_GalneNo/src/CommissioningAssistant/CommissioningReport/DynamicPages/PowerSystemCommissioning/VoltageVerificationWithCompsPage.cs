@@ -145,8 +145,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.PowerS
             // before drawing, so the first row lands lower than this value.
             YCurrentPosition = 110;
 
-            // The stream is returned even when drawing fails, so a failure yields an empty or
-            // partial stream instead of an exception.
+            // A failure while drawing or saving is passed on to the caller as an exception.
             MemoryStream memoryStreamControlDrawing = new MemoryStream();
             //Load document
             PdfLoadedDocument = new PdfLoadedDocument(headerMemoryStream);
@@ -170,6 +169,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.PowerS
             }
             catch (Exception)
             {
+                throw;
             }
             finally
             {
