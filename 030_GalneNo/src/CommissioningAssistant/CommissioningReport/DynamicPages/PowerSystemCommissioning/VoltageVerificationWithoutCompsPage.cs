@@ -160,11 +160,13 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.PowerS
             }
             catch (Exception)
             {
+                pdfStream.Dispose();
+                throw;
             }
             finally
             {
-                // The loaded document is closed on every path; pdfStream is returned either way,
-                // and if drawing throws it comes back with whatever was written, possibly nothing.
+                // The loaded document is closed on every path; pdfStream is returned only when
+                // drawing and saving complete, and any error is passed on to the caller.
                 PdfLoadedDocument.Close();
             }
 
