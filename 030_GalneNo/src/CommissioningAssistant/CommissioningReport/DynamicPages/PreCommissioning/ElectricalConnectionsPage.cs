@@ -112,6 +112,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.PreCom
             catch (Exception)
             {
                 PdfLoadedDocument.Close();
+                throw;
             }
             finally
             {
