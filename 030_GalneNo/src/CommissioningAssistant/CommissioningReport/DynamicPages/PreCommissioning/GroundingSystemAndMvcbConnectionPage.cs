@@ -97,9 +97,10 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.PreCom
             }
             catch (Exception)
             {
-                // Any drawing failure closes the document instead of rethrowing, so the caller
-                // gets no exception.
+                // Any drawing failure closes the document and rethrows, so the caller sees the
+                // exception.
                 pdfDocument.Close();
+                throw;
             }
         }
 
