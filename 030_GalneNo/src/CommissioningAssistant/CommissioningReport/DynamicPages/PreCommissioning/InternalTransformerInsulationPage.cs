@@ -59,6 +59,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.PreCom
 			catch (Exception)
 			{
 				PdfLoadedDocument.Close();
+				throw;
 			}
 			return controlMemoryStream;
 		}
