@@ -89,6 +89,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.PreCom
             catch (Exception)
             {
                 PdfLoadedDocument.Close();
+                throw;
             }
 
             return memoryStren;
