@@ -223,8 +223,8 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.PreCom
                 // Only the first run of digits with an optional decimal part is taken, so "15.5
                 // kW" parses as 15.5; if no digits are found the match is empty, TryParse fails
                 // and the rating stays 0.
-                double.TryParse(Regex.Match(textValueMotorSystemRating, @"\d+(\.\d+)?").Value, out double motorSystemRating);
-                double.TryParse(Regex.Match(textValueVoltageLineRating, @"\d+(\.\d+)?").Value, out double voltageLineRating);
+                double.TryParse(Regex.Match(textValueMotorSystemRating, @"\d+(\.\d+)?").Value, NumberStyles.Float, CultureInfo.InvariantCulture, out double motorSystemRating);
+                double.TryParse(Regex.Match(textValueVoltageLineRating, @"\d+(\.\d+)?").Value, NumberStyles.Float, CultureInfo.InvariantCulture, out double voltageLineRating);
 
                 // Two zero ratings mean neither value could be read, so the pair is shown in red
                 // with the less-or-equal symbol rather than passing as green.
@@ -251,10 +251,10 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.PreCom
                 // taken from the motor rating, so "250 kW" against "" is drawn as "0 kW".
                 if (!string.IsNullOrEmpty(textValueMotorSystemRating) && string.IsNullOrEmpty(textValueVoltageLineRating))
                 {
-                    // The unit is taken as the second space-separated word, so the motor rating
-                    // must contain a space before its unit or this index throws, which the catch
-                    // in the page drawing turns into a closed document and an empty stream.
-                    string unitValue = textValueMotorSystemRating.Split(' ')[1];
+                    // The unit is taken as the second space-separated word; when the motor rating
+                    // has no space before its unit, no unit is appended.
+                    string[] motorRatingParts = textValueMotorSystemRating.Split(' ');
+                    string unitValue = motorRatingParts.Length > 1 ? motorRatingParts[1] : string.Empty;
                     textValueVoltageLineRating = voltageLineRating + " " + unitValue;
                 }
             }
