@@ -173,7 +173,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.PreCom
 
 						// Empty or absent details deserialize to null, which selects the
 						// header-only dialog.
-						var soacMotorOptionDetails = JsonConvert.DeserializeObject<SoacMotorOptionDetails>(details);
+						var soacMotorOptionDetails = details == null ? null : JsonConvert.DeserializeObject<SoacMotorOptionDetails>(details);
 
 						HeaderLabel = GetHeaderLabel();
 						DialogArea.X = 20;
@@ -388,7 +388,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.PreCom
 						}
 
 						// Null details select the header-only dialog, as for motors.
-						var soacCabinetOptionDetails = JsonConvert.DeserializeObject<SoacCabinetOptionDetails>(details);
+						var soacCabinetOptionDetails = details == null ? null : JsonConvert.DeserializeObject<SoacCabinetOptionDetails>(details);
 
 						HeaderLabel = GetHeaderLabel();
 						DialogArea.X = 20;
