@@ -339,6 +339,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Report
         {
             // The dictionary lookup turns resource keys into display text. Unknown keys are used
             // as the literal label.
+            labelName = labelName ?? string.Empty;
             if (m_CustomerVsdHandoverContainer.TryGetValue(labelName, out string ret))
             {
                 labelName = ret;
