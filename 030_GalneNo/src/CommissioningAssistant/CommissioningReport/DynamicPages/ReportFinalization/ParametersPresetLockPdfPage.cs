@@ -88,7 +88,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Report
             }
             catch (System.Exception)
             {
-                PdfLoadedDocument.Close();
+                throw;
             }
             finally
             {
