@@ -121,9 +121,9 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Report
             }
             catch (Exception)
             {
-                // On failure the document is closed and the stream returned to the caller holds
-                // nothing that was saved.
+                // On failure the document is closed and the error is passed on to the caller.
                 PdfLoadedDocument.Close();
+                throw;
             }
             finally
             {
