@@ -1979,7 +1979,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.ReportHelper
             }
             catch (Exception)
             {
-
+                throw;
             }
             return PrintMemoryStream;
         }
