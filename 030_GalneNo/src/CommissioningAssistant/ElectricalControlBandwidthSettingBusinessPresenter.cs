@@ -294,11 +294,14 @@ namespace GalneNo.CommissioningAssistant
 		}
 
         /// <summary>
-        /// Handlers added to the motor and scope attributes stay attached after release. Only the
+        /// Handlers added to the motor and scope attributes are detached on release, and the
         /// device and function manager references are cleared.
         /// </summary>
         public override bool ReleasePresenter()
         {
+            if (this._motorStatusAtb != null) this._motorStatusAtb.ValueChanged -= OnMotorRunningStatusChanged;
+            if (this._scopeTraceFuncAtb != null) this._scopeTraceFuncAtb.ValueChanged -= OnScopeTraceChanged;
+            if (this._scopeStateAtb != null) this._scopeStateAtb.ValueChanged -= OnScopeStatusChanged;
             this.deviceBrick = null;
             this._functionManager = null;
             return base.ReleasePresenter();
