@@ -46,11 +46,12 @@ namespace GalneNo.CommissioningAssistant
 				{
 					// Get the corresponding data and build the response
 					retVal = this.GetInfoIdValue(getInfoRequest.InfoId);
+					isHandled = true;
 				}
 			}
 
-			// This runs even after a GetInfo request was handled. A non-matching request then
-			// falls to the base class and overwrites that response.
+			// This runs even after a GetInfo request was handled. A request handled by neither
+			// branch then falls to the base class.
 			performRequest = request as UIMessagesLibrary.UISpecificMessages.PerformActionRqst;
 			if (performRequest != null)
 			{
