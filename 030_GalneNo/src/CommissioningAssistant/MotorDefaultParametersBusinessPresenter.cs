@@ -185,8 +185,16 @@ namespace GalneNo.CommissioningAssistant
         /// <returns></returns>
         public override bool ReleasePresenter()
         {
-            // Only the references are dropped here; the ValueChanged handlers on simmAttribute and
-            // activeTab stay attached.
+            // The ValueChanged handlers on simmAttribute and activeTab are detached and the
+            // references dropped.
+            if (simmAttribute != null)
+            {
+                simmAttribute.ValueChanged -= SimmAttribute_ValueChanged;
+            }
+            if (activeTab != null)
+            {
+                activeTab.ValueChanged -= this.activeTab_ValueChanged;
+            }
             deviceBrick = null;
             devicePmbrick = null;
             envPm = null;
@@ -252,7 +260,7 @@ namespace GalneNo.CommissioningAssistant
             }
             // This returns the attribute value as it is after the read attempt; when deviceBrick
             // is null no read happens and the last known value is returned.
-            return simmAttribute.AsString();
+            return simmAttribute != null ? simmAttribute.AsString() : null;
         }
 
         #endregion
