@@ -54,9 +54,8 @@ namespace GalneNo.CommissioningAssistant
 
             // If request is a PerformActionRqst 
             PerformActionRqst performActionRqst = request as PerformActionRqst;
-            // PerformAction runs twice here, once for the null check and again for the response,
-            // so ReadCommandValue or the base action is carried out two times.
-            if ((performActionRqst != null) && (PerformAction(performActionRqst) != null))
+            // Only ReadCommandValue is carried out here, once; other actions go to the base handler.
+            if ((performActionRqst != null) && (performActionRqst.ActionId == "ReadCommandValue"))
             {
                 response = this.PerformAction(performActionRqst);
                 //Do not send current value if action is reading current value.
@@ -215,12 +214,16 @@ namespace GalneNo.CommissioningAssistant
         /// </returns>
         protected bool WriteCommand_StateInExtraPM(string attributeToWritePath, object value)
         {
+            if ((refFrequencyAttribute == null) || (value == null))
+            {
+                return false;
+            }
             // The flag is set before the write so the ValueChanged raised by our own write is not
             // echoed back to the screen; if the write raises no change event, the flag stays set
             // and the next external change is swallowed.
             this.isUpdatedFromOtherControl = true;
              // The attribute path argument is ignored; the write always goes to the cached
-             // attribute. A null refFrequencyAttribute or value throws NullReferenceException.
+             // attribute. A null refFrequencyAttribute or value is not written.
              return refFrequencyAttribute.ChangeFromString(this, value.ToString());
 
         }
