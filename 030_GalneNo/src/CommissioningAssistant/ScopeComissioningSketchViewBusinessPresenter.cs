@@ -234,10 +234,9 @@ namespace GalneNo.CommissioningAssistant
                     {
                         filePath = arguments as string;
                     }
-                    // This action sends the argument to ExportTraces as a folder name, not to
-                    // ImportTraceFromFile.
-                    filePath = ExportTraces(filePath);
-                    performActionRsp.Result = filePath;
+                    // This action sends the argument to ImportTraceFromFile as the path of the
+                    // trace file to import.
+                    performActionRsp.Result = ImportTraceFromFile(filePath);
                     break;
                 case "EXPORT_TRACE":
                     performActionRsp.Result = ExportTraces();
