@@ -216,10 +216,10 @@ namespace GalneNo.CommissioningAssistant
 
                 if (result != null && result.Length >= 1) 
                 {
-                    // A two-element result returns its first element; any other length returns
-                    // element 5, so a result of length 1 or 3 to 5 throws
+                    // A one- or two-element result returns its first element; any other length returns
+                    // element 5, so a result of length 3 to 5 throws
                     // IndexOutOfRangeException.
-                    if (result.Length == 2) //All the other parameters are of 1 length.
+                    if (result.Length <= 2) //All the other parameters are of 1 length.
                     {
                         return result[0];
                     }
