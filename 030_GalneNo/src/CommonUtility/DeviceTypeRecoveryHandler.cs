@@ -126,7 +126,7 @@ namespace GalneNo.CommonUtility
                     }
                 }
             }
-            catch (Exception) { }
+            catch (Exception) { status = false; }
             return status;
         }
 
