@@ -279,9 +279,8 @@ namespace GalneNo.Diagnostic
                     break;
                 }
             }
-            // Uses _environmentPm without a null check, so this runs only when the extra data
-            // model was found.
-            _synchronizedAttribute = this._environmentPm.GetElement(SynchronizedAttributeParametersManagerPath) as IAttribute;
+            // Stays null when the extra data model was not found.
+            _synchronizedAttribute = this._environmentPm != null ? this._environmentPm.GetElement(SynchronizedAttributeParametersManagerPath) as IAttribute : null;
             if (_synchronizedAttribute != null)
             {
                 _synchronizedAttribute.ValueChanged += SynchronizedAttributeOnValueChanged;
@@ -345,6 +344,14 @@ namespace GalneNo.Diagnostic
         /// <returns> true if success </returns>
         public override bool ReleasePresenter()
         {
+            if (this.faultOccureAttribute != null)
+            {
+                this.faultOccureAttribute.ValueChanged -= this.ShowProgressImage;
+            }
+            if (_synchronizedAttribute != null)
+            {
+                _synchronizedAttribute.ValueChanged -= SynchronizedAttributeOnValueChanged;
+            }
             // clean the attributes events
             if (attributeList != null && attributeList.Count > 0)
             {
@@ -543,6 +550,11 @@ namespace GalneNo.Diagnostic
         private void ReadAndRegisterFaultDataSource()
         {
             faultList = new Dictionary<int, FaultInfo>();
+            // These lists collect the attributes of all source groups for ReleasePresenter to
+            // unsubscribe.
+            attributeList = new List<IAttribute>();
+            parameterAttributeList = new List<IAttribute>();
+            faultSubcodeParameterValueAttributes = new List<IAttribute>();
             if (this.DeviceModel != null && !string.IsNullOrEmpty(FaultDataSourcesGroup))
             {
                 var faultDataSourceGroup = this.DeviceModel.GetGroup(FaultDataSourcesGroup);
@@ -559,11 +571,6 @@ namespace GalneNo.Diagnostic
                             // One FaultInfo is built per source group, merging its fault value
                             // group and its context parameters.
                             FaultInfo fInfo = new FaultInfo();
-                            // These lists are recreated per source group, so only the last group's
-                            // attributes remain for ReleasePresenter to unsubscribe.
-                            attributeList = new List<IAttribute>();
-                            parameterAttributeList = new List<IAttribute>();
-                            faultSubcodeParameterValueAttributes = new List<IAttribute>();
                             IList<IParameter> parameterList;
                             foreach (var group in xgroup.GetSubgroups())
                             {
@@ -933,7 +940,7 @@ namespace GalneNo.Diagnostic
                 }
 
                 // avoid that the uifault notification is sent when the "Get fault historic of device" has not been finished
-                if (this.faultOccureAttribute.AsBoolean())
+                if (this.faultOccureAttribute != null && this.faultOccureAttribute.AsBoolean())
                 {
                     this.sendUINotifictaion = true;
                 }
