@@ -155,8 +155,8 @@ namespace GalneNo
 
         private void OnAttributeValueChanged(object sender, IAttribute attribute)
         {
-            bool isMotorRunning = _motorRunningAttribute.AsBoolean();
-            bool isCurrentInjection = _currentInjectionAttribute.AsBoolean();
+            bool isMotorRunning = _motorRunningAttribute != null && _motorRunningAttribute.AsBoolean();
+            bool isCurrentInjection = _currentInjectionAttribute != null && _currentInjectionAttribute.AsBoolean();
 
             // Counter reset is blocked while the motor runs or while current is being injected. If
             // either one is true, the action is prohibited.
@@ -234,6 +234,10 @@ namespace GalneNo
             // The write counts as successful only when the service returns exactly two elements
             // and the first is a boolean true. Any other shape, including null, is treated as
             // failure.
+            if (_systemBrick == null)
+            {
+                return false;
+            }
             object[] response = _systemBrick.ProtocolsManager.ExecuteCommunicationService(WriteParamsNonConsService, new object[] { writeParams });
 
             return response != null && response.Length == 2 && response[0] is bool && (bool)response[0];
