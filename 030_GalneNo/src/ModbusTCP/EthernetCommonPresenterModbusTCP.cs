@@ -100,13 +100,14 @@ namespace GalneNo.ModbusTCP
         /// <returns>the response to send</returns>
         public override UiResponseMessage TreatCurrentRequest(UiRequestMessage request)
         {
-            // For import and export the response stays null, even though a success response object
-            // is built. Only other actions get the base response.
+            // For import and export the built success response is returned. Only other actions get
+            // the base response.
             UiResponseMessage resMsg = null;
             if (request is PerformActionRqst)
             {
                 PerformActionRspExt responseMsg = new PerformActionRspExt(panelId);
                 responseMsg.Success = true;
+                resMsg = responseMsg;
                 PerformActionRqst param = request as PerformActionRqst;
                 if (param.ActionId == "ImportEthFile")
                 {
