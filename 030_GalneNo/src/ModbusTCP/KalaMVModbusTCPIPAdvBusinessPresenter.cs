@@ -1436,10 +1436,11 @@ namespace GalneNo.ModbusTCP
             ref Dictionary<string, RowData> dictionary)
         {
             // Rebuilds the table with its keys in the original order. The value at keyValue is
-            // replaced, and every other key keeps its value. The key buffer holds 32 entries, one
-            // per slot.
+            // set, and occupied rows from there on move down one key until an empty slot takes
+            // them. The key buffer holds 32 entries, one per slot.
             RowData[] duplicateRowData = new RowData[33];
             int x = 0;
+            RowData carry = null;
             string[] keys = new string[32];
             // Keys are copied first, because the dictionary is cleared before it is refilled.
             dictionary.Keys.CopyTo(keys, 0);
@@ -1449,6 +1450,12 @@ namespace GalneNo.ModbusTCP
                 if (item.Key.Equals(keyValue))
                 {
                     duplicateRowData[x] = (RowData)data;
+                    carry = item.Value;
+                }
+                else if (carry != null)
+                {
+                    duplicateRowData[x] = carry;
+                    carry = item.Value;
                 }
                 else
                 {
