@@ -275,6 +275,7 @@ namespace GalneNo.ModbusTCP {
             this.envPm = this.kernel.ElementsProvider.GetElement(this.kernel.DomainId + ExtraDataPath) as ParametersManagerBrick;
             if (this.envPm != null) {
                 this.processParameterModifiedAttribute = this.envPm.parameterManagerPort.GetAttribute(ProcessParameterModifiedAttributePath);
+                this.currentCommProtocolAttribute = this.envPm.parameterManagerPort.GetAttribute(CURRENT_COMM_PROTOCOL);
             }
 
             #region Pm Brick 
