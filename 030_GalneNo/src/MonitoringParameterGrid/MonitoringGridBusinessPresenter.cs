@@ -153,7 +153,7 @@ namespace GalneNo.MonitoringParameterGrid
 
 
             // Get the list of parameter from the Moniotoring group in dictionary
-            var monitoringGroup = _devicePm.GetElement(MonitoringGroupPath) as IGroup;
+            var monitoringGroup = _devicePm?.GetElement(MonitoringGroupPath) as IGroup;
             if (monitoringGroup != null)
             {
                 // Runs only when the Monitoring group exists; otherwise the dictionary stays empty
