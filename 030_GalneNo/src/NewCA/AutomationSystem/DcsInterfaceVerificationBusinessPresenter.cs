@@ -61,7 +61,15 @@ namespace GalneNo.NewCA.AutomationSystem
                     if (arguments is SimulationMode)
                     {
                         var simulationMode = (SimulationMode) arguments;
-                        SetSimulationValue(simulationMode);
+                        try
+                        {
+                            SetSimulationValue(simulationMode);
+                        }
+                        catch (Exception)
+                        {
+                            setInfoResp.Success = false;
+                            break;
+                        }
                     }
                     setInfoResp.Success = true;
                     break;
@@ -189,6 +197,7 @@ namespace GalneNo.NewCA.AutomationSystem
             }
             catch (Exception)
             {
+                throw;
             }
             finally
             {
