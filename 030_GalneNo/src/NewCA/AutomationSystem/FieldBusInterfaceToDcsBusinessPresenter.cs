@@ -122,7 +122,7 @@ namespace GalneNo.NewCA.AutomationSystem
 
             // The path is a non-empty constant, so only the provider check decides here. Without a
             // provider, m_SecurityParameter stays null and the "GetExistingPasswordPolicy" request
-            // throws.
+            // returns no value.
             if (deviceElementsProvider != null && !string.IsNullOrEmpty(SecurityPolicyParameterPath))
             {
                 m_DeviceBrick = deviceElementsProvider.GetElement<DeviceBrick>(kernel.DomainId + "#" + DevicePath);
@@ -168,7 +168,7 @@ namespace GalneNo.NewCA.AutomationSystem
             switch (infoId)
             {
                 case "GetExistingPasswordPolicy":
-                    value.Value = m_SecurityParameter.SecurityEnabled;
+                    value.Value = m_SecurityParameter?.SecurityEnabled;
                     break;
                 case "UpdateSecurityEnabledOrDisabled":
                     if (arguments != null && arguments.Length != 0)
@@ -1424,9 +1424,9 @@ namespace GalneNo.NewCA.AutomationSystem
             // This reads m_GroupContainerVisibility, which is null until
             // UpdateSlotAControlsVisibility has run once.
             SetLinkedParamAttributeValue("FIDCSProfinet_DtmConnectionAlert", IsVisible,
-                m_GroupContainerVisibility.FiDcsProfinetConfiguration && !isSecurityDisabled);
+                m_GroupContainerVisibility?.FiDcsProfinetConfiguration == true && !isSecurityDisabled);
             SetLinkedParamAttributeValue("FIDCSProfinet_CustAcceptance", IsVisible,
-                m_GroupContainerVisibility.FiDcsProfinetConfiguration && !isSecurityDisabled);
+                m_GroupContainerVisibility?.FiDcsProfinetConfiguration == true && !isSecurityDisabled);
         }
 
         /// <summary>
