@@ -38,6 +38,8 @@ namespace GalneNo.NewCA.AutomationSystem
 
         private bool m_AdditionalCabinetEtoSwitchChecked;
 
+        private bool m_AdditionalCabinetEtoAoSwitchChecked;
+
         private List<string> m_MonitoringParametersExtended;
         private List<string> m_MonitoringParametersAnalogInput;
 
@@ -156,6 +158,13 @@ namespace GalneNo.NewCA.AutomationSystem
                     }
                 }
 
+                if (CaBusinessPresenterUtility != null)
+                {
+                    // m_CurrentVgp is read before the monitoring subscriptions below, so they use
+                    // the function count of the connected firmware.
+                    m_CurrentVgp = CaBusinessPresenterUtility.GetCurrentVgp();
+                }
+
                 // register analog outputs parameter changed event
                 AddAnalogOutputsParameterForMonitoringService();
 
@@ -164,13 +173,6 @@ namespace GalneNo.NewCA.AutomationSystem
 
                 // Subscribe value changed event for lists
                 SubscribeToValueChangedEvents();
-
-                if (CaBusinessPresenterUtility != null)
-                {
-                    // m_CurrentVgp is read after the monitoring subscriptions above, so those use
-                    // the value held before this read (0 on first init, giving 4 functions).
-                    m_CurrentVgp = CaBusinessPresenterUtility.GetCurrentVgp();
-                }
             }
 
             return returnValue;
@@ -260,7 +262,9 @@ namespace GalneNo.NewCA.AutomationSystem
                                 SetComboBoxValuesToDevice(itemsToWrite);
                                 // The RAM id is recovered by stripping the control prefix, so a
                                 // control name without it would give an unknown parameter.
-                                SetVisibilityForParameterBasedOnAx3T(0, itemsToWrite.LinkedParameter.Replace("HIDCS_AnalogOutputs_", string.Empty));
+                                string aoxtParameter = itemsToWrite.LinkedParameter.Replace("HIDCS_AnalogOutputs_", string.Empty);
+                                int.TryParse(new string(aoxtParameter.Where(char.IsDigit).ToArray()), out int analogOutputIndex);
+                                SetVisibilityForParameterBasedOnAx3T(analogOutputIndex, aoxtParameter);
                             }
 
                             setInfoRsp.Success = true;
@@ -397,7 +401,7 @@ namespace GalneNo.NewCA.AutomationSystem
                 SetLinkedParamAttributeValue(linkedParameter, "DeviceValue", attribute.AsString());
                 // The whole ILCI image is rebuilt, because a level assignment change alters the
                 // High/Low logic of the matching input.
-                UpdateDigitalInputsModuleStateOnIlciChange(parameterId);
+                UpdateDigitalInputsModuleStateOnIlciChange("ILCI");
             }
         }
 
@@ -455,7 +459,7 @@ namespace GalneNo.NewCA.AutomationSystem
                 }
 
                 SetLinkedParamAttributeValue(linkedParameter, "DeviceValue", attribute.AsString());
-                UpdateDigitalInputsModuleStateOnIl1IChange(parameterId);
+                UpdateDigitalInputsModuleStateOnIl1IChange("IL1I");
             }
         }
 
@@ -1235,7 +1239,7 @@ namespace GalneNo.NewCA.AutomationSystem
             if (GetAttributeOfParameterFromLinkedConf("SysOptions_ExtraAnalogOutputs", "IsVisible")?.AsBoolean() ?? false)
             {
                 // just update the value if "SysOptions_ExtraAnalogOutputs" control is visible
-                m_AdditionalCabinetEtoSwitchChecked = CaBusinessPresenterUtility?.GetAttributeOfParameterFromLinkedConf("SysOptions_ExtraAnalogOutputs", "CheckBoxChecked")?.AsBoolean() ?? false;
+                m_AdditionalCabinetEtoAoSwitchChecked = CaBusinessPresenterUtility?.GetAttributeOfParameterFromLinkedConf("SysOptions_ExtraAnalogOutputs", "CheckBoxChecked")?.AsBoolean() ?? false;
             }
 
             // Until some slot holds an AO board, the AO flag mirrors the system options switch;
@@ -1243,7 +1247,7 @@ namespace GalneNo.NewCA.AutomationSystem
             if (!m_IsOccxAnalogOutputModuleIsSelected)
             {
                 // once the m_IsOccxAnalogOutputModuleIsSelected flag is true means any one of the occx value is 16, no need update the falg
-                m_HardwiredDcsControlDetails.AdditionalCabinetEtoAnalogOutputs = m_AdditionalCabinetEtoSwitchChecked;
+                m_HardwiredDcsControlDetails.AdditionalCabinetEtoAnalogOutputs = m_AdditionalCabinetEtoAoSwitchChecked;
             }
 
             // OCC value 16 marks an additional cabinet AO board; 0 means an empty slot, anything
@@ -1301,11 +1305,11 @@ namespace GalneNo.NewCA.AutomationSystem
             // visibility of alert message will be shown if additional cabinet ao checkbox is not selected.
 
             // check the additional cabinet eto ao is selected appropriate visibility fo alert message.
-            VisibilityOfAlertAnalogOutputsNotSelectedInSysOptions(m_AdditionalCabinetEtoSwitchChecked);
+            VisibilityOfAlertAnalogOutputsNotSelectedInSysOptions(m_AdditionalCabinetEtoAoSwitchChecked);
 
             // check the required additional cabinet eto ao installed are matching with req for additional cabinet ao selection.
             // visibility of alert message will be show if no.of additional cabinet eto ao install are less than additional cabinet ao checkbox is selected count.
-            VisibilityOfAlertNotEnoughAnalogOutputInstalled(m_AdditionalCabinetEtoSwitchChecked);
+            VisibilityOfAlertNotEnoughAnalogOutputInstalled(m_AdditionalCabinetEtoAoSwitchChecked);
         }
 
         private void VisibilityOfAlertNotEnoughAnalogOutputInstalled(bool additionalCabinetAoSwitchChecked)
@@ -1329,7 +1333,7 @@ namespace GalneNo.NewCA.AutomationSystem
             // parameter.
             string analogInputSystemOptionsParameter = m_CurrentVgp >= 8 ? "SysOptions_8ExtraAnalogInputs" : "SysOptions_ExtraAnalogInputs";
             // The switch state is refreshed only while the option control is visible; otherwise
-            // the last value, possibly from the AO check, is kept.
+            // the last value is kept.
             if (GetAttributeOfParameterFromLinkedConf(analogInputSystemOptionsParameter, "IsVisible")?.AsBoolean() ?? false)
             {
                 // just update the value if analog input system options control is visible
@@ -1509,6 +1513,7 @@ namespace GalneNo.NewCA.AutomationSystem
                 && bits.Length == 2)
                 {
                     bool digitalIoModuleState = false;
+                    bool digitalIoModule2State = false;
                     BitArray bitArray = new BitArray(bits);
                     string lInPrefix = "HWI2DCS_OnBoardEtoIo_L";
 
@@ -1526,11 +1531,10 @@ namespace GalneNo.NewCA.AutomationSystem
 
                         // Statuses
                         string currentDigitalIoRamParameter = $"DI{i + 1}";
-                        // Only the last non-skipped bit decides which module is published; with
-                        // two bytes the loop ends at bit 15, so this is false and only module 2's
-                        // dictionary is sent, although module 1 entries are still updated in
-                        // memory.
-                        digitalIoModuleState = TryUpdateDigitalIoModuleStatusDictionary(i, currentDigitalIoRamParameter, digitalIoStatus);
+                        // Each module whose entries were updated is published after the loop.
+                        bool isFirstModule = TryUpdateDigitalIoModuleStatusDictionary(i, currentDigitalIoRamParameter, digitalIoStatus);
+                        digitalIoModuleState |= isFirstModule;
+                        digitalIoModule2State |= !isFirstModule;
                     }
 
                     if (digitalIoModuleState)
@@ -1539,7 +1543,8 @@ namespace GalneNo.NewCA.AutomationSystem
                         string serializedControlStatuses = JsonConvert.SerializeObject(m_DigitalIoModule1Statuses);
                         SetLinkedParamAttributeValue("HWI2DCS_OnBoardEtoIo_DigitalIoModule1ImageStateControl", "Value", serializedControlStatuses);
                     }
-                    else
+
+                    if (digitalIoModule2State)
                     {
                         // update as this belongs to second module.
                         string serializedControlStatuses = JsonConvert.SerializeObject(m_DigitalIoModule2Statuses);
@@ -2061,7 +2066,7 @@ namespace GalneNo.NewCA.AutomationSystem
         /// </summary>
         private void UpdateAnalogOutputsDetails()
         {
-            // Index 3-6 builds AO3T to AO6T; the SetAoxt path passes a parameter id and index 0
+            // Index 3-6 builds AO3T to AO6T; the SetAoxt path passes a parameter id and its index
             // instead.
             for (int ax3tIndex = 3; ax3tIndex <= 6; ax3tIndex++)
             {
