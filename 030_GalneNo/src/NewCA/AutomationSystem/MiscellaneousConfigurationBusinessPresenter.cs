@@ -1164,13 +1164,13 @@ namespace GalneNo.NewCA.AutomationSystem
             {
                 var isCommandSendToDeviceSuccess =
                     WriteParametersToDriveHandler?.WriteParametersToDevice(parametersToBeWritten, true, true) ?? false;
-                if (isCommandSendToDeviceSuccess)
+                if (isCommandSendToDeviceSuccess && ReferenceEquals(parametersToBeWritten, m_ParametersToBeWritten))
                 {
 
                     SetLinkedParamAttributeValue("MC_ApplyFanConfiguration", "CheckBoxChecked", true);
                     SetLinkedParamAttributeValue("MC_ApplyFanConfiguration", "IsEnable", false);
-                    // The shared queue is cleared even when the list passed in is a local one, as
-                    // from UpdateRedundantFanPossibleValues.
+                    // The shared queue is cleared only when it is the list passed in, not a local
+                    // one such as from UpdateRedundantFanPossibleValues.
                     m_ParametersToBeWritten.Clear();
                 }
             }
@@ -2122,8 +2122,8 @@ namespace GalneNo.NewCA.AutomationSystem
             SetLinkedParamAttributeValue(commandRelayParameter, "IsVisible", isVisible);
             SetLinkedParamAttributeValue(commandFeedbackParameter, "IsVisible", isVisible);
             var fanRedundancy = FanState.Mapped.ToString();
-            // The fan's own relay name uses decimal fanIndex, not hex.
-            var fanRelayParameter = string.Format("{0}{1}{2}{3}", linkedParameterNamePrefix, fanIndex, t1OrT2, "CommandRelay");
+            // The fan's own relay name uses the hex fanIndex.
+            var fanRelayParameter = string.Format("{0}{1}{2}{3}", linkedParameterNamePrefix, fanIndex.ToString("X"), t1OrT2, "CommandRelay");
             var commandRelayValue = GetAttributeOfParameterFromLinkedConf(fanRelayParameter, "Value")?.AsString();
             var frc0SelectedValue = GetFrc0ValueFromDevice();
             // A relay "R…" outside duty-cycle mode marks this fan as redundant (Yes); otherwise it
@@ -2133,7 +2133,7 @@ namespace GalneNo.NewCA.AutomationSystem
             {
                 fanRedundancy = FanState.Yes.ToString();
             }
-            SetLinkedParamAttributeValue(linkedParameterNamePrefix + fanIndex, "FanState", fanRedundancy);
+            SetLinkedParamAttributeValue(linkedParameterNamePrefix + fanIndex.ToString("X"), "FanState", fanRedundancy);
         }
 
         private void UpdateT1FanAndShutterValuesFromRamToCam(Dictionary<string, string> possibleFanInputLabelsVsCode,
