@@ -242,8 +242,9 @@ namespace GalneNo.NewCA.AutomationSystem
         private void UpdateAssociatedApplicationDetails()
         {
             // With no application thumbnail the argument is null and the defaults are left
-            // untouched. Deserialising a null string is expected to yield null here.
-            ApplicationDetails applicationDetails = JsonConvert.DeserializeObject<ApplicationDetails>(GetAttributeOfParameterFromLinkedConf("Application_Thumbnail1", "ThumbnailDetails")?.AsString());
+            // untouched. A null string is not deserialised and yields null here.
+            string applicationThumbnail = GetAttributeOfParameterFromLinkedConf("Application_Thumbnail1", "ThumbnailDetails")?.AsString();
+            ApplicationDetails applicationDetails = applicationThumbnail == null ? null : JsonConvert.DeserializeObject<ApplicationDetails>(applicationThumbnail);
 
             if (applicationDetails == null)
                 return;
@@ -258,7 +259,8 @@ namespace GalneNo.NewCA.AutomationSystem
         {
             // Returning early also skips the visibility update, so m_IsSynchronousMotor keeps its
             // last value.
-            CaMotorDetails motorDetails = JsonConvert.DeserializeObject<CaMotorDetails>(GetAttributeOfParameterFromLinkedConf("Motor_Thumbnail1", "ThumbnailDetails")?.AsString());
+            string motorThumbnail = GetAttributeOfParameterFromLinkedConf("Motor_Thumbnail1", "ThumbnailDetails")?.AsString();
+            CaMotorDetails motorDetails = motorThumbnail == null ? null : JsonConvert.DeserializeObject<CaMotorDetails>(motorThumbnail);
 
             if (motorDetails == null)
                 return;
