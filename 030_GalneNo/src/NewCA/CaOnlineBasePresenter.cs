@@ -119,7 +119,7 @@ namespace GalneNo.NewCA
                 {
                     // The initial state is taken here, before subscribing, so IsOnline is valid
                     // even before any change notification arrives.
-                    IsOnline = m_IsDtmSynchronized.AsString().ToUpper() == "YES";
+                    IsOnline = m_IsDtmSynchronized.AsString()?.ToUpper() == "YES";
                     m_IsDtmSynchronized.ValueChanged += IsDtmSynchronizedValueChanged;
                 }
 
@@ -1029,8 +1029,9 @@ namespace GalneNo.NewCA
                         string linkedRamParameter = linkedParameter.AsString();
                         // This overwrites the caller's LinkedParameter with the RAM name, because
                         // WriteSynchronizedParameterValueToDevice looks the parameter up in the
-                        // RAM configuration. From here on, the same field is used to look up the
-                        // CAM parameter.
+                        // RAM configuration. The CAM name is kept aside to look up the CAM
+                        // parameter.
+                        string camParameterName = itemsToWrite.LinkedParameter;
                         itemsToWrite.LinkedParameter = linkedRamParameter;
                         value = CaBusinessPresenterUtility?.GetEditModeValueOnEnter(linkedRamParameter);
                         // The drive is written only when the entered text differs from the current
@@ -1044,14 +1045,14 @@ namespace GalneNo.NewCA
                                 ElementConstants.ValuePropertyName);
                         var updatedVal = CaBusinessPresenterUtility?.GetDisplayModeValue(ramValue);
 
-                        var camParameter = CamConfiguration?.GetParameter(itemsToWrite.LinkedParameter);
+                        var camParameter = CamConfiguration?.GetParameter(camParameterName);
                         if (ValueHasUnits(camParameter))
                         {
-                            UpdateParameterValueWithUnits(itemsToWrite.LinkedParameter, linkedParameter.AsString());
+                            UpdateParameterValueWithUnits(camParameterName, linkedParameter.AsString());
                         }
                         else
                         {
-                            SetLinkedParamAttributeDisplayValue(itemsToWrite.LinkedParameter, updatedVal);
+                            SetLinkedParamAttributeDisplayValue(camParameterName, updatedVal);
                         }
 
                         value = CaBusinessPresenterUtility?.GetValueWithoutUnit(updatedVal);
@@ -1263,7 +1264,7 @@ namespace GalneNo.NewCA
             m_IsDtmSynchronized = SystemDevice?.extraDataParametersManager
                 .GetAttribute("MDL#Environment|CFG#States|CFG#ApplicativeStates|PRM#Synchronized|ATB#value");
             // If the attribute is missing, IsOnline becomes false.
-            IsOnline = m_IsDtmSynchronized?.AsString().ToUpper() == "YES";
+            IsOnline = m_IsDtmSynchronized?.AsString()?.ToUpper() == "YES";
             SendInfoToHmi("IsSynchronized", IsOnline);
         }
 
