@@ -275,7 +275,7 @@ namespace GalneNo.NewCA.CommissioningChecksLV
                 // expected voltage for that supply instead of failing.
                 var auxiliaryThumbnailDetailsDeserialized = JsonConvert.DeserializeObject<DriveAuxiliaryLVDialogDetails>(
                     GetAttributeOfParameterFromLinkedConf(
-                        auxParameter, "ThumbnailDetails")?.AsString());
+                        auxParameter, "ThumbnailDetails")?.AsString() ?? string.Empty);
 
                 UpdateDataForLvPowerSuppliesFields(auxParameter, driveAuxiliaryLvPowerSuppliesInfo, thumbnailFooter, auxiliaryThumbnailDetailsDeserialized);
             }
