@@ -673,24 +673,22 @@ namespace GalneNo.NewCA.CommissioningChecksLV
         private int GetMotorCount(string attributeId)
         {
             var numberOfMotors =
-                GetAttributeOfParameterFromLinkedConf("SysOptions_MultiMotor", attributeId).AsString();
+                GetAttributeOfParameterFromLinkedConf("SysOptions_MultiMotor", attributeId)?.AsString();
             // A value that is missing or not numeric counts as 0, which clears the matching
-            // thumbnail in SetMotorInfo. The attribute lookup itself is dereferenced without a
-            // null check.
+            // thumbnail in SetMotorInfo. A missing attribute counts as 0 as well.
             return int.TryParse(numberOfMotors, out var count) ? count : 0;
         }
 
         private void UpdateMotorThumbnailDetails(Dictionary<string, ParallelMotorDetails> motorBearingLubricationDetails, string motorFooterString, FlowRateType requiredFlowRate, PressureType requirePressure)
         {
-            // Dictionary.Add throws on a duplicate key. Two lubricated motors in the same
-            // configuration with the same footer name (or a null footer) would make this refresh
-            // fail.
-            motorBearingLubricationDetails.Add(motorFooterString, new ParallelMotorDetails
+            // Entries are keyed by footer name. A later motor in the same configuration with the
+            // same footer name replaces the earlier entry, and a null footer uses an empty key.
+            motorBearingLubricationDetails[motorFooterString ?? string.Empty] = new ParallelMotorDetails
             {
                 MotorName = motorFooterString,
                 RequiredFlowRate = requiredFlowRate,
                 RequiredPressure = requirePressure
-            });
+            };
         }
 
         private void SaveParallelMotorDetailsToModel(Dictionary<string, ParallelMotorDetails> motorBearingLubricationDetails, string linkedParameterName)
