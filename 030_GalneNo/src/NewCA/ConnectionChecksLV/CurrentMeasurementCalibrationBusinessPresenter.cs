@@ -171,7 +171,7 @@ namespace GalneNo.NewCA.ConnectionChecksLV
             {
                 // The offset controls are only enabled when a real answer other than "Yes" is
                 // stored; empty, null or the not-available keyword keep them disabled.
-                isVsdControlsEnabled = !string.IsNullOrEmpty(offsetValue) && offsetValue != SketchConstants.ConnectionChecksLv.DefaultValueTheNotAvailableKeyword && offsetValue != "Yes";
+                isVsdControlsEnabled = !string.IsNullOrEmpty(offsetValue) && offsetValue != SketchConstants.ConnectionChecksLv.DefaultValueTheNotAvailableKeyword && offsetValue != Resources.txtYes;
             }
             else
             {
@@ -194,7 +194,7 @@ namespace GalneNo.NewCA.ConnectionChecksLV
             {
                 // The gain controls follow the same rule as the offset section: only a set,
                 // non-"Yes" value enables them, and only while the motor is stopped.
-                isVsdControlsEnabled = !string.IsNullOrEmpty(mainsMotorCalibrationData) && mainsMotorCalibrationData != SketchConstants.ConnectionChecksLv.DefaultValueTheNotAvailableKeyword && mainsMotorCalibrationData != "Yes";
+                isVsdControlsEnabled = !string.IsNullOrEmpty(mainsMotorCalibrationData) && mainsMotorCalibrationData != SketchConstants.ConnectionChecksLv.DefaultValueTheNotAvailableKeyword && mainsMotorCalibrationData != Resources.txtYes;
             }
             else
             {
