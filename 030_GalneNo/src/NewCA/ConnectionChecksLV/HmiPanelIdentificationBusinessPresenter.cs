@@ -128,6 +128,11 @@ namespace GalneNo.NewCA.ConnectionChecksLV
                 m_HmiModelAttribute.ValueChanged -= OnHmiModelValueChanged;
             }
 
+            if (m_AttributeVgpCurrent != null)
+            {
+                m_AttributeVgpCurrent.ValueChanged -= OnCurrentVgpValueChanged;
+            }
+
             return base.ReleasePresenter();
         }
 
@@ -525,7 +530,9 @@ namespace GalneNo.NewCA.ConnectionChecksLV
             if (m_CurrentVgp >= 6 && !string.IsNullOrEmpty(m_VijeoRuntimeVersion) &&
                 m_VijeoRuntimeVersion != NoData)
             {
-                m_VijeoRuntimeVersion = (VijeoRuntime + m_VijeoRuntimeVersion);
+                m_VijeoRuntimeVersion = m_VijeoRuntimeVersion.StartsWith(VijeoRuntime, StringComparison.Ordinal)
+                    ? m_VijeoRuntimeVersion
+                    : (VijeoRuntime + m_VijeoRuntimeVersion);
                 data = new HmiPanelIdentificationGridData(HmiPanelFirmware, string.Empty,
                     guiVersion + "§" + wrapperVersion + "§" + m_VijeoRuntimeVersion, "n/a", string.Empty);
             }
