@@ -1407,41 +1407,19 @@ namespace GalneNo.NewCA.ConnectionChecksLV
                 char[] charArray = System.Convert.ToString(System.Convert.ToInt32(df12value.AsObject()), 2).ToCharArray();
                 Array.Reverse(charArray);
 
-                // Switching on the length means bit 14 is looked at only when it is the highest
-                // set bit, and bit 15 only when it is. For example 0x4000 gives length 15 and
-                // reports transformer 1. 0xC000 gives length 16, so only transformer 2 is reported
-                // even though bit 14 is also set.
-                switch (charArray.Length)
+                // Bits 14 and 15 are examined independently, so 0xC000 reports both
+                // transformers. The length check skips bits above the highest set bit.
+                for (int bitPosition = 14; bitPosition <= 15; bitPosition++)
                 {
-                    case 15:
+                    if (charArray.Length > bitPosition && charArray[bitPosition] == '1')
+                    {
+                        isErrorAvailable = true;
+                        if (this.m_Df12ErrorInfo.TryGetValue(bitPosition, out string? info))
                         {
-                            if (charArray[14] == '1')
-                            {
-                                isErrorAvailable = true;
-                                if (this.m_Df12ErrorInfo.TryGetValue(14, out string? info))
-                                {
-                                    sb.Append(info);
-                                    sb.Append("\n");
-                                }
-                            }
-
-                            break;
+                            sb.Append(info);
+                            sb.Append("\n");
                         }
-
-                    case 16:
-                        {
-                            if (charArray[15] == '1')
-                            {
-                                isErrorAvailable = true;
-                                if (this.m_Df12ErrorInfo.TryGetValue(15, out string? info))
-                                {
-                                    sb.Append(info);
-                                    sb.Append("\n");
-                                }
-                            }
-
-                            break;
-                        }
+                    }
                 }
             }
 
