@@ -27,6 +27,7 @@ namespace GalneNo.NewCA.ConnectionChecksLV
         private int m_CurrentVgp;
         private readonly int m_Firmware2Vgp = 8;
         private IAttribute m_StomEnumerableAttribute;
+        private string m_OutputDisablePrevValueAtPassStart;
         private readonly object[] m_UpsLinkedParameters = { Parameters.UPSB, Parameters.UPSR, Parameters.UPST, Parameters.UPSV, Parameters.UPSF, Parameters.UPSP, Parameters.UPSS, Parameters.TT1M, Parameters.TP1U, Parameters.TP1V, Parameters.TP1W, Parameters.TT2M, Parameters.TP2U, Parameters.TP2V, Parameters.TP2W };
 
         protected override string GroupId => "InternalSystemChecks";
@@ -228,11 +229,12 @@ namespace GalneNo.NewCA.ConnectionChecksLV
             UninterruptedPowerSupplyVisibility(internalSystemChecksContainerVisibility);
 
             // Runs only on firmware level 8 or later with STO, or with POD plus a Preventa relay.
-            // These three calls share ISC_OutputDisablePrevValue, and each one rewrites it. Keep
-            // their order: MvMainVoltageA86Visibility runs first, so the STO and SS1 methods that
-            // follow in the same pass read the value it has just stored.
+            // These three calls share ISC_OutputDisablePrevValue, and each one rewrites it. The
+            // value from the previous pass is read once before they run, so the STO and SS1
+            // methods compare against it and not the value MvMainVoltageA86Visibility has just stored.
             if (IsStoOrPoePreventaRelayExist())
             {
+                m_OutputDisablePrevValueAtPassStart = GetAttributeOfParameterFromLinkedConf(Parameters.ISC_OutputDisablePrevValue.ToString(), IAttributeId.Value)?.AsString();
                 MvMainVoltageA86Visibility(internalSystemChecksContainerVisibility);
                 StoStopCategory0Option(internalSystemChecksContainerVisibility);
                 Ss1StopCategory1Option(internalSystemChecksContainerVisibility);
@@ -315,7 +317,7 @@ namespace GalneNo.NewCA.ConnectionChecksLV
             var isOutputDisableEnable = GetAttributeOfParameterFromLinkedConf(Parameters.PreConditionStartUp_IsCustomerUsingStoStopCategory.ToString(), IAttributeId.Value)?.AsString();
             var isCheckedSs1Category = GetAttributeOfParameterFromLinkedConf(Parameters.SysOptions_SS1SIL2Category1.ToString(), IAttributeId.CheckBoxChecked)?.AsBoolean() ?? false;
 
-            var outputDisableFunctionPrevValue = GetAttributeOfParameterFromLinkedConf(Parameters.ISC_OutputDisablePrevValue.ToString(), IAttributeId.Value)?.AsString();
+            var outputDisableFunctionPrevValue = m_OutputDisablePrevValueAtPassStart;
 
             // Needs all three: the customer answered Yes to using the stop category, the function
             // is STO, and the SS1 category 1 option is ticked.
@@ -350,7 +352,7 @@ namespace GalneNo.NewCA.ConnectionChecksLV
         {
             var functionType = GetOutputDisableFunctionValue();
             var isOutputDisableEnable = GetAttributeOfParameterFromLinkedConf(Parameters.PreConditionStartUp_IsCustomerUsingStoStopCategory.ToString(), IAttributeId.Value)?.AsString();
-            var outputDisableFunctionPrevValue = GetAttributeOfParameterFromLinkedConf(Parameters.ISC_OutputDisablePrevValue.ToString(), IAttributeId.Value)?.AsString();
+            var outputDisableFunctionPrevValue = m_OutputDisablePrevValueAtPassStart;
             var isCheckedStoCategory = GetAttributeOfParameterFromLinkedConf(Parameters.SysOptions_STOSIL2Category0.ToString(), IAttributeId.CheckBoxChecked)?.AsBoolean() ?? false;
 
             // Needs all three: the customer answered Yes to using the stop category, the function
