@@ -165,10 +165,10 @@ namespace GalneNo.NewCA.ConnectionChecksLV
             var selectedValue = this.GetAttributeOfParameterFromLinkedConf("MMVD_GainValuesConsistentWithUploadLabels", "Value")?.AsString();
             if (!isMotorRunning)
             {
-                // Compared with the literal "Yes", whereas
+                // Compared with Resources.txtYes, as
                 // UpdateVoltageMeasurementCalibrationValues compares with Resources.txtYes and
                 // txtNo.
-                if (string.IsNullOrEmpty(selectedValue) || selectedValue == "Yes")
+                if (string.IsNullOrEmpty(selectedValue) || selectedValue == Resources.txtYes)
                 {
                     isEnabled = true;
                 }
