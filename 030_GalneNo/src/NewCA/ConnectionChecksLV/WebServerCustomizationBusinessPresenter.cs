@@ -162,7 +162,7 @@ namespace GalneNo.NewCA.ConnectionChecksLV
                 {
                     // With no IPv4 setting either, the empty address is returned and the caller
                     // shows the warning instead of opening a page.
-                    if (ipAddress == null)
+                    if (string.IsNullOrEmpty(ipAddress))
                     {
                         return webServerAddress;
                     }
