@@ -2013,10 +2013,10 @@ namespace GalneNo.NewCA.ControlCommissioning
             if (isOnControlPanelRunToOperateMotorChecked && !isFirstWheelStopChecked && isMotorSpeedStabilized)
             {
                 SetLinkedParamAttributeValue("CC_FreeWheelStopOnFirstRun", "TextData1", CaResources.Cv_MotorSpeedStabilized);
-                // Waits up to 5 seconds on the same event, as a hold once speed has stabilized.
+                // Holds for 5 seconds once speed has stabilized.
                 // Setting Continue then maps to ContinueExecution, which releases the
                 // PauseExecution of the current run.
-                m_ScopeAutoResetEvent.WaitOne(5000);
+                Thread.Sleep(5000);
                 m_CatchOnFlyStatesHandler.CatchOnFlyStates = CatchOnFlyStates.Continue;
             }
         }
@@ -2028,7 +2028,7 @@ namespace GalneNo.NewCA.ControlCommissioning
             if (isOnRestartMotorChecked && !isFirstWheelStopChecked && isMotorSpeedStabilized)
             {
                 SetLinkedParamAttributeValue("CC_FreeWheelStopOnSecondRun", "TextData1", CaResources.Cv_MotorSpeedStabilized);
-                m_ScopeAutoResetEvent.WaitOne(5000);
+                Thread.Sleep(5000);
                 m_CatchOnFlyStatesHandler.CatchOnFlyStates = CatchOnFlyStates.Continue;
             }
         }
@@ -2040,7 +2040,7 @@ namespace GalneNo.NewCA.ControlCommissioning
             if (isOnRestartMotorAgainChecked && !isFirstWheelStopChecked && isMotorSpeedStabilized)
             {
                 SetLinkedParamAttributeValue("CC_MotorSpeedDecelerating", "TextData1", CaResources.Cv_MotorSpeedStabilized);
-                m_ScopeAutoResetEvent.WaitOne(5000);
+                Thread.Sleep(5000);
                 m_CatchOnFlyStatesHandler.CatchOnFlyStates = CatchOnFlyStates.Continue;
             }
         }
