@@ -404,8 +404,7 @@ namespace GalneNo.NewCA.ControlCommissioning
         /// <summary>
         /// The order matters. Device values and the sensor details must be loaded before the
         /// datasheet value and the statuses are compared. The default UECP text must be known
-        /// before UpdateDataSheetValue and UpdateCopyButtonVisibility, which compares with it and
-        /// fails if it is still null.
+        /// before UpdateDataSheetValue and UpdateCopyButtonVisibility, which compares with it.
         /// </summary>
         private void UpdateMechanicalSpeedSensorUi()
         {
@@ -661,10 +660,9 @@ namespace GalneNo.NewCA.ControlCommissioning
         private void UpdateCopyButtonVisibility()
         {
             var uecpDisplayValue = GetAttributeOfParameterFromLinkedConf("MSSS_UECPDataSheet", "Value")?.AsString();
-            // Throws NullReferenceException if UpdateDefaultUecpDisplayValue has not yet set the
-            // default. The copy button is hidden while the datasheet still shows the undefined
-            // value.
-            var isCopyButtonVisible = !m_UecpDefaultValue.Equals(uecpDisplayValue);
+            // A default not yet set by UpdateDefaultUecpDisplayValue is compared as null. The copy
+            // button is hidden while the datasheet still shows the undefined value.
+            var isCopyButtonVisible = !string.Equals(m_UecpDefaultValue, uecpDisplayValue);
             m_MechanicalSensorSettingsControlsVisibility.CopyButtonVisibility = isCopyButtonVisible;
         }
 
