@@ -33,7 +33,7 @@ namespace GalneNo.NewCA.ControlCommissioning
                     if (SaveTraceImage(fileName, false))
                     {
                         m_ScopeAutoResetEvent.WaitOne(3000);
-                        if (File.Exists(fileName))
+                        if (m_IsScopeToBeContinued && File.Exists(fileName))
                         {
                             var attachmentVolumePath =
                                  "Control\\Speed Loop Verification Without Load\\" + sImageFileName;
