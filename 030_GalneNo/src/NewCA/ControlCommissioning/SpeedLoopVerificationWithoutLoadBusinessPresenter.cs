@@ -566,9 +566,9 @@ namespace GalneNo.NewCA.ControlCommissioning
 
         private void UpdateUiOnWaitingForTrigger()
         {
-            // Relies on enum ordering: only states declared before
+            // Relies on enum ordering: only states declared up to and including
             // StepInitiateScopeRecordingForUPhase tick the reference-frequency step.
-            if (m_ScopeStatesHandler.VoltageVerificationScopeStates <
+            if (m_ScopeStatesHandler.VoltageVerificationScopeStates <=
                 VoltageVerificationScopeStates.StepInitiateScopeRecordingForUPhase && m_IsScopeToBeContinued)
             {
                 SetLinkedParamAttributeValue("SLVWO_SettingReferenceFrequency", "CheckBoxChecked", true);
