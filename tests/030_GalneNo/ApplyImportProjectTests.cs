@@ -40,7 +40,7 @@ namespace Tests.GalneNoTests
                 new SetInfoRqst("ApplyImportProjectDialog") { InfoId = "ApplyImportButtonClick", Value = new ApplyImportProjectModel { IsMotorParametersImportChecked = true } });
 
         [Fact]
-        public void TheSavedProjectIsReadFromTheWorkspaceAndItsImportTickedWhileTheDriveIsOnline()
+        public void TheSavedProjectIsReadFromTheWorkspaceAndAnImportThatFailsIsReportedAndNotTickedWhileTheDriveIsOnline()
         {
             var kernel = Start.Kernel();
             var protocols = (DD.ProtMgr.Architecture.ProtocolsManagerPort)kernel.ElementsProvider.GetElement<DeviceBrick>(DeviceId).ProtocolsManager;
@@ -61,12 +61,23 @@ namespace Tests.GalneNoTests
                 new BinaryFormatter().Serialize(stream, saved);
             }
 
-            Apply(kernel);
+            var shown = new List<string>();
+            Func<DD.FM.MsgConf, IList<string>, DD.FM.MsgBt?> told = (configuration, lines) => { shown.AddRange(lines); return null; };
+            DD.FM.Architecture.FunctionsManagerBrick.MessageDialogBoxShowing += told;
+            try
+            {
+                Apply(kernel);
+            }
+            finally
+            {
+                DD.FM.Architecture.FunctionsManagerBrick.MessageDialogBoxShowing -= told;
+            }
 
-            // The saved file is read and the import ticked on the control board identification page (the drive is online). The motor
-            // configuration file (CfgMotorPrm) holds ITH, but each value's kind is asked of the parameter engine's interpreter, which
-            // its integrity check refuses here: no value is applied to the project or written to the drive.
-            Assert.Equal("True", ImportTicked(kernel));
+            // The saved file is read. The motor configuration file (CfgMotorPrm) holds ITH, but each value's kind is asked of the
+            // parameter engine's interpreter, which its integrity check refuses here: no value is applied to the project or written
+            // to the drive, the import is reported failed and not ticked on the control board identification page.
+            Assert.Equal("False", ImportTicked(kernel));
+            Assert.Equal(new[] { QuaveVo.Properties.Resources.ApplyImportConfigurationFailed }, shown);
             Assert.Equal("500", Ram(kernel, "ITH", "Value").AsString());
             Assert.Equal(520u, protocols.Drive.GetParameter(9622));
             Assert.Equal(string.Empty, Ram(kernel, "ITH", "CompareValue").AsString());

@@ -222,7 +222,7 @@ namespace GalneNo.NewCA.Dialogs.ApplyImport
         private bool CheckIsDeviceOnline()
         {
             IAttribute syncAttribute = m_CaOnlineBusinessPresenterUtility?.SystemDevice?.extraDataParametersManager.GetAttribute("MDL#Environment|CFG#States|CFG#ApplicativeStates|PRM#Synchronized|ATB#value");
-            return syncAttribute?.AsString().ToUpper() == "YES";
+            return syncAttribute?.AsString()?.ToUpper() == "YES";
         }
 
         /// <summary>
@@ -406,6 +406,15 @@ namespace GalneNo.NewCA.Dialogs.ApplyImport
             }
             catch (Exception)
             {
+                m_CaOnlineBusinessPresenterUtility?.SystemDevice?.extraDataParametersManager.GetAttribute(EditingAttributePath)?.ChangeFrom(this, false);
+                MsgConf messageConf = new MsgConf()
+                {
+                    buttonsList = MsgStyle.YesNo,
+                    iconType = MsgIco.Error,
+                    title = Resources.ImportProjectFailed,
+                };
+                m_CaOnlineBusinessPresenterUtility?.FunctionsManagerBrick?.DisplayMessageDialogBox(messageConf, new List<string> { Resources.ApplyImportConfigurationFailed });
+                throw;
             }
             finally
             {
