@@ -152,8 +152,7 @@ namespace GalneNo.NewCA.Dialogs.AutomationSystem
             if (!string.IsNullOrEmpty(expertParamsDetailsJson))
             {
                 m_ExpertParamsDetails = JsonConvert.DeserializeObject<ExpertParamsDetails>(expertParamsDetailsJson);
-                // The order of this list matters: after a successful write it is indexed in
-                // parallel with paramsInfo, which assumes no item was dropped during parsing.
+                // The order of this list sets the order in which the values are written.
                 List<ItemsToWrite> itemsToWrite = new List<ItemsToWrite>()
                 {
                     new ItemsToWrite ()
@@ -207,11 +206,11 @@ namespace GalneNo.NewCA.Dialogs.AutomationSystem
                     ReadParamsFromDriveHandler?.ReadDriveParameters(m_DeviceParameters.ToArray());
                     for (int val = 0; val < paramsInfo.Count; val++)
                     {
-                        // Walks paramsInfo.Count entries of itemsToWrite by index. If a value
-                        // failed to parse, the names no longer line up with what was written.
-                        var property = m_ExpertParamsDetails.GetType().GetProperty(itemsToWrite[val].LinkedParameter);
+                        // Uses the ids of the values actually written, so skipped values are not
+                        // refreshed.
+                        var property = m_ExpertParamsDetails.GetType().GetProperty(paramsInfo[val].Id.ToString());
                         UpdateProperty(property, m_ExpertParamsDetails);
-                        UpdateStatus(itemsToWrite[val].LinkedParameter);
+                        UpdateStatus(paramsInfo[val].Id.ToString());
                     }
                 }
             }
