@@ -65,6 +65,8 @@ namespace GalneNo.NewCA.Dialogs.AutomationSystem
                     m_ThumbnailDetailsString = listArguments[0].ToString();
                     if (IsOnline)
                         SetOctValueToDevice(m_ThumbnailDetailsString, linkedParameterName, octValue, octParameter);
+                    else
+                        SetLinkedParamAttributeValue(linkedParameterName, "ThumbnailDetails", m_ThumbnailDetailsString);
                     result = true;
                 }
             }
