@@ -286,7 +286,7 @@ namespace GalneNo.NewCA.Dialogs
             {
                 // The drive counts as online only when the attribute reads "YES", in any letter
                 // case. Any other text means offline.
-                IsOnline = m_DtmSynchronizedAttribute.AsString().ToUpper() == "YES";
+                IsOnline = m_DtmSynchronizedAttribute.AsString()?.ToUpper() == "YES";
                 m_DtmSynchronizedAttribute.ValueChanged -= IsDtmSynchronizedValueChanged;
                 m_DtmSynchronizedAttribute.ValueChanged += IsDtmSynchronizedValueChanged;
             }
