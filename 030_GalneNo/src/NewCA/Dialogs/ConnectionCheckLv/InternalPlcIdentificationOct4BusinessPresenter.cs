@@ -171,10 +171,12 @@ namespace GalneNo.NewCA.Dialogs.ConnectionCheckLv
             // The supported values are rebuilt each time, so the stored JSON reflects the current
             // VGP.
             var ociLabels = GetOccXSupportedValues();
-            UpdateOccXLabelDetails(ociLabels);
+            try { UpdateOccXLabelDetails(ociLabels); } catch (Exception) { return; }
+            var storedDetailsJson = CaBusinessPresenterUtility?.GetAttributeOfParameterFromLinkedConf("InternalPlc_SetApplyTMxConfig", nameof(IHasThumbnailDetails.ThumbnailDetails))?.AsString();
+            var storedDetails = string.IsNullOrEmpty(storedDetailsJson) ? null : JsonConvert.DeserializeObject<Oct4DialogDetails>(storedDetailsJson);
             var thumbnailDetails = new Oct4DialogDetails
             {
-                OccModuleCheckedStates = m_OccXCheckStates,
+                OccModuleCheckedStates = storedDetails?.OccModuleCheckedStates ?? m_OccXCheckStates,
                 OccModuleSelectedLabels = m_OccXLabelDetails
             };
             var thumbnailDetailsJson = JsonConvert.SerializeObject(thumbnailDetails);
@@ -243,7 +245,7 @@ namespace GalneNo.NewCA.Dialogs.ConnectionCheckLv
                 }
             }
             catch (System.Exception)
-            { /* ignored*/ }
+            { throw; }
         }
 
         private void SetOccXParameterValues(string oct4DialogDetailsJson)
