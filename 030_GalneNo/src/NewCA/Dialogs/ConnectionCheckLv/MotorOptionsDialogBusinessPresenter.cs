@@ -507,7 +507,8 @@ namespace GalneNo.NewCA.Dialogs.ConnectionCheckLv
             // Removing "Options" from the linked name gives the motor card parameter. Example:
             // "Motor_Thumbnail2Options" becomes "Motor_Thumbnail2".
             string parameterSuffix = motorLinkedParameter?.Replace("Options", string.Empty);
-            return JsonConvert.DeserializeObject<CaMotorDetails>(GetAttributeOfParameterFromLinkedConf(parameterSuffix, "ThumbnailDetails")?.AsString());
+            string motorDetails = GetAttributeOfParameterFromLinkedConf(parameterSuffix, "ThumbnailDetails")?.AsString();
+            return string.IsNullOrEmpty(motorDetails) ? null : JsonConvert.DeserializeObject<CaMotorDetails>(motorDetails);
         }
 
         private void SetAssociatedMotorValues()
