@@ -172,10 +172,9 @@ namespace GalneNo.NewCA.Dialogs.MotorIdentifications
         private CaMotorDetails GetCorrespondingCaMotorDetails(string motorLinkedParameter)
         {
             CaMotorDetails motorDetails = new CaMotorDetails();
-            // Unlike the other reads, AsString is called without a null check; a missing attribute
-            // throws here, and the ShowDataSheets caller swallows it.
+            // As with the other reads, a missing attribute yields empty motor details.
             var thumbnailDetailsString = GetAttributeOfParameterFromLinkedConf(motorLinkedParameter,
-                "ThumbnailDetails").AsString();
+                "ThumbnailDetails")?.AsString();
 
 
             if (!string.IsNullOrEmpty(thumbnailDetailsString))
