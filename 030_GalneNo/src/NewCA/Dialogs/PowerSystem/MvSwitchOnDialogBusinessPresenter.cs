@@ -125,11 +125,11 @@ namespace GalneNo.NewCA.Dialogs.PowerSystem
             }
 
             // Order matters: the DI assignment must be set before the LED update, which reads
-            // IsNotAssignedToAnyDi. The assignment step then overwrites the LED visibility.
+            // IsNotAssignedToAnyDi. The LED update then sets the LED visibility from it.
             UpdateMvCircuitBreakerQf1Qf2Info();
             UpdateSystemOptionsInfo();
-            UpdateLedStateInfoToThumbnailDetails();
             UpdateLedAssociatedCheckBoxControlVisibility();
+            UpdateLedStateInfoToThumbnailDetails();
 
             string updatedAssociatedThumbnailDetails = JsonConvert.SerializeObject(m_MvSwitchOnDetails);
 
@@ -204,6 +204,10 @@ namespace GalneNo.NewCA.Dialogs.PowerSystem
         /// </summary>
         private void UpdateLedState()
         {
+            if (m_MvSwitchOnDetails == null)
+            {
+                return;
+            }
             UpdateLedStateInfoToThumbnailDetails();
             string updatedAssociatedThumbnailDetails = JsonConvert.SerializeObject(m_MvSwitchOnDetails);
             SendInfoToHmi("UpdateMVSwitchOnDetails", updatedAssociatedThumbnailDetails);
