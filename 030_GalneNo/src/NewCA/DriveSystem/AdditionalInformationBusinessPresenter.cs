@@ -317,7 +317,7 @@ namespace GalneNo.NewCA.DriveSystem
                 var parameterId = newValue;
                 // The id must start with "AddInfo_": for "AddInfo_MaxInputShortCircuitCurrent" the
                 // key is "MaxInputShortCircuitCurrent". Ids shorter than the prefix throw.
-                if (m_AdditionalInfoCharacteristicHolder.TryGetValue(parameterId.Substring("AddInfo_".Length), out string value))
+                if (m_AdditionalInfoCharacteristicHolder.TryGetValue(parameterId.Substring("AddInfo_".Length), out string value) && value != null)
                 {
                     string[] valueWithUnitAndAdditionalUnits = value.Split('/');
                     string currentValue = string.Empty;
