@@ -231,6 +231,11 @@ namespace GalneNo.NewCA.DriveSystem
                 SetLinkedParamAttributeValue("SysOptions_MainsVoltageOffButton",
                     "IsEnable", false);
             }
+            else if (codeValueFromDisplayedValue == "STO")
+            {
+                SetLinkedParamAttributeValue("SysOptions_MainsVoltageOffButton",
+                    "IsEnable", true);
+            }
         }
 
         private void ExtraAnalogInputCheckBoxVisibility(bool isVisible)
