@@ -491,9 +491,10 @@ namespace GalneNo.NewCA.DriveSystem
         /// <returns>result</returns>
         private string CheckFwCompatibility(string importedVgpVersion)
         {
-            // Passes when any supported VGP entry contains the imported version as a substring. A
-            // null version makes Contains throw, which the caller's catch absorbs.
-            if (GetSystemVersionCheckReqInfo().Any(item => item.Contains(importedVgpVersion)))
+            // Passes when any supported VGP entry equals the imported version. A missing version
+            // is never reported as fully compatible.
+            if (!string.IsNullOrEmpty(importedVgpVersion)
+                && GetSystemVersionCheckReqInfo().Any(item => item.Split(',').Any(v => v.Trim() == importedVgpVersion.Trim())))
             {
                 return "Fully compatible";
             }
