@@ -105,13 +105,13 @@ namespace GalneNo.NewCA.Finalization.DocumentationEquipment
             string[] selectedFilePath = LaunchOpenFileDialog();
             if (selectedFilePath != null && selectedFilePath.Length > 0 && !string.IsNullOrEmpty(selectedFilePath[0]))
             {
-                // A file that the user selects but that is empty makes csvLines[0] throw, and
-                // nothing here catches it.
+                // A file that the user selects but that is empty gives an empty header, which
+                // fails validation.
                 string[] csvLines = File.ReadAllLines(selectedFilePath[0]);
                 // Splitting on plain commas means quoted fields that contain commas become extra
                 // columns and fail validation.
                 List<string[]> csvContent = csvLines.Select(line => line.Split(',')).ToList();
-                string[] header = csvLines[0].Split(',');
+                string[] header = csvLines.Length > 0 ? csvLines[0].Split(',') : Array.Empty<string>();
 
                 // Validate headers and conditions
                 if (ValidateCsvData(csvContent, header))
