@@ -496,15 +496,16 @@ namespace GalneNo.NewCA.Finalization.DocumentationEquipment
                             if (File.Exists(filePath))
                             {
                                 FileInfo fileInfo = new FileInfo(filePath);
-                                // The extension match is case-sensitive, so a file named ".PDF" or
-                                // ".JPG" is skipped.
-                                if (fileInfo.Extension == ".pdf")
+                                // The extension match ignores case, so a file named ".PDF" or
+                                // ".JPG" is included.
+                                string extension = fileInfo.Extension.ToLowerInvariant();
+                                if (extension == ".pdf")
                                 {
                                     MemoryStream importedFile = ImportPagesFromPdf(filePath);
                                     finalReportMemoryStreams.Add(importedFile);
                                 }
 
-                                if (fileInfo.Extension is ".jpg" or ".png" or ".jpeg")
+                                if (extension is ".jpg" or ".png" or ".jpeg")
                                 {
                                     MemoryStream memoryStream = ImageToPdf(fileInfo.FullName);
                                     finalReportMemoryStreams.Add(memoryStream);
