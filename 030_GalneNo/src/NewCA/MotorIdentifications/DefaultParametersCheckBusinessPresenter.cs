@@ -249,7 +249,7 @@ namespace GalneNo.NewCA.MotorIdentifications
         {
             // Get attribute which contains data of motor template control parameters
             m_AssociatedMotorDetails = GetAttributeOfParameterFromLinkedConf("Motor_Thumbnail1", "ThumbnailDetails");
-            m_MotorDetails = JsonConvert.DeserializeObject<CaMotorDetails>(m_AssociatedMotorDetails?.AsString());
+            m_MotorDetails = m_AssociatedMotorDetails?.AsString() == null ? null : JsonConvert.DeserializeObject<CaMotorDetails>(m_AssociatedMotorDetails.AsString());
 
             if (m_MotorDetails != null)
             {
@@ -402,7 +402,7 @@ namespace GalneNo.NewCA.MotorIdentifications
         {
             // Get attribute which contains data of Expert motor Control parameters
             IAttribute expertMotorCtrlAttribute = GetAttributeOfParameterFromLinkedConf("MCP_Thumbnail", "ThumbnailDetails");
-            ExpertParamsDetails expertParamsDetails = JsonConvert.DeserializeObject<ExpertParamsDetails>(expertMotorCtrlAttribute?.AsString());
+            ExpertParamsDetails expertParamsDetails = expertMotorCtrlAttribute?.AsString() == null ? null : JsonConvert.DeserializeObject<ExpertParamsDetails>(expertMotorCtrlAttribute.AsString());
             UpdateExpertMotorParameterValue(expertParamsDetails);
         }
 
