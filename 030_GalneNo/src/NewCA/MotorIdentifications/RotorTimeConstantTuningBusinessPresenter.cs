@@ -585,17 +585,17 @@ namespace GalneNo.NewCA.MotorIdentifications
                 m_TraParameterDetails.Nbt = nbt;
             }
 
-            if (double.TryParse(rotorAdvancedUserConfigDetails.RrMin.Value, out double rrMin))
+            if (double.TryParse(rotorAdvancedUserConfigDetails.RrMin.Value, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out double rrMin))
             {
                 m_TraParameterDetails.RrMin = rrMin;
             }
 
-            if (double.TryParse(rotorAdvancedUserConfigDetails.RrMax.Value, out double rrMax))
+            if (double.TryParse(rotorAdvancedUserConfigDetails.RrMax.Value, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out double rrMax))
             {
                 m_TraParameterDetails.RrMax = rrMax;
             }
 
-            if (double.TryParse(rotorAdvancedUserConfigDetails.Lfr.Value, out double lfr))
+            if (double.TryParse(rotorAdvancedUserConfigDetails.Lfr.Value, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out double lfr))
             {
                 m_TraParameterDetails.Lfr = lfr;
             }
@@ -615,7 +615,7 @@ namespace GalneNo.NewCA.MotorIdentifications
                 m_TraParameterDetails.NPsrefMean = npsRefMean;
             }
 
-            if (double.TryParse(rotorAdvancedUserConfigDetails.Tcapt.Value, out double optimalCaptureTime))
+            if (double.TryParse(rotorAdvancedUserConfigDetails.Tcapt.Value, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out double optimalCaptureTime))
             {
                 m_TraParameterDetails.OptimalCaptureTime = optimalCaptureTime;
             }
@@ -1159,7 +1159,7 @@ namespace GalneNo.NewCA.MotorIdentifications
             }
             catch (Exception)
             {
-
+                throw;
             }
 
         }
@@ -1479,6 +1479,11 @@ namespace GalneNo.NewCA.MotorIdentifications
 
                     SetFontToText("RTCT_MotorSpeedStabilized", false);
                     m_ScopeStatesHandler.TuningInRotationScopeStates = TuningInRotationScopeStates.Continue;
+                }
+                else
+                {
+                    m_IsTuningToBeContinued = false;
+                    CaBusinessPresenterUtility?.DisplayWarningInformation(Resources.ProjectNotFound);
                 }
             }
             catch (DirectoryNotFoundException)
@@ -1819,8 +1824,8 @@ namespace GalneNo.NewCA.MotorIdentifications
 
         private void SetReferenceFrequencyTo0Hz()
         {
-            // This writes the fixed value 30 to the command value.
-            CommandValueAttribute?.ChangeFrom(this, 30);
+            // This writes the fixed value 0 to the command value.
+            CommandValueAttribute?.ChangeFrom(this, 0);
         }
 
         private RotorTimeConstantContainerVisibility GetTuningInRotationGroupContainerVisibility()
