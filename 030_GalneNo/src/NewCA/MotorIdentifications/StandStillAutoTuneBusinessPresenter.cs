@@ -144,8 +144,8 @@ namespace GalneNo.NewCA.MotorIdentifications
 							SetComboBoxValuesToDevice(itemsToWrite);
 							UpdateMeasureMotorDetailsBasedOnSelectionChange(itemsToWrite.Value);
 						}
-						// Success stays false for this case, so the UI treats it as failed even
-						// when the write went through.
+						// Success is reported once the write has gone through without an exception.
+						asyncRsp.Success = true;
 						break;
 					case "UpdateStandStillAutoTuning":
 						UpdateStandStillAutoTuning();
