@@ -1320,7 +1320,7 @@ namespace GalneNo.NewCA.MotorIdentifications
                 string fileName = "TuningInRotation.ps3trace";
                 derivedDestinationPath = ParentPathDirectory + "\\" + fileName;
                 // If the workspace directory is missing, nothing is exported and Continue is never
-                // set. The following Wait state then blocks until something else signals.
+                // set. The continue flag is cleared instead, so the following Wait state is skipped.
                 if (ParentPathDirectory != null && Directory.Exists(ParentPathDirectory))
                 {
                     if (File.Exists(derivedDestinationPath))
@@ -1343,6 +1343,11 @@ namespace GalneNo.NewCA.MotorIdentifications
                     SetFontToText("TR_AutoTuneScopeAcquisition", false);
                     m_ScopeStatesHandler.TuningInRotationScopeStates = TuningInRotationScopeStates.Continue;
                     SetLinkedParamAttributeValue("TR_AutoTuneScopeAcquisition", "CheckBoxChecked", true);
+                }
+                else
+                {
+                    m_IsTuningToBeContinued = false;
+                    CaBusinessPresenterUtility?.DisplayWarningInformation(Resources.ProjectNotFound);
                 }
             }
             catch (DirectoryNotFoundException)
