@@ -406,8 +406,14 @@ namespace GalneNo.NewCA.PowerSystem
                 }
                 else if (m_IsScopeToBeContinued && m_HmisValue == "FLT")
                 {
-                    StopLowExperiment(false);
-                    StopHighExperiment(false);
+                    if (m_IsLowSpeedScopeStarted)
+                    {
+                        StopLowExperiment(false);
+                    }
+                    if (m_IsHighSpeedScopeStarted)
+                    {
+                        StopHighExperiment(false);
+                    }
                 }
 
                 EnableStartExp();
