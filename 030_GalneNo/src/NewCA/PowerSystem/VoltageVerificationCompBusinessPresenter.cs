@@ -406,8 +406,13 @@ namespace GalneNo.NewCA.PowerSystem
         private void UpdateAssociatedMotorControlPresetsValues()
         {
             //Read the current values in the Expert RCL.
+            string thumbnailDetails = GetAttributeOfParameterFromLinkedConf("MCP_Thumbnail", "ThumbnailDetails")?.AsString();
+            if (string.IsNullOrEmpty(thumbnailDetails))
+            {
+                return;
+            }
             CA.Dialog.AutomationSystem.MotorControlPresets.ExpertParamsDetails expertParamsDetails =
-                JsonConvert.DeserializeObject<CA.Dialog.AutomationSystem.MotorControlPresets.ExpertParamsDetails>(GetAttributeOfParameterFromLinkedConf("MCP_Thumbnail", "ThumbnailDetails")?.AsString());
+                JsonConvert.DeserializeObject<CA.Dialog.AutomationSystem.MotorControlPresets.ExpertParamsDetails>(thumbnailDetails);
 
             // With no thumbnail JSON or an empty result, the preset defaults are left as they are.
             if (expertParamsDetails == null)
