@@ -88,11 +88,10 @@ namespace GalneNo.NewCA.PreCommissioning
             if (string.IsNullOrEmpty(value))
                 return;
 
-            // LV cable checks compare against the literal "Yes", not the localized resource used
-            // elsewhere, so any answer other than exactly "Yes" shows the alert and the customer
-            // acceptance.
-            SetLinkedParamAttributeValue("ElectricalConnection_LvCablesAlertMsg", "IsVisible", value != "Yes");
-            SetLinkedParamAttributeValue("ElectricalConnection_CustomerAcceptLvCables", "IsVisible", value != "Yes");
+            // LV cable checks compare against the localized "Yes" resource, so any other answer
+            // shows the alert and the customer acceptance.
+            SetLinkedParamAttributeValue("ElectricalConnection_LvCablesAlertMsg", "IsVisible", value != QuaveVo.Properties.Resources.txtYes);
+            SetLinkedParamAttributeValue("ElectricalConnection_CustomerAcceptLvCables", "IsVisible", value != QuaveVo.Properties.Resources.txtYes);
         }
 
         /// <summary>
