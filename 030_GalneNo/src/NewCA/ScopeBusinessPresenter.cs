@@ -600,6 +600,7 @@ namespace GalneNo.NewCA
             }
             catch (Exception)
             {
+                StopMotor();
             }
             finally
             {
@@ -615,7 +616,7 @@ namespace GalneNo.NewCA
                 var lsp = CaBusinessPresenterUtility?.GetEditModeValue("LSP");
                 // The reference becomes LSP when LSP is above 3, otherwise 30; an LSP that is not
                 // numeric throws here.
-                int freq = Convert.ToInt32(lsp) > Convert.ToInt32("3") ? Convert.ToInt32(lsp) : Convert.ToInt32("30");
+                int freq = Convert.ToInt32(Convert.ToDouble(lsp)) > Convert.ToInt32("3") ? Convert.ToInt32(Convert.ToDouble(lsp)) : Convert.ToInt32("30");
                 SetReferenceFrequency(freq);
 
                 double currentRfrValue = GetCurrentRfrValue();
