@@ -823,8 +823,8 @@ namespace GalneNo.NewCA.Services
             if (!string.IsNullOrEmpty(hmiModel) && hmiModel.Equals(HmiModelSelection.HmiP6New) && masterControllerSparePartDeserializedData != null)
             {
                 // Any drive version other than exactly "10" marks the reference as taken from the
-                // file; MasterControllerVersion is used without a null check here.
-                if (masterControllerSparePartDeserializedData?.MasterControllerVersion.VGP_Version != "10")
+                // file, including a file without a master controller version.
+                if (masterControllerSparePartDeserializedData?.MasterControllerVersion?.VGP_Version != "10")
                 {
                     isReferenceFromFile = true;
                 }
@@ -1221,9 +1221,9 @@ namespace GalneNo.NewCA.Services
             }
 
             // m_VijeoRuntimeVersion is a field that keeps its last value across calls, so the
-            // prefix is added only when it is not already the "---" placeholder; a value that
-            // already carries the prefix would get it a second time.
-            if (!string.IsNullOrEmpty(m_VijeoRuntimeVersion) && m_VijeoRuntimeVersion != "---")
+            // prefix is added only when it is not already the "---" placeholder and the value
+            // does not already carry the prefix.
+            if (!string.IsNullOrEmpty(m_VijeoRuntimeVersion) && m_VijeoRuntimeVersion != "---" && !m_VijeoRuntimeVersion.StartsWith(VijeoRuntime, StringComparison.Ordinal))
             {
                 m_VijeoRuntimeVersion = VijeoRuntime + m_VijeoRuntimeVersion;
             }
