@@ -416,15 +416,15 @@ namespace GalneNo.NewCA.Services
             var value = RamConfiguration.GetParameter("INFO")?.GetAttribute("Value")?.AsBytes();
             if (value != null && value.Length > 0)
             {
-                // Bits 0 to 9 of the first INFO byte are tested, skipping bit 1. Because the value
-                // is a single byte, only bits up to 7 can ever be set, so tests 8 and 9 always
-                // give 0.
+                // Bits 0 to 9 of the INFO value are tested, skipping bit 1. The first byte holds
+                // bits 0 to 7 and the second byte, when present, holds bits 8 and 9.
+                var infoWord = value[0] | (value.Length > 1 ? value[1] << 8 : 0);
                 for (var groupIndex = 0; groupIndex < 10; groupIndex++)
                 {
                     if (groupIndex != 1)
                     {
                         var bit = 1 << groupIndex;
-                        var result = value[0] & bit;
+                        var result = infoWord & bit;
                         messages = AddWarningTextToList(groupIndex, result, messages, "INFO");
                     }
                 }
