@@ -46,15 +46,15 @@ namespace GalneNo.NewCA.Services
             // Parameter - Fwst - Field Firmware Upgradation Status
             string fwstParamValue = GetFwstParamValue();
 
-            // With no persisted JSON the method skips the try block and rebuilds the rows from the
+            // With no persisted JSON and the device offline, the method skips the try block and rebuilds the rows from the
             // required-version data and whatever installed versions are already held.
-            if (!string.IsNullOrEmpty(value))
+            if (!string.IsNullOrEmpty(value) || IsOnline)
             {
                 // A malformed persisted JSON or a failed device read only gets logged, and
                 // execution continues to the offline path below, so the grid is still produced.
                 try
                 {
-                    var prevData = JsonConvert.DeserializeObject<MasterControlSoftwareVersionDetails>(value);
+                    var prevData = string.IsNullOrEmpty(value) ? null : JsonConvert.DeserializeObject<MasterControlSoftwareVersionDetails>(value);
                     if (prevData != null)
                     {
                         // The 9-row check keeps the index-based mapping in
@@ -246,11 +246,10 @@ namespace GalneNo.NewCA.Services
                 }
 
                 details.SoftwareVersions = data;
-            }
 
-            // This runs even when the checks above fail, in which case an empty details object is
-            // persisted, wiping the saved rows.
-            SetLinkedParamAttributeValue("MCSP_MCSVGrid", AttributeType.Value.ToString(), JsonConvert.SerializeObject(details));
+                // Only persisted when the rows were built above.
+                SetLinkedParamAttributeValue("MCSP_MCSVGrid", AttributeType.Value.ToString(), JsonConvert.SerializeObject(details));
+            }
 
             return data;
         }
@@ -270,8 +269,8 @@ namespace GalneNo.NewCA.Services
             if (!string.IsNullOrEmpty(masterControllerSparePartIdentificationJson))
             {
                 // This may return null when the JSON has no MasterControllerVersion; the
-                // null-conditional AddRange then leaves the result null.
-                data = GetSoftwareVersionData(masterControllerSparePartIdentificationJson);
+                // default rows are kept in that case.
+                data = GetSoftwareVersionData(masterControllerSparePartIdentificationJson) ?? data;
             }
 
             // OptionBoards version information
@@ -687,9 +686,9 @@ namespace GalneNo.NewCA.Services
             }
 
             // Mark the attribute to indicate that the data has been updated
-            if (isDataInitializedAttribute != null)
+            if (isDataInitializedAttribute != null && IsOnline)
             {
-                // The flag is set even when offline, so this group is not read from the drive
+                // The flag is set only when online, so this group is still read from the drive
                 // later, after going online.
                 isDataInitializedAttribute.ChangeFrom(this, true, true);
             }
