@@ -350,8 +350,12 @@ namespace GalneNo.NewCA.Services
                     ServiceBusinessPresenterUtility?.DisplayWarningInformation(Resources.MCSP_ImportSparePartFirst);
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MsgConf mc = new MsgConf(MsgIco.IcoError, MsgStyle.Ok,
+                    MsgBt.BtOui, Resources.ApplyActionStatus);
+                List<string> msg = new List<string>() { Resources.ErrorInWritingToDevice + Environment.NewLine + Environment.NewLine + ex.Message };
+                FunctionsManagerBrick?.DisplayMessageDialogBox(mc, msg);
             }
             finally
             {
