@@ -324,6 +324,9 @@ namespace GalneNo.NewCA.Services
         {
             byte[] result = new byte[4];
 
+            if (string.IsNullOrEmpty(address))
+                return result;
+
             string[] split = address.Split('.');
 
             for (int i = 0; i < split.Length; i++)
@@ -366,8 +369,7 @@ namespace GalneNo.NewCA.Services
             // Two or more queued parameters are written in two batches, each followed by a wait
             // for the memory to be ready. Splitting 5 parameters gives halfCount = 2, so the first
             // batch holds indexes 0–1 and the second holds indexes 2–4. The odd element always
-            // goes to the second half. With exactly one queued parameter nothing is written here,
-            // and it stays in m_ModifiedParameters.
+            // goes to the second half. Exactly one queued parameter is written in a single batch.
             if (m_ModifiedParameters.Count > 1)
             {
                 int halfCount = m_ModifiedParameters.Count / 2;
@@ -378,6 +380,10 @@ namespace GalneNo.NewCA.Services
                 m_ModifiedParameters = firstHalf;
                 WriteAndWaitForEprom();
                 m_ModifiedParameters = secondHalf;
+                WriteAndWaitForEprom();
+            }
+            else if (m_ModifiedParameters.Count == 1)
+            {
                 WriteAndWaitForEprom();
             }
         }
