@@ -197,11 +197,16 @@ namespace GalneNo.NewCA.Services
                             else
                             {
                                 // A failed check or an empty result shows the integrity error. The
-                                // stored path is left as it is.
+                                // stored path is cleared.
+                                SetLinkedParamAttributeValue("MCSP_EnergyCounterFilePath", "Value", string.Empty);
                                 var msg = new MsgConf(MsgIco.MsgIco_Error, MsgStyle.MsgStl_Ok, MsgBt.MsgBt_Yes, "Error");
                                 var reportLines = new List<string> { QuaveVo.Properties.Resources.Messge_EnergyParamFileIntegrityFailed };
                                 FunctionsManagerBrick?.DisplayMessageDialogBox(msg, reportLines);
                             }
+                        }
+                        else
+                        {
+                            SetLinkedParamAttributeValue("MCSP_EnergyCounterFilePath", "Value", string.Empty);
                         }
                     }
                 }
@@ -569,9 +574,9 @@ namespace GalneNo.NewCA.Services
                 EthernetInfo? ipInfo = ReadParamsFromDriveHandler?.GetEmbeddedEthernetInfoFromDevice(ServiceBusinessPresenterUtility?.RamConfiguration);
                 var ipv4Address = ipInfo?.IPAddess;
                 using var pingV4 = new Ping();
-                // A null IPv4 address skips the ping. An empty string returns "" as the result, so
+                // A null or empty IPv4 address skips the ping and returns "" as the result, so
                 // the caller shows the warning.
-                if (ipv4Address is { } ipv4Reply && pingV4.Send(ipv4Reply) is { } ip4Reply && ip4Reply.Status == IPStatus.Success)
+                if (ipv4Address is { Length: > 0 } ipv4Reply && pingV4.Send(ipv4Reply) is { } ip4Reply && ip4Reply.Status == IPStatus.Success)
                 {
                     webServerAddress = "http://" + ipv4Address;
                 }
