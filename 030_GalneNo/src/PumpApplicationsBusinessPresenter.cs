@@ -261,7 +261,7 @@ namespace GalneNo
 
         /// <summary>
         /// Sends the value as an enum code, not display text, and ValueControlEnabled carries the
-        /// ReadOnly property as it is, with no inversion.
+        /// inverse of the ReadOnly property.
         /// </summary>
         private object GetParameterValue(string paramName)
         {
@@ -285,7 +285,7 @@ namespace GalneNo
                     var readonlyAttribute = extdValueAttribute.GetProperty(PropertyReadOnly);
                     if(readonlyAttribute != null)
                     {
-                        settingParam.ValueControlEnabled = readonlyAttribute.AsBoolean();
+                        settingParam.ValueControlEnabled = !readonlyAttribute.AsBoolean();
                     }
                 }
             }
