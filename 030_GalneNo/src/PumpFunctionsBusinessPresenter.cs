@@ -100,8 +100,8 @@ namespace GalneNo
 
         /// <summary>
         /// objectId is either a plain parameter id or an id with "_ModifiedFS" or "_ReadOnly"
-        /// appended. Only plain ids are dictionary keys, so suffixed notifications fail
-        /// UpdateParameterInfo and send nothing.
+        /// appended. Suffixed ids are mapped back to the plain parameter id, which is the
+        /// dictionary key, before the update.
         /// </summary>
         public override void NotificationLinkedDataHasChanged(object objectId, object newValue)
         {
@@ -112,6 +112,13 @@ namespace GalneNo
             }
 
             string controlId = objectId.ToString();
+            foreach (string suffix in new[] { "_" + PropertyModifiedfs, "_" + PropertyReadOnly })
+            {
+                if (controlId.EndsWith(suffix, StringComparison.Ordinal))
+                {
+                    controlId = controlId.Substring(0, controlId.Length - suffix.Length);
+                }
+            }
             SettingParamControlInfo info;
             // The whole control info is rebuilt from the RAM configuration rather than taken from
             // newValue. That way value, range, modified and read-only state are refreshed
@@ -299,6 +306,7 @@ namespace GalneNo
 
                         // add to dictionary
                         parameters.Add(paramInfo.Id, paramInfo);
+                        this.UpdateParameterInfo(paramInfo.Id);
 
                     }
                 }
