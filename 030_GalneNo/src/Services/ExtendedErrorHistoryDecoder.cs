@@ -298,8 +298,10 @@ namespace GalneNo.Services
             newParam.Code = paramId;
             newParam.Label = GetLongLabel(paramId);
             rawVal = GetBytesToShort(higherByte, lowerByte);
-            // The indexer throws for a code that InitializeList could not register.
-            newParam.Value = GetDisplayValue(contextParameterAndAttributeDict[paramId], rawVal);
+            // A code that InitializeList could not register gives an empty value.
+            IAttribute valAttr;
+            contextParameterAndAttributeDict.TryGetValue(paramId, out valAttr);
+            newParam.Value = GetDisplayValue(valAttr, rawVal);
             return newParam;
         }
         /// <summary>
@@ -315,7 +317,9 @@ namespace GalneNo.Services
             for (int index = 0; index <= 198; index += 2)
             {
                 short rawVal = GetBytesToShort(faultHistoryBytes[index], faultHistoryBytes[index + 1]);
-                string parameterData = GetDisplayValue(contextParameterAndAttributeDict[faultCode], rawVal);
+                IAttribute faultAttr;
+                contextParameterAndAttributeDict.TryGetValue(faultCode, out faultAttr);
+                string parameterData = GetDisplayValue(faultAttr, rawVal);
                 extFaultHistory.Add(parameterData);
             }
             return extFaultHistory;
@@ -339,7 +343,9 @@ namespace GalneNo.Services
         private IList<ExtendedErrorHistory> SortAccordingToErrorIndex(IList<ExtendedErrorHistory> extendedErrorData)
         {
             IList<ExtendedErrorHistory> sortedExtendedErrors = new List<ExtendedErrorHistory>();
-            // Max and Min throw on an empty list, so Decode fails when no record was decoded.
+            // Max and Min throw on an empty list, so an empty input gives an empty result.
+            if (extendedErrorData.Count == 0)
+                return sortedExtendedErrors;
             int maxErrorIndex = extendedErrorData.Max(p => p.ErrorIndex);
             int minErrorIndex = extendedErrorData.Min(p => p.ErrorIndex);
             // A contiguous index range means the records are simply listed from highest to lowest
@@ -386,7 +392,7 @@ namespace GalneNo.Services
                 // FRH has no Parent with a long label of its own, so it shares FRP's label.
                 if (paramId.Equals("FRH"))
                     paramId = "FRP";
-                ParametersManager.Valorizations.Parameters.IParameter parameter = contextParameterAndAttributeDict[paramId].Parent
+                ParametersManager.Valorizations.Parameters.IParameter parameter = contextParameterAndAttributeDict[paramId]?.Parent
                         as ParametersManager.Valorizations.Parameters.IParameter;
                 if (parameter != null)
                 {
