@@ -165,14 +165,14 @@ namespace GalneNo.Services
 
         /// <summary>
         /// Despite the name, this only filters out null entries and "NOF" codes and keeps the input
-        /// order. A null Code throws here.
+        /// order. A null Code is kept.
         /// </summary>
         private IList<ErrorData> SortAccordingToErrorIndex(IList<ErrorData> errors)
         {
             IList<ErrorData> result = new List<ErrorData>();
             foreach (ErrorData error in errors)
             {
-                if (error != null && !error.Code.Equals("NOF"))
+                if (error != null && !"NOF".Equals(error.Code))
                 {
                     result.Add(error);
                 }
