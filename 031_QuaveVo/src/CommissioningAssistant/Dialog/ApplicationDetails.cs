@@ -301,9 +301,10 @@ namespace QuaveVo.CommissioningAssistant.Dialog
                 m_MaxGenApplication ??= new();
                 if (GearboxAvailable)
                 {
-                    // There is no not-applicable check here, so a non-numeric application-side
-                    // value turns into "0" rather than the not-applicable text.
-                    m_MaxGenApplication.Value = GetGearRatioDependentValue(MaxGenAppSideApplication.Value);
+                    // An empty or not-applicable application-side value is kept as is. Any other
+                    // non-numeric value turns into "0".
+                    m_MaxGenApplication.Value = string.IsNullOrEmpty(MaxGenAppSideApplication.Value) || MaxGenAppSideApplication.Value == Properties.Resources.MCP_NotApplicable ? MaxGenAppSideApplication.Value
+                        : GetGearRatioDependentValue(MaxGenAppSideApplication.Value);
                 }
 
                 return m_MaxGenApplication;
@@ -313,8 +314,7 @@ namespace QuaveVo.CommissioningAssistant.Dialog
 
         public TorqueType MaxGenAppSideApplication
         {
-            // There is no not-applicable default here, so an empty value is what converts to "0"
-            // with a gearbox.
+            // There is no not-applicable default here, so the value starts empty.
             get => m_MaxGenAppSideApplication ??= new();
             set => m_MaxGenAppSideApplication = value;
         }
@@ -378,9 +378,11 @@ namespace QuaveVo.CommissioningAssistant.Dialog
                 m_MaxTorqueApplication ??= new();
                 if (GearboxAvailable)
                 {
-                    // An unparsable or non-positive application-side torque becomes "0", and that
-                    // "0" then counts as a numeric limit in the drive configuration.
-                    m_MaxTorqueApplication.Value = GetGearRatioDependentValue(MaxTorqueAppSideApplication.Value);
+                    // An empty or not-applicable application-side torque is kept as is. Any other
+                    // unparsable or non-positive torque becomes "0", and that "0" then counts as a
+                    // numeric limit in the drive configuration.
+                    m_MaxTorqueApplication.Value = string.IsNullOrEmpty(MaxTorqueAppSideApplication.Value) || MaxTorqueAppSideApplication.Value == Properties.Resources.MCP_NotApplicable ? MaxTorqueAppSideApplication.Value
+                        : GetGearRatioDependentValue(MaxTorqueAppSideApplication.Value);
                 }
 
                 return m_MaxTorqueApplication;
@@ -427,7 +429,7 @@ namespace QuaveVo.CommissioningAssistant.Dialog
                     // The speed is recomputed from the application side on each read with a
                     // gearbox. Not applicable is preserved.
                     m_MinSpeedClutch2.Value = MinSpeedAppSideClutch2.Value == Properties.Resources.MCP_NotApplicable ? Properties.Resources.MCP_NotApplicable
-                        : GetGearRatioDependentValue(MinSpeedAppSideClutch2.Value);
+                        : GetGearRatioMultiplied(MinSpeedAppSideClutch2.Value);
                 }
 
                 return m_MinSpeedClutch2;
@@ -448,7 +450,7 @@ namespace QuaveVo.CommissioningAssistant.Dialog
                 m_MinSpeedApplication ??= new();
                 if (GearboxAvailable)
                 {
-                    // Unlike the clutch values, the application speed is multiplied by the gear
+                    // Like the clutch 2 speeds, the application speed is multiplied by the gear
                     // ratio, not divided.
                     m_MinSpeedApplication.Value = GetGearRatioMultiplied(MinSpeedAppSideApplication.Value);
                 }
@@ -492,7 +494,7 @@ namespace QuaveVo.CommissioningAssistant.Dialog
                 {
                     // Recomputed on each read with a gearbox, and not applicable is preserved.
                     m_MaxSpeedClutch2.Value = MaxSpeedAppSideClutch2.Value == Properties.Resources.MCP_NotApplicable ? Properties.Resources.MCP_NotApplicable
-                        : GetGearRatioDependentValue(MaxSpeedAppSideClutch2.Value);
+                        : GetGearRatioMultiplied(MaxSpeedAppSideClutch2.Value);
                 }
 
                 return m_MaxSpeedClutch2;
@@ -515,7 +517,8 @@ namespace QuaveVo.CommissioningAssistant.Dialog
                 {
                     // The application-side maximum speed is multiplied by the gear ratio on every
                     // read while a gearbox is present.
-                    m_MaxSpeedApplication.Value = GetGearRatioMultiplied(MaxSpeedAppSideApplication.Value);
+                    m_MaxSpeedApplication.Value = string.IsNullOrEmpty(MaxSpeedAppSideApplication.Value) || MaxSpeedAppSideApplication.Value == Properties.Resources.MCP_NotApplicable ? MaxSpeedAppSideApplication.Value
+                        : GetGearRatioMultiplied(MaxSpeedAppSideApplication.Value);
                 }
 
                 return m_MaxSpeedApplication;
@@ -638,7 +641,10 @@ namespace QuaveVo.CommissioningAssistant.Dialog
                     if (info.PropertyType == typeof(string))
                     {
                         string stringValue = info.GetValue(driveInfo, null)?.ToString();
-                        if (stringValue != Properties.Resources.MCP_NotApplicable && double.TryParse(stringValue, out double val))
+                        // The gear-dependent Application and Clutch2 values are formatted with the
+                        // invariant culture.
+                        CultureInfo culture = info.Name == nameof(DriveInfo.Application) || info.Name == nameof(DriveInfo.Clutch2) ? CultureInfo.InvariantCulture : CultureInfo.CurrentCulture;
+                        if (stringValue != Properties.Resources.MCP_NotApplicable && double.TryParse(stringValue, NumberStyles.Float | NumberStyles.AllowThousands, culture, out double val))
                         {
                             values.Add(val);
                         }
@@ -648,8 +654,11 @@ namespace QuaveVo.CommissioningAssistant.Dialog
                 // With a gearbox, every string property of DriveInfo is read through reflection,
                 // so Gearbox and Clutch2 take part as well. Entries equal to the not-applicable
                 // text or not parsable as numbers are left out. IsMinConfig is a bool and is never
-                // picked up here.
-                driveConfig = driveInfo.IsMinConfig ? values.Min() : values.Max();
+                // picked up here. With no parsable value, the default 0 stays.
+                if (values.Count > 0)
+                {
+                    driveConfig = driveInfo.IsMinConfig ? values.Min() : values.Max();
+                }
             }
             else
             {
@@ -702,7 +711,7 @@ namespace QuaveVo.CommissioningAssistant.Dialog
             // rated speed. For example, 50 Hz at 1500 rpm and a binding maximum of 1200 gives 50 /
             // 1500 * 1200 = 40.0 Hz, rounded to one decimal. Both ratings must be positive, so a
             // zero rated speed never reaches the division.
-            if (double.TryParse(m_MaxSpeedDriveConfig.Value, out double value) && AssociatedMotor_RatedFrequency > 0 && AssociatedMotor_RatedSpeed > 0)
+            if (double.TryParse(m_MaxSpeedDriveConfig.Value, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out double value) && AssociatedMotor_RatedFrequency > 0 && AssociatedMotor_RatedSpeed > 0)
             {
                 double val = AssociatedMotor_RatedFrequency / AssociatedMotor_RatedSpeed * value;
                 m_MaxSpeedDriveConfig.FrequencyValue = Math.Round(val, 1).ToString(CultureInfo.InvariantCulture);
@@ -734,7 +743,7 @@ namespace QuaveVo.CommissioningAssistant.Dialog
             // This is the same frequency conversion as for maximum speed. For example, 50 Hz, 1500
             // rpm and a binding minimum of 300 give 10.0 Hz. Without both ratings, the frequency
             // falls back to "0.0".
-            if (double.TryParse(m_MinSpeedDriveConfig.Value, out double value) && AssociatedMotor_RatedFrequency > 0 && AssociatedMotor_RatedSpeed > 0)
+            if (double.TryParse(m_MinSpeedDriveConfig.Value, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out double value) && AssociatedMotor_RatedFrequency > 0 && AssociatedMotor_RatedSpeed > 0)
             {
                 double val = AssociatedMotor_RatedFrequency / AssociatedMotor_RatedSpeed * value;
                 m_MinSpeedDriveConfig.FrequencyValue = Math.Round(val, 1).ToString(CultureInfo.InvariantCulture);
