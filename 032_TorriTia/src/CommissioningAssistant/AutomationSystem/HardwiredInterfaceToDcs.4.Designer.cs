@@ -607,7 +607,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem
 		this.AnalogInputsFunction4ControlsHolder.Controls.Add(this.AnalogInputsFunction4VsdValue2, 6, 0);
 		this.AnalogInputsFunction4ControlsHolder.Controls.Add(this.AnalogInputsFunction4InputFilter, 0, 1);
 		this.AnalogInputsFunction4ControlsHolder.Controls.Add(this.AnalogInputsFunction4WarningLeavel, 4, 1);
-		this.AnalogInputsFunction4ControlsHolder.Controls.Add(this.AnalogInputsFunction4Am4F, 5, 3);
+		this.AnalogInputsFunction4ControlsHolder.Controls.Add(this.AnalogInputsFunction4Am4F, 0, 4);
 		this.AnalogInputsFunction4ControlsHolder.Controls.Add(this.AnalogInputsFunction4Am4V, 4, 3);
 		this.AnalogInputsFunction4ControlsHolder.Controls.Add(this.AnalogInputsFunction4Am4W, 4, 4);
 		this.AnalogInputsFunction4ControlsHolder.Controls.Add(this.AnalogInputsFunction4TripLeavel, 4, 5);
