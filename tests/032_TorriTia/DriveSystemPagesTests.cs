@@ -98,6 +98,15 @@ namespace Tests.TorriTiaTests
                 wizard.Next();
                 wizard.Back();
                 Assert.True(page.IsConfiguredForHeader);
+
+                // A file without the version of the board fitted in slot A: the board is shown by its name.
+                kernel.ElementsProvider.GetElement<ParametersManagerBrick>(CaModelBrickId)
+                    .GetAttribute("MDL#DeviceParameters|CFG#CAM|PRM#DeviceTopology_SlotAModule|ATB#Value").ChangeFromString(this, "PROFINET (VW3A3627)");
+                System.IO.File.WriteAllText(file,
+                    "{ \"ControlBoardVersion\": { \"VGP_Version\": \"V2.0.0\", \"M3\": \"1.4.2\" }, \"OptionCommunicationVersion\": { \"EtherCat\": \"1.1\" } }");
+                ((Button)page.Controls.Find("btnImportSystemVersion", true).Single()).PerformClick();
+                rows = (System.Collections.Generic.List<QuaveVo.CommissioningAssistant.SystemVersionGrid>)((DataGridView)page.Controls.Find("dataGridView_SysVersion", true).Single()).DataSource;
+                Assert.Contains(rows, row => row.Target == "Slot A: PROFINET (VW3A3627)");
             }
             finally
             {
