@@ -69,7 +69,7 @@ namespace CommonSafetyPanel.Settings
                     this.BindEventHanders(this.Controls);
                     // This must be set before SetSlsTypeBasedControls, which combines the diagram
                     // file names with this path.
-                    this.globalImagePath = this.hmiPresenter?.GetInfo("GetGlobalPathFromResource")?.ToString();
+                    this.globalImagePath = this.hmiPresenter?.GetInfo("GetGlobalPathFromResource")?.ToString() ?? string.Empty;
                     SetSlsTypeBasedControls();
                 }
             }
