@@ -248,12 +248,12 @@ namespace KalaMVDrivePanelPresenters.Diagnostic
         private Dictionary<string, string> LoadConfiguration()
         {
             Dictionary<string, string> paramValue = new Dictionary<string, string>();
-            // Needs a non-null device brick and an existing configuration; this method has no null
-            // check for either.
-            var configuration = deviceBrick.ParametersManager.GetModel("DeviceParameters").GetConfiguration(GetConfiguration());
+            // Without a device brick or configuration, every parameter is returned with an empty
+            // value.
+            var configuration = deviceBrick != null ? deviceBrick.ParametersManager.GetModel("DeviceParameters").GetConfiguration(GetConfiguration()) : null;
             foreach (KeyValuePair<string, string> element in paramerIdList)
             {
-                var parameter = configuration.GetParameter(element.Value);
+                var parameter = configuration != null ? configuration.GetParameter(element.Value) : null;
                 // A parameter missing from the configuration is still returned, with an empty
                 // string as its value, so the result always has all three keys.
                 string value = string.Empty;
@@ -314,9 +314,9 @@ namespace KalaMVDrivePanelPresenters.Diagnostic
                     if (success)
                     {
                         Trace.WriteLine("NVL: EthernetDiagnosticService: upload successfull");
-                        // Reached only when success is true; it expects a second element and
-                        // throws IndexOutOfRangeException if the service returned only one.
-                        string errorMessage = paramArray[1] as string;
+                        // Reached only when success is true; the second element is optional and
+                        // gives a null message if the service returned only one.
+                        string errorMessage = paramArray.Length > 1 ? paramArray[1] as string : null;
                         Trace.WriteLine("Diag: DeleteFile() File=" + filePath + " errorMessage=" + errorMessage);
                     }
                 }
