@@ -418,6 +418,32 @@ namespace Tests.BelneFenTests
             }
         }
 
+        [Fact]
+        public void TheHybridMonitoringGivesEachParameterTheValueOfItsOwnAddress()
+        {
+            Kernel kernel = Start.Kernel();
+            var drive = Online(kernel).Drive;
+            drive.SetParameter(9001, 11);
+            drive.SetParameter(9002, 22);
+            var parameters = new System.Collections.Generic.Dictionary<string, CommonDtmShared.Common.HybridParameter>
+            {
+                { "NONE", new CommonDtmShared.Common.HybridParameter { ParamId = "NONE", MbAddress = "" } },
+                { "A", new CommonDtmShared.Common.HybridParameter { ParamId = "A", MbAddress = "9001" } },
+                { "B", new CommonDtmShared.Common.HybridParameter { ParamId = "B", MbAddress = "9002" } }
+            };
+            Run(kernel, "HybridParameterMonitoringServiceLauncher", parameters);
+            try
+            {
+                Assert.True(Eventually(() => parameters["B"].RawValue != null));
+                Assert.Equal("11", parameters["A"].RawValue);
+                Assert.Equal("22", parameters["B"].RawValue);
+            }
+            finally
+            {
+                kernel.ElementsProvider.GetElement<DeviceBrick>(DeviceId).StopAsynchronousDeviceService("HybridParameterMonitoringService");
+            }
+        }
+
         private static void SetProjectAddress(Kernel kernel, params int[] bytes)
         {
             for (int i = 0; i < 4; i++) Drive(kernel, Ram + "IC0" + (i + 1) + "|ATB#Value").ChangeFrom(null, bytes[i]);
