@@ -185,6 +185,14 @@ namespace Tests.CybeVikTests
         }
 
         [Fact]
+        public void AReferenceForAFirmwareTheReferenceDataLacksIsNotValid()
+        {
+            var unknown = (SelectedReferenceData)Run("ValidateReference", "ATV6000C160A3333SN2713", "V9.9.9")[0];
+
+            Assert.False(unknown.IsRefrenceValid);
+        }
+
+        [Fact]
         public void AutotuneIsRefusedOutOfSynchroAndWhileTheMotorRuns()
         {
             Assert.Equal(new object[] { ServiceResult.NotAuthorized }, Run("CheckIsServiceAuthorized", "AutotuneCommandService"));
