@@ -129,5 +129,18 @@ namespace Tests.KalaMVProtocolServicesTests
             Assert.Equal(new[] { "ITH" }, ((List<IParameter>)result[1]).Select(p => p.Id));
             Assert.Equal(520u, Drive.GetParameter(IthAddress));
         }
+
+        [Fact]
+        public void AParameterWithNoBusAddressInAReadLeavesTheOthersTheirOwnDriveValues()
+        {
+            Run("Connect");
+            Drive.SetParameter(IthAddress, 455);
+
+            // HSP has no bus address in this model: only ITH is asked for, and its value goes to ITH.
+            Assert.True(new KalaMVProtocolServices.Common.ReadParamsUtility().ReadDriveParameters(Device, new object[] { "HSP", "ITH" }));
+
+            Assert.Equal("455", Value("ITH"));
+            Assert.Equal("50", Value("HSP"));
+        }
     }
 }
