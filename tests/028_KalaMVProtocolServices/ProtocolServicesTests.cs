@@ -142,5 +142,19 @@ namespace Tests.KalaMVProtocolServicesTests
             Assert.Equal("455", Value("ITH"));
             Assert.Equal("50", Value("HSP"));
         }
+
+        [Fact]
+        public void AWriteTheDriveRefusesIsReportedFailedThoughTheModeIsSetBack()
+        {
+            Run("Connect");
+            Drive.SetParameter(IthAddress, 520, true);
+
+            bool written = new KalaMVProtocolServices.Common.WriteParamsUtility().WriteParametersToDevice(Device,
+                new List<QuaveVo.ParameterToBeWritten> { new QuaveVo.ParameterToBeWritten { Id = "ITH", Value = 480 } }, true);
+
+            Assert.False(written);
+            Assert.Equal(520u, Drive.GetParameter(IthAddress));
+            Assert.Equal(20299u, Drive.GetParameter(1500));
+        }
     }
 }
