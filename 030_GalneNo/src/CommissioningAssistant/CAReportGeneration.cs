@@ -119,10 +119,20 @@ namespace GalneNo.CommissioningAssistant
             }
             catch
             {
+                // A page that fails leaves no report: the pages rendered before it are released,
+                // not merged into a report that looks complete.
+                if (m_MemoryStreamList != null)
+                {
+                    foreach (MemoryStream memoryStream in m_MemoryStreamList)
+                    {
+                        memoryStream.Dispose();
+                    }
+
+                    m_MemoryStreamList.Clear();
+                }
             }
-            // Runs even after a caught exception, so pages rendered before the failure are still
-            // merged. If the list is empty, or was never created because reading the page list
-            // failed, MergeFile returns null.
+            // If the list is empty, or was never created because reading the page list failed,
+            // MergeFile returns null.
             var caPdfHelper = new CAPdfHelper();
             var finalPdfFileMemStream = caPdfHelper.MergeFile(m_MemoryStreamList, m_IsPageNumberUpdateRequired);
             return finalPdfFileMemStream;
