@@ -86,6 +86,34 @@ namespace Tests.GalneNoTests
             device.EndSynchronousDeviceService("CAMonitorParameterServiceLauncher");
         }
 
+        [Fact]
+        public void TheCaMonitoringReadsTheDriveAgainOnceConnectedAgainOnTheCommissioningTab()
+        {
+            Kernel kernel = Start.Kernel();
+            var device = kernel.ElementsProvider.GetElement<DeviceBrick>(DeviceId);
+            var drive = ((ProtocolsManagerPort)device.ProtocolsManager).Drive;
+            Func<string> frs = () => device.ParametersManager.GetAttribute("MDL#DeviceParameters|CFG#RAM|PRM#FRS|ATB#Value").AsString();
+            Environment(kernel, "MDL#Environment|CFG#AdditionnalStates|CFG#CommissioningParamData|ATB#LastSelectedCAMoniteringParamGroup").ChangeFromString(null, "CommissioningAssistantMonitoringGroup");
+            Environment(kernel, "MDL#Environment|CFG#States|CFG#ApplicativeStates|ATB#ActiveTab").ChangeFromString(null, "CommissionTab");
+            try
+            {
+                // Online on the commissioning tab, the CA monitoring presenter starts the monitoring.
+                Assert.Equal(new object[] { true }, kernel.ServicesManager.ExecuteInternalService("Connect"));
+                drive.SetParameter(9602, 515);
+                Assert.True(Eventually(() => frs() == "515"));
+
+                // Offline it stops; connected again on the same tab, it reads the drive again.
+                Assert.Equal(new object[] { true }, kernel.ServicesManager.ExecuteInternalService("Disconnect"));
+                Assert.Equal(new object[] { true }, kernel.ServicesManager.ExecuteInternalService("Connect"));
+                drive.SetParameter(9602, 535);
+                Assert.True(Eventually(() => frs() == "535"), "FRS stays " + frs());
+            }
+            finally
+            {
+                kernel.ServicesManager.ExecuteInternalService("Disconnect");
+            }
+        }
+
         private static bool Eventually(Func<bool> condition)
         {
             for (int i = 0; i < 300 && !condition(); i++) System.Threading.Thread.Sleep(10);
