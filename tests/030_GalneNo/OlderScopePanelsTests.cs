@@ -136,6 +136,20 @@ namespace Tests.GalneNoTests
         }
 
         [Fact]
+        public void ATraceFileIsImportedIntoTheScope()
+        {
+            Kernel kernel = Start.Kernel();
+            var page = Page(kernel, "ScopeConfigurationPanel");
+            string file = Path.Combine(folder, "traces.xml");
+            File.WriteAllText(file, "<ScopeTraces><Trace code=\"PSD1\"><Point time=\"0\" value=\"300\"/><Point time=\"2\" value=\"-100\"/></Trace></ScopeTraces>");
+
+            Assert.Equal(true, page.Execute("IMPORT_TRACE_FILE", file));
+            var trace = ((IList<TraceControlInfo>)page.Execute("READ_SCOPE_TRACES", null)).Single();
+            Assert.Equal("PSD1", trace.Code);
+            Assert.Equal(new[] { 300d, -100d }, trace.Data.Values);
+        }
+
+        [Fact]
         public void ATraceExportThatCantBeWrittenAnswersFalseAndTellsTheUser()
         {
             Kernel kernel = Start.Kernel();
