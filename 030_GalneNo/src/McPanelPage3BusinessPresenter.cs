@@ -93,6 +93,19 @@ namespace GalneNo
             return result;
         }
 
+        public override bool ReleasePresenter()
+        {
+            if (_synchronizedAttribute != null)
+            {
+                _synchronizedAttribute.ValueChanged -= SynchronizationAttributeValueChanged;
+            }
+            if (_activeTab != null)
+            {
+                _activeTab.ValueChanged -= this.ActiveTab_ValueChanged;
+            }
+            return base.ReleasePresenter();
+        }
+
         /// <summary>
         /// Manages a HMI request message
         /// </summary>
