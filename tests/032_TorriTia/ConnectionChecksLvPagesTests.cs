@@ -143,6 +143,19 @@ namespace Tests.TorriTiaTests
         }
 
         [Fact]
+        public void AGainTypedOnTheVoltageMeasurementPageIsWrittenToTheDriveAndShownAsTheDriveHoldsIt()
+        {
+            var kernel = Start.Kernel();
+            var protocols = Online(kernel);
+            var page = Page(WizardAt(kernel, "VoltageMeasurementCalibrationUC"));
+
+            page.SendGetInfoRequest("OnControlTextLeave", new object[] { new ItemsToWrite { LinkedParameter = "VMC_GVL1", Value = "1234" } });
+
+            Assert.Equal(1234u, protocols.Drive.GetParameter(14950));   // GVL1
+            Assert.Equal("1234", CaValue(kernel, "VMC_GVL1", "DeviceValue"));
+        }
+
+        [Fact]
         public void TheOpticalFibreTestFindsTheReceiverOfACellThatAnswers()
         {
             var kernel = Start.Kernel();
