@@ -67,6 +67,28 @@ namespace Tests.TorriTiaTests
         }
 
         [Fact]
+        public void OpeningTheWebServerPageWithNoAddressSetWarnsTheUser()
+        {
+            var kernel = Start.Kernel();
+            var page = Page(WizardAt(kernel, "WebServerCustomization"));
+            var warnings = new System.Collections.Generic.List<string>();
+            Func<MsgConf, System.Collections.Generic.IList<string>, MsgBt?> warned = (configuration, lines) => { warnings.AddRange(lines); return null; };
+
+            // No drive (no IPv6 address) and no IPv4 address set on the control board identification page.
+            FunctionsManagerBrick.MessageDialogBoxShowing += warned;
+            try
+            {
+                page.SendSetInfoRequest("WebServerHomePageLink", null);
+            }
+            finally
+            {
+                FunctionsManagerBrick.MessageDialogBoxShowing -= warned;
+            }
+            Assert.Equal(new[] { QuaveVo.Properties.Resources.WebServerWarningMessage }, warnings);
+            Assert.Equal("False", CaValue(kernel, "WSC_OpenWebServerUIChecked", "CheckBoxChecked"));
+        }
+
+        [Fact]
         public void TheControlBoardIsIdentifiedFromTheDrive()
         {
             var kernel = Start.Kernel();
