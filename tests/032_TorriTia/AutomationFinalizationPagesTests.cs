@@ -126,6 +126,28 @@ namespace Tests.TorriTiaTests
         }
 
         [Fact]
+        public void AnEmptyEquipmentFileIsRefusedAsInvalid()
+        {
+            var kernel = Start.Kernel();
+            var page = PageAt(kernel, "EquipmentUsedForCommissioning");
+            string empty = Path.Combine(folder, "empty.csv");
+            File.WriteAllText(empty, string.Empty);
+            var warnings = new List<string>();
+            Func<MsgConf, IList<string>, MsgBt?> warned = (conf, lines) => { warnings.AddRange(lines); return null; };
+
+            FunctionsManagerBrick.MessageDialogBoxShowing += warned;
+            try
+            {
+                Assert.Equal(string.Empty, WithFileDialog(empty, () => page.SendGetInfoRequest("OpenFileDialog", null)));
+            }
+            finally
+            {
+                FunctionsManagerBrick.MessageDialogBoxShowing -= warned;
+            }
+            Assert.Equal(new[] { QuaveVo.Properties.Resources.InvalidCsvFile }, warnings);
+        }
+
+        [Fact]
         public void SavedDocumentsFollowTheSafetyChecklistAttachments()
         {
             var kernel = Start.Kernel();
