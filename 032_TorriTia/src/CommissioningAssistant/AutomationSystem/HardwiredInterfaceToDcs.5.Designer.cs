@@ -108,7 +108,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem
             AnalogInputsFunction1ControlsHolder.Controls.Add(AnalogInputsFunction1VasdValue2, 6, 0);
             AnalogInputsFunction1ControlsHolder.Controls.Add(AnalogInputsFunction1InputFilter, 0, 1);
             AnalogInputsFunction1ControlsHolder.Controls.Add(AnalogInputsFunction1WarningLeavel, 4, 1);
-            AnalogInputsFunction1ControlsHolder.Controls.Add(AnalogInputsFunction1Am1F, 5, 3);
+            AnalogInputsFunction1ControlsHolder.Controls.Add(AnalogInputsFunction1Am1F, 0, 4);
             AnalogInputsFunction1ControlsHolder.Controls.Add(AnalogInputsFunction1Am1V, 4, 3);
             AnalogInputsFunction1ControlsHolder.Controls.Add(AnalogInputsFunction1Am1W, 4, 4);
             AnalogInputsFunction1ControlsHolder.Controls.Add(AnalogInputsFunction1TripLeavel, 4, 5);
