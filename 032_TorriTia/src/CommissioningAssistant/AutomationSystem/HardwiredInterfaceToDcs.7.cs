@@ -53,7 +53,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem
             this.AnalogInputsFunction2controlsHolder.Controls.Add(this.AnalogInputsFunction2VsdValue2, 6, 0);
             this.AnalogInputsFunction2controlsHolder.Controls.Add(this.AnalogInputsFunction2InputFilter, 0, 1);
             this.AnalogInputsFunction2controlsHolder.Controls.Add(this.AnalogInputsFunction2WarningLevel, 4, 1);
-            this.AnalogInputsFunction2controlsHolder.Controls.Add(this.AnalogInputsFunction2Am2f, 5, 3);
+            this.AnalogInputsFunction2controlsHolder.Controls.Add(this.AnalogInputsFunction2Am2f, 0, 4);
             this.AnalogInputsFunction2controlsHolder.Controls.Add(this.AnalogInputsFunction2Am2V, 4, 3);
             this.AnalogInputsFunction2controlsHolder.Controls.Add(this.AnalogInputsFunction2Am2W, 4, 4);
             this.AnalogInputsFunction2controlsHolder.Controls.Add(this.AnalogInputsFunction2TripLeavel, 4, 5);
