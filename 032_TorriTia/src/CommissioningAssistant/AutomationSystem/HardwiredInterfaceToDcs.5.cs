@@ -818,7 +818,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem
 			this.AnalogInputsFunction3ControlsHolder.Controls.Add(this.AnalogInputsFunction3VsdValue2, 6, 0);
 			this.AnalogInputsFunction3ControlsHolder.Controls.Add(this.AnalogInputsFunctionInputFilter, 0, 1);
 			this.AnalogInputsFunction3ControlsHolder.Controls.Add(this.AnalogInputsFunction3WarningLeavel, 4, 1);
-			this.AnalogInputsFunction3ControlsHolder.Controls.Add(this.AnalogInputsFunction3Am3F, 5, 3);
+			this.AnalogInputsFunction3ControlsHolder.Controls.Add(this.AnalogInputsFunction3Am3F, 0, 4);
         }
     }
 }
