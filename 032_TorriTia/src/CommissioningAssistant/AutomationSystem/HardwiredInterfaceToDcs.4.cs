@@ -722,7 +722,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem {
             this.AnalogInputsFunction5ControlsHolder.Controls.Add(this.AnalogInputsFunction5VsdValue2, 6, 0);
             this.AnalogInputsFunction5ControlsHolder.Controls.Add(this.AnalogInputsFunction5InputFilter, 0, 1);
             this.AnalogInputsFunction5ControlsHolder.Controls.Add(this.AnalogInputsFunction5WarningLeavel, 4, 1);
-            this.AnalogInputsFunction5ControlsHolder.Controls.Add(this.AnalogInputsFunction5Am5F, 5, 3);
+            this.AnalogInputsFunction5ControlsHolder.Controls.Add(this.AnalogInputsFunction5Am5F, 0, 4);
             this.AnalogInputsFunction5ControlsHolder.Controls.Add(this.AnalogInputsFunction5Am5V, 4, 3);
             this.AnalogInputsFunction5ControlsHolder.Controls.Add(this.AnalogInputsFunction5Am5W, 4, 4);
             this.AnalogInputsFunction5ControlsHolder.Controls.Add(this.AnalogInputsFunction5TripLeavel, 4, 5);
