@@ -647,7 +647,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem
             this.AnalogInaputsFunction6ControlsHolder.Controls.Add(this.AnalogInputsFunction6VsdValue2, 6, 0);
             this.AnalogInaputsFunction6ControlsHolder.Controls.Add(this.AnalogInputsFunction6InputFilter, 0, 1);
             this.AnalogInaputsFunction6ControlsHolder.Controls.Add(this.AnalogInputsFunction6WarningLeavel, 4, 1);
-            this.AnalogInaputsFunction6ControlsHolder.Controls.Add(this.AnalogInputsFunction6Am6F, 5, 3);
+            this.AnalogInaputsFunction6ControlsHolder.Controls.Add(this.AnalogInputsFunction6Am6F, 0, 4);
             this.AnalogInaputsFunction6ControlsHolder.Controls.Add(this.AnalogInputsFunction6Am6V, 4, 3);
             this.AnalogInaputsFunction6ControlsHolder.Controls.Add(this.AnalogInputsFunction6Am6W, 4, 4);
             this.AnalogInaputsFunction6ControlsHolder.Controls.Add(this.AnalogInputsFunction6TripLeavel, 4, 5);
