@@ -604,7 +604,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem
             this.AnalogInaputsFunction7ControlsHolder.Controls.Add(this.AnalogInputsFunction7VsdValue2, 6, 0);
             this.AnalogInaputsFunction7ControlsHolder.Controls.Add(this.AnalogInputsFunction7InputFilter, 0, 1);
             this.AnalogInaputsFunction7ControlsHolder.Controls.Add(this.AnalogInputsFunction7WarningLeavel, 4, 1);
-            this.AnalogInaputsFunction7ControlsHolder.Controls.Add(this.AnalogInputsFunction7Am7F, 5, 3);
+            this.AnalogInaputsFunction7ControlsHolder.Controls.Add(this.AnalogInputsFunction7Am7F, 0, 4);
             this.AnalogInaputsFunction7ControlsHolder.Controls.Add(this.AnalogInputsFunction7Am7V, 4, 3);
             this.AnalogInaputsFunction7ControlsHolder.Controls.Add(this.AnalogInputsFunction7Am7W, 4, 4);
             this.AnalogInaputsFunction7ControlsHolder.Controls.Add(this.AnalogInputsFunction7TripLeavel, 4, 5);
