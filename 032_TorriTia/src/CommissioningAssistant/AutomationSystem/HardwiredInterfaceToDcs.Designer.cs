@@ -956,7 +956,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem
             this.AnalogInaputsFunction8ControlsHolder.Controls.Add(this.AnalogInputsFunction8VsdValue2, 6, 0);
             this.AnalogInaputsFunction8ControlsHolder.Controls.Add(this.AnalogInputsFunction8InputFilter, 0, 1);
             this.AnalogInaputsFunction8ControlsHolder.Controls.Add(this.AnalogInputsFunction8WarningLeavel, 4, 1);
-            this.AnalogInaputsFunction8ControlsHolder.Controls.Add(this.AnalogInputsFunction8Am8F, 5, 3);
+            this.AnalogInaputsFunction8ControlsHolder.Controls.Add(this.AnalogInputsFunction8Am8F, 0, 4);
             this.AnalogInaputsFunction8ControlsHolder.Controls.Add(this.AnalogInputsFunction8Am8V, 4, 3);
             this.AnalogInaputsFunction8ControlsHolder.Controls.Add(this.AnalogInputsFunction8Am8W, 4, 4);
             this.AnalogInaputsFunction8ControlsHolder.Controls.Add(this.AnalogInputsFunction8TripLeavel, 4, 5);
