@@ -111,6 +111,30 @@ namespace Tests.TorriTiaTests
         }
 
         [Fact]
+        public void AStoppedRotorTimeConstantTuningSetsTheReferenceFrequencyTo0Hz()
+        {
+            var kernel = Start.Kernel();
+            Online(kernel);
+            var command = kernel.ElementsProvider.GetElement<ParametersManager.Architecture.ParametersManagerBrick>(EnvironmentId)
+                .GetAttribute("MDL#Environment|CFG#ATVCommandState|PRM#Command_Value|ATB#command.value");
+            var page = PageAt(kernel, "RotorTimeConstantTuning");
+            // The experiment's reference frequency (50 Hz, x10) is on the command when the user stops it and confirms.
+            command.ChangeFromString(this, "500");
+            Func<DD.FM.MsgConf, System.Collections.Generic.IList<string>, DD.FM.MsgBt?> yes = (configuration, lines) => DD.FM.MsgBt.Yes;
+            DD.FM.Architecture.FunctionsManagerBrick.MessageDialogBoxShowing += yes;
+            try
+            {
+                page.PerformAction("StopWithCompScope");
+            }
+            finally
+            {
+                DD.FM.Architecture.FunctionsManagerBrick.MessageDialogBoxShowing -= yes;
+            }
+
+            Assert.Equal("0", command.AsString());
+        }
+
+        [Fact]
         public void TheMechanicalSensorSettingsPageComparesTheSensorsDatasheetWithTheDrivesEncoderType()
         {
             var kernel = Start.Kernel();
