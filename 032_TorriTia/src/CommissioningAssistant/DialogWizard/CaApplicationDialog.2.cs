@@ -1,6 +1,7 @@
 using TorriTia.Properties;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace TorriTia.CommissioningAssistant.DialogWizard
 {
@@ -132,7 +133,7 @@ namespace TorriTia.CommissioningAssistant.DialogWizard
 
                 // A rated frequency is kept only if it parses and is above zero. Anything else
                 // stores 0, so 0 in the model means no usable value.
-                if (caMotorDetails != null && double.TryParse(caMotorDetails.RatedFrequency.Value, out double ratedFrequency) && ratedFrequency > 0)
+                if (caMotorDetails != null && double.TryParse(caMotorDetails.RatedFrequency.Value, NumberStyles.Float, CultureInfo.InvariantCulture, out double ratedFrequency) && ratedFrequency > 0)
                 {
                     m_CaApplicationDetails.AssociatedMotor_RatedFrequency = ratedFrequency;
                 }
@@ -270,9 +271,10 @@ namespace TorriTia.CommissioningAssistant.DialogWizard
             {
                 // Keeps the text before " [" and turns the "Motor #" prefix into "Motor_Thumbnail"
                 // to build the id sent to the motor details request. For example, "Motor #2 [x]"
-                // becomes "Motor_Thumbnail2". The cut position comes from the stored
-                // AssociatedMotor string, not from the control value.
-                string motorName = associatedMotor.Value.Substring(0, m_CaApplicationDetails.AssociatedMotor.IndexOf(" [")).Replace("Motor #", "Motor_Thumbnail");
+                // becomes "Motor_Thumbnail2". The cut position comes from the control value; a
+                // value without " [" is kept whole.
+                int markerIndex = associatedMotor.Value.IndexOf(" [");
+                string motorName = (markerIndex >= 0 ? associatedMotor.Value.Substring(0, markerIndex) : associatedMotor.Value).Replace("Motor #", "Motor_Thumbnail");
                 UpdateAssociatedMotorDetails(motorName);
             }
         }
