@@ -294,7 +294,7 @@ namespace TorriTia.CommissioningAssistant.DialogWizard
             // If the ratio is unparseable, zero or negative, the method returns and the other
             // field keeps its value. This guard also keeps the division in the speed and
             // motor-side paths away from zero.
-            if (!double.TryParse(this.m_CaApplicationDetails.GearboxDetailsGearRatio?.Value, out double gearRatioValue) || gearRatioValue <= 0)
+            if (!double.TryParse(this.m_CaApplicationDetails.GearboxDetailsGearRatio?.Value, NumberStyles.Float, CultureInfo.InvariantCulture, out double gearRatioValue) || gearRatioValue <= 0)
             {
                 return;
             }
@@ -302,7 +302,7 @@ namespace TorriTia.CommissioningAssistant.DialogWizard
             // Application torque is motor torque times the ratio, rounded to 2 places. With ratio
             // 5, 120 on the motor side gives 600. A missing, unparseable or non-positive
             // motor-side torque leaves the application side unchanged rather than clearing it.
-            if (double.TryParse(this.m_CaApplicationDetails.GearboxRatedTorqueMotorSide?.Value, out double ratedTorqueMotorSideValue) && ratedTorqueMotorSideValue > 0)
+            if (double.TryParse(this.m_CaApplicationDetails.GearboxRatedTorqueMotorSide?.Value, NumberStyles.Float, CultureInfo.InvariantCulture, out double ratedTorqueMotorSideValue) && ratedTorqueMotorSideValue > 0)
             {
                 var calculatedApplicationSideTorque = Math.Round(ratedTorqueMotorSideValue * gearRatioValue, 2);
                 // The result is written with the invariant culture, so the decimal separator is
@@ -319,13 +319,13 @@ namespace TorriTia.CommissioningAssistant.DialogWizard
         /// </summary>
         private void UpdateApplicationSideSpeed()
         {
-            if (!double.TryParse(this.m_CaApplicationDetails.GearboxDetailsGearRatio?.Value, out double gearRatioValue) ||
+            if (!double.TryParse(this.m_CaApplicationDetails.GearboxDetailsGearRatio?.Value, NumberStyles.Float, CultureInfo.InvariantCulture, out double gearRatioValue) ||
                 gearRatioValue <= 0)
             {
                 return;
             }
 
-            if (double.TryParse(this.m_CaApplicationDetails.GearboxRatedSpeedMotorSide?.Value, out double ratedSpeedMotorSideValue) && ratedSpeedMotorSideValue > 0)
+            if (double.TryParse(this.m_CaApplicationDetails.GearboxRatedSpeedMotorSide?.Value, NumberStyles.Float, CultureInfo.InvariantCulture, out double ratedSpeedMotorSideValue) && ratedSpeedMotorSideValue > 0)
             {
                 // Speed converts the opposite way to torque. 1500 on the motor side with ratio 5
                 // gives 300 on the application side.
@@ -341,12 +341,12 @@ namespace TorriTia.CommissioningAssistant.DialogWizard
         private void UpdateMotorSideTorque()
         {
 
-            if (!double.TryParse(this.m_CaApplicationDetails.GearboxDetailsGearRatio?.Value, out double gearRatioValue) || gearRatioValue <= 0)
+            if (!double.TryParse(this.m_CaApplicationDetails.GearboxDetailsGearRatio?.Value, NumberStyles.Float, CultureInfo.InvariantCulture, out double gearRatioValue) || gearRatioValue <= 0)
             {
                 return;
             }
 
-            if (double.TryParse(this.m_CaApplicationDetails.GearboxRatedTorqueApplicationSide?.Value, out double ratedTorqueApplicationSideValue) && ratedTorqueApplicationSideValue > 0)
+            if (double.TryParse(this.m_CaApplicationDetails.GearboxRatedTorqueApplicationSide?.Value, NumberStyles.Float, CultureInfo.InvariantCulture, out double ratedTorqueApplicationSideValue) && ratedTorqueApplicationSideValue > 0)
             {
                 // Each direction rounds to 2 places, so a round trip can drift. With ratio 3, 10
                 // on the application side gives 3.33 here, and 3.33 × 3 gives 9.99 back.
@@ -361,12 +361,12 @@ namespace TorriTia.CommissioningAssistant.DialogWizard
         /// </summary>
         private void UpdateMotorSideSpeed()
         {
-            if (!double.TryParse(this.m_CaApplicationDetails.GearboxDetailsGearRatio?.Value, out double gearRatioValue) || gearRatioValue <= 0)
+            if (!double.TryParse(this.m_CaApplicationDetails.GearboxDetailsGearRatio?.Value, NumberStyles.Float, CultureInfo.InvariantCulture, out double gearRatioValue) || gearRatioValue <= 0)
             {
                 return;
             }
 
-            if (double.TryParse(this.m_CaApplicationDetails.GearboxRatedSpeedApplicationSide?.Value, out double ratedSpeedApplicationSideValue) && ratedSpeedApplicationSideValue > 0)
+            if (double.TryParse(this.m_CaApplicationDetails.GearboxRatedSpeedApplicationSide?.Value, NumberStyles.Float, CultureInfo.InvariantCulture, out double ratedSpeedApplicationSideValue) && ratedSpeedApplicationSideValue > 0)
             {
                 // 300 on the application side with ratio 5 gives 1500 on the motor side.
                 var calculatedMotorSideSpeed = Math.Round(ratedSpeedApplicationSideValue * gearRatioValue, 2);
@@ -462,9 +462,9 @@ namespace TorriTia.CommissioningAssistant.DialogWizard
         /// <param name="applicationSideControl">application side control</param>
         private void SetApplicationSideControlProperties(LabelCheckConfigurablePanelControl control, LabelConfigurablePanelControl applicationSideControl)
         {
-            // Checked makes the application-side field read-only. Unchecked makes it editable and
+            // Checked makes the application-side field editable. Unchecked makes it read-only and
             // fills it with NotApplicable.
-            applicationSideControl.ValueControlType = control.CheckedState ? CustomValueControlType.ReadOnlyTextBox : CustomValueControlType.TextBox;
+            applicationSideControl.ValueControlType = control.CheckedState ? CustomValueControlType.TextBox : CustomValueControlType.ReadOnlyTextBox;
             // A null value keeps the new control type but skips both the value update and the
             // thumbnail refresh.
             if (applicationSideControl.Value == null)
