@@ -422,7 +422,7 @@ namespace TorriTia.CommissioningAssistant.DialogWizard
             // When either input is unparsable, zero or negative, the result stays 0.0 and is
             // passed to range validation like any other value.
             if (int.TryParse(ratedSpeed, out rated_speed) && rated_speed > 0
-                && double.TryParse(ratedFrequency, out rated_frequency) && rated_frequency > 0)
+                && double.TryParse(ratedFrequency, NumberStyles.Float, CultureInfo.InvariantCulture, out rated_frequency) && rated_frequency > 0)
             {
                 // Pole pairs are f*60/n rounded to a whole number. For example, 50 Hz at 1480 rpm
                 // gives 3000/1480 = 2.03, which becomes 2. The speed must parse as an int, so a
