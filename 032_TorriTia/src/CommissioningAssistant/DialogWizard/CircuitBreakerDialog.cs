@@ -786,9 +786,9 @@ namespace TorriTia.CommissioningAssistant.DialogWizard
             // Data\MVCircuitBreakerDetails\<header>.
             var previousFolderPath = string.Format("{0}\\{1}\\{2}\\{3}", workSpacePath, "External System Technical Data", "MVCircuitBreakerDetails", replacePreviousThumbnailHeaderText);
             var newFolderPath = string.Format("{0}\\{1}\\{2}\\{3}", workSpacePath, "External System Technical Data", "MVCircuitBreakerDetails", replaceThumbnailHeaderText);
-            // The folder is moved only when the old folder exists. Directory.Move throws an
-            // IOException if the new folder already exists.
-            if (System.IO.Directory.Exists(previousFolderPath))
+            // The folder is moved only when the old folder exists and the new folder does not,
+            // since Directory.Move throws an IOException if the new folder already exists.
+            if (System.IO.Directory.Exists(previousFolderPath) && !System.IO.Directory.Exists(newFolderPath))
             {
                 System.IO.Directory.Move(previousFolderPath, newFolderPath);
             }
