@@ -213,7 +213,7 @@ namespace TorriTia.CommissioningAssistant.DialogWizard.ConnectionCheckLv
                 foreach (var confirmationControl in temp)
                 {
                     var configured = false;
-                    foreach (var detail in ConfirmationControls.Values)
+                    foreach (var detail in PreparationConfirmationControls.Values)
                     {
                         // A stored confirmation is carried over when a current control has the
                         // same tag but a different label. It becomes a hidden checkbox, so the
@@ -226,7 +226,7 @@ namespace TorriTia.CommissioningAssistant.DialogWizard.ConnectionCheckLv
                     }
                     if (configured)
                     {
-                        ConfirmationControls.Add(new CheckBox() { Visible = false }, confirmationControl);
+                        PreparationConfirmationControls.Add(new CheckBox() { Visible = false }, confirmationControl);
                     }
                 }
             }
