@@ -39,6 +39,8 @@ namespace TorriTia.CommissioningAssistant.DialogWizard.Finalization
         /// </summary>
         private readonly int m_MaxLength = 55;
 
+        private readonly Font m_TreeNodeFont = new Font("Arial", 10f, FontStyle.Underline);
+
         private string[] m_AllowedExtensions = { ".jpg", ".jpeg", ".png", ".bmp", ".gif", ".pdf" };
 
         #endregion
@@ -237,7 +239,14 @@ namespace TorriTia.CommissioningAssistant.DialogWizard.Finalization
                 process.StartInfo.ErrorDialog = true;
                 // Disposing the Process object afterwards releases only the handle; the launched
                 // program keeps running.
-                process.Start();
+                try
+                {
+                    process.Start();
+                }
+                catch (Exception)
+                {
+                    // ignored
+                }
             }
         }
 
@@ -487,7 +496,7 @@ namespace TorriTia.CommissioningAssistant.DialogWizard.Finalization
                 var fileName = subFileNode.Name.Length > m_MaxLength
                     ? subFileNode.Name.Substring(0, m_MaxLength - 4) + "..."
                     : subFileNode.Name;
-                using (Font treeNodeFont = new Font("Arial", 10f, FontStyle.Underline))
+                Font treeNodeFont = m_TreeNodeFont;
                 {
                     var childNodeFile1 = new TreeNodeAdv(fileName)
                     {
@@ -585,6 +594,10 @@ namespace TorriTia.CommissioningAssistant.DialogWizard.Finalization
             if (disposing && (components != null))
             {
                 components.Dispose();
+            }
+            if (disposing)
+            {
+                m_TreeNodeFont.Dispose();
             }
             base.Dispose(disposing);
         }
