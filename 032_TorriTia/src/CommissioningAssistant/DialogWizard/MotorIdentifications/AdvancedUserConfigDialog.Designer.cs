@@ -239,7 +239,7 @@ namespace TorriTia.CommissioningAssistant.DialogWizard.MotorIdentifications
             this.idh2Control.LabelCodeText = "IDH2";
             this.idh2Control.LabelDescriptionColumnWidth = 71.60243F;
             this.idh2Control.LabelDescriptionText = "";
-            this.idh2Control.MaxSupportedValue = 0;
+            this.idh2Control.MaxSupportedValue = ((uint)(65535u));
             this.idh2Control.MinSupportedValue = 0;
             this.idh2Control.Name = "idh2Control";
             this.idh2Control.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.None;
