@@ -82,10 +82,13 @@ namespace TorriTia.CommissioningAssistant.DialogWizard.MotorIdentifications
             {
                 var parameters = new System.Collections.Generic.List<object>() { currentControl.Tag, currentControl.Value };
                 // The device is written to through a get request so its reply can be read back;
-                // the returned text replaces what the user typed, so the box shows the device's
-                // value.
+                // when text is returned, it replaces what the user typed, so the box shows the
+                // device's value.
                 var oldParam = HmiPresenter?.SendGetInfoRequest("SetParameterValueToDevice", parameters.ToArray(), false)?.ToString();
-                currentControl.Value = oldParam;
+                if (!String.IsNullOrEmpty(oldParam))
+                {
+                    currentControl.Value = oldParam;
+                }
                 // Runs after the read-back, so the manager sees the device's value rather than the
                 // typed one.
                 m_ThumbnailDetailsManager?.ThumbnailControls_OnTextBoxLeave(currentControl, m_AdvancedUserConfigDetails, IsConfigured);
