@@ -64,6 +64,10 @@ namespace TorriTia.CommissioningAssistant.DialogWizard.MotorIdentifications
 
         private void UpdateNDelayComboBoxValue()
         {
+            if (m_SupportedRateDurations == null || m_RotorAdvancedUserConfigDetails == null)
+            {
+                return;
+            }
             foreach (RateDuration rateDuration in m_SupportedRateDurations)
             {
                 // The stored NDelay is matched as invariant-culture text, so a value such as 0.5
@@ -234,6 +238,10 @@ namespace TorriTia.CommissioningAssistant.DialogWizard.MotorIdentifications
         private double GetRawValueFromLabel()
         {
             double value = 0;
+            if (m_SupportedRateDurations == null)
+            {
+                return value;
+            }
             foreach (var rateDuration in m_SupportedRateDurations)
             {
                 if (rateDuration.Label == nDelay.ComboBoxSelectedValue)
