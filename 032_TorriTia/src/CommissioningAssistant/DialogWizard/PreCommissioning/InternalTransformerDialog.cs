@@ -82,7 +82,7 @@ namespace TorriTia.CommissioningAssistant.DialogWizard.PreCommissioning
             base.SetBackNextButtonStatus(linkedParameterName);
             // The base sets the buttons first. With exactly one transformer, both buttons are then
             // hidden.
-            if (m_InternalTransformerDetails.TransformerCount == 1)
+            if (m_InternalTransformerDetails?.TransformerCount == 1)
             {
                 IsBackButtonVisible = false;
                 IsNextButtonVisible = false;
@@ -619,7 +619,7 @@ namespace TorriTia.CommissioningAssistant.DialogWizard.PreCommissioning
         private void UpdateEquipmentsVisibility()
         {
             // An empty header leaves all these visibilities as they are.
-            if (!string.IsNullOrEmpty(ThumbnailHeaderText))
+            if (!string.IsNullOrEmpty(ThumbnailHeaderText) && m_InternalTransformerDetails != null)
             {
                 // Only the "#1" page asks about equipment. On other pages the question, access
                 // text and disconnect button are all hidden.
