@@ -120,6 +120,8 @@ namespace TorriTia.CommissioningAssistant.DialogWizard.PreCommissioning
         private void SetDamageDetails()
         {
             damageDescriptionHolder.Controls.Clear();
+            m_AvailableDamageDescriptionFolderNames.AddRange(m_UsedDamageDescriptionFolderNames);
+            m_UsedDamageDescriptionFolderNames.Clear();
             // The attachment tick is restored from the saved evidence flag, not recomputed.
             damageAttachmentAutoTickControl.EnableGreenTick = m_MotorUnitCheckDetails.MechanicalDamageEvidence;
             if (m_MotorUnitCheckDetails?.DocumentAttachDetails.Count > 0)
@@ -196,6 +198,8 @@ namespace TorriTia.CommissioningAssistant.DialogWizard.PreCommissioning
                     {
                         damageDescriptionHolder.Controls.Clear();
                         m_MotorUnitCheckDetails.DocumentAttachDetails.Clear();
+                        m_AvailableDamageDescriptionFolderNames.AddRange(m_UsedDamageDescriptionFolderNames);
+                        m_UsedDamageDescriptionFolderNames.Clear();
 
                         AddDamageDescriptionControl(true);
 
@@ -249,13 +253,11 @@ namespace TorriTia.CommissioningAssistant.DialogWizard.PreCommissioning
                 control.Tag = foundKey;
 
                 m_MotorUnitCheckDetails?.DocumentAttachDetails.Add(control.Tag?.ToString()!, new DocumentAttachDetails());
-                // At ten rows the add image is turned off, which matches the ten names in the
-                // pool.
-                if (damageDescriptionHolder.Controls.Count == 10)
-                {
-                    damageDescriptionControl.EnableRearImage = false;
-                }
             }
+
+            // At ten rows the add image is turned off, which matches the ten names in the
+            // pool; below ten it is on.
+            damageDescriptionControl.EnableRearImage = damageDescriptionHolder.Controls.Count < 10;
 
             return control;
         }
@@ -365,7 +367,7 @@ namespace TorriTia.CommissioningAssistant.DialogWizard.PreCommissioning
                 controls.AddRange(damageDescriptionHolder.Controls.OfType<TextboxAttachmentDeleteControl>());
                 foreach (var control in controls)
                 {
-                    if (string.IsNullOrEmpty(control.AttachmentPaths) && string.IsNullOrEmpty(control.Description))
+                    if (damageDescriptionHolder.Controls.Count > 1 && string.IsNullOrEmpty(control.AttachmentPaths) && string.IsNullOrEmpty(control.Description))
                     {
                         OnRemoveClick(control, null);
                     }
