@@ -52,9 +52,9 @@ namespace TorriTia.CommissioningAssistant.DialogWizard
         /// </summary>
         protected override void UpdateThumbnailDialogGui()
         {
-            // An empty details string starts from fresh details; with no presenter the details
-            // stay null.
-            m_SoacCabinetOptionDetails = !string.IsNullOrEmpty(ThumbnailDetailsString) ? HmiPresenter?.DeserializeThumbnailDetails<SoacCabinetOptionDetails>(ThumbnailDetailsString) : new SoacCabinetOptionDetails();
+            // An empty details string starts from fresh details; with no presenter, or when
+            // nothing is deserialized, the details start fresh too.
+            m_SoacCabinetOptionDetails = !string.IsNullOrEmpty(ThumbnailDetailsString) ? HmiPresenter?.DeserializeThumbnailDetails<SoacCabinetOptionDetails>(ThumbnailDetailsString) ?? new SoacCabinetOptionDetails() : new SoacCabinetOptionDetails();
 
             // The details must be assigned first, because the visibility pass writes IsVisible
             // into them before the values are applied to the controls.
