@@ -180,7 +180,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.CommissioningChecksLV
         {
             // The cast in foreach expects every child of the panel to be a ThumbnailUC; any other
             // control type throws InvalidCastException.
-            foreach (ThumbnailUC thumbnail in motorBearingFlowLayoutPanel.Controls)
+            foreach (ThumbnailUC thumbnail in motorBearingFlowLayoutPanel.Controls.Cast<ThumbnailUC>().ToList())
             {
                 switch (thumbnail.LinkedParameterName)
                 {
@@ -297,7 +297,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.CommissioningChecksLV
         {
             if (m_ApplicationDetailStatus != null)
             {
-                foreach (ThumbnailUC thumbnail in preconditionStartUp_ApplicationThumbnailHolder.Controls)
+                foreach (ThumbnailUC thumbnail in preconditionStartUp_ApplicationThumbnailHolder.Controls.Cast<ThumbnailUC>().ToList())
                 {
                     switch (thumbnail.LinkedParameterName)
                     {
