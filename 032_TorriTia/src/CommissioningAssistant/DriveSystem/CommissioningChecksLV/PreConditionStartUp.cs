@@ -476,6 +476,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.CommissioningChecksLV
         private void ClearConfirmationMatrix()
         {
             verticalControlsHolder.Controls.Clear();
+            m_DynamicLinkedParameters.Clear();
 
             if (CaParamCtrlDict != null && CaParamCtrlDict.Count > 0)
             {
