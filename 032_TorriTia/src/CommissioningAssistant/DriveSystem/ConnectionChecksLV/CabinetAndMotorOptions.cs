@@ -166,6 +166,8 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             {
                 AddCabinetOptionsControlDynamically(commissioningAssistantControlInfo.ParameterCode);
                 InitializeValuesInControl(commissioningAssistantControlInfo);
+                alertNoCabinets.Visible = false;
+                fillCabinetDetailsHolder.Visible = true;
             }
         }
 
