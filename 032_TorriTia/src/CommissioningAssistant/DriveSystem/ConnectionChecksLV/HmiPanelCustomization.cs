@@ -135,6 +135,15 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
                     var commissioningAssistantControlInfo1 = value as CommissioningAssistantControlInfo;
                     if (commissioningAssistantControlInfo1 != null)
                     {
+                        // With every slot in use the snapshot is empty, so values go straight to
+                        // controls that already exist.
+                        if (m_CopyOfAvailableParameters.Count == NumericalConstants.Zero)
+                        {
+                            if (!commissioningAssistantControlInfo1.ParameterCode.Contains("HmiCustom_User") || CaParamCtrlDict.ContainsKey(commissioningAssistantControlInfo1.ParameterCode))
+                            {
+                                InitializeValuesInControl(commissioningAssistantControlInfo1);
+                            }
+                        }
                         // This iterates the snapshot taken in UpdateDataModelToUi, because
                         // AddControlDynamically rewrites m_AvailableParameters while this loop
                         // runs. The string Contains matches each slot name against the incoming
