@@ -288,7 +288,7 @@ public class InternalPlcIdentification : CaOnlineBasePanel
     /// </summary>
     private void FormatGridData()
     {
-        using Font font = new Font("Arial", 9f, FontStyle.Bold);
+        Font font = new Font("Arial", 9f, FontStyle.Bold);
         DataGridViewRow dataGridViewRow = internalPlcIdentificationGrid.Rows[0];
         string text = dataGridViewRow.Cells[3].Value.ToString();
         // Status is compared with localized resource strings, so any other text, including an
