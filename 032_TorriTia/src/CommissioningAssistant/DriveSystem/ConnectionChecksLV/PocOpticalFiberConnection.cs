@@ -526,7 +526,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             flowLayoutPanel_UPhasePocToMc.Controls.Clear();
             flowLayoutPanel_VPhasePocToMc.Controls.Clear();
             flowLayoutPanel_WPhasePocToMc.Controls.Clear();
-            combo_PhaseMacToPoC.CustomComboBoxItems.Clear();
+            powerCellPocToMacComboBox.CustomComboBoxItems.Clear();
             combo_PowerCellMacToPoC.CustomComboBoxItems.Clear();
         }
 
@@ -794,6 +794,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
 
         private void UpdatePoC2MacControlsOnDisableDiagnostics()
         {
+            TimeTickerStop();
             powerCellPocToMacComboBox.ComboBoxSelectedValue = "---";
             powerCellPocToMacComboBox.ComboBoxEnable = false;
             testPoCToMacConnectionButton.ButtonEnable = false;
@@ -941,7 +942,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
         private void UpdateReceiverPowerCellStatus(PowerCellStatus powerCellStatus)
         {
             var powerCell = SelectedPowerCell(m_SelectedPhasePocToMac, m_SelectedPowerCellPocToMac);
-            if (powerCell.LedStatus == PowerCellStatus.AvailableConfiguring)
+            if (powerCell != null && powerCell.LedStatus == PowerCellStatus.AvailableConfiguring)
             {
                 SetPowerCellStatus(powerCell, powerCellStatus);
             }
