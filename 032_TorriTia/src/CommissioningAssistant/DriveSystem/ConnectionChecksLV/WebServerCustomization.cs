@@ -144,6 +144,16 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
 
             if (value is CommissioningAssistantControlInfo commissioningAssistantControlInfo)
             {
+                // With every user slot in use the snapshot is empty, so values go straight to the
+                // controls that already exist.
+                if (m_CopyOfAvailableParameters.Count == 0)
+                {
+                    if (!commissioningAssistantControlInfo.ParameterCode.Contains("WSC_User") || CaParamCtrlDict.ContainsKey(commissioningAssistantControlInfo.ParameterCode))
+                    {
+                        InitializeValuesInControl(commissioningAssistantControlInfo);
+                    }
+                }
+
                 // Iterates the snapshot rather than m_AvailableParameters, because
                 // AddControlDynamically below edits that list. Changing a List while a foreach
                 // walks it throws. The match is a substring test of the stored code against the
@@ -187,8 +197,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
 
                     // Codes outside the user rows are filled on the first pass and the method
                     // returns. User codes that do not match this entry fall through to the next
-                    // entry. With an empty snapshot the loop body never runs, so no control is
-                    // filled at all.
+                    // entry.
                     if (!commissioningAssistantControlInfo.ParameterCode.Contains("WSC_User"))
                     {
                         InitializeValuesInControl(commissioningAssistantControlInfo);
