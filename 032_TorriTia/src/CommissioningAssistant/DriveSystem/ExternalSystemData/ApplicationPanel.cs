@@ -80,12 +80,16 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ExternalSystemData
                 {
                     // A thumbnail parameter gets a tile only when at least one of its values is
                     // non-empty.
-                    bool hasValueInParameter = controlInfo1.Value is List<CaControlValue> caControlValueList && caControlValueList.Any(caControlValue => !string.IsNullOrEmpty(caControlValue.Value.ToString()));
+                    bool hasValueInParameter = controlInfo1.Value is List<CaControlValue> caControlValueList && caControlValueList.Any(caControlValue => !string.IsNullOrEmpty(caControlValue.Value?.ToString()));
                     // A name is removed from the available set once its tile exists, so this check
                     // also stops a second tile for the same parameter.
                     if (m_AvailableParameters.Contains(controlInfo1.ParameterCode) && hasValueInParameter)
                     {
                         AddControlDynamically(controlInfo1.ParameterCode);
+                        InitializeValuesInControl(controlInfo1);
+                    }
+                    else if (m_UsedParameters.Contains(controlInfo1.ParameterCode))
+                    {
                         InitializeValuesInControl(controlInfo1);
                     }
                 }
@@ -137,6 +141,10 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ExternalSystemData
                 {
                     thumbnailToHideRemoveIconVisibility.RemoveIconVisible = false;
                 }
+            }
+            else if (ApplicationHolder.Controls.Count > 1 && ApplicationHolder.Controls[0] is ThumbnailUC firstThumbnail)
+            {
+                firstThumbnail.RemoveIconVisible = true;
             }
 
             // Guards against a second entry when a parameter is added again.
@@ -282,6 +290,11 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ExternalSystemData
                 // Returns the name to the free pool so a later add can reuse it.
                 m_AvailableParameters.Add(linkedParamName);
                 m_UsedParameters.Remove(linkedParamName);
+
+                if (linkedParamName == m_ThumbnailToCopyLinkedParameterName)
+                {
+                    m_ThumbnailToCopyLinkedParameterName = null;
+                }
 
                 if (ApplicationHolder.Controls.Count == 1 && ApplicationHolder.Controls[0] != null && ApplicationHolder.Controls[0] is ThumbnailUC thumbnailToHideRemoveIconVisibility)
                 {
