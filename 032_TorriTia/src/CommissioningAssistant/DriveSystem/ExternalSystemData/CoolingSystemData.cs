@@ -286,7 +286,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ExternalSystemData
             // Index 0 drives the second transformer cabinet rows, index 1 the second power cell
             // cabinet rows, and index 2 the extra fan combo. With a null or short list, cabinet
             // visibility is left as it was, but the checkbox layout is still applied.
-            if (m_CabinetControls != null && m_CabinetControls.Count > 1)
+            if (m_CabinetControls != null && m_CabinetControls.Count > 2)
             {
                 labelTextBoxInfoControl_TransformerCabinet2.Visible = labelTextBoxInfoControl_TransformerSection2.Visible =
                     labelTextBoxInfoControl_AirflowTransformerCabinet2.Visible = m_CabinetControls[0];
