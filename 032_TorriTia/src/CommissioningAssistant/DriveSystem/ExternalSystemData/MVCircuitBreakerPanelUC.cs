@@ -156,7 +156,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ExternalSystemData
                 if (this.m_AvailableParameters.Contains(controlInfoUi.ParameterCode))
                 {
                     if (controlInfoUi.Value is List<CaControlValue> values &&
-                        values.Any(caControlValue => !string.IsNullOrEmpty(caControlValue.Value.ToString())))
+                        values.Any(caControlValue => !string.IsNullOrEmpty(caControlValue.Value?.ToString())))
                     {
                         // Adding the control moves the name out of the pool. A later update for
                         // the same name therefore takes the else branch and does not create a
@@ -342,6 +342,11 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ExternalSystemData
                 if (this.CaParamCtrlDict.ContainsKey(linkedParamName))
                 {
                     this.CaParamCtrlDict.Remove(linkedParamName);
+                }
+
+                if (this.m_ThumbnailToCopyLinkedParameterName == linkedParamName)
+                {
+                    this.m_ThumbnailToCopyLinkedParameterName = null;
                 }
             }
         }
