@@ -119,7 +119,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ExternalSystemData
                 // A thumbnail is created only when at least one entry has non-empty text. A null
                 // or all-empty list leaves the code in the pool, so a later update can still add
                 // it.
-                if (listOfValues == null || !listOfValues.Any(caControlValue => !string.IsNullOrEmpty(caControlValue.Value.ToString())))
+                if (listOfValues == null || !listOfValues.Any(caControlValue => !string.IsNullOrEmpty(caControlValue?.Value?.ToString())))
                 {
                     return;
                 }
