@@ -156,7 +156,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ExternalSystemData
                     //   if any value associated with it
                     // If value is present, just add the control
                     if (controlInfo.Value is List<CaControlValue> list &&
-                        list.Any(caControlValue => !string.IsNullOrEmpty(caControlValue.Value.ToString())))
+                        list.Any(caControlValue => !string.IsNullOrEmpty(caControlValue.Value?.ToString())))
                     {
                         // Add control fot current control info
                         AddControlDynamically(controlInfo.ParameterCode);
@@ -448,6 +448,12 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ExternalSystemData
                 // Once the name is gone from the dictionary, a later copy or paste cannot reach
                 // the removed control.
                 CaParamCtrlDict.Remove(linkedParameterString);
+            }
+
+            // A removed copy source ends the pending copy.
+            if (linkedParameterString == m_ThumbnailToCopyLinkedParameterName)
+            {
+                m_ThumbnailToCopyLinkedParameterName = null;
             }
         }
 
