@@ -218,7 +218,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.InsulationTest
                         isAttributeValueAvailable = caControlValues.Any(caControlValue =>
                         (caControlValue.AttributeId == "ThumbnailHeader" ||
                             caControlValue.AttributeId == "ThumbnailFooter") &&
-                        !string.IsNullOrEmpty(caControlValue.Value.ToString()));
+                        !string.IsNullOrEmpty(caControlValue.Value?.ToString()));
                     }
                 }
             }
