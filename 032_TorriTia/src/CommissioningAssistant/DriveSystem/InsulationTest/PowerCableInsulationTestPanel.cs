@@ -147,7 +147,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.InsulationTest
                     hasAttributeValue = controlValues != null && controlValues.Any(caControlValue =>
                                             (caControlValue.AttributeId == "ThumbnailHeader" ||
                                              caControlValue.AttributeId == "ThumbnailFooter") &&
-                                            !string.IsNullOrEmpty(caControlValue.Value.ToString()));
+                                            !string.IsNullOrEmpty(caControlValue.Value?.ToString()));
                 }
             }
 
