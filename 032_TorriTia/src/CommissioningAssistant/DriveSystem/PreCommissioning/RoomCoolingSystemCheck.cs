@@ -266,7 +266,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.PreCommissioning
             // The status branches below run even when the section is hidden. IsPageConfigured
             // ignores the tick in that case.
             flowLayoutPanel_AirConditioningPowerCheck.Visible = label_Separator1.Visible =
-                roomCoolingSystemCheckInfo.IsAcEntryChecked;
+                roomCoolingSystemCheckInfo?.IsAcEntryChecked == true;
 
             // Good gives tick on and the warning hidden. Error shows the warning and the tick
             // waits for acceptance. Any other status gives tick off and the warning hidden.
@@ -574,7 +574,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.PreCommissioning
         {
             // The header is hidden only when both answers are exactly No. Each row below needs an
             // exact Yes, so any other value shows the header without that row.
-            if (roomCoolingSystemCheckInfo.CorrosiveAirSelected == Resources.txtNo &&
+            if (roomCoolingSystemCheckInfo?.CorrosiveAirSelected == Resources.txtNo &&
                 roomCoolingSystemCheckInfo.ConductiveDustSelected == Resources.txtNo)
             {
                 lbl_AdditionalIrregularities.Visible = false;
@@ -589,10 +589,10 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.PreCommissioning
 
         private void AdditionalIrregularitiesFieldsVisibility(RoomCoolingSystemCheckInfo roomCoolingSystemCheckInfo)
         {
-            corrosiveAirCheckbox.IsVisible = roomCoolingSystemCheckInfo.CorrosiveAirSelected == Resources.txtYes;
-            corrosiveAirAlertControl.Visible = roomCoolingSystemCheckInfo.CorrosiveAirSelected == Resources.txtYes;
-            conductiveDustCheckbox.IsVisible = roomCoolingSystemCheckInfo.ConductiveDustSelected == Resources.txtYes;
-            conductiveDustAlertControl.Visible = roomCoolingSystemCheckInfo.ConductiveDustSelected == Resources.txtYes;
+            corrosiveAirCheckbox.IsVisible = roomCoolingSystemCheckInfo?.CorrosiveAirSelected == Resources.txtYes;
+            corrosiveAirAlertControl.Visible = roomCoolingSystemCheckInfo?.CorrosiveAirSelected == Resources.txtYes;
+            conductiveDustCheckbox.IsVisible = roomCoolingSystemCheckInfo?.ConductiveDustSelected == Resources.txtYes;
+            conductiveDustAlertControl.Visible = roomCoolingSystemCheckInfo?.ConductiveDustSelected == Resources.txtYes;
         }
 
         /// <summary>
