@@ -157,15 +157,12 @@ namespace TorriTia.CommissioningAssistant
             // number of entries. With two entries the new name is "Option #3 name".
             var etoOption = $"Option #{flowLayoutPanel.Controls.Count} name";
             int index = 1;
-            foreach (var eto in etoControls)
+            while (etoControls.Any(eto => string.Equals(eto.EtoOption, etoOption)))
             {
-                if (string.Equals(eto.EtoOption, etoOption))
-                {
-                    // On a clash the candidate becomes Count plus the next index, starting at 2.
-                    // With Count 3 a clash gives "Option #5 name". The list is walked once, so
-                    // names checked earlier are not checked again.
-                    etoOption = $"Option #{flowLayoutPanel.Controls.Count + ++index} name";
-                }
+                // On a clash the candidate becomes Count plus the next index, starting at 2.
+                // With Count 3 a clash gives "Option #5 name". The whole list is checked again
+                // after each change, until no entry holds the candidate.
+                etoOption = $"Option #{flowLayoutPanel.Controls.Count + ++index} name";
             }
 
             var control = new EtoDataAttachmentUC
