@@ -278,6 +278,11 @@ namespace TorriTia.CommissioningAssistant.Finalization.DocumentationEquipment
             // inside the shared draft table with a collapsible attachment list.
             if (!isControlReadOnly)
             {
+                m_AvailableParameters.Remove(linkedParamName);
+                if (!m_UsedParameters.Contains(linkedParamName))
+                {
+                    m_UsedParameters.Add(linkedParamName);
+                }
                 documentAttachDeleteControl.RemoveButtonClick += DocumentSaving_RemoveButtonClick;
                 documentAttachDeleteControl.AttachmentButtonClick += DocumentSaving_AttachmentButtonClick;
             }
