@@ -445,6 +445,8 @@ namespace TorriTia.CommissioningAssistant.Finalization.DocumentationEquipment
                 {
                     this.CaParamCtrlDict.Remove(id);
                 }
+
+                this.m_DynamicLinkedParameters.Remove(id);
             }
         }
 
@@ -461,6 +463,8 @@ namespace TorriTia.CommissioningAssistant.Finalization.DocumentationEquipment
                 {
                     this.CaParamCtrlDict.Remove(id);
                 }
+
+                this.m_DynamicLinkedParameters.Remove(id);
             }
         }
 
@@ -1107,11 +1111,11 @@ namespace TorriTia.CommissioningAssistant.Finalization.DocumentationEquipment
         private AccessLevel AccessCheck(string wizardHeaderType)
         {
             var currentAccessLevel = AccessLevel.Simple;
-            if (!string.IsNullOrEmpty(wizardHeaderType) && Enum.IsDefined(typeof(AccessLevel), currentAccessLevel))
+            if (!string.IsNullOrEmpty(wizardHeaderType) && Enum.TryParse(wizardHeaderType, true, out AccessLevel parsedAccessLevel))
             {
-                // Parsing ignores case. A name that is not an AccessLevel member makes Enum.Parse
-                // throw.
-                currentAccessLevel = (AccessLevel)Enum.Parse(typeof(AccessLevel), wizardHeaderType, true);
+                // Parsing ignores case. A name that is not an AccessLevel member leaves the level
+                // at Simple.
+                currentAccessLevel = parsedAccessLevel;
             }
 
             return currentAccessLevel;
