@@ -291,7 +291,7 @@ namespace TorriTia.CommissioningAssistant.Finalization.OnsiteCustomerTraining
                     // is reported.
                     oemMulticonfAlert.Visible = !isPageConfigured && isInActiveState;
 
-                    m_PresetGridPanel.Enabled = !isInActiveState;
+                    if (m_PresetGridPanel != null) m_PresetGridPanel.Enabled = !isInActiveState;
                     importButton.Enabled = !isInActiveState;
                     addButton.Enabled = !isInActiveState;
                     removeButton.Enabled = !isInActiveState;
@@ -302,7 +302,7 @@ namespace TorriTia.CommissioningAssistant.Finalization.OnsiteCustomerTraining
 
                     // The remove path passes false here, so removing parameters never hides the
                     // grid; only additions, initial load and Set update its visibility.
-                    if (isParameterAddition)
+                    if (isParameterAddition && m_PresetGridPanel != null)
                     {
                         m_PresetGridPanel.Visible = isPresetOn;
                     }
@@ -399,7 +399,7 @@ namespace TorriTia.CommissioningAssistant.Finalization.OnsiteCustomerTraining
         {
             // Runs only for non-empty text and only when the grid exposes a SEARCH property;
             // otherwise the text colour is left alone.
-            if (!string.IsNullOrEmpty(searchText) && m_PresetGridPanel.GetPropertiesValues().ContainsKey(Search))
+            if (!string.IsNullOrEmpty(searchText) && m_PresetGridPanel != null && m_PresetGridPanel.GetPropertiesValues().ContainsKey(Search))
             {
                 KeyValuePair<string, KeyValuePair<string, string>> searchInfo = new KeyValuePair<string, KeyValuePair<string, string>>(searchText, new KeyValuePair<string, string>("Next", "Code"));
                 m_PresetGridPanel.UpdatePropertyValue(Search, searchInfo);
@@ -414,7 +414,7 @@ namespace TorriTia.CommissioningAssistant.Finalization.OnsiteCustomerTraining
         {
             // A null or non-bool result counts as failure, hiding the grid and clearing the tick.
             bool presetToggleOn = HmiPresenter?.PerformAction("ImportPresetConfig", null, false) is bool importResult && importResult;
-            m_PresetGridPanel.Visible = presetToggleOn;
+            if (m_PresetGridPanel != null) m_PresetGridPanel.Visible = presetToggleOn;
             chkLockValue.EnableGreenTick = presetToggleOn;
         }
 
