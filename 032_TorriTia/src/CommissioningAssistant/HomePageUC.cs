@@ -14,9 +14,9 @@ namespace TorriTia.CommissioningAssistant
 		{
 			InitializeComponent();
 			AddHeaderControlToFlowPanel();
-			// Brings the button bar to the front of the z-order; z-order also sets the order in
+			// Sends the button bar to the back of the z-order; z-order also sets the order in
 			// which the docked panels are laid out.
-			Controls.SetChildIndex(pnlAction, 0);
+			Controls.SetChildIndex(pnlAction, Controls.Count - 1);
 		}
 
 		public void SetVisibilityOfHomePageButtons(bool isPathSet)
