@@ -173,10 +173,10 @@ namespace TorriTia.CommissioningAssistant.MotorIdentifications
                     Invoke((MethodInvoker)(() => SetContainerVisibilityAndResetTuningButtons(rotorTimeConstantContainerVisibility)));
                     return;
                 }
-                // Nothing changes when the flag is null. When it is set, the one value drives the
-                // layout, the button text and the results visibility.
+                // Nothing changes when either flag is null. When both are set, the reset flag drives
+                // the layout and the button text, and the results flag drives the results visibility.
                 if (rotorTimeConstantContainerVisibility.RotorTimeConstantsResetTuningButtons is bool resetButtonFlag
-                    && rotorTimeConstantContainerVisibility.RotorTimeConstantsResetTuningButtons is bool isRtctrVisible)
+                    && rotorTimeConstantContainerVisibility.RotorTimeConstantsTuningResultsVisibility is bool isRtctrVisible)
                 {
                     BasePanel.DisableLayout(resetButtonFlag);
                     SetStartStopToggleButtonText(resetButtonFlag);
