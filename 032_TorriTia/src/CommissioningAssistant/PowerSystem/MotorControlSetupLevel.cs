@@ -39,8 +39,14 @@ namespace TorriTia.CommissioningAssistant.PowerSystem
                 // Handlers ignore combobox changes while this flag is set, so values the presenter
                 // pushes into the UI are not reported back to it as user edits.
                 this.m_SuspendEvents = true;
-                this.HmiPresenter?.UpdateDataModelToUi();
-                this.m_SuspendEvents = false;
+                try
+                {
+                    this.HmiPresenter?.UpdateDataModelToUi();
+                }
+                finally
+                {
+                    this.m_SuspendEvents = false;
+                }
             }
             catch (System.Exception)
             {
