@@ -346,7 +346,7 @@ namespace TorriTia.NewCA.Controls
             // out of range restores the text captured on Enter. Other kinds keep the trimmed text.
             if (!string.IsNullOrEmpty(textBox_AutoTickLblTxt.Text.Trim()) && (SupportedValues == ValueHolder.Millimeter || SupportedValues == ValueHolder.Micrometer || SupportedValues == ValueHolder.Number))
             {
-                var result = double.TryParse(textBox_AutoTickLblTxt.Text, out var d) ? Math.Round(d, 2) : 0.0;
+                var result = double.TryParse(textBox_AutoTickLblTxt.Text, NumberStyles.Float, CultureInfo.InvariantCulture, out var d) || double.TryParse(textBox_AutoTickLblTxt.Text, out d) ? Math.Round(d, 2) : 0.0;
                 ValidationText = new StringBuilder(result.ToString(CultureInfo.InvariantCulture));
                 var validateValueInRange = ValidateValueRange();
                 textBox_AutoTickLblTxt.Text = validateValueInRange ? ValidationText.ToString() : m_TempValueBeforeValidation;
@@ -437,7 +437,7 @@ namespace TorriTia.NewCA.Controls
 
             if (dynamicFont.IsUnderlined)
             {
-                fontStyle = FontStyle.Underline;
+                fontStyle |= FontStyle.Underline;
             }
 
 
