@@ -284,6 +284,11 @@ namespace TorriTia.NewCA.Controls
             if (ctrlInfo?.Value is List<CaControlValue> attributeControlValues)
             {
                 var caControlValue = attributeControlValues.Find(x => x.AttributeId == attributeId);
+                if (caControlValue == null)
+                {
+                    return;
+                }
+
                 // Copies the value from ctrlInfo into AssociatedControlInfo, which may be a
                 // different object, and then refreshes the display.
                 UpdateCaControlValueInCaControlInfo(attributeId, caControlValue.Value);
@@ -351,9 +356,9 @@ namespace TorriTia.NewCA.Controls
             if (ctrlInfo?.Value is List<CaControlValue> attributeControlValues)
             {
                 var caControlValue = attributeControlValues.Find(x => x.AttributeId == attributeId);
-                // Always copies the Units value into the property named by propertyId, whichever
-                // property that is.
-                UpdateCaControlValuePropertyInCaControlInfo(attributeId, propertyId, caControlValue.ValueProperties.Units);
+                // Copies the value of the property named by propertyId into the same property of
+                // the associated model.
+                UpdateCaControlValuePropertyInCaControlInfo(attributeId, propertyId, caControlValue.ValueProperties.GetType().GetProperty(propertyId)?.GetValue(caControlValue.ValueProperties, null));
                 ProcessValueHasUnits(ctrlInfo, attributeId, caControlValue, attributeControlValues);
             }
         }
