@@ -75,7 +75,7 @@ namespace TorriTia.NewCA.Controls
             {
                 m_IsBold = value;
                 // Replaces the label font with a new Arial 9 font in the chosen style.
-                var newFontStyle = new Font("Arial", 9, m_IsBold? FontStyle.Bold : FontStyle.Regular);
+                var newFontStyle = new Font("Arial", 9, (m_IsBold? FontStyle.Bold : FontStyle.Regular) | (m_IsUnderlined ? FontStyle.Underline : FontStyle.Regular));
                 labelText.Font = newFontStyle;
             }
         }
@@ -88,7 +88,7 @@ namespace TorriTia.NewCA.Controls
             set
             {
                 m_IsUnderlined = value;
-                var newFontStyle = new Font("Arial", 9, m_IsUnderlined ? FontStyle.Underline : FontStyle.Regular);
+                var newFontStyle = new Font("Arial", 9, (m_IsBold ? FontStyle.Bold : FontStyle.Regular) | (m_IsUnderlined ? FontStyle.Underline : FontStyle.Regular));
                 labelText.Font = newFontStyle;
             }
         }
@@ -98,7 +98,7 @@ namespace TorriTia.NewCA.Controls
         {
             get { return labelText.ForeColor;}
             set { labelText.ForeColor = value;
-                UpdateCaControlValueInCaControlInfo("Font", value);
+                UpdateCaControlValueInCaControlInfo("Font", JsonConvert.SerializeObject(new { ForeColor = GetColorName(value), IsBold = m_IsBold, IsUnderlined = m_IsUnderlined }));
             }
         }
         [Description("The visibility of info icon")]
@@ -161,6 +161,18 @@ namespace TorriTia.NewCA.Controls
             }
         }
 
+        private string GetColorName(Color color)
+        {
+            foreach (var entry in m_ColorCode)
+            {
+                if (entry.Value.ToArgb() == color.ToArgb())
+                {
+                    return entry.Key;
+                }
+            }
+            return null;
+        }
+
         private void UpdateLabelFont(string fontJson)
         {
             // Null or empty font data keeps the current font and colour.
@@ -186,7 +198,7 @@ namespace TorriTia.NewCA.Controls
 
                 if (dynamicLabelFont.IsUnderlined)
                 {
-                    labelText.Font = new Font(defaultFont, FontStyle.Underline);
+                    labelText.Font = new Font(defaultFont, dynamicLabelFont.IsBold ? FontStyle.Bold | FontStyle.Underline : FontStyle.Underline);
                 }
             }
         }
