@@ -247,9 +247,13 @@ namespace TorriTia.NewCA.Controls
             {
                 double number;
                 // A failed parse leaves number at 0, so unparsable text becomes 0 before the range
-                // check. Parsing uses the current culture, while the result is written with the
-                // invariant culture.
-                double.TryParse(this.txt_Custom.Text, out number);
+                // check. Parsing tries the current culture, then the invariant culture the result is
+                // written with, before the lenient current-culture parse.
+                if (!double.TryParse(this.txt_Custom.Text, NumberStyles.Float, CultureInfo.CurrentCulture, out number) &&
+                    !double.TryParse(this.txt_Custom.Text, NumberStyles.Float, CultureInfo.InvariantCulture, out number))
+                {
+                    double.TryParse(this.txt_Custom.Text, out number);
+                }
                 // Rounds to two places with the default to-even midpoint rule: 3.14159 becomes
                 // 3.14 and 0.125 becomes 0.12.
                 double roundedNumber = Math.Round(number, 2);
