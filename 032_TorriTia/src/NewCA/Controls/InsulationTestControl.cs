@@ -278,6 +278,7 @@ namespace TorriTia.NewCA.Controls
                             this.applicableLabel.Visible = false;
                             break;
                         case InsulationTestType.DcMethodSingleCorePowerCable:
+                            this.SetResistanceControlsVisibility(true);
                             this.SetDarControlsVisibility(true);
                             this.SetPiControlsVisibility(true);
                             this.SetPowerCableLabelControlValues();
@@ -292,6 +293,7 @@ namespace TorriTia.NewCA.Controls
                             controlsHolder.Size = m_SingleCoreControlSize;
                             break;
                         case InsulationTestType.VlfMethodSingleCorePowerCable:
+                            this.SetResistanceControlsVisibility(true);
                             this.SetDarControlsVisibility(false);
                             this.SetPiControlsVisibility(false);
                             this.SetPowerCableLabelControlValues();
