@@ -768,7 +768,7 @@ namespace TorriTia.NewCA.Controls
             {
                 // Entering a box that shows the watermark text clears it and switches the colour
                 // to black, so the placeholder is never edited as input.
-                if (Value.Contains(this.WaterMarkText))
+                if (!string.IsNullOrEmpty(this.WaterMarkText) && Value.Contains(this.WaterMarkText))
                 {
                     m_WaterMarkRichTextBox.ForeColor = Color.Black;
                     Value = string.Empty;    
