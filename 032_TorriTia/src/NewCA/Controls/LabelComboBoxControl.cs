@@ -201,7 +201,7 @@ namespace TorriTia.NewCA.Controls
         public void AddComboBoxItems(string newValue)
         {
             // Duplicate values are skipped, so the list holds each value at most once.
-            if (m_ComboBoxCollection.Contains(newValue))
+            if (CustomComboBoxItems.Contains(newValue))
                 return;
             m_ComboBoxCollection.Add(newValue);
             // The selection is captured before the rebuild, because clearing the items drops it.
