@@ -58,9 +58,13 @@ namespace TorriTia.NewCA.Controls
                 {
                     return 1;
                 }
-                else
+                else if (radioButton_Three.Checked)
                 {
                     return 2;
+                }
+                else
+                {
+                    return 3;
                 }
             }
             set
