@@ -284,8 +284,8 @@ namespace TorriTia.NewCA.Controls
         }
 
         /// <summary>
-        /// Like CustomTextBox_Enter but reloads the additional attribute. It takes no snapshot into
-        /// m_TempValueBeforeValidation.
+        /// Like CustomTextBox_Enter but reloads the additional attribute. It also takes a snapshot
+        /// into m_TempValueBeforeValidation.
         /// </summary>
         private void AdditionalTextBoxEnter(object sender, EventArgs e)
         {
@@ -297,6 +297,7 @@ namespace TorriTia.NewCA.Controls
                 }
                 OnTextBoxEnter?.Invoke(this, null);
                 UpdateEditValueToAdditionalControl();
+                m_TempValueBeforeValidation = textBox.Text;
             }
         }
 
@@ -443,16 +444,19 @@ namespace TorriTia.NewCA.Controls
 
         /// <summary>
         /// Rounds and range-checks numeric fields on leave. Blank text, or any other
-        /// SupportedValues, is stored as typed. Parsing uses the current culture but the result is
-        /// written back in invariant form, so "3.14159" becomes "3.14". Text that fails to parse
-        /// becomes 0 and is range-checked as "0".
+        /// SupportedValues, is stored as typed. Parsing tries the invariant form, then the current
+        /// culture, and the result is written back in invariant form, so "3.14159" becomes
+        /// "3.14". Text that fails to parse becomes 0 and is range-checked as "0".
         /// </summary>
         private void UpdateValidationText(TextBox leaveTextBox)
         {
             if (!string.IsNullOrEmpty(leaveTextBox.Text.Trim()) &&
                 (SupportedValues == ValueHolder.STRING_OF_LENGTH_6 || SupportedValues == ValueHolder.STRING_OF_LENGTH_11 || SupportedValues == ValueHolder.NUMERIC))
             {
-                double.TryParse(leaveTextBox.Text, out var result);
+                if (!double.TryParse(leaveTextBox.Text, NumberStyles.Float, CultureInfo.InvariantCulture, out var result))
+                {
+                    double.TryParse(leaveTextBox.Text, out result);
+                }
                 // Math.Round defaults to round-half-to-even, so 0.125 gives 0.12, not 0.13.
                 double roundOff = Math.Round(result, 2);
                 ValidationText = new System.Text.StringBuilder(roundOff.ToString(CultureInfo.InvariantCulture));
