@@ -345,9 +345,12 @@ namespace TorriTia.NewCA.Controls
                 {
                     double result;
                     // Text that does not parse leaves result at 0, which then goes through the
-                    // range check. Parsing uses the current culture, while the result is written
-                    // with the invariant culture.
-                    double.TryParse(leaveTextBox.Text, out result);
+                    // range check. Parsing tries the invariant culture first and then the current
+                    // culture, while the result is written with the invariant culture.
+                    if (!double.TryParse(leaveTextBox.Text, NumberStyles.Float, CultureInfo.InvariantCulture, out result))
+                    {
+                        double.TryParse(leaveTextBox.Text, out result);
+                    }
                     var roundedValue = Math.Round(result, 2);
                     // For example, "13.456" in a culture with a period separator becomes 13.46 and
                     // is written as "13.46".
