@@ -204,7 +204,8 @@ namespace TorriTia.NewCA.Controls
             {
                 // The trimmed text is stored, so leading and trailing spaces never reach the
                 // model.
-                this.UpdateCaControlValueInCaControlInfo(RichTextBoxAttributeId, customWmRichTextBox.Text.Trim());
+                this.UpdateCaControlValueInCaControlInfo(RichTextBoxAttributeId,
+                    customWmRichTextBox.Text == CustomWaterMarkTextBoxText ? string.Empty : customWmRichTextBox.Text.Trim());
             }
         }
 
