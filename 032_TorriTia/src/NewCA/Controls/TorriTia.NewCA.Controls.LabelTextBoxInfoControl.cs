@@ -444,10 +444,10 @@ namespace TorriTia.NewCA.Controls
                          this.SupportedValues == QuaveVo.CommissioningAssistant.ValueHolder.IntegerValue ||
                          this.SupportedValues == QuaveVo.CommissioningAssistant.ValueHolder.NaturalValue))
                     {
-                        // Parsing uses the current culture, and text that fails to parse becomes
-                        // 0. Output is formatted invariant, so "1,5" under a comma-decimal culture
-                        // becomes "1.5".
-                        double.TryParse(TextBox.Text, out double value);
+                        // Parsing tries the current culture, then invariant, and text that fails
+                        // to parse becomes 0. Output is formatted invariant, so "1,5" under a
+                        // comma-decimal culture becomes "1.5".
+                        TryParseNumber(TextBox.Text, out double value);
                         // The default midpoint rule is to-even: 2.5 rounded to 0 places gives 2,
                         // not 3.
                         var roundingValue = Math.Round(value, this.RoundingDecimalCharacters);
@@ -475,10 +475,10 @@ namespace TorriTia.NewCA.Controls
                         // empty string is still written to the model.
                         if (!string.IsNullOrEmpty(m_RichTextBox.Text.Trim()))
                         {
-                            double.TryParse(m_RichTextBox.Text, out double value);
+                            var parsed = TryParseNumber(m_RichTextBox.Text, out double value);
                             var roundingvalue = Math.Round(value, 2);
                             ValidationText = new StringBuilder(roundingvalue.ToString(CultureInfo.InvariantCulture));
-                            var validatedValue = ValidateValueRange();
+                            var validatedValue = parsed && ValidateValueRange();
                             m_RichTextBox.Text = (validatedValue) ? ValidationText.ToString() : m_TempValueBeforeValidation;
                             Value = m_RichTextBox.Text;
                         }
@@ -497,6 +497,12 @@ namespace TorriTia.NewCA.Controls
             // refreshed from the model.
             OnTextBoxLeave?.Invoke(this, null);
             UpdateValueInControl(AssociatedControlInfo, LinkedValueAttributeName);
+        }
+
+        private static bool TryParseNumber(string text, out double value)
+        {
+            return double.TryParse(text, NumberStyles.Float, CultureInfo.CurrentCulture, out value) ||
+                   double.TryParse(text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out value);
         }
 
         private bool IsReadOnlyControls()
@@ -551,7 +557,10 @@ namespace TorriTia.NewCA.Controls
             {
                 // Uses the first entry whose AttributeId matches LinkedValueAttributeName.
                 var controlValue = allControlValues.Find(x => x.AttributeId == LinkedValueAttributeName);
-                UpdateValueToControls(controlValue);
+                if (controlValue != null)
+                {
+                    UpdateValueToControls(controlValue);
+                }
             }
         }
 
