@@ -188,7 +188,8 @@ namespace TorriTia.NewCA.OnlineControls
             // The current number is rounded to DecimalPlaces before the step is added. For
             // example, 5.04 with one place and Increment 0.1 becomes 5.1, which is then committed
             // through OnControlValidated.
-            bool convert = double.TryParse(GetValueWithoutUnit(spinEditControl.Value), out double numericDecimalValue);
+            bool convert = double.TryParse(GetValueWithoutUnit(spinEditControl.Value), System.Globalization.NumberStyles.Float,
+                System.Globalization.CultureInfo.InvariantCulture, out double numericDecimalValue);
             double incrementedNumericDecimalValue = numericDecimalValue + Increment;
 
             if (ValidateIncrementedOrDecrementedRange(numericDecimalValue))
@@ -212,7 +213,8 @@ namespace TorriTia.NewCA.OnlineControls
         /// <param name="e">Event arguments</param>
         private void OnNumericDecremented(object sender, EventArgs<string> e)
         {
-            bool convert = double.TryParse(GetValueWithoutUnit(spinEditControl.Value), out double numericDecimalValue);
+            bool convert = double.TryParse(GetValueWithoutUnit(spinEditControl.Value), System.Globalization.NumberStyles.Float,
+                System.Globalization.CultureInfo.InvariantCulture, out double numericDecimalValue);
             double decrementedNumericDecimalValue = numericDecimalValue - Increment;
 
             // An out-of-range result returns before OnControlValidated, so nothing is committed or
@@ -283,7 +285,8 @@ namespace TorriTia.NewCA.OnlineControls
         /// <param name="e">Event arguments</param>
         private void OnControlValidated(object sender, EventArgs e)
         {
-            if (!double.TryParse(GetValueWithoutUnit(spinEditControl.Value), out double numericValue))
+            if (!double.TryParse(GetValueWithoutUnit(spinEditControl.Value), System.Globalization.NumberStyles.Float,
+                System.Globalization.CultureInfo.InvariantCulture, out double numericValue))
                 return;
 
             // The value is rounded and written in invariant culture. For example, "5.04 %" with
@@ -323,9 +326,9 @@ namespace TorriTia.NewCA.OnlineControls
         private string GetValueWithoutUnit(string numericText)
         {
             // Returns the leading number in invariant form, so "5.0 %" gives "5". The first word
-            // is parsed with the current culture. Null or empty input gives an empty string, which
-            // callers fail to parse and skip. A first word that is not a number returns the whole
-            // text unchanged.
+            // is parsed with the invariant culture, then with the current culture. Null or empty
+            // input gives an empty string, which callers fail to parse and skip. A first word that
+            // is not a number returns the whole text unchanged.
             string resultText = string.Empty;
 
             if (!string.IsNullOrEmpty(numericText))
@@ -335,7 +338,8 @@ namespace TorriTia.NewCA.OnlineControls
 
                 if (values != null && values.Length != 0)
                 {
-                    resultText = double.TryParse(values[0], out double value)
+                    resultText = double.TryParse(values[0], System.Globalization.NumberStyles.Float,
+                        System.Globalization.CultureInfo.InvariantCulture, out double value) || double.TryParse(values[0], out value)
                         ? value.ToString(System.Globalization.CultureInfo.InvariantCulture) : numericText;
                 }
             }
