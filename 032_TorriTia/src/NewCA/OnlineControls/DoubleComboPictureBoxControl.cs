@@ -142,6 +142,7 @@ namespace TorriTia.NewCA.OnlineControls
                 // Round-trips through the enum name. Values outside the three cases below leave
                 // the current image unchanged.
                 m_FanState = (FanState)Enum.Parse(typeof(FanState), value.ToString(), true);
+                if (m_FanImageVisible)
                 switch (m_FanState)
                 {
                     case FanState.NotApplicable:
