@@ -327,11 +327,13 @@ namespace TorriTia.NewCA.OnlineControls
                         SupportedValues == ValueHolder.UnSignedShort))
             {
                 #region Editable controls
-                // Parsing uses the current culture, but the result is written back with the
-                // invariant culture. For example, "3.14159" becomes "3.14" and "7.0" becomes "7".
-                // Text that does not parse is left in the box, and ValidationText keeps its last
-                // value.
-                if (double.TryParse(leaveTextBox.Text, out double result))
+                // Parsing uses the invariant culture, then the current culture, and the result is
+                // written back with the invariant culture. For example, "3.14159" becomes "3.14"
+                // and "7.0" becomes "7". Text that does not parse is left in the box, and
+                // ValidationText keeps its last value.
+                if (double.TryParse(leaveTextBox.Text, System.Globalization.NumberStyles.Float,
+                        System.Globalization.CultureInfo.InvariantCulture, out double result) ||
+                    double.TryParse(leaveTextBox.Text, out result))
                 {
                     double convertedValue = Math.Round(result, 2);
                     ValidationText = new StringBuilder(convertedValue.ToString(System.Globalization.CultureInfo.InvariantCulture));
