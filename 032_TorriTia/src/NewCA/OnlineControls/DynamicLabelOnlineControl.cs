@@ -44,10 +44,10 @@ namespace TorriTia.NewCA.OnlineControls
             get { return m_IsBold; }
             set
             {
-                // Each style setter builds a new Arial 9 pt font carrying only its own style, so
-                // whichever of IsBold or IsUnderlined was set last decides the font.
+                // Each style setter builds a new Arial 9 pt font carrying both the bold and
+                // underline styles currently set.
                 m_IsBold = value;
-                Font pinLablefont = new Font("Arial", 9f, m_IsBold ? FontStyle.Bold : FontStyle.Regular);
+                Font pinLablefont = new Font("Arial", 9f, (m_IsBold ? FontStyle.Bold : FontStyle.Regular) | (m_IsUnderlined ? FontStyle.Underline : FontStyle.Regular));
                 labelText.Font = pinLablefont;
 
             }
@@ -60,10 +60,10 @@ namespace TorriTia.NewCA.OnlineControls
             get { return m_IsUnderlined; }
             set
             {
-                // This setter replaces the font with a plain or underlined one, dropping any bold
+                // This setter replaces the font with a plain or underlined one, keeping any bold
                 // style set before.
                 m_IsUnderlined = value;
-                Font pinLablefont = new Font("Arial", 9f, m_IsUnderlined ? FontStyle.Underline : FontStyle.Regular);
+                Font pinLablefont = new Font("Arial", 9f, (m_IsBold ? FontStyle.Bold : FontStyle.Regular) | (m_IsUnderlined ? FontStyle.Underline : FontStyle.Regular));
                 labelText.Font = pinLablefont;
 
             }
