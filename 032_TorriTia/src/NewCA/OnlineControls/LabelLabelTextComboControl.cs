@@ -990,11 +990,14 @@ namespace TorriTia.NewCA.OnlineControls
             (SupportedValues == ValueHolder.UintHolder))
         {
           // Numeric holders: text that does not parse becomes 0, so "abc" is treated as "0" and
-          // then range checked. double.TryParse reads with the current culture, but the result is
-          // written back with the invariant culture and two decimals, so "3.14159" becomes "3.14".
+          // then range checked. The text is read with the invariant culture first and then with the
+          // current culture, and the result is written back with the invariant culture and two
+          // decimals, so "3.14159" becomes "3.14".
           double value = 0;
           double textBoxValue;
-          if (double.TryParse(leaveTextBox.Text, out textBoxValue))
+          if (double.TryParse(leaveTextBox.Text, System.Globalization.NumberStyles.Float,
+                System.Globalization.CultureInfo.InvariantCulture, out textBoxValue) ||
+              double.TryParse(leaveTextBox.Text, out textBoxValue))
           {
             value = textBoxValue;
           }
@@ -1380,13 +1383,13 @@ namespace TorriTia.NewCA.OnlineControls
       {
         m_TextBox.BackColor = color;
 
-        // Codes 1 and 2 are published only for exactly Color.Green and Color.Red. Every other
+        // Codes 1 and 2 are published for the green and red colour sets. Every other
         // colour is published as -1.
-        if (color == Color.Green)
+        if ((color == Color.Green) || (color == Color.FromArgb(218, 252, 216)))
         {
           UpdateCaControlValueInCaControlInfo("Color", 1);
         }
-        else if (color == Color.Red)
+        else if ((color == Color.Red) || (color == Color.MistyRose))
         {
           UpdateCaControlValueInCaControlInfo("Color", 2);
         }
