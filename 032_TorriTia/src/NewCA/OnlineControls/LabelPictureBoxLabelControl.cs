@@ -251,15 +251,15 @@ namespace TorriTia.NewCA.OnlineControls
                     // "Code" fills the circuits label, "TextData1" the code label and "TextData2"
                     // the assignment label. A value that converts to an empty string keeps the
                     // current text, so stored data can never clear a label.
-                    this.LabelCircuitText = !string.IsNullOrEmpty(ctrlInfoValue.Value.ToString()) ? ctrlInfoValue.Value.ToString() : this.LabelCircuitText;
+                    this.LabelCircuitText = !string.IsNullOrEmpty(ctrlInfoValue.Value?.ToString()) ? ctrlInfoValue.Value.ToString() : this.LabelCircuitText;
                     break;
 
                 case "TextData1":
-                    this.LabelDescriptionText = !string.IsNullOrEmpty(ctrlInfoValue.Value.ToString()) ? ctrlInfoValue.Value.ToString() : this.LabelDescriptionText;
+                    this.LabelDescriptionText = !string.IsNullOrEmpty(ctrlInfoValue.Value?.ToString()) ? ctrlInfoValue.Value.ToString() : this.LabelDescriptionText;
                     break;
 
                 case "TextData2":
-                    this.LabelAssignmentText = !string.IsNullOrEmpty(ctrlInfoValue.Value.ToString()) ? ctrlInfoValue.Value.ToString() : this.LabelAssignmentText;
+                    this.LabelAssignmentText = !string.IsNullOrEmpty(ctrlInfoValue.Value?.ToString()) ? ctrlInfoValue.Value.ToString() : this.LabelAssignmentText;
                     break;
 
                 case "IsVisible":
