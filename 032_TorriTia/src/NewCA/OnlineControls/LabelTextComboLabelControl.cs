@@ -193,8 +193,8 @@ namespace TorriTia.NewCA.OnlineControls
         [Browsable(true)]
         public float LabelDescriptionColumnWidth
         {
-            get { return tableLayoutPanel.ColumnStyles[4].Width; }
-            set { tableLayoutPanel.ColumnStyles[4].Width = value; }
+            get { return tableLayoutPanel.ColumnStyles[3].Width; }
+            set { tableLayoutPanel.ColumnStyles[3].Width = value; }
         }
 
         /// <summary>
@@ -554,7 +554,8 @@ namespace TorriTia.NewCA.OnlineControls
             {
                 // Text that does not parse becomes 0 and is checked as "0".
                 double value = 0d;
-                var isValueFloatCapable = double.TryParse(leaveTextBox.Text, out double parsedValue);
+                var isValueFloatCapable = double.TryParse(leaveTextBox.Text, NumberStyles.Float, CultureInfo.InvariantCulture, out double parsedValue) ||
+                                          double.TryParse(leaveTextBox.Text, out parsedValue);
                 if (isValueFloatCapable)
                 {
                     value = parsedValue;
