@@ -123,7 +123,7 @@ namespace TorriTia.NewCA.OnlineControls
             // Clears the watermark on focus so the user starts typing into an empty box.
             if (CustomTextBoxText == CustomWaterMarkTextBoxText)
             {
-                CustomTextBoxText = string.Empty;
+                customWmRichTextBox.Text = string.Empty;
             }
 
             OnTextBoxEnter?.Invoke(this, null);
