@@ -76,7 +76,7 @@ namespace TorriTia.ParameterSwitching
                 this.PopulateTreeViewNodes();
                 // Only the counts are compared. With 5 supported and 5 in use, Select starts
                 // disabled because no node can be picked.
-                if (this.supportedParameters.Count == this.currentParameters.Count)
+                if (this.supportedParameters != null && this.currentParameters != null && this.supportedParameters.Count == this.currentParameters.Count)
                 {
                     this.btnSelect.Enabled = false;
                 }
@@ -123,6 +123,8 @@ namespace TorriTia.ParameterSwitching
                     {
                         this.searchItems.Clear();
                     }
+
+                    this.lastSearchedItemIndex = 0;
 
                     // Both sides are upper-cased with the invariant culture, so "temp" matches
                     // "Motor TEMP" whatever the UI culture is. Only top-level nodes are searched.
