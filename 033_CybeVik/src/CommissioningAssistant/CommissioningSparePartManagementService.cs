@@ -102,7 +102,9 @@ namespace CybeVik.CommissioningAssistant
             // Spaces are removed before the first 17 characters are kept, so "ATV 6000..." and
             // "ATV6000..." give the same catalogue key. The "(UL)" suffix is added after this, so
             // the key can be longer than 17 characters.
-            m_DriveReference = identificationParameter?.GetAttributeValue("Drive_Reference")?.Replace(" ", string.Empty).Substring(0, 17);
+            m_DriveReference = identificationParameter?.GetAttributeValue("Drive_Reference")?.Replace(" ", string.Empty);
+            if (m_DriveReference != null && m_DriveReference.Length > 17)
+                m_DriveReference = m_DriveReference.Substring(0, 17);
             if (m_IsUlReference)
                 m_DriveReference += "(UL)";
 
