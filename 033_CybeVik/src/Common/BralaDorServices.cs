@@ -617,14 +617,14 @@ namespace CybeVik.Common
           }
           if (attribute1.Parent.Id.Contains("SystemName"))
             this.ActionRequestHandler.UpdateDeviceNameToEnvModel(attribute1.AsString());
-          if (this.KalaMVPmPort.GetEthernetBasicList != null && this.KalaMVPmPort.GetEthernetBasicList.Contains(attribute1.Parent.Id))
+          if (this.KalaMVPmPort?.GetEthernetBasicList != null && this.KalaMVPmPort.GetEthernetBasicList.Contains(attribute1.Parent.Id))
           {
             flag2 = true;
             attribute1.ApplyChanges();
             if (attribute1 is IExtendedAttribute extendedAttribute1 && extendedAttribute1.GetProperty("ModifiedCV") is IAttribute property1)
               property1.ChangeFrom((object) this, (object) attribute1.Modified, true);
           }
-          if (this.KalaMVPmPort.GetEthernetAdvanceList != null && this.KalaMVPmPort.GetEthernetAdvanceList.Contains(attribute1.Parent.Id))
+          if (this.KalaMVPmPort?.GetEthernetAdvanceList != null && this.KalaMVPmPort.GetEthernetAdvanceList.Contains(attribute1.Parent.Id))
           {
             flag3 = true;
             attribute1.ApplyChanges();
@@ -637,7 +637,7 @@ namespace CybeVik.Common
             if (attribute1 is IExtendedAttribute extendedAttribute3 && extendedAttribute3.GetProperty("ModifiedCV") is IAttribute property)
               property.ChangeFrom((object) this, (object) attribute1.Modified, true);
           }
-          if (this.KalaMVPmPort.GetEthernetDeviceParametersBasicList != null && this.KalaMVPmPort.GetEthernetDeviceParametersBasicList.Contains(attribute1.Parent.Id))
+          if (this.KalaMVPmPort?.GetEthernetDeviceParametersBasicList != null && this.KalaMVPmPort.GetEthernetDeviceParametersBasicList.Contains(attribute1.Parent.Id))
           {
             attribute1.ApplyChanges();
             if (attribute1 is IExtendedAttribute extendedAttribute4 && extendedAttribute4.GetProperty("ModifiedCV") is IAttribute property3)
@@ -664,7 +664,7 @@ namespace CybeVik.Common
         // whatever happens to the downloads.
         bool result = base.OnApplyActionRequest();
         this.ManageSecurityParameterUpdate(listOfModifiedCustomParameters);
-        IConfiguration configuration = this.DeviceParameterModel.GetConfiguration("EtherNetFileRelatedParameters");
+        IConfiguration configuration = this.DeviceParameterModel?.GetConfiguration("EtherNetFileRelatedParameters");
         if (this.IsOnline() && configuration != null)
         {
           DeviceBrick element = this.kernel.ElementsProvider.GetElement<DeviceBrick>("KALAMV#DEV#Drive#DeviceModule.DD.Device");
@@ -1111,7 +1111,7 @@ namespace CybeVik.Common
       // Runs only when the action left nothing modified. Each attribute that was modified before
       // and is persistable in RAM gets ModifiedCV cleared. ModifiedEx is then rebuilt as
       // ModifiedFS or ModifiedCV, e.g. FS true and CV false give Ex true.
-      if (listofParametersAfterAction != null && listofParametersAfterAction.Count == 0 && listofParametersBeforeAction != null)
+      if (listofParametersAfterAction != null && listofParametersAfterAction.Count == 0 && listofParametersBeforeAction != null && this.DeviceParameterModel != null)
       {
         IConfiguration configuration = this.DeviceParameterModel.GetConfiguration("RAM");
         foreach (IAttribute attribute in listofParametersBeforeAction)
