@@ -58,9 +58,12 @@ namespace CybeVik.Common
                                         // The system device is passed as the single argument.
                                         var returnValue = subdevice.ExecuteSynchronousDeviceService(SubServiceId,
                                             new object[] { _systemDevice });
-                                        // The last sub-device that has the service decides the
+                                        // The first sub-device that reports a mismatch decides the
                                         // result. Its reply must be non-null and non-empty.
-                                        toReturn[0] = returnValue[0];
+                                        if (Equals(toReturn[0], true))
+                                        {
+                                            toReturn[0] = returnValue[0];
+                                        }
                                     }
                                 }
                             }
