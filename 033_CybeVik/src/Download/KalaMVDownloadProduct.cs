@@ -43,7 +43,7 @@ namespace CybeVik.Download
         /// </summary>
         protected IDeviceBrick systemDevice;
 
-        private IDeviceBrick currentDevice;
+        private readonly List<IDeviceBrick> initializedDevices = new List<IDeviceBrick>();
 
         private SystemDeviceBrick systemDeviceBrick;
 
@@ -106,25 +106,26 @@ namespace CybeVik.Download
         private void LaunchTransfer()
         {
             TranferSuceeded = false;
+            bool anyFailed = false;
+            initializedDevices.Clear();
             // The result is reset before each run. A sub-device lacking the service, or whose init
             // fails, leaves it unchanged.
             if (systemDevice != null && systemDevice.SubDevices != null && systemDevice.SubDevices.Count > 0)
             {
                 foreach (IDeviceBrick subDevice in systemDevice.SubDevices.Values)
                 {
-                    // Ends as the last sub-device visited, whether or not it had the service.
-                    // AfterRun uses it.
-                    currentDevice = subDevice;
                     if (subDevice.SynchronousServiceExists(KalaMVDownloadProduct.DownloadDriveServiceId))
                     {
                         if (subDevice.InitSynchronousDeviceService(KalaMVDownloadProduct.DownloadDriveServiceId, null))
                         {
+                            initializedDevices.Add(subDevice);
                             object[] results = (object[])subDevice.ExecuteSynchronousDeviceService(KalaMVDownloadProduct.DownloadDriveServiceId, null);
                             if (results != null && results.Length > 0)
                             {
-                                // The reported result is that of the last sub-device that returned
-                                // results. results[0] must be a bool, or the cast throws.
-                                TranferSuceeded = (bool)results[0];
+                                // The reported result is success only if every sub-device that returned
+                                // results succeeded. results[0] must be a bool, or the cast throws.
+                                anyFailed |= !(bool)results[0];
+                                TranferSuceeded = !anyFailed;
                             }
                         }
                     }
@@ -139,10 +140,11 @@ namespace CybeVik.Download
         /// <returns></returns>
         public override object[] AfterRun(bool interupted, params object[] arguments)
         {
-            if (currentDevice != null)
+            foreach (IDeviceBrick device in initializedDevices)
             {
-                currentDevice.EndSynchronousDeviceService(KalaMVDownloadProduct.DownloadDriveServiceId, null);
+                device.EndSynchronousDeviceService(KalaMVDownloadProduct.DownloadDriveServiceId, null);
             }
+            initializedDevices.Clear();
 
             // The success notice uses the same PS3FDT and "Unity" split as the warning in
             // BeforeRun.
