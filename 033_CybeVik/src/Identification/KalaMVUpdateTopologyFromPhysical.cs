@@ -186,9 +186,7 @@ namespace CybeVik.Identification
                 identificationParamter = parametersManager.GetElement("MDL#Topology|CFG#Drive_Current|PRM#Drive_Identification") as IParameter;
             }
             
-            // Any exception ends the sequence and is swallowed. The method then returns
-            // operationSucceeded as it stood, which can still be true if the throwing step is one
-            // that does not set it.
+            // Any exception ends the sequence and is swallowed. The method then returns false.
             try
             {
                 // Connect only when a protocol is active. The finally block repeats this check, so
@@ -293,6 +291,7 @@ namespace CybeVik.Identification
             }
             catch (Exception)
             {
+                operationSucceeded = false;
             }
             finally
             {
