@@ -63,8 +63,9 @@ namespace CybeVik.ImportExport
             {
                 // Must run first: the next line reads ParametersManager from the deviceBrick it
                 // sets.
-                GetRootDevice();
-                _parametersManagerPort = deviceBrick.ParametersManager as IDtmParametersManagerPort;
+                if (_systemDevice != null)
+                    GetRootDevice();
+                _parametersManagerPort = deviceBrick?.ParametersManager as IDtmParametersManagerPort;
             }
             //If dictionary is null only, accessing Device Model, else use the existing one
             if ((_parametersManagerPort != null)
