@@ -90,26 +90,31 @@ namespace CybeVik.Upload
             {
                 foreach (IDeviceBrick subDevice in SystemDevice.SubDevices.Values)
                 {
-                    // Recorded before the service checks, so AfterRun may call End on a sub-device
-                    // whose service was never started.
-                    currentDevice = subDevice;
                     if (subDevice.SynchronousServiceExists(UploadDriveServiceId))
                     {
                         // A sub-device whose upload service fails to initialise is skipped and the
                         // loop moves on to the next one.
                         if (subDevice.InitSynchronousDeviceService(UploadDriveServiceId, null))
                         {
+                            // Recorded once its service is started, so AfterRun ends only that one.
+                            currentDevice = subDevice;
                             object[] returnValue = (object[])subDevice.ExecuteSynchronousDeviceService(UploadDriveServiceId, null);
                             // An empty or null result stops the whole loop with the transfer still
                             // marked as failed.
                             if ((returnValue == null) || (returnValue.Length == 0))
                             {
+                                TranferSuceeded = false;
                                 break;
                             }
                             TranferSuceeded = (bool)returnValue[0];
-                            // Only the first sub-device that runs its upload is transferred; later
-                            // sub-devices are not visited.
-                            return;
+                            // A failed transfer stops the loop; a finished sub-device is ended
+                            // before the next one is visited.
+                            if (!TranferSuceeded)
+                            {
+                                return;
+                            }
+                            subDevice.EndSynchronousDeviceService(UploadDriveServiceId, null);
+                            currentDevice = null;
                         }
                     }
                 }
@@ -120,9 +125,10 @@ namespace CybeVik.Upload
         {
              if (currentDevice != null)
             {
-                // Only the last device tried is ended, because currentDevice holds a single
-                // reference.
+                // Only a sub-device whose upload failed or gave no result is still to be ended;
+                // the loop ended the others.
                 currentDevice.EndSynchronousDeviceService(UploadDriveServiceId, null);
+                currentDevice = null;
             }
             return new object[] { TranferSuceeded };
         }
