@@ -179,5 +179,32 @@ namespace Tests.TorriTiaTests
             Assert.Equal(60, (double)details["AssociatedMotor_RatedFrequency"]);
             Assert.Equal(1780, (double)details["AssociatedMotor_RatedSpeed"]);
         }
+
+        [Fact]
+        public void TheApplicationDialogTakesTheRatedValuesOfTheTenthMotorChosenAfterTheFirst()
+        {
+            var kernel = Start.Kernel();
+            SetCa(kernel, "SysOptions_MultiMotor", "TextData1", "10");
+            foreach (string configuration in new[] { "TextData2", "TextData3", "TextData4" })
+            {
+                SetCa(kernel, "SysOptions_MultiMotor", configuration, "0");
+            }
+
+            WizardAt(kernel, "MotorPanel");
+            var wizard = WizardAt(kernel, "ApplicationPanel");
+            SetCa(kernel, "Motor_Thumbnail10", "ThumbnailDetails", "{\"RatedFrequency\":{\"Value\":\"60\"},\"RatedSpeedType\":{\"Value\":\"1780\"}}");
+            var application = wizard.CurrentPage.Controls.Find("ApplicationHolder", true).Single().Controls.OfType<ThumbnailUC>().First();
+
+            // The dialog starts with the first motor; the user picks the tenth, whose name is one character longer.
+            PSDialogBoxGeneric.Answer = dialog =>
+            {
+                ((LabelConfigurablePanelControl)dialog.Controls.Find("labelConfigurablePanelControl_AssociatedMotor", true).Single()).Value = "Motor #10 [Configuration 0]";
+                ((Button)dialog.Controls.Find("okButton", true).Single()).PerformClick();
+            };
+            Click(application.Controls.Find("pbControlImg", true).Single());
+
+            var details = Newtonsoft.Json.Linq.JObject.Parse(CaValue(kernel, application.LinkedParameterName, "ThumbnailDetails"));
+            Assert.Equal(60, (double)details["AssociatedMotor_RatedFrequency"]);
+        }
     }
 }
