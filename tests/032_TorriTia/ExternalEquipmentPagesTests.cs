@@ -201,6 +201,7 @@ namespace Tests.TorriTiaTests
             var kernel = Start.Kernel();
             var wizard = WizardAt(kernel, "ApplicationPanel");
             var application = wizard.CurrentPage.Controls.Find("ApplicationHolder", true).Single().Controls.OfType<ThumbnailUC>().First();
+            bool? clutchFieldReadOnly = null;
 
             // The user types the manufacturer, a gear ratio of 5 and 1500 on the gearbox's motor side, and clicks OK.
             PSDialogBoxGeneric.Answer = dialog =>
@@ -211,10 +212,14 @@ namespace Tests.TorriTiaTests
                     Type(dialog, "labelConfigurablePanelControl_Manufacturer", "ACME Pumps");
                     Type(dialog, "gearboxDetailsGearRatioControl", "5");
                     Type(dialog, "gearboxDetailsRatedSpeedMotorSideControl", "1500");
+                    // Ticking a clutch makes its application-side field one the user can fill in.
+                    ((LabelCheckConfigurablePanelControl)dialog.Controls.Find("maxTorqueClutch2", true).Single()).CheckedState = true;
+                    clutchFieldReadOnly = Descendants(dialog.Controls.Find("maxTorqueAppSideClutch2", true).Single()).OfType<TextBox>().Single().ReadOnly;
                     ((Button)dialog.Controls.Find("okButton", true).Single()).PerformClick();
                 });
             };
             Click(application, "pbControlImg");
+            Assert.False(clutchFieldReadOnly);
 
             var details = Newtonsoft.Json.Linq.JObject.Parse(CaModel(kernel)[application.LinkedParameterName, "ThumbnailDetails"]);
             Assert.Equal("ACME Pumps", (string)details["Manufacturer"]);
