@@ -577,7 +577,7 @@ namespace TorriTia.Services
 
         private void FormatIdentificationGridData()
         {
-            using (var font = new Font("Arial", 9f, FontStyle.Bold))
+            var font = new Font("Arial", 9f, FontStyle.Bold);
             {
                 if (somoveHmiPanelIdentificationGrid != null)
                 {
