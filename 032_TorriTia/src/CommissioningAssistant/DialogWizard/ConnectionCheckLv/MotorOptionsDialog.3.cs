@@ -158,9 +158,9 @@ namespace TorriTia.CommissioningAssistant.DialogWizard.ConnectionCheckLv
                 if (m_MotorOptionsDetails?.MotorMaintenanceIntervalDetails != null && IsOnline)
                 {
                     List<object> parameters = new List<object>() { customConfigurableControl.Tag, customConfigurableControl.Value };
-                    // The field then shows the value the device returns, not the text that was
-                    // typed.
-                    customConfigurableControl.Value = HmiPresenter?.SendGetInfoRequest("SetParameterValueToDevice", parameters.ToArray(), false)?.ToString();
+                    // When the device returns a value, the field shows it rather than the text
+                    // that was typed.
+                    customConfigurableControl.Value = HmiPresenter?.SendGetInfoRequest("SetParameterValueToDevice", parameters.ToArray(), false)?.ToString() ?? customConfigurableControl.Value;
                     m_ThumbnailDetailsManager?.ThumbnailControls_OnTextBoxLeave
                     (customConfigurableControl, m_MotorOptionsDetails?.MotorMaintenanceIntervalDetails, IsConfigured);
                 }
