@@ -202,6 +202,23 @@ namespace Tests.TorriTiaTests
         }
 
         [Fact]
+        public void TheMotorsOfConfigurationsWithNoLubricationSystemAreLeftOutOfTheLubricationChecks()
+        {
+            // Configuration 0's motor has a lubrication system, those of configurations 1 and 2 have none.
+            var kernel = Start.Kernel();
+            foreach (var (attribute, motors) in new[] { ("TextData1", "1"), ("TextData2", "1"), ("TextData3", "1"), ("TextData4", "0") })
+            {
+                SetCa(kernel, "SysOptions_MultiMotor", attribute, motors);
+            }
+
+            SetCa(kernel, "Motor_Thumbnail1", "ThumbnailHeader", "Motor [Configuration 0]");
+            SetCa(kernel, "Motor_Thumbnail1", "ThumbnailDetails", "{\"LubricationSystem\":true}");
+            var page = WizardAt(kernel, "PreConditionStartUp").CurrentPage;
+            var shown = page.Controls.Find("motorBearingFlowLayoutPanel", true).Single().Controls.OfType<ThumbnailUC>().Select(thumbnail => thumbnail.LinkedParameterName);
+            Assert.Equal(new[] { "PreConditionStartUp_MotorThumbnail1" }, shown);
+        }
+
+        [Fact]
         public void ACabinetOptionsDialogWithTheCableCrossSectionLeftEmptyIsKeptIncomplete()
         {
             var saved = FillTheCabinetOptions(string.Empty).Split(new[] { '|' }, 2);
