@@ -125,7 +125,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ExternalSystemData
                 if (controlInfoObject.ParameterCode.Contains(SensorParameterPrefix))
                 {
                     if (controlInfoObject.Value is List<CaControlValue> valuesToPopulate
-                            && valuesToPopulate.Any(caControlValue => !string.IsNullOrEmpty(caControlValue.Value.ToString())))
+                            && valuesToPopulate.Any(caControlValue => !string.IsNullOrEmpty(caControlValue.Value?.ToString())))
                     {
                         AddControlDynamically(controlInfoObject.ParameterCode);
                         InitializeValuesInControl(controlInfoObject);
