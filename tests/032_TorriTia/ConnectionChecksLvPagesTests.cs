@@ -7,6 +7,9 @@ using GUILibrary.WizardComponent;
 using GUILibraryInterfaces.BaseClassContainer;
 using QuaveVo.CommissioningAssistant;
 using QuaveVo.NewCA;
+using ParametersManager.Architecture;
+using TorriTia.NewCA.Controls;
+using TorriTia.NewCA.OnlineControls;
 using Tests.Common;
 using TorriTia.CommissioningAssistant;
 using Xunit;
@@ -48,6 +51,28 @@ namespace Tests.TorriTiaTests
 
             page.SetInfo("ClearDataInModel", "WSC_UserNameDetails1");
             Assert.Equal(string.Empty, CaValue(kernel, "WSC_UserNameDetails1", "Value"));
+        }
+
+        [Fact]
+        public void TheWebServerPageWithAllFiveUsersShowsTheModelsValuesWhenOpenedAgain()
+        {
+            var kernel = Start.Kernel();
+            var model = kernel.ElementsProvider.GetElement<ParametersManagerBrick>(CaModelBrickId);
+            void Set(string parameter, string value) => model.GetAttribute($"MDL#DeviceParameters|CFG#CAM|PRM#{parameter}|ATB#Value").ChangeFromString(null, value);
+            for (int slot = 1; slot <= 5; slot++)
+            {
+                Set("WSC_UserNameDetails" + slot, "operator" + slot);
+            }
+            var wizard = WizardAt(kernel, "WebServerCustomization");
+
+            // Changed while the page is left: shown when it is opened again, the five user rows in use.
+            Assert.True(wizard.ActivatePanel("CabinetAndMotorOptions"));
+            Set("WSC_WebServerUsed", QuaveVo.Properties.Resources.txtYes);
+            Set("WSC_UserNameDetails1", "admin");
+            Assert.True(wizard.ActivatePanel("WebServerCustomization"));
+            Assert.Equal(QuaveVo.Properties.Resources.txtYes, ((LabelComboBoxControl)wizard.CurrentPage.Controls.Find("webServerUsedComboBox", true).Single()).ComboBoxSelectedValue);
+            Assert.Equal("admin", wizard.CurrentPage.Controls.Find("flowLayoutPanel_UserDetails", true).Single().Controls.Cast<System.Windows.Forms.Control>()
+                .SelectMany(row => row.Controls.OfType<LabelTextBoxInfoOnlineControl>()).Single(field => field.LinkedParameterName == "WSC_UserNameDetails1").Value);
         }
 
         [Fact]
