@@ -215,6 +215,7 @@ namespace Tests.TorriTiaTests
                     // Ticking a clutch makes its application-side field one the user can fill in.
                     ((LabelCheckConfigurablePanelControl)dialog.Controls.Find("maxTorqueClutch2", true).Single()).CheckedState = true;
                     clutchFieldReadOnly = Descendants(dialog.Controls.Find("maxTorqueAppSideClutch2", true).Single()).OfType<TextBox>().Single().ReadOnly;
+                    Type(dialog, "labelConfigurablePanelControl_InstallationRef", "Conveyor 1");
                     ((Button)dialog.Controls.Find("okButton", true).Single()).PerformClick();
                 });
             };
@@ -224,6 +225,24 @@ namespace Tests.TorriTiaTests
             var details = Newtonsoft.Json.Linq.JObject.Parse(CaModel(kernel)[application.LinkedParameterName, "ThumbnailDetails"]);
             Assert.Equal("ACME Pumps", (string)details["Manufacturer"]);
             Assert.Equal("300", (string)details["GearboxRatedSpeedApplicationSide"]["Value"]);
+            Assert.Equal("Conveyor 1", application.FooterText);
+        }
+
+        [Fact]
+        public void TheFirstApplicationCanBeRemovedOnceASecondIsAdded()
+        {
+            var wizard = WizardAt(Start.Kernel(), "ApplicationPanel");
+            using (var form = new Form { Width = 1200, Height = 900 })
+            {
+                wizard.Dock = DockStyle.Fill;
+                form.Controls.Add(wizard);
+                form.Show();
+                var holder = wizard.CurrentPage.Controls.Find("ApplicationHolder", true).Single();
+                Assert.False(((ThumbnailUC)holder.Controls[0]).RemoveIconVisible);
+
+                Click(wizard.CurrentPage, "pbAdd");
+                Assert.Equal(new[] { true, true }, holder.Controls.OfType<ThumbnailUC>().Select(tile => tile.RemoveIconVisible));
+            }
         }
 
         [Fact]
