@@ -167,6 +167,21 @@ namespace Tests.TorriTiaTests
         }
 
         [Fact]
+        public void ANewDiagramAddedNextToAStoredOneGetsARowOfItsOwn()
+        {
+            var kernel = Start.Kernel();
+            SetCaValue(kernel, "DocumentSaving_CircuitDiagram1", "TextData1", "Wiring diagram");
+            var page = WizardAt(kernel, "DocumentSaving").CurrentPage;
+
+            typeof(System.Windows.Forms.Control).GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(page.Controls.Find("pic_AddNewRow", true).Single(), new object[] { EventArgs.Empty });
+            var rows = page.Controls.Find("DocumentSavingCircuitDiagram", true).Single().Controls.OfType<TorriTia.NewCA.Controls.DocumentAttachDeleteControl>()
+                .Select(row => row.LinkedParameterName).ToList();
+            Assert.Contains("DocumentSaving_CircuitDiagram1", rows);
+            Assert.Equal(rows.Distinct(), rows);
+        }
+
+        [Fact]
         public void ThePresetLockWritesTheManufacturingAndHmiDataFileWhichNoKeyHereSigns()
         {
             var kernel = Start.Kernel();
