@@ -81,6 +81,23 @@ namespace Tests.TorriTiaTests
         }
 
         [Fact]
+        public void AnEtoOptionAddedNextToOptionsTheUserNamedGetsANameNoneOfThemHolds()
+        {
+            var kernel = Start.Kernel();
+            // Two options kept in the CA model, named by the user.
+            foreach (var (parameter, name) in new[] { ("ETODetails1", "Option #5 name"), ("ETODetails2", "Option #3 name") })
+            {
+                SetCa(kernel, parameter, "TextData1", name);
+                SetCa(kernel, parameter, "TextData2", "Remote start");
+            }
+            var page = WizardAt(kernel, "ETODetails").CurrentPage;
+
+            Click(page.Controls.Find("pic_Add", true).Single());
+            var names = Descendants(page).OfType<EtoDataAttachmentUC>().Select(option => option.EtoOption).ToList();
+            Assert.Equal(new[] { "Option #5 name", "Option #3 name", "Option #6 name" }, names);
+        }
+
+        [Fact]
         public void TheRoomCoolingCheckAddsUpTheHeatLossesAndTheAirFlowsOfTheCoolingSystem()
         {
             var kernel = Start.Kernel();
