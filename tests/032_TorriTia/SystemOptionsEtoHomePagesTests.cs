@@ -145,6 +145,9 @@ namespace Tests.TorriTiaTests
         {
             var kernel = Start.Kernel();
             var home = (HomePageUC)kernel.CreatePanel(kernel.Panels.Single(entry => entry.GetAttribute("id") == "CommissioningAssistantHome"));
+            // The button bar sits below the page's content, hiding none of it.
+            home.PerformLayout();
+            Assert.True(home.Controls.Find("controlsHolder", true).Single().Bottom <= home.Controls.Find("pnlAction", true).Single().Top);
 
             // No workspace yet: the new project card is offered, not Continue.
             home.SetVisibilityOfHomePageButtons(false);
