@@ -100,8 +100,14 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
                 HmiPresenter?.SendSetInfoRequest("UpdateCurrentMeasurementCalibration", null);
 
                 this.SuspendEvent = true;
-                HmiPresenter?.UpdateDataModelToUi();
-                this.SuspendEvent = false;
+                try
+                {
+                    HmiPresenter?.UpdateDataModelToUi();
+                }
+                finally
+                {
+                    this.SuspendEvent = false;
+                }
             }
             catch (Exception)
             {
