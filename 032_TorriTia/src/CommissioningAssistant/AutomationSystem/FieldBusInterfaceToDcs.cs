@@ -349,8 +349,14 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem
                 // online state.
                 SetScreenStatusOnOnline();
                 SuspendEvent = true;
-                HmiPresenter?.UpdateDataModelToUi();
-                SuspendEvent = false;
+                try
+                {
+                    HmiPresenter?.UpdateDataModelToUi();
+                }
+                finally
+                {
+                    SuspendEvent = false;
+                }
                 // The user authentication combo is hidden on every activation, after the model
                 // values have been applied.
                 SetVisibilityOfProfinetV2Control(labelComboBoxControl_UserAuthentication, false);
