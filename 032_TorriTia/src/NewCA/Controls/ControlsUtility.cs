@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Text;
 using System.Windows.Forms;
 using QuaveVo.CommissioningAssistant;
@@ -136,7 +137,7 @@ namespace TorriTia.NewCA.Controls
 
             // Text that does not parse as a double passes, so only numbers are range-checked. For
             // example, with min 0 and max 100, "150" fails and "abc" passes.
-            if (double.TryParse(m_ValidationText.ToString(), out var parsedValue))
+            if (double.TryParse(m_ValidationText.ToString(), NumberStyles.Float, CultureInfo.InvariantCulture, out var parsedValue) || double.TryParse(m_ValidationText.ToString(), out parsedValue))
             {
                 // The bounds go through int.TryParse. A maximum above int.MaxValue does not parse,
                 // and then no upper bound is applied.
