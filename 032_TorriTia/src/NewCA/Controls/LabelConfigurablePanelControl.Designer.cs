@@ -498,7 +498,7 @@ namespace TorriTia.NewCA.Controls
                 return;
             }
 
-            if (Value.Contains(WaterMarkText))
+            if (!string.IsNullOrEmpty(WaterMarkText) && Value.Contains(WaterMarkText))
             {
                 m_WaterMarkRichTextBox.ForeColor = Color.Black;
                 Value = string.Empty;
