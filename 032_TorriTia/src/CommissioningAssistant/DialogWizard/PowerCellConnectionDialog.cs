@@ -439,6 +439,7 @@ namespace TorriTia.CommissioningAssistant.DialogWizard
 
                     // Text that still holds the watermark is shown as is, with no unit added.
                     if (control is LabelConfigurablePanelControl labelControl &&
+                        !string.IsNullOrEmpty(labelControl.WaterMarkText) &&
                         valueWithUnits.Value.Contains(labelControl.WaterMarkText))
                     {
                         control.Value = valueWithUnits.Value;
