@@ -217,6 +217,22 @@ namespace Tests.TorriTiaTests
         }
 
         [Fact]
+        public void TheOpticalFibreTestDurationCanBeTypedAndLeft()
+        {
+            var kernel = Start.Kernel();
+            var field = WizardAt(kernel, "PocOpticalFiberConnectionUc").CurrentPage.Controls.Find("testDurationPocToMac", true).Single();
+            var box = field.Controls.Find("controlValuePanel", true).Single().Controls.OfType<System.Windows.Forms.TextBox>().Single();
+            void Raise(string method) => typeof(System.Windows.Forms.Control).GetMethod(method, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(box, new object[] { EventArgs.Empty });
+
+            // The duration's model entry has no MeasuredValue, the attribute the box is linked to.
+            Raise("OnEnter");
+            box.Text = "30";
+            Raise("OnLeave");
+
+            Assert.Equal("30", box.Text);
+        }
+
+        [Fact]
         public void TheThermalConfigurationDialogOfTheInternalPlcShowsTheWindingsTheDriveHolds()
         {
             var kernel = Start.Kernel();
