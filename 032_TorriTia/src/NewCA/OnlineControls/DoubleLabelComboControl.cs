@@ -590,9 +590,10 @@ namespace TorriTia.NewCA.OnlineControls
                     // Text that does not parse becomes 0 and is range-checked as 0.
                     double parsedValue = 0;
                     double textBoxValue;
-                    // Parsed with the current culture and written back in invariant form: "1,5"
-                    // under a comma-decimal culture becomes "1.5".
-                    if (double.TryParse(textBox.Text, out textBoxValue))
+                    // Parsed with the invariant culture, then the current culture, and written back
+                    // in invariant form: "1,5" under a comma-decimal culture becomes "1.5".
+                    if (double.TryParse(textBox.Text, NumberStyles.Float, CultureInfo.InvariantCulture, out textBoxValue) ||
+                        double.TryParse(textBox.Text, out textBoxValue))
                     {
                         parsedValue = textBoxValue;
                     }
