@@ -570,9 +570,10 @@ namespace TorriTia.NewCA.OnlineControls
                 {
                     double tempDouble;
                     // Text that does not parse gives 0, which is then range-checked. Parsing uses
-                    // the current culture. With "." as separator, "3.14159" becomes "3.14" and
+                    // the invariant culture, then the current culture. "3.14159" becomes "3.14" and
                     // "abc" becomes "0".
-                    double.TryParse(m_TextBox.Text, out tempDouble);
+                    if (!double.TryParse(m_TextBox.Text, NumberStyles.Float, CultureInfo.InvariantCulture, out tempDouble))
+                        double.TryParse(m_TextBox.Text, out tempDouble);
                     double temp = Math.Round(tempDouble, 2);
                     // Invariant culture, so the checked text always uses "." whatever the user's
                     // settings.
