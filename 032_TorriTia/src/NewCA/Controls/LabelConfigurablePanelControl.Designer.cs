@@ -559,7 +559,8 @@ namespace TorriTia.NewCA.Controls
                     SupportedValues == QuaveVo.CommissioningAssistant.ValueHolder.Int16)
                 {
                     double valueParse = 0;
-                    if (double.TryParse(m_TextBox.Text, out double value))
+                    if (double.TryParse(m_TextBox.Text, NumberStyles.Float, CultureInfo.InvariantCulture, out double value) ||
+                        double.TryParse(m_TextBox.Text, out value))
                     {
                         valueParse = value;
                     }
@@ -596,7 +597,8 @@ namespace TorriTia.NewCA.Controls
                     SupportedValues == QuaveVo.CommissioningAssistant.ValueHolder.UInt32 ||
                     SupportedValues == QuaveVo.CommissioningAssistant.ValueHolder.Int16)
                 {
-                    if (double.TryParse(m_WaterMarkRichTextBox.Text, out double value))
+                    if (double.TryParse(m_WaterMarkRichTextBox.Text, NumberStyles.Float, CultureInfo.InvariantCulture, out double value) ||
+                        double.TryParse(m_WaterMarkRichTextBox.Text, out value))
                     {
                         var textRoundedValue = Math.Round(value, 2);
                         ValidationText = new StringBuilder(textRoundedValue.ToString(CultureInfo.InvariantCulture));
