@@ -446,9 +446,11 @@ namespace TorriTia.CommissioningAssistant.PowerSystem
                 // LabelTextBoxInfoOnlineControl throws InvalidCastException here.
                 var control = (LabelTextBoxInfoOnlineControl)colorControl;
                 // Difference fields display a number followed by a unit or other text, so only the
-                // first token is parsed. Fields that are empty or hold text that does not parse
-                // are skipped and keep their last colours.
-                if (!double.TryParse(control.Value.Split(' ')[0], out var value))
+                // first token is parsed, in the invariant culture the values are written in. Fields
+                // that are empty or hold text that does not parse are skipped and keep their last
+                // colours.
+                if (!double.TryParse(control.Value?.Split(' ')[0], System.Globalization.NumberStyles.Float,
+                        System.Globalization.CultureInfo.InvariantCulture, out var value))
                     continue;
                 UpdateTextBoxForeAndBackColor(control, value);
             }
@@ -460,7 +462,8 @@ namespace TorriTia.CommissioningAssistant.PowerSystem
             // value such as "5 %" gives a limit of 5. If that token does not parse, the method
             // returns without recolouring and without reporting a change, and the field keeps its
             // previous colours.
-            if (double.TryParse(checkBoxNumericUpDownOnlineControl.Value.Split(' ')[0], out var limit))
+            if (double.TryParse(checkBoxNumericUpDownOnlineControl.Value.Split(' ')[0], System.Globalization.NumberStyles.Float,
+                    System.Globalization.CultureInfo.InvariantCulture, out var limit))
             {
                 // The band is inclusive at both ends. With a limit of 5, differences of -5, 0 and
                 // 5 show green, while 5.01 or -5.01 show red. A negative limit leaves no value
