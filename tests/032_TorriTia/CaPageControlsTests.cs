@@ -18,7 +18,7 @@ using static Tests.Common.FileDialogs;
 namespace Tests.TorriTiaTests
 {
     /// <summary>CA pages' controls, in the device window's commissioning assistant, used as the user does: the commissioning context's text boxes and a box kept in
-    /// a project opened, the motor control presets' number and list fields, the fans' Apply, the report's print, the motor control presets' expert parameters dialog.</summary>
+    /// a project opened, the motor control presets' number and list fields, the fans' Apply, the report's print, the motor control presets' expert parameters dialog, the current verification's tolerance.</summary>
     public class CaPageControlsTests : IDisposable
     {
         private Frame.DeviceWindow window;
@@ -108,6 +108,28 @@ namespace Tests.TorriTiaTests
             acc.Text = "25";
             Raise(acc, "OnLeave");
             Assert.Equal("25", CaValue(kernel, "ACC", "MeasuredValue"));
+        }
+
+        [Fact]
+        public void TheCurrentVerificationsToleranceStepsByATenthUnderACommaDecimalCulture()
+        {
+            var culture = System.Globalization.CultureInfo.CurrentCulture;
+            System.Globalization.CultureInfo.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+            try
+            {
+                var kernel = Start.Kernel();
+                var spin = Find<CommonDtmPanels.Common.SpinEditControl>(PageShown(kernel, "CurrentVerification"), "spinEditControl");
+                // The user types 5.0 and steps it up: the text is read with a dot whatever the culture.
+                Raise(spin.Controls.OfType<TextBox>().Single(), "OnEnter");
+                spin.Value = "5.0";
+                Raise(spin.Controls.OfType<Button>().Single(button => button.Text == "+"), "OnClick");
+                Assert.Equal("5.1", spin.Value);
+                Assert.Equal("5.1", CaValue(kernel, "CV_ToleranceToApplyAfterCalibration", "MeasuredValue"));
+            }
+            finally
+            {
+                System.Globalization.CultureInfo.CurrentCulture = culture;
+            }
         }
 
         [Fact]
