@@ -88,6 +88,30 @@ namespace Tests.TorriTiaTests
         }
 
         [Fact]
+        public void ANewSearchInThePickerStartsAtItsFirstMatch()
+        {
+            var kernel = Start.Kernel();
+            PSDialogBoxGeneric.Answer = dialog =>
+            {
+                var tree = Find<TreeViewAdv>(dialog, "treeView");
+                var search = Find<TextBox>(dialog, "txtSearchBox");
+                var findNext = Find<Button>(dialog, "btnFindNext");
+                search.Text = "r";
+                findNext.PerformClick();
+                findNext.PerformClick();
+                // New text: its matches are walked from the first one.
+                search.Text = "t";
+                findNext.PerformClick();
+                findNext.PerformClick();
+                Assert.Equal("Current : A", tree.SelectedNode.Text);
+                Find<Button>(dialog, "btnCancel").PerformClick();
+            };
+
+            PSDialogBoxGeneric.Display(kernel, "ParamSelectionDialog",
+                new List<string> { "Speed : rpm", "Torque : %", "Current : A", "Power : kW" }, new List<string>());
+        }
+
+        [Fact]
         public void WithEveryParameterInUseThePickerOffersNoSelectionAndCancelAnswersCancel()
         {
             var kernel = Start.Kernel();
