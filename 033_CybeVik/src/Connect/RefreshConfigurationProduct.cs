@@ -100,6 +100,7 @@ namespace CybeVik.Connect
 
         protected override void OnRun(params object[] arguments)
         {
+            var anyFailed = false;
             if (systemDevice.SubDevices != null && systemDevice.SubDevices.Count > 0)
             {
                 foreach (var subdevice in systemDevice.SubDevices.Values)
@@ -111,10 +112,11 @@ namespace CybeVik.Connect
                             .ExecuteSynchronousDeviceService(SubRefreshConfigurationServiceId, arguments);
                         if (res != null && res.Length != 0)
                         {
-                            // The last sub-device that returns a value wins. Its first element
-                            // must be a bool, because any other type, or null, makes this unboxing
-                            // throw.
-                            tranferSuceeded = (bool)res[0];
+                            // Success only if every sub-device that returns a value succeeded. Its
+                            // first element must be a bool, because any other type, or null, makes
+                            // this unboxing throw.
+                            anyFailed |= !(bool)res[0];
+                            tranferSuceeded = !anyFailed;
                         }
                     }
                 }
