@@ -930,7 +930,7 @@ namespace CybeVik.Identification
             if (kernel != null)
             {
                 var currentComProtocol = kernel.ElementsProvider.GetElement<ParametersManagerBrick>
-                    (@"EVVITIA#SystemDeviceModule#SystemDeviceModule.CD.ExtraData.ParameterModel").parameterManagerPort.GetAttribute(
+                    (kernel.DomainId + "#SystemDeviceModule#SystemDeviceModule.CD.ExtraData.ParameterModel").parameterManagerPort.GetAttribute(
                     "MDL#Environment|CFG#States|CFG#ApplicativeStates|ATB#CurrentCommProtocol")?.AsString(); // For Embdded Card
 
 
