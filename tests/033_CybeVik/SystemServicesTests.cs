@@ -145,18 +145,21 @@ namespace Tests.CybeVikTests
         [Fact]
         public void TheTopologyIsUpdatedFromTheDrivesIdentification()
         {
-            // The compatibility data ("AT", "V6", ..., word 9 = 0x694B), the product code and extended identification, the vendor and the control board (serial at 30).
+            // The compatibility data ("AT", "V6", ..., word 9 = 0x694B), the product code, firmware revision, extended identification (64 bytes) and VGP, the vendor, the control board (serial at 30) and the power board.
             var compatibility = new byte[50];
             new byte[] { 0x41, 0x54, 0x56, 0x36 }.CopyTo(compatibility, 0);
             compatibility[18] = 0x69;
             compatibility[19] = 0x4B;
             Drive.SetObject(0x90, compatibility);
             Drive.SetObject(1, Encoding.ASCII.GetBytes("ATV6000C160A3333SN2713"));
-            Drive.SetObject(128, Encoding.ASCII.GetBytes("ATV6000C160A3333SN2713"));
+            Drive.SetObject(2, Encoding.ASCII.GetBytes("0123"));
+            Drive.SetObject(128, new byte[64]);
+            Drive.SetObject(129, new byte[2]);
             Drive.SetObject(0, Encoding.ASCII.GetBytes("VENDOR"));
             var controlBoard = new byte[50];
             Encoding.ASCII.GetBytes("8B1234567890ABCDEFGH").CopyTo(controlBoard, 30);
             Drive.SetObject(141, controlBoard);
+            Drive.SetObject(142, new byte[50]);
             Run("Connect");
 
             Assert.Equal(new object[] { true }, Run("UpdateTopologyFromPhysical"));
