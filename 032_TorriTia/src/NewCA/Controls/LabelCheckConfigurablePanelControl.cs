@@ -831,11 +831,12 @@ namespace TorriTia.NewCA.Controls
                     if (SupportedValues == QuaveVo.CommissioningAssistant.ValueHolder.ValueHolderDouble || SupportedValues == QuaveVo.CommissioningAssistant.ValueHolder.ValueHolderUInt32 || SupportedValues == QuaveVo.CommissioningAssistant.ValueHolder.ValueHolderInt32)
                     {
                         // Text that does not parse as a number becomes 0 and is then range-checked
-                        // as 0. Parsing uses the current culture, but the stored text always uses
-                        // the invariant format, so the decimal separator is always '.'. Example:
-                        // "3.14159" is stored as "3.14".
+                        // as 0. Parsing uses the invariant culture, then the current culture, and the
+                        // stored text always uses the invariant format, so the decimal separator is
+                        // always '.'. Example: "3.14159" is stored as "3.14".
                         double doubleValue = 0;
-                        if (double.TryParse(m_TextBox.Text, out double temp))
+                        if (double.TryParse(m_TextBox.Text, NumberStyles.Float, CultureInfo.InvariantCulture, out double temp) ||
+                            double.TryParse(m_TextBox.Text, out temp))
                             doubleValue = temp;
                         double roundedValue = Math.Round(doubleValue, 2);
                         ValidationText = new System.Text.StringBuilder(roundedValue.ToString(CultureInfo.InvariantCulture));
@@ -873,7 +874,8 @@ namespace TorriTia.NewCA.Controls
                     {
                         // Unlike the plain text box, unparsable text here is replaced by the
                         // watermark text instead of being checked as 0.
-                        if (double.TryParse(m_WaterMarkRichTextBox.Text, out double doubleValue))
+                        if (double.TryParse(m_WaterMarkRichTextBox.Text, NumberStyles.Float, CultureInfo.InvariantCulture, out double doubleValue) ||
+                            double.TryParse(m_WaterMarkRichTextBox.Text, out doubleValue))
                         {
                             double roundedValue = Math.Round(doubleValue, 2);
                             ValidationText = new System.Text.StringBuilder(roundedValue.ToString(CultureInfo.InvariantCulture));
