@@ -535,9 +535,9 @@ namespace TorriTia.NewCA.Controls
                 if (dcTestVoltage?.Tag.ToString() == "TestVoltage")
                 {
                     // A trailing "V" unit and any spaces are removed before parsing, and parsing
-                    // uses the current culture. A null or unparseable voltage clears the test
-                    // current.
-                    this.testCurrent.Value = double.TryParse(this.dcTestVoltage.Value?.Replace("V", "").Trim(), out var testVoltage) ?
+                    // uses the invariant culture the value is stored in. A null or unparseable
+                    // voltage clears the test current.
+                    this.testCurrent.Value = double.TryParse(this.dcTestVoltage.Value?.Replace("V", "").Trim(), NumberStyles.Float, CultureInfo.InvariantCulture, out var testVoltage) ?
                         this.GetTestCurrent(testVoltage, this.GetMinInsulatorResistance()) : string.Empty;
                     // The computed current is raised through OnTextBoxLeave with testCurrent as
                     // sender. Listeners then receive the read-only value just as they receive
