@@ -11,10 +11,12 @@ namespace QuaveVo.CommissioningAssistant
         Configured,
         ConfigurationInProgress,
         NotConfigured,
-        Disabled,
-        FatalError,
-        Status,
-        None,
+
+        // The spellings the pages and controls use (green, orange and white cell).
+        Disabled = NotConfigured,
+        FatalError = Configured,
+        Status = ConfigurationInProgress,
+        None = NotConfigured,
         AvailableConfigured = Configured,
         AvailableConfiguring = ConfigurationInProgress,
         InProgress = ConfigurationInProgress,
