@@ -224,12 +224,32 @@ namespace Tests.TorriTiaTests
             var box = field.Controls.Find("controlValuePanel", true).Single().Controls.OfType<System.Windows.Forms.TextBox>().Single();
             void Raise(string method) => typeof(System.Windows.Forms.Control).GetMethod(method, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(box, new object[] { EventArgs.Empty });
 
-            // The duration's model entry has no MeasuredValue, the attribute the box is linked to.
             Raise("OnEnter");
             box.Text = "30";
             Raise("OnLeave");
 
             Assert.Equal("30", box.Text);
+            ((LabelTextBoxInfoControl)field).ValidatePrefilledControl(field, EventArgs.Empty);
+            Assert.Equal("30", CaValue(kernel, "OFC_PocToMcTestDuration", "MeasuredValue"));   // what the fibre connection service reads
+        }
+
+        [Fact]
+        public void ALocatedCellIsShownOrangeAndItsClickConfirmsItGreen()
+        {
+            var kernel = Start.Kernel();
+            Online(kernel);
+            kernel.ElementsProvider.GetElement<ParametersManagerBrick>(CaModelBrickId).GetAttribute("MDL#DeviceParameters|CFG#CAM|PRM#OFC_PowerCellOpticalFiberData|ATB#NumberOfPowerCells").ChangeFromString(null, "2");
+            var page = WizardAt(kernel, "PocOpticalFiberConnectionUc").CurrentPage;
+            System.Windows.Forms.Control Find(System.Windows.Forms.Control parent, string name) => parent.Controls.Find(name, true).Single();
+            void Click(System.Windows.Forms.Control control) => typeof(System.Windows.Forms.Control).GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
+            ((LabelComboBoxControl)Find(page, "combo_PhaseMacToPoC")).ComboBoxSelectedIndex = 0;
+            ((LabelComboBoxControl)Find(page, "combo_PowerCellMacToPoC")).ComboBoxSelectedIndex = 1;
+            var cell = (System.Windows.Forms.TextBox)Find(Find(page, "flowLayoutPanel_UPhaseMcToPoC").Controls[1], "txtPowerCellValue");
+
+            Click(Find(Find(page, "locateMacToPoCButton"), "toggleButton"));
+            Assert.Equal(System.Drawing.Color.Orange, cell.BackColor);
+            Click(cell);
+            Assert.Equal(System.Drawing.Color.FromArgb(50, 173, 60), cell.BackColor);
         }
 
         [Fact]
