@@ -35,6 +35,16 @@ namespace Tests.TorriTiaTests
                 Assert.IsAssignableFrom<CABasePanel>(wizard.CurrentPage);
                 Assert.NotNull(((CABasePanel)wizard.CurrentPage).HmiPresenter);
             }
+
+            // A value typed in the default parameters check's RSA box is kept in the CA model when the box is left.
+            Assert.True(wizard.ActivatePanel("DefaultParameterCheck"));
+            var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            var control = wizard.CurrentPage.Controls.Find("lblTxtBox_Rsa", true).Single();
+            var rsa = (System.Windows.Forms.TextBox)control.GetType().GetField("m_TextBox", flags).GetValue(control);
+            rsa.Text = "0.25";
+            typeof(System.Windows.Forms.Control).GetMethod("OnLeave", flags).Invoke(rsa, new object[] { EventArgs.Empty });
+            typeof(System.Windows.Forms.Control).GetMethod("OnValidated", flags).Invoke(control, new object[] { EventArgs.Empty });
+            Assert.Equal("0.25", CaValue(kernel, "FMDP_RSA", "MeasuredValue"));
         }
 
         [Fact]
