@@ -172,11 +172,16 @@ namespace Tests.TorriTiaTests
             var kernel = Start.Kernel();
             SetCaValue(kernel, "DocumentSaving_CircuitDiagram1", "TextData1", "Wiring diagram");
             var page = WizardAt(kernel, "DocumentSaving").CurrentPage;
+            var add = page.Controls.Find("pic_AddNewRow", true).Single();
+            List<string> Rows() => page.Controls.Find("DocumentSavingCircuitDiagram", true).Single().Controls.OfType<TorriTia.NewCA.Controls.DocumentAttachDeleteControl>()
+                .Select(row => row.LinkedParameterName).ToList();
+            // Only the stored row with content is drawn, and names are left to add.
+            Assert.Equal(new[] { "DocumentSaving_CircuitDiagram1" }, Rows());
+            Assert.True(add.Enabled);
 
             typeof(System.Windows.Forms.Control).GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                .Invoke(page.Controls.Find("pic_AddNewRow", true).Single(), new object[] { EventArgs.Empty });
-            var rows = page.Controls.Find("DocumentSavingCircuitDiagram", true).Single().Controls.OfType<TorriTia.NewCA.Controls.DocumentAttachDeleteControl>()
-                .Select(row => row.LinkedParameterName).ToList();
+                .Invoke(add, new object[] { EventArgs.Empty });
+            var rows = Rows();
             Assert.Contains("DocumentSaving_CircuitDiagram1", rows);
             Assert.Equal(rows.Distinct(), rows);
         }
