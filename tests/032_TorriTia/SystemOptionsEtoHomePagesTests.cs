@@ -173,37 +173,6 @@ namespace Tests.TorriTiaTests
         public void TheApplicationDialogOffersTheMotorsAndTakesTheRatedValuesOfTheOneChosen()
         {
             var kernel = Start.Kernel();
-            SetCa(kernel, "SysOptions_MultiMotor", "TextData1", "2");
-            foreach (string configuration in new[] { "TextData2", "TextData3", "TextData4" })
-            {
-                SetCa(kernel, "SysOptions_MultiMotor", configuration, "0");
-            }
-
-            WizardAt(kernel, "MotorPanel");
-            var wizard = WizardAt(kernel, "ApplicationPanel");
-            SetCa(kernel, "Motor_Thumbnail2", "ThumbnailDetails", "{\"RatedFrequency\":{\"Value\":\"60\"},\"RatedSpeedType\":{\"Value\":\"1780\"}}");
-            var application = wizard.CurrentPage.Controls.Find("ApplicationHolder", true).Single().Controls.OfType<ThumbnailUC>().First();
-            List<string> offered = null;
-            PSDialogBoxGeneric.Answer = dialog =>
-            {
-                var associatedMotor = (LabelConfigurablePanelControl)dialog.Controls.Find("labelConfigurablePanelControl_AssociatedMotor", true).Single();
-                offered = associatedMotor.CustomComboBoxItems.ToList();
-                associatedMotor.Value = "Motor #2 [Configuration 0]";
-                ((Button)dialog.Controls.Find("okButton", true).Single()).PerformClick();
-            };
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(application.Controls.Find("pbControlImg", true).Single(), new object[] { EventArgs.Empty });
-
-            Assert.Equal(new[] { "Motor #1 [Configuration 0]", "Motor #2 [Configuration 0]" }, offered);
-            var details = Newtonsoft.Json.Linq.JObject.Parse(CaValue(kernel, application.LinkedParameterName, "ThumbnailDetails"));
-            Assert.Equal(60, (double)details["AssociatedMotor_RatedFrequency"]);
-            Assert.Equal(1780, (double)details["AssociatedMotor_RatedSpeed"]);
-        }
-
-        [Fact]
-        public void TheApplicationDialogTakesTheRatedValuesOfTheTenthMotorChosenAfterTheFirst()
-        {
-            var kernel = Start.Kernel();
             SetCa(kernel, "SysOptions_MultiMotor", "TextData1", "10");
             foreach (string configuration in new[] { "TextData2", "TextData3", "TextData4" })
             {
@@ -214,17 +183,22 @@ namespace Tests.TorriTiaTests
             var wizard = WizardAt(kernel, "ApplicationPanel");
             SetCa(kernel, "Motor_Thumbnail10", "ThumbnailDetails", "{\"RatedFrequency\":{\"Value\":\"60\"},\"RatedSpeedType\":{\"Value\":\"1780\"}}");
             var application = wizard.CurrentPage.Controls.Find("ApplicationHolder", true).Single().Controls.OfType<ThumbnailUC>().First();
-
-            // The dialog starts with the first motor; the user picks the tenth, whose name is one character longer.
+            List<string> offered = null;
             PSDialogBoxGeneric.Answer = dialog =>
             {
-                ((LabelConfigurablePanelControl)dialog.Controls.Find("labelConfigurablePanelControl_AssociatedMotor", true).Single()).Value = "Motor #10 [Configuration 0]";
+                var associatedMotor = (LabelConfigurablePanelControl)dialog.Controls.Find("labelConfigurablePanelControl_AssociatedMotor", true).Single();
+                offered = associatedMotor.CustomComboBoxItems.ToList();
+                // The dialog starts with the first motor; the tenth's name is one character longer.
+                associatedMotor.Value = "Motor #10 [Configuration 0]";
                 ((Button)dialog.Controls.Find("okButton", true).Single()).PerformClick();
             };
-            Click(application.Controls.Find("pbControlImg", true).Single());
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(application.Controls.Find("pbControlImg", true).Single(), new object[] { EventArgs.Empty });
 
+            Assert.Equal(Enumerable.Range(1, 10).Select(motor => "Motor #" + motor + " [Configuration 0]"), offered);
             var details = Newtonsoft.Json.Linq.JObject.Parse(CaValue(kernel, application.LinkedParameterName, "ThumbnailDetails"));
             Assert.Equal(60, (double)details["AssociatedMotor_RatedFrequency"]);
+            Assert.Equal(1780, (double)details["AssociatedMotor_RatedSpeed"]);
         }
     }
 }
