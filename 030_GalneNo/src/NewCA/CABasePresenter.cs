@@ -447,6 +447,10 @@ namespace GalneNo.NewCA
                 case "UpdateDataModelToUi":
                     response.Value = CurrentGroup?.GetParameters().Select(parameter => GetAssociatedControlInfo(parameter.Id)).Where(info => info != null).ToList();
                     break;
+                case "GetCurrentPageCustomUcData":
+                    // The page's controls' values again, by linked parameter (a page rebuilds its rows from them).
+                    response.Value = CurrentGroup?.GetParameters().Select(parameter => GetAssociatedControlInfo(parameter.Id)).Where(info => info != null).ToDictionary(info => info.Id);
+                    break;
                 case "IsPanelConfigured":
                     response.Value = IsPageConfigured();
                     break;
