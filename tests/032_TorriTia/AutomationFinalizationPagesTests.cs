@@ -187,6 +187,26 @@ namespace Tests.TorriTiaTests
         }
 
         [Fact]
+        public void AnsweringYesToModifiedDiagramsShowsTheRowsArea()
+        {
+            var (window, wizard) = CaTab(Start.Kernel());
+            try
+            {
+                Assert.True(wizard.ActivatePanel("DocumentSaving"));
+                var answer = (System.Windows.Forms.ComboBox)wizard.CurrentPage.Controls.Find("circuitDiagramsModified", true).Single().Controls.Find("comboBox", true).Single();
+                var rows = wizard.CurrentPage.Controls.Find("DocumentSavingCircuitDiagram", true).Single();
+                Assert.False(rows.Visible);
+
+                answer.SelectedItem = "Yes";
+                Assert.True(rows.Visible);
+            }
+            finally
+            {
+                window.Close();
+            }
+        }
+
+        [Fact]
         public void ThePresetLockWritesTheManufacturingAndHmiDataFileWhichNoKeyHereSigns()
         {
             var kernel = Start.Kernel();
