@@ -45,6 +45,15 @@ namespace Tests.TorriTiaTests
             typeof(System.Windows.Forms.Control).GetMethod("OnLeave", flags).Invoke(rsa, new object[] { EventArgs.Empty });
             typeof(System.Windows.Forms.Control).GetMethod("OnValidated", flags).Invoke(control, new object[] { EventArgs.Empty });
             Assert.Equal("0.25", CaValue(kernel, "FMDP_RSA", "MeasuredValue"));
+
+            // Opened again for an asynchronous motor, the page shows its nameplate and expert defaults and hides the synchronous rows.
+            kernel.ElementsProvider.GetElement<ParametersManagerBrick>(CaModelBrickId)
+                .GetAttribute("MDL#DeviceParameters|CFG#CAM|PRM#Motor_Thumbnail1|ATB#ThumbnailDetails").ChangeFromString(this, "{\"RatedVoltage\":{\"Value\":\"6600\"}}");
+            Assert.True(wizard.ActivatePanel("StandStillAutoTune"));
+            Assert.True(wizard.ActivatePanel("DefaultParameterCheck"));
+            Assert.Equal("6600", CaValue(kernel, "RatedVoltage_DefaultValue", "MeasuredValue"));
+            Assert.Equal(QuaveVo.Properties.Resources.NotCommunicated, CaValue(kernel, "LA_DefaultValue", "Value"));
+            Assert.Equal("False", CaValue(kernel, "FMDP_NSPS", "IsVisible"));
         }
 
         [Fact]
