@@ -126,7 +126,7 @@ namespace Tests.TorriTiaTests
         {
             var kernel = Start.Kernel();
             var drive = Online(kernel).Drive;
-            PageAt(kernel, "StandStillAutoTune");
+            var page = PageAt(kernel, "StandStillAutoTune");
             // The user has checked that the rotor is stopped, then runs the autotune (the device's function).
             kernel.ElementsProvider.GetElement<ParametersManagerBrick>(CaModelBrickId)
                 .GetAttribute("MDL#DeviceParameters|CFG#CAM|PRM#SSAT_CheckRotorIsStoped|ATB#CheckBoxChecked").ChangeFromString(this, "true");
@@ -135,6 +135,12 @@ namespace Tests.TorriTiaTests
 
             Assert.True(SpinWait.SpinUntil(() => CaValue(kernel, "SSAT_ApplayButtonAutoTuning", "CheckBoxChecked") == "True", TimeSpan.FromSeconds(20)));
             Assert.True(drive.Autotuned);
+
+            // The user confirms the tuned values consistent: the RSA found is kept as its previous tuning value.
+            kernel.ElementsProvider.GetElement<ParametersManagerBrick>(CaModelBrickId)
+                .GetAttribute("MDL#DeviceParameters|CFG#CAM|PRM#SSAT_RSA|ATB#MeasuredValue").ChangeFromString(this, "0.25");
+            page.SendSetInfoRequest("TuningParametersAreConsistant", new QuaveVo.CommissioningAssistant.ItemsToWrite { Value = "Yes" });
+            Assert.Equal("0.25 ", CaValue(kernel, "SSAT_RSA", "PreviousTuningValues"));
         }
 
         private static System.Collections.Generic.IEnumerable<TorriTia.NewCA.Controls.CheckBoxLabelConfigurableControl> Steps(System.Windows.Forms.Control control) =>
