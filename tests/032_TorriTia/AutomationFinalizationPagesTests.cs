@@ -92,7 +92,7 @@ namespace Tests.TorriTiaTests
         }
 
         [Fact]
-        public void TheEquipmentListIsExportedAsCsvAndImportedBackAndAMalformedLineRefusesTheFile()
+        public void TheEquipmentListIsExportedAsCsvAndImportedBackAndAMalformedOrEmptyFileIsRefused()
         {
             var kernel = Start.Kernel();
             var page = PageAt(kernel, "EquipmentUsedForCommissioning");
@@ -110,41 +110,22 @@ namespace Tests.TorriTiaTests
 
             string malformed = Path.Combine(folder, "malformed.csv");
             File.WriteAllText(malformed, csv + "\nScope,Tek,TBS,SN-3,2025-10-01,extra");
+            string empty = Path.Combine(folder, "empty.csv");
+            File.WriteAllText(empty, string.Empty);
             var warnings = new List<string>();
             Func<MsgConf, IList<string>, MsgBt?> warned = (conf, lines) => { warnings.AddRange(lines); return null; };
             FunctionsManagerBrick.MessageDialogBoxShowing += warned;
             try
             {
                 Assert.Equal(string.Empty, WithFileDialog(malformed, () => page.SendGetInfoRequest("OpenFileDialog", null)));
-            }
-            finally
-            {
-                FunctionsManagerBrick.MessageDialogBoxShowing -= warned;
-            }
-            Assert.Equal(new[] { QuaveVo.Properties.Resources.InvalidCsvFile }, warnings);
-            Assert.Equal(JsonConvert.SerializeObject(imported), CaValue(kernel, "EquipmentForCommissioning", "Value"));
-        }
-
-        [Fact]
-        public void AnEmptyEquipmentFileIsRefusedAsInvalid()
-        {
-            var kernel = Start.Kernel();
-            var page = PageAt(kernel, "EquipmentUsedForCommissioning");
-            string empty = Path.Combine(folder, "empty.csv");
-            File.WriteAllText(empty, string.Empty);
-            var warnings = new List<string>();
-            Func<MsgConf, IList<string>, MsgBt?> warned = (conf, lines) => { warnings.AddRange(lines); return null; };
-
-            FunctionsManagerBrick.MessageDialogBoxShowing += warned;
-            try
-            {
                 Assert.Equal(string.Empty, WithFileDialog(empty, () => page.SendGetInfoRequest("OpenFileDialog", null)));
             }
             finally
             {
                 FunctionsManagerBrick.MessageDialogBoxShowing -= warned;
             }
-            Assert.Equal(new[] { QuaveVo.Properties.Resources.InvalidCsvFile }, warnings);
+            Assert.Equal(new[] { QuaveVo.Properties.Resources.InvalidCsvFile, QuaveVo.Properties.Resources.InvalidCsvFile }, warnings);
+            Assert.Equal(JsonConvert.SerializeObject(imported), CaValue(kernel, "EquipmentForCommissioning", "Value"));
         }
 
         [Fact]
@@ -182,6 +163,7 @@ namespace Tests.TorriTiaTests
             typeof(System.Windows.Forms.Control).GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
                 .Invoke(add, new object[] { EventArgs.Empty });
             var rows = Rows();
+            Assert.Equal(2, rows.Count);
             Assert.Contains("DocumentSaving_CircuitDiagram1", rows);
             Assert.Equal(rows.Distinct(), rows);
         }

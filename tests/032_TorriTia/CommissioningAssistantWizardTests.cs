@@ -91,6 +91,7 @@ namespace Tests.TorriTiaTests
         public void ANewSearchInThePickerStartsAtItsFirstMatch()
         {
             var kernel = Start.Kernel();
+            string selected = null;
             PSDialogBoxGeneric.Answer = dialog =>
             {
                 var tree = Find<TreeViewAdv>(dialog, "treeView");
@@ -103,12 +104,14 @@ namespace Tests.TorriTiaTests
                 search.Text = "t";
                 findNext.PerformClick();
                 findNext.PerformClick();
-                Assert.Equal("Current : A", tree.SelectedNode.Text);
+                selected = tree.SelectedNode.Text;
                 Find<Button>(dialog, "btnCancel").PerformClick();
             };
 
             PSDialogBoxGeneric.Display(kernel, "ParamSelectionDialog",
                 new List<string> { "Speed : rpm", "Torque : %", "Current : A", "Power : kW" }, new List<string>());
+
+            Assert.Equal("Current : A", selected);
         }
 
         [Fact]

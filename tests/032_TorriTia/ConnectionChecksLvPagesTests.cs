@@ -1,17 +1,19 @@
 using System;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using CommonDtmShared.Ethernet;
 using DD.FM;
 using DD.FM.Architecture;
 using GUILibrary.WizardComponent;
 using GUILibraryInterfaces.BaseClassContainer;
+using ParametersManager.Architecture;
 using QuaveVo.CommissioningAssistant;
 using QuaveVo.NewCA;
-using ParametersManager.Architecture;
-using TorriTia.NewCA.Controls;
-using TorriTia.NewCA.OnlineControls;
 using Tests.Common;
 using TorriTia.CommissioningAssistant;
+using TorriTia.NewCA.Controls;
+using TorriTia.NewCA.OnlineControls;
 using Xunit;
 using static Tests.Common.CaPages;
 
@@ -21,6 +23,11 @@ namespace Tests.TorriTiaTests
     public class ConnectionChecksLvPagesTests
     {
         private static CABaseHMIPresenter Page(BaseWizardPanel wizard) => ((CABasePanel)wizard.CurrentPage).HmiPresenter;
+
+        private static Control Find(Control parent, string name) => parent.Controls.Find(name, true).Single();
+
+        private static void Raise(Control control, string method) =>
+            typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
 
         [Fact]
         public void TheConnectionCheckPagesComeInTheWizard()
@@ -220,13 +227,12 @@ namespace Tests.TorriTiaTests
         public void TheOpticalFibreTestDurationCanBeTypedAndLeft()
         {
             var kernel = Start.Kernel();
-            var field = WizardAt(kernel, "PocOpticalFiberConnectionUc").CurrentPage.Controls.Find("testDurationPocToMac", true).Single();
-            var box = field.Controls.Find("controlValuePanel", true).Single().Controls.OfType<System.Windows.Forms.TextBox>().Single();
-            void Raise(string method) => typeof(System.Windows.Forms.Control).GetMethod(method, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(box, new object[] { EventArgs.Empty });
+            var field = Find(WizardAt(kernel, "PocOpticalFiberConnectionUc").CurrentPage, "testDurationPocToMac");
+            var box = Find(field, "controlValuePanel").Controls.OfType<TextBox>().Single();
 
-            Raise("OnEnter");
+            Raise(box, "OnEnter");
             box.Text = "30";
-            Raise("OnLeave");
+            Raise(box, "OnLeave");
 
             Assert.Equal("30", box.Text);
             ((LabelTextBoxInfoControl)field).ValidatePrefilledControl(field, EventArgs.Empty);
@@ -240,15 +246,13 @@ namespace Tests.TorriTiaTests
             Online(kernel);
             kernel.ElementsProvider.GetElement<ParametersManagerBrick>(CaModelBrickId).GetAttribute("MDL#DeviceParameters|CFG#CAM|PRM#OFC_PowerCellOpticalFiberData|ATB#NumberOfPowerCells").ChangeFromString(null, "2");
             var page = WizardAt(kernel, "PocOpticalFiberConnectionUc").CurrentPage;
-            System.Windows.Forms.Control Find(System.Windows.Forms.Control parent, string name) => parent.Controls.Find(name, true).Single();
-            void Click(System.Windows.Forms.Control control) => typeof(System.Windows.Forms.Control).GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
             ((LabelComboBoxControl)Find(page, "combo_PhaseMacToPoC")).ComboBoxSelectedIndex = 0;
             ((LabelComboBoxControl)Find(page, "combo_PowerCellMacToPoC")).ComboBoxSelectedIndex = 1;
-            var cell = (System.Windows.Forms.TextBox)Find(Find(page, "flowLayoutPanel_UPhaseMcToPoC").Controls[1], "txtPowerCellValue");
+            var cell = (TextBox)Find(Find(page, "flowLayoutPanel_UPhaseMcToPoC").Controls[1], "txtPowerCellValue");
 
-            Click(Find(Find(page, "locateMacToPoCButton"), "toggleButton"));
+            Raise(Find(Find(page, "locateMacToPoCButton"), "toggleButton"), "OnClick");
             Assert.Equal(System.Drawing.Color.Orange, cell.BackColor);
-            Click(cell);
+            Raise(cell, "OnClick");
             Assert.Equal(System.Drawing.Color.FromArgb(50, 173, 60), cell.BackColor);
         }
 

@@ -231,17 +231,19 @@ namespace Tests.TorriTiaTests
         [Fact]
         public void TheFirstApplicationCanBeRemovedOnceASecondIsAdded()
         {
-            var wizard = WizardAt(Start.Kernel(), "ApplicationPanel");
-            using (var form = new Form { Width = 1200, Height = 900 })
+            var (window, wizard) = CaTab(Start.Kernel());
+            try
             {
-                wizard.Dock = DockStyle.Fill;
-                form.Controls.Add(wizard);
-                form.Show();
+                Assert.True(wizard.ActivatePanel("ApplicationPanel"));
                 var holder = wizard.CurrentPage.Controls.Find("ApplicationHolder", true).Single();
                 Assert.False(((ThumbnailUC)holder.Controls[0]).RemoveIconVisible);
 
                 Click(wizard.CurrentPage, "pbAdd");
                 Assert.Equal(new[] { true, true }, holder.Controls.OfType<ThumbnailUC>().Select(tile => tile.RemoveIconVisible));
+            }
+            finally
+            {
+                window.Close();
             }
         }
 

@@ -35,9 +35,15 @@ namespace Tests.TorriTiaTests
                 Assert.IsAssignableFrom<CABasePanel>(wizard.CurrentPage);
                 Assert.NotNull(((CABasePanel)wizard.CurrentPage).HmiPresenter);
             }
+        }
+
+        [Fact]
+        public void TheDefaultParametersCheckKeepsATypedValueAndShowsTheMotorsDefaults()
+        {
+            var kernel = Start.Kernel();
+            var wizard = WizardAt(kernel, "DefaultParameterCheck");
 
             // A value typed in the default parameters check's RSA box is kept in the CA model when the box is left.
-            Assert.True(wizard.ActivatePanel("DefaultParameterCheck"));
             var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
             var control = wizard.CurrentPage.Controls.Find("lblTxtBox_Rsa", true).Single();
             var rsa = (System.Windows.Forms.TextBox)control.GetType().GetField("m_TextBox", flags).GetValue(control);
@@ -46,7 +52,8 @@ namespace Tests.TorriTiaTests
             typeof(System.Windows.Forms.Control).GetMethod("OnValidated", flags).Invoke(control, new object[] { EventArgs.Empty });
             Assert.Equal("0.25", CaValue(kernel, "FMDP_RSA", "MeasuredValue"));
 
-            // Opened again for an asynchronous motor, the page shows its nameplate and expert defaults and hides the synchronous rows.
+            // Opened again for an asynchronous motor, the CA model holds its nameplate defaults (MeasuredValue, what the page's boxes show)
+            // and its expert motor control defaults (Value), and the synchronous rows are hidden.
             kernel.ElementsProvider.GetElement<ParametersManagerBrick>(CaModelBrickId)
                 .GetAttribute("MDL#DeviceParameters|CFG#CAM|PRM#Motor_Thumbnail1|ATB#ThumbnailDetails").ChangeFromString(this, "{\"RatedVoltage\":{\"Value\":\"6600\"}}");
             Assert.True(wizard.ActivatePanel("StandStillAutoTune"));

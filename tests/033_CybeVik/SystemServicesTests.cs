@@ -182,17 +182,11 @@ namespace Tests.CybeVikTests
         {
             var good = (SelectedReferenceData)Run("ValidateReference", "ATV6000C160A3333SN2713", null)[0];
             var bad = (SelectedReferenceData)Run("ValidateReference", "ATV6000C160", null)[0];
+            var unknown = (SelectedReferenceData)Run("ValidateReference", "ATV6000C160A3333SN2713", "V9.9.9")[0];
 
             Assert.True(good.IsRefrenceValid);
             Assert.False(bad.IsRefrenceValid);
-        }
-
-        [Fact]
-        public void AReferenceForAFirmwareTheReferenceDataLacksIsNotValid()
-        {
-            var unknown = (SelectedReferenceData)Run("ValidateReference", "ATV6000C160A3333SN2713", "V9.9.9")[0];
-
-            Assert.False(unknown.IsRefrenceValid);
+            Assert.False(unknown.IsRefrenceValid);   // a firmware the reference data lacks
         }
 
         [Fact]
