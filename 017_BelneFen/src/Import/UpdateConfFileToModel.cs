@@ -127,123 +127,123 @@ namespace BelneFen.Import
             BeforeModuleLoad();
             try
             {
-            if (dictionaryOfFileNamesAndTheirVersion != null && dictionaryOfFileNameAndData != null)
-            {
-                foreach (var keyValue in dictionaryOfFileNameAndData)
+                if (dictionaryOfFileNamesAndTheirVersion != null && dictionaryOfFileNameAndData != null)
                 {
-                    String fileName = null;
-                    String fileType = null;
+                    foreach (var keyValue in dictionaryOfFileNameAndData)
+                    {
+                        String fileName = null;
+                        String fileType = null;
 
-                    String fullPath = keyValue.Key;
+                        String fullPath = keyValue.Key;
 
-                    if (fullPath.Equals("PrdConfigPackCompat.cfg"))
-                    {
-                        fileType = "PrdConfigPackCompat";
-                        fileName = fileType;
-                    }
-                    else if (fullPath.Equals("ConfPreset.ini"))
-                    {
-                        fileType = "PresetDataFileEncoder";
-                        fileName = fileType;
-                    }
-                    else
-                    {
-                        // Examples: "Custom/Conf1/CfgX.cfg" gives type "Custom/Conf1" and name
-                        // "CfgX". "Modules/a/1/ADV/b/Config.eth" gives EthernetEmb, and "C" in the
-                        // third segment instead gives EthernetOption.
-                        string[] fileDirectories = fullPath.Split('/');
-                        if (fileDirectories[0].Equals("Custom") || fileDirectories[0].Equals("OEM"))
+                        if (fullPath.Equals("PrdConfigPackCompat.cfg"))
                         {
-                            if (fileDirectories[1].Contains("Conf"))
+                            fileType = "PrdConfigPackCompat";
+                            fileName = fileType;
+                        }
+                        else if (fullPath.Equals("ConfPreset.ini"))
+                        {
+                            fileType = "PresetDataFileEncoder";
+                            fileName = fileType;
+                        }
+                        else
+                        {
+                            // Examples: "Custom/Conf1/CfgX.cfg" gives type "Custom/Conf1" and name
+                            // "CfgX". "Modules/a/1/ADV/b/Config.eth" gives EthernetEmb, and "C" in the
+                            // third segment instead gives EthernetOption.
+                            string[] fileDirectories = fullPath.Split('/');
+                            if (fileDirectories[0].Equals("Custom") || fileDirectories[0].Equals("OEM"))
                             {
-                                if (fileDirectories.Length == 3)
+                                if (fileDirectories[1].Contains("Conf"))
                                 {
-                                    fileType = fileDirectories[0] + '/' + fileDirectories[1];
-                                    fileName = fileDirectories[2].Split('.')[0];
+                                    if (fileDirectories.Length == 3)
+                                    {
+                                        fileType = fileDirectories[0] + '/' + fileDirectories[1];
+                                        fileName = fileDirectories[2].Split('.')[0];
+                                    }
                                 }
                             }
-                        }
-                        else if (fileDirectories[0].Equals("Modules"))
-                        {
-                            if ((fileDirectories.Length >= 6) && "1".Equals(fileDirectories[2]) && "ADV".Equals(fileDirectories[3]) && "Config.eth".Equals(fileDirectories[5]))
+                            else if (fileDirectories[0].Equals("Modules"))
                             {
-                                fileName = fileType = "EthernetEmb";
-                            }
-                            else if ((fileDirectories.Length >= 6) && "C".Equals(fileDirectories[2]) && "ADV".Equals(fileDirectories[3]) && "Config.eth".Equals(fileDirectories[5]))
-                            {
-                                fileName = fileType = "EthernetOption";
-                            }
-                        }
-                        else if (fileDirectories.Length >= 5 && fileDirectories[0].Equals("Security"))
-                        {
-                            if ((fileDirectories.Length >= 5) && fileDirectories[0].Equals("Security") && fileDirectories[1].Equals("1") && fileDirectories[2].Equals("ADV"))
-                            {
-                                fileName = fileType = "KalaMVSecurityPolicyFileEncoder";
-                            }
-                            else if ((fileDirectories.Length >= 5) && fileDirectories[0].Equals("Security"))
-                            {
-                                if ("PNT".Equals(fileDirectories[2]) || "PNT2".Equals(fileDirectories[2]))
+                                if ((fileDirectories.Length >= 6) && "1".Equals(fileDirectories[2]) && "ADV".Equals(fileDirectories[3]) && "Config.eth".Equals(fileDirectories[5]))
                                 {
-                                    ProfinetCompatibilityHandler compatibilityHandler =
-                                        new ProfinetCompatibilityHandler(m_SystemDeviceBrick);
-                                    if ("C".Equals(fileDirectories[1]) || "A".Equals(fileDirectories[1]))
+                                    fileName = fileType = "EthernetEmb";
+                                }
+                                else if ((fileDirectories.Length >= 6) && "C".Equals(fileDirectories[2]) && "ADV".Equals(fileDirectories[3]) && "Config.eth".Equals(fileDirectories[5]))
+                                {
+                                    fileName = fileType = "EthernetOption";
+                                }
+                            }
+                            else if (fileDirectories.Length >= 5 && fileDirectories[0].Equals("Security"))
+                            {
+                                if ((fileDirectories.Length >= 5) && fileDirectories[0].Equals("Security") && fileDirectories[1].Equals("1") && fileDirectories[2].Equals("ADV"))
+                                {
+                                    fileName = fileType = "KalaMVSecurityPolicyFileEncoder";
+                                }
+                                else if ((fileDirectories.Length >= 5) && fileDirectories[0].Equals("Security"))
+                                {
+                                    if ("PNT".Equals(fileDirectories[2]) || "PNT2".Equals(fileDirectories[2]))
                                     {
-                                        if (compatibilityHandler?.IsProfinetV2BoardUsed() == true)
+                                        ProfinetCompatibilityHandler compatibilityHandler =
+                                            new ProfinetCompatibilityHandler(m_SystemDeviceBrick);
+                                        if ("C".Equals(fileDirectories[1]) || "A".Equals(fileDirectories[1]))
                                         {
-                                            fileName = fileType = "SeldeTro";
-                                        }
-                                        else
-                                        {
-                                            fileName = fileType = "KalaMVSecurityPolicyFileEncoderForProfinet";
+                                            if (compatibilityHandler?.IsProfinetV2BoardUsed() == true)
+                                            {
+                                                fileName = fileType = "SeldeTro";
+                                            }
+                                            else
+                                            {
+                                                fileName = fileType = "KalaMVSecurityPolicyFileEncoderForProfinet";
+                                            }
                                         }
                                     }
                                 }
                             }
                         }
-                    }
-                    // The version passed along is the one the model declares for that file name,
-                    // not one read from the package.
-                    if (fileName != null && dictionaryOfFileNamesAndTheirVersion.ContainsKey(fileName))
-                    {
-                        deviceParameterModel.SetFileContent(fileName, dictionaryOfFileNamesAndTheirVersion[fileName], keyValue.Value, fileType, "ImportCFGFile");
-                        if (fileName == "EthernetEmb")
+                        // The version passed along is the one the model declares for that file name,
+                        // not one read from the package.
+                        if (fileName != null && dictionaryOfFileNamesAndTheirVersion.ContainsKey(fileName))
                         {
-                            String s = Encoding.ASCII.GetString(keyValue.Value);
+                            deviceParameterModel.SetFileContent(fileName, dictionaryOfFileNamesAndTheirVersion[fileName], keyValue.Value, fileType, "ImportCFGFile");
+                            if (fileName == "EthernetEmb")
+                            {
+                                String s = Encoding.ASCII.GetString(keyValue.Value);
+                            }
+                        }
+                    }
+
+                    successfulModuleUpdate = true;
+
+                    // The device name is decoded only after all files are set, and only from the Conf0
+                    // custom menu file.
+                    if (dictionaryOfFileNameAndData != null && dictionaryOfFileNameAndData.ContainsKey(@"Custom/Conf0/CfgHmiParamUserMenuCustomVar.cfg"))
+                    {
+                        byte[] customDataBytes = dictionaryOfFileNameAndData[@"Custom/Conf0/CfgHmiParamUserMenuCustomVar.cfg"];
+                        UpdateDeviceNameParameters(customDataBytes);
+                    }
+
+                    // Each CfgCheckCompatNotFactVar file present under Conf1 to Conf3 triggers the
+                    // state update for its matching CusConfNValue.
+                    if (dictionaryOfFileNameAndData.ContainsKey(@"Custom/Conf1/CfgCheckCompatNotFactVar.cfg") || dictionaryOfFileNameAndData.ContainsKey(@"Custom/Conf2/CfgCheckCompatNotFactVar.cfg") ||
+                        dictionaryOfFileNameAndData.ContainsKey(@"Custom/Conf3/CfgCheckCompatNotFactVar.cfg"))
+                    {
+                        if (dictionaryOfFileNameAndData.ContainsKey(@"Custom/Conf1/CfgCheckCompatNotFactVar.cfg"))
+                        {
+                            UtilityClass.UpdateDeviceStateParamOffline(deviceBrick, "CusConf1Value");
+                        }
+
+                        if (dictionaryOfFileNameAndData.ContainsKey(@"Custom/Conf2/CfgCheckCompatNotFactVar.cfg"))
+                        {
+                            UtilityClass.UpdateDeviceStateParamOffline(deviceBrick, "CusConf2Value");
+                        }
+
+                        if (dictionaryOfFileNameAndData.ContainsKey(@"Custom/Conf3/CfgCheckCompatNotFactVar.cfg"))
+                        {
+                            UtilityClass.UpdateDeviceStateParamOffline(deviceBrick, "CusConf3Value");
                         }
                     }
                 }
-
-                successfulModuleUpdate = true;
-
-                // The device name is decoded only after all files are set, and only from the Conf0
-                // custom menu file.
-                if (dictionaryOfFileNameAndData != null && dictionaryOfFileNameAndData.ContainsKey(@"Custom/Conf0/CfgHmiParamUserMenuCustomVar.cfg"))
-                {
-                    byte[] customDataBytes = dictionaryOfFileNameAndData[@"Custom/Conf0/CfgHmiParamUserMenuCustomVar.cfg"];
-                    UpdateDeviceNameParameters(customDataBytes);
-                }
-
-                // Each CfgCheckCompatNotFactVar file present under Conf1 to Conf3 triggers the
-                // state update for its matching CusConfNValue.
-                if (dictionaryOfFileNameAndData.ContainsKey(@"Custom/Conf1/CfgCheckCompatNotFactVar.cfg") || dictionaryOfFileNameAndData.ContainsKey(@"Custom/Conf2/CfgCheckCompatNotFactVar.cfg") ||
-                    dictionaryOfFileNameAndData.ContainsKey(@"Custom/Conf3/CfgCheckCompatNotFactVar.cfg"))
-                {
-                    if (dictionaryOfFileNameAndData.ContainsKey(@"Custom/Conf1/CfgCheckCompatNotFactVar.cfg"))
-                    {
-                        UtilityClass.UpdateDeviceStateParamOffline(deviceBrick, "CusConf1Value");
-                    }
-
-                    if (dictionaryOfFileNameAndData.ContainsKey(@"Custom/Conf2/CfgCheckCompatNotFactVar.cfg"))
-                    {
-                        UtilityClass.UpdateDeviceStateParamOffline(deviceBrick, "CusConf2Value");
-                    }
-
-                    if (dictionaryOfFileNameAndData.ContainsKey(@"Custom/Conf3/CfgCheckCompatNotFactVar.cfg"))
-                    {
-                        UtilityClass.UpdateDeviceStateParamOffline(deviceBrick, "CusConf3Value");
-                    }
-                }
-            }
             }
             finally
             {
