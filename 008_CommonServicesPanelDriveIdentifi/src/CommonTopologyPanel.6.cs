@@ -235,7 +235,7 @@ namespace CommonServicesPanel.DriveIdentificationChange
         }
 
         /// <summary>
-        /// Gives the data set a fresh decider with both flags false. The APM paths then set exactly
+        /// Gives the data set a fresh decider with both flags false. The APM paths then set at most
         /// one of them.
         /// </summary>
         private void ResetRegistrationTextDecider(SelectedReferenceData selectedData)
@@ -248,7 +248,7 @@ namespace CommonServicesPanel.DriveIdentificationChange
 
         /// <summary>
         /// A registered device gets its registration text rewritten, while an unregistered one only
-        /// gets the PRT bit changed. The two flags are always set to opposite values.
+        /// gets the PRT bit changed; a registered one without a loaded APM model sets neither flag.
         /// </summary>
         private void SetRegistrationTextUpdateDecider(SelectedReferenceData selectedData)
         {
