@@ -48,7 +48,7 @@ namespace KalaMVDeviceServices.Common
             : base(ServiceId, serviceOwner)
         {
             // An owner that is not a DeviceBrick leaves _deviceBrick null, and CheckComSettings
-            // reads its parameters.
+            // then finds no RAM configuration and refuses the connection.
             DeviceBrick deviceBrick = serviceOwner as DeviceBrick; 
             if(deviceBrick!=null)
             {
