@@ -286,6 +286,8 @@ namespace KalaMVProtocolServices.Write
                                                 type = type,
                                                 value = writeValue
                                             });
+                                            // Order in mbAddressList follows the reordered list,
+                                            // so PCA, when present and writable, is queued last.
                                             mbAddressList.Add(argMbAddress);
                                         }
 
@@ -293,8 +295,6 @@ namespace KalaMVProtocolServices.Write
                                         {
                                             attributeMap.Add(argMbAddress, parameter);
                                         }
-                                        // Order in mbAddressList follows the reordered list, so
-                                        // PCA, when present and writable, is queued last.
                                     }
                                 }
                             }
