@@ -158,7 +158,7 @@ namespace KalaMVProtocolServices.Common
                 foreach (object obj in parameterIds){
                     UInt16Attribute uInt16Attribute = deviceBrick.ParametersManager.GetAttribute("MDL#DeviceParameters|CFG#RAM|PRM#" + obj + "|ATB#mbAddress") as UInt16Attribute;
                     IAttribute attribute = deviceBrick.ParametersManager.GetAttribute("MDL#DeviceParameters|CFG#RAM|PRM#" + obj + "|ATB#Value");
-                    if (attribute != null && uInt16Attribute != null && uInt16Attribute.AsObject() != null && !list.Contains(uInt16Attribute.AsObject()) && !list2.Contains(attribute)){
+                    if (attribute != null && uInt16Attribute != null && uInt16Attribute.AsObject() != null && !list.Contains(uInt16Attribute.AsObject())){
                         list2.Add(attribute);
                         list.Add(uInt16Attribute.AsObject());
                     }
@@ -390,7 +390,7 @@ namespace KalaMVProtocolServices.Common
                 foreach (object obj in parameterIds){
                     UInt16Attribute uInt16Attribute = deviceBrick.ParametersManager.GetAttribute("MDL#DeviceParameters|CFG#RAM|PRM#" + obj + "|ATB#mbAddress") as UInt16Attribute;
                     IAttribute attribute = deviceBrick.ParametersManager.GetAttribute("MDL#DeviceParameters|CFG#RAM|PRM#" + obj + "|ATB#Value");
-                    if (attribute != null && uInt16Attribute != null && uInt16Attribute.AsObject() != null && !list.Contains(uInt16Attribute.AsObject()) && !list2.Contains(attribute)){
+                    if (attribute != null && uInt16Attribute != null && uInt16Attribute.AsObject() != null && !list.Contains(uInt16Attribute.AsObject())){
                         list2.Add(attribute);
                         list.Add(uInt16Attribute.AsObject());
                     }
