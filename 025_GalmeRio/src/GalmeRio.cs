@@ -143,14 +143,7 @@ namespace GalmeRio
                     Wrapper.pam_destroy_instance(this.m_pParamterManagement);
                     if (oldDllPath != null && (pamDllPaths == null || pamDllPaths.Length < 2 || pamDllPaths[1] != oldDllPath))
                     {
-                        try
-                        {
-                            kernel.FilesManager.DeleteIsolatedStorageFile(oldDllPath);
-                        }
-                        catch (Exception ex)
-                        {
-                            Console.WriteLine(ex.ToString());
-                        }
+                        DeleteExtractedDll(oldDllPath);
                     }
 
                     // Instanciate Pam object
@@ -259,6 +252,21 @@ namespace GalmeRio
 
 
         /**
+        * \brief Delete an extracted library file; a failure is only written to the console
+        */
+        private void DeleteExtractedDll(string path)
+        {
+            try
+            {
+                kernel.FilesManager.DeleteIsolatedStorageFile(path);
+            }
+            catch (Exception ex)
+            {
+                Console.WriteLine(ex.ToString());
+            }
+        }
+
+        /**
         * \brief Destroy the interpretor
         *
         *
@@ -274,14 +282,7 @@ namespace GalmeRio
                     {
                         string path = m_gpDLL[this.m_pParamterManagement];
                         // delete file from isolated storage
-                        try
-                        {
-                            kernel.FilesManager.DeleteIsolatedStorageFile(path);
-                        }
-                        catch (Exception deleteEx)
-                        {
-                            Console.WriteLine(deleteEx.ToString());
-                        }
+                        DeleteExtractedDll(path);
                     }
 
                     Wrapper.pam_destroy_instance(this.m_pParamterManagement);
@@ -440,16 +441,15 @@ namespace GalmeRio
                 IntPtr pDLLResult = IntPtr.Zero;
 
                 pDLLResult = Wrapper.get_all_parameters_mnemos(this.m_pParamterManagement);
+                // A failed read leaves lMnemos null, so GetParametersMnemo tries again on its next
+                // call.
                 if (pDLLResult != IntPtr.Zero)
                 {
                     pBuffer = Marshal.PtrToStringAnsi(pDLLResult);
-                }
-
-                // A failed read leaves lMnemos null, so GetParametersMnemo tries again on its next
-                // call.
-                if (lMnemos == null && pDLLResult != IntPtr.Zero)
-                {
-                    lMnemos = RetrieveMnemoListFromString(pBuffer);
+                    if (lMnemos == null)
+                    {
+                        lMnemos = RetrieveMnemoListFromString(pBuffer);
+                    }
                 }
             }
             catch (Exception ex)
