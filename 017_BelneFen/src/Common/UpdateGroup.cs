@@ -304,8 +304,7 @@ namespace BelneFen.Common
                     if (p != null)
                     {
                         // Make temp uint 16 attribute
-                        IAttribute addTemp = p.GetAttribute("mbAddress") as UInt16Attribute;
-                        addAtt = addTemp as UInt16Attribute;
+                        addAtt = p.GetAttribute("mbAddress") as UInt16Attribute;
                         if (addAtt != null)
                         {
                             // The unsigned register address is stored as short, so values above
