@@ -805,10 +805,9 @@ namespace KalaMVDtmKernelPanels.TopologyPanel
                 Identification identification = this.identificationDict[identifier];
                 if (identification != null)
                 {
-                    bool isSupported = true;
                     foreach (SupportedValue supportedValue in identification.SupportedValues)
                     {
-                        isSupported = true;
+                        bool isSupported = true;
                         if (!string.IsNullOrEmpty(firmwareVersion))
                         {
                             if (supportedValue.supportedFirmware != null)
