@@ -248,8 +248,8 @@ namespace KalaMVDrivePanelPresenters.Diagnostic
         private Dictionary<string, string> LoadConfiguration()
         {
             Dictionary<string, string> paramValue = new Dictionary<string, string>();
-            // Without a device brick or configuration, every parameter is returned with an empty
-            // value.
+            // Without a device brick, or when its DeviceParameters model (which must exist) has no
+            // such configuration, every parameter is returned with an empty value.
             var configuration = deviceBrick != null ? deviceBrick.ParametersManager.GetModel("DeviceParameters").GetConfiguration(GetConfiguration()) : null;
             foreach (KeyValuePair<string, string> element in paramerIdList)
             {
