@@ -445,11 +445,11 @@ namespace GalneNo.NewCA
                     response.Value = GetAssociatedControlInfo(arguments?.FirstOrDefault() as string);
                     break;
                 case "UpdateDataModelToUi":
-                    response.Value = CurrentGroup?.GetParameters().Select(parameter => GetAssociatedControlInfo(parameter.Id)).Where(info => info != null).ToList();
+                    response.Value = GetCurrentPageControlInfos()?.ToList();
                     break;
                 case "GetCurrentPageCustomUcData":
                     // The page's controls' values again, by linked parameter (a page rebuilds its rows from them).
-                    response.Value = CurrentGroup?.GetParameters().Select(parameter => GetAssociatedControlInfo(parameter.Id)).Where(info => info != null).ToDictionary(info => info.Id);
+                    response.Value = GetCurrentPageControlInfos()?.ToDictionary(info => info.Id);
                     break;
                 case "IsPanelConfigured":
                     response.Value = IsPageConfigured();
@@ -538,6 +538,9 @@ namespace GalneNo.NewCA
             dialogData.ThumbnailDetails = GetAttributeOfParameterFromLinkedConf(dialogData.LinkedParameterName, "ThumbnailDetails")?.AsString();
             return FunctionsManagerBrick?.DisplayComplexDialogBoxNoBorder(dialogData.DialogToDisplay, new object[] { dialogData });
         }
+
+        /// <summary>The values of the current group's linked parameters as the page's controls take them (those with no control left out).</summary>
+        private IEnumerable<CommissioningAssistantControlInfo> GetCurrentPageControlInfos() => CurrentGroup?.GetParameters().Select(parameter => GetAssociatedControlInfo(parameter.Id)).Where(info => info != null);
 
         /// <summary>The values of a linked parameter, one a CAM attribute, as the page's controls take them (a flag as a bool, the others as text).</summary>
         protected CommissioningAssistantControlInfo GetAssociatedControlInfo(string linkedParameter)
