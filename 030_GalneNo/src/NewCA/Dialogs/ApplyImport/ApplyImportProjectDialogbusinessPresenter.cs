@@ -195,14 +195,7 @@ namespace GalneNo.NewCA.Dialogs.ApplyImport
                 }
                 else
                 {
-                    MsgConf messageConf = new MsgConf()
-                    {
-                        buttonsList = MsgStyle.YesNo,
-                        iconType = MsgIco.Error,
-                        title = Resources.ImportProjectFailed,
-
-                    };
-                    m_CaOnlineBusinessPresenterUtility?.FunctionsManagerBrick?.DisplayMessageDialogBox(messageConf, new List<string> { Resources.ApplyImportConfigurationFailed });
+                    DisplayApplyImportFailedMessage();
                 }
             }
             catch (Exception)
@@ -400,26 +393,31 @@ namespace GalneNo.NewCA.Dialogs.ApplyImport
                     }
                     UploadDeviceAction();
                 }
-
-                IAttribute editStateAttribute = m_CaOnlineBusinessPresenterUtility?.SystemDevice?.extraDataParametersManager.GetAttribute(EditingAttributePath);
-                editStateAttribute?.ChangeFrom(this, false);
             }
             catch (Exception)
             {
-                m_CaOnlineBusinessPresenterUtility?.SystemDevice?.extraDataParametersManager.GetAttribute(EditingAttributePath)?.ChangeFrom(this, false);
-                MsgConf messageConf = new MsgConf()
-                {
-                    buttonsList = MsgStyle.YesNo,
-                    iconType = MsgIco.Error,
-                    title = Resources.ImportProjectFailed,
-                };
-                m_CaOnlineBusinessPresenterUtility?.FunctionsManagerBrick?.DisplayMessageDialogBox(messageConf, new List<string> { Resources.ApplyImportConfigurationFailed });
+                DisplayApplyImportFailedMessage();
                 throw;
             }
             finally
             {
+                m_CaOnlineBusinessPresenterUtility?.SystemDevice?.extraDataParametersManager.GetAttribute(EditingAttributePath)?.ChangeFrom(this, false);
                 displayParametersFailedMessageAttribute?.ChangeFrom(this, false, true);
             }
+        }
+
+        /// <summary>
+        /// Tells that applying the imported configuration failed
+        /// </summary>
+        private void DisplayApplyImportFailedMessage()
+        {
+            MsgConf messageConf = new MsgConf()
+            {
+                buttonsList = MsgStyle.YesNo,
+                iconType = MsgIco.Error,
+                title = Resources.ImportProjectFailed,
+            };
+            m_CaOnlineBusinessPresenterUtility?.FunctionsManagerBrick?.DisplayMessageDialogBox(messageConf, new List<string> { Resources.ApplyImportConfigurationFailed });
         }
 
         /// <summary>
