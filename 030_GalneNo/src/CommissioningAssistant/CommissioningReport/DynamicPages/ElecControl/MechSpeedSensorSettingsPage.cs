@@ -385,15 +385,6 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.ElecCo
                 }
 
                 PdfFont labelFont;
-                // When only the first value exists, the second is built from the parsed second
-                // number and the unit from the first, but only if that number parsed and the first
-                // value has a space separated unit. Otherwise the second value is left as it is.
-                if (!string.IsNullOrEmpty(label1) && string.IsNullOrEmpty(label2) && isValidNumber2 && label1.Split(' ').Length > 1)
-                {
-                    string unit = label1.Split(' ')[1];
-                    label2 = parsedValue2 + " " + unit;
-                }
-
                 labelFont = GetFontForLabel(dynamicPageField.Label);
                 DrawColorCodeTextBox(label1, dynamicPageField.Label, dynamicPageField.Label1, dynamicPageField.TextBox1, labelFont, pdfPen, pdfBrush);
                 DrawMsssImage(dynamicPageField);
