@@ -495,11 +495,6 @@ namespace GalneNo.CommissioningAssistant
             return scopeGUIBrick.Controller.ImportTrace(filePath);
         }
 
-        private string ExportTraces(string folderName)
-        {
-            return scopeGUIBrick.Controller.ExportScopeTraces(folderName);
-        }
-
         private string ExportTraces()
         {
 
