@@ -59,10 +59,7 @@ namespace GalneNo.CommissioningAssistant
             {
                 response = this.PerformAction(performActionRqst);
                 //Do not send current value if action is reading current value.
-                if (performActionRqst.ActionId == "ReadCommandValue")
-                {
-                    commandValueInfo = true;
-                }
+                commandValueInfo = true;
             }
 
             // If request is a SetInfoRqst 
