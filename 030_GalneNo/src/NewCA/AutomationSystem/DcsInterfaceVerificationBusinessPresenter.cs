@@ -195,10 +195,6 @@ namespace GalneNo.NewCA.AutomationSystem
                     UpdateCheckBoxStateForSimulationControl(valueToSet, true);
                 }
             }
-            catch (Exception)
-            {
-                throw;
-            }
             finally
             {
                 m_PleaseWaitDialog.CloseWaitDialogBox();

@@ -1086,80 +1086,72 @@ namespace GalneNo.NewCA.MotorIdentifications
 
         private void ReadTraceFileData(string fileName)
         {
-            try
+            // A scan for TraceDatas elements. Inside each one, it reads Name and then stops at
+            // the first Trace element.
+            using (var reader = XmlReader.Create(new FileInfo(fileName).FullName))
             {
-                // A scan for TraceDatas elements. Inside each one, it reads Name and then stops at
-                // the first Trace element.
-                using (var reader = XmlReader.Create(new FileInfo(fileName).FullName))
+                while (reader.Read())
                 {
-                    while (reader.Read())
+                    if (reader.IsStartElement() && reader.Name.Equals("TraceDatas"))
                     {
-                        if (reader.IsStartElement() && reader.Name.Equals("TraceDatas"))
+                        var paramName = string.Empty;
+                        var paramValue = string.Empty;
+
+                        while (reader.Read())
                         {
-                            var paramName = string.Empty;
-                            var paramValue = string.Empty;
-
-                            while (reader.Read())
+                            if (reader.IsStartElement())
                             {
-                                if (reader.IsStartElement())
+                                if (reader.Name == "Name")
                                 {
-                                    if (reader.Name == "Name")
-                                    {
-                                        paramName = reader.GetAttribute(0);
-                                    }
+                                    paramName = reader.GetAttribute(0);
+                                }
 
-                                    if (reader.Name == "Trace")
-                                    {
-                                        paramValue = reader.GetAttribute(0);
-                                        break;
-                                    }
+                                if (reader.Name == "Trace")
+                                {
+                                    paramValue = reader.GetAttribute(0);
+                                    break;
                                 }
                             }
+                        }
 
-                            // Only the PSD1, PSD2 and PSD3 traces are taken. Each one needs both
-                            // its Name and its Trace attribute before its points are parsed.
-                            if (!string.IsNullOrEmpty(paramName)) if (paramName.Equals("PSD1") || paramName.Equals("PSD2") || paramName.Equals("PSD3"))
+                        // Only the PSD1, PSD2 and PSD3 traces are taken. Each one needs both
+                        // its Name and its Trace attribute before its points are parsed.
+                        if (!string.IsNullOrEmpty(paramName)) if (paramName.Equals("PSD1") || paramName.Equals("PSD2") || paramName.Equals("PSD3"))
+                        {
+                            if (!string.IsNullOrEmpty(paramValue))
                             {
-                                if (!string.IsNullOrEmpty(paramValue))
-                                {
-                                    ReadDataPointsFromScopeTraceFile(paramName, paramValue);
-                                }
+                                ReadDataPointsFromScopeTraceFile(paramName, paramValue);
                             }
                         }
                     }
                 }
-
-
-                // The sample lists are copied into arrays and then cleared. If a trace is missing,
-                // the previous run's array is kept.
-                if (m_M008Samples != null && m_M008Samples.Count > 0)
-                {
-                    m_M008RefTraces = m_M008Samples.ToArray();
-                    m_M008Samples.Clear();
-                }
-
-                if (m_M40Samples != null && m_M40Samples.Count > 0)
-                {
-                    m_M40RefTraces = m_M40Samples.ToArray();
-                    m_M40Samples.Clear();
-                }
-
-                if (m_M104Samples != null && m_M104Samples.Count > 0)
-                {
-                    m_M104RefTraces = m_M104Samples.ToArray();
-                    m_M104Samples.Clear();
-                }
-
-                if (m_TimeStampSamples != null && m_TimeStampSamples.Count > 0)
-                {
-                    m_TimestampTraces = m_TimeStampSamples.ToArray();
-                    m_TimeStampSamples.Clear();
-                }
-
             }
-            catch (Exception)
+
+
+            // The sample lists are copied into arrays and then cleared. If a trace is missing,
+            // the previous run's array is kept.
+            if (m_M008Samples != null && m_M008Samples.Count > 0)
             {
-                throw;
+                m_M008RefTraces = m_M008Samples.ToArray();
+                m_M008Samples.Clear();
+            }
+
+            if (m_M40Samples != null && m_M40Samples.Count > 0)
+            {
+                m_M40RefTraces = m_M40Samples.ToArray();
+                m_M40Samples.Clear();
+            }
+
+            if (m_M104Samples != null && m_M104Samples.Count > 0)
+            {
+                m_M104RefTraces = m_M104Samples.ToArray();
+                m_M104Samples.Clear();
+            }
+
+            if (m_TimeStampSamples != null && m_TimeStampSamples.Count > 0)
+            {
+                m_TimestampTraces = m_TimeStampSamples.ToArray();
+                m_TimeStampSamples.Clear();
             }
 
         }

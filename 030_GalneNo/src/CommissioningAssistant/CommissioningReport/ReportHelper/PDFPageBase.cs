@@ -1957,30 +1957,23 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.ReportHelper
             // methods are populated.
             InitializePageDetails(reportPath, rootDirectoryPath);
             reportPath = System.IO.Path.Combine(reportPath, ReportTemplatePath);
-            try
+
+            var pdfLoadedDocument = new PdfLoadedDocument(reportPath);
+            //Stream to save the file
+            PrintMemoryStream = new MemoryStream();
+            //update the field data model
+            if (!string.IsNullOrEmpty(reportPath))
             {
+                //Clear bookmark
+                pdfLoadedDocument.Bookmarks?.Clear();
 
-                var pdfLoadedDocument = new PdfLoadedDocument(reportPath);
-                //Stream to save the file
-                PrintMemoryStream = new MemoryStream();
-                //update the field data model
-                if (!string.IsNullOrEmpty(reportPath))
-                {
-                    //Clear bookmark
-                    pdfLoadedDocument.Bookmarks?.Clear();
+                SetStaticFieldValues(pdfLoadedDocument);
 
-                    SetStaticFieldValues(pdfLoadedDocument);
-
-                    SetDynamicFieldValues(pdfLoadedDocument);
-                }
-                pdfLoadedDocument.Save(PrintMemoryStream);
-
-                pdfLoadedDocument.Close(true);
+                SetDynamicFieldValues(pdfLoadedDocument);
             }
-            catch (Exception)
-            {
-                throw;
-            }
+            pdfLoadedDocument.Save(PrintMemoryStream);
+
+            pdfLoadedDocument.Close(true);
             return PrintMemoryStream;
         }
         protected virtual void SetDynamicFieldValues(PdfLoadedDocument pdfDocument)

@@ -185,67 +185,62 @@ namespace GalneNo.NewCA.Dialogs.ConnectionCheckLv
 
         private void UpdateOccXLabelDetails(Dictionary<string, List<string>> supportedLabels)
         {
-            try
+            // An empty map leaves the previous labels unchanged. The caller still serializes
+            // them.
+            if (supportedLabels.Count <= 0 || m_OccXLabelDetails == null)
             {
-                // An empty map leaves the previous labels unchanged. The caller still serializes
-                // them.
-                if (supportedLabels.Count <= 0 || m_OccXLabelDetails == null)
+                return;
+            }
+
+            m_OccXLabelDetails.Clear();
+            var maxOcc = (m_CurrentVgp >= 5 ? 14 : 7);
+            var occCommonParameters = new List<object>();
+            for (var i = 1; i <= maxOcc; i++)
+            {
+                var i16Bit = i.ToString("X");
+                var occParameter = OccXParameterPrefix + i16Bit;
+                occCommonParameters.Add(occParameter);
+            }
+            if (IsOnline && occCommonParameters.Count > 0)
+            {
+                // Reading from the drive first means the RAM attributes below hold the device
+                // values, not the stale configuration values.
+                ReadParamsFromDriveHandler?.ReadDriveParameters(occCommonParameters.ToArray());
+            }
+
+            foreach (string occParameter in occCommonParameters)
+            {
+                var attribute = CaBusinessPresenterUtility.GetAttributeFromRamConfiguration(occParameter, nameof(IHasNumber.Value));
+                string occValue = string.Empty;
+                string linkedConfOccParam = "CA_" + occParameter;
+                if (m_CurrentVgp >= 5)
                 {
-                    return;
+                    // The displayed value is kept only if it is one of the supported labels.
+                    // Otherwise the module gets an empty label.
+                    if (supportedLabels[linkedConfOccParam].Contains(attribute?.AsDisplayedValue()))
+                    {
+                        occValue = attribute?.AsDisplayedValue();
+                    }
+                }
+                else
+                {
+                    var value = CaBusinessPresenterUtility.GetIntegerValue(attribute);
+                    var occProp = CaBusinessPresenterUtility.GetAttributeFromRamConfiguration("OCCx", nameof(IHasNumber.Value));
+                    // Older VGPs have no per-module enumeration. The raw value is pushed
+                    // through the shared OCCx attribute to get its label, which overwrites
+                    // OCCx on every iteration.
+                    occProp.ChangeFrom(this, value, true);
+                    if (occProp is IEnumerableAttribute)
+                    {
+                        occValue = occProp.AsDisplayedValue();
+                    }
                 }
 
-                m_OccXLabelDetails.Clear();
-                var maxOcc = (m_CurrentVgp >= 5 ? 14 : 7);
-                var occCommonParameters = new List<object>();
-                for (var i = 1; i <= maxOcc; i++)
+                if (!m_OccXLabelDetails.ContainsKey(occParameter))
                 {
-                    var i16Bit = i.ToString("X");
-                    var occParameter = OccXParameterPrefix + i16Bit;
-                    occCommonParameters.Add(occParameter);
-                }
-                if (IsOnline && occCommonParameters.Count > 0)
-                {
-                    // Reading from the drive first means the RAM attributes below hold the device
-                    // values, not the stale configuration values.
-                    ReadParamsFromDriveHandler?.ReadDriveParameters(occCommonParameters.ToArray());
-                }
-
-                foreach (string occParameter in occCommonParameters)
-                {
-                    var attribute = CaBusinessPresenterUtility.GetAttributeFromRamConfiguration(occParameter, nameof(IHasNumber.Value));
-                    string occValue = string.Empty;
-                    string linkedConfOccParam = "CA_" + occParameter;
-                    if (m_CurrentVgp >= 5)
-                    {
-                        // The displayed value is kept only if it is one of the supported labels.
-                        // Otherwise the module gets an empty label.
-                        if (supportedLabels[linkedConfOccParam].Contains(attribute?.AsDisplayedValue()))
-                        {
-                            occValue = attribute?.AsDisplayedValue();
-                        }
-                    }
-                    else
-                    {
-                        var value = CaBusinessPresenterUtility.GetIntegerValue(attribute);
-                        var occProp = CaBusinessPresenterUtility.GetAttributeFromRamConfiguration("OCCx", nameof(IHasNumber.Value));
-                        // Older VGPs have no per-module enumeration. The raw value is pushed
-                        // through the shared OCCx attribute to get its label, which overwrites
-                        // OCCx on every iteration.
-                        occProp.ChangeFrom(this, value, true);
-                        if (occProp is IEnumerableAttribute)
-                        {
-                            occValue = occProp.AsDisplayedValue();
-                        }
-                    }
-
-                    if (!m_OccXLabelDetails.ContainsKey(occParameter))
-                    {
-                        m_OccXLabelDetails.Add(occParameter, occValue);
-                    }
+                    m_OccXLabelDetails.Add(occParameter, occValue);
                 }
             }
-            catch (System.Exception)
-            { throw; }
         }
 
         private void SetOccXParameterValues(string oct4DialogDetailsJson)

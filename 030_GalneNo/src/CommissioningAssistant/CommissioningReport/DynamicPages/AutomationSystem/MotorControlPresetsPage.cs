@@ -110,10 +110,6 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Automa
                 PdfLoadedDocument.Form.Flatten = true;
                 PdfLoadedDocument.Save(outputStream);
             }
-            catch (Exception )
-            {
-                throw;
-            }
             finally
             {
                 PdfLoadedDocument.Close();

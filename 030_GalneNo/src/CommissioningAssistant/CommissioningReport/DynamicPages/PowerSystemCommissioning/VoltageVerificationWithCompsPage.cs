@@ -167,10 +167,6 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.PowerS
                 // Save and close document
                 PdfLoadedDocument.Save(memoryStreamControlDrawing);
             }
-            catch (Exception)
-            {
-                throw;
-            }
             finally
             {
                 // Closes the loaded document even when drawing or saving failed; the output was

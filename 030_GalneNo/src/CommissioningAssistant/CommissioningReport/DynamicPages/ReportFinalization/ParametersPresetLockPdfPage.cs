@@ -86,10 +86,6 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Report
                 // The document is saved to the stream before Close runs in the finally block.
                 PdfLoadedDocument.Save(drawControlsMemoryStream);
             }
-            catch (System.Exception)
-            {
-                throw;
-            }
             finally
             {
                 PdfLoadedDocument.Close();
