@@ -1512,8 +1512,6 @@ namespace GalneNo.NewCA.AutomationSystem
                 if (bits != null
                 && bits.Length == 2)
                 {
-                    bool digitalIoModuleState = false;
-                    bool digitalIoModule2State = false;
                     BitArray bitArray = new BitArray(bits);
                     string lInPrefix = "HWI2DCS_OnBoardEtoIo_L";
 
@@ -1531,25 +1529,12 @@ namespace GalneNo.NewCA.AutomationSystem
 
                         // Statuses
                         string currentDigitalIoRamParameter = $"DI{i + 1}";
-                        // Each module whose entries were updated is published after the loop.
-                        bool isFirstModule = TryUpdateDigitalIoModuleStatusDictionary(i, currentDigitalIoRamParameter, digitalIoStatus);
-                        digitalIoModuleState |= isFirstModule;
-                        digitalIoModule2State |= !isFirstModule;
+                        TryUpdateDigitalIoModuleStatusDictionary(i, currentDigitalIoRamParameter, digitalIoStatus);
                     }
 
-                    if (digitalIoModuleState)
-                    {
-                        // update as this belongs to first module.
-                        string serializedControlStatuses = JsonConvert.SerializeObject(m_DigitalIoModule1Statuses);
-                        SetLinkedParamAttributeValue("HWI2DCS_OnBoardEtoIo_DigitalIoModule1ImageStateControl", "Value", serializedControlStatuses);
-                    }
-
-                    if (digitalIoModule2State)
-                    {
-                        // update as this belongs to second module.
-                        string serializedControlStatuses = JsonConvert.SerializeObject(m_DigitalIoModule2Statuses);
-                        SetLinkedParamAttributeValue("HWI2DCS_OnBoardEtoIo_DigitalIoModule2ImageStateControl", "Value", serializedControlStatuses);
-                    }
+                    // The two bytes update entries of both modules, so both are published.
+                    SetLinkedParamAttributeValue("HWI2DCS_OnBoardEtoIo_DigitalIoModule1ImageStateControl", "Value", JsonConvert.SerializeObject(m_DigitalIoModule1Statuses));
+                    SetLinkedParamAttributeValue("HWI2DCS_OnBoardEtoIo_DigitalIoModule2ImageStateControl", "Value", JsonConvert.SerializeObject(m_DigitalIoModule2Statuses));
                 }
             }
             catch (Exception)
