@@ -46,47 +46,42 @@ namespace GalneNo.NewCA.Services
             // Parameter - Fwst - Field Firmware Upgradation Status
             string fwstParamValue = GetFwstParamValue();
 
-            // With no persisted JSON and the device offline, the method skips the try block and rebuilds the rows from the
-            // required-version data and whatever installed versions are already held.
-            if (!string.IsNullOrEmpty(value) || IsOnline)
+            // A malformed persisted JSON or a failed device read only gets logged, and
+            // execution continues to the offline path below, so the grid is still produced.
+            try
             {
-                // A malformed persisted JSON or a failed device read only gets logged, and
-                // execution continues to the offline path below, so the grid is still produced.
-                try
+                var prevData = string.IsNullOrEmpty(value) ? null : JsonConvert.DeserializeObject<MasterControlSoftwareVersionDetails>(value);
+                if (prevData != null)
                 {
-                    var prevData = string.IsNullOrEmpty(value) ? null : JsonConvert.DeserializeObject<MasterControlSoftwareVersionDetails>(value);
-                    if (prevData != null)
+                    // The 9-row check keeps the index-based mapping in
+                    // SetPersistedInstalledVersionData and
+                    // UpdateMasterControlSoftwareVersionsGridInfo aligned; a shorter list
+                    // would leave slots unmatched.
+                    if (prevData.SoftwareVersions != null && prevData.SoftwareVersions.Count == 9)
                     {
-                        // The 9-row check keeps the index-based mapping in
-                        // SetPersistedInstalledVersionData and
-                        // UpdateMasterControlSoftwareVersionsGridInfo aligned; a shorter list
-                        // would leave slots unmatched.
-                        if (prevData.SoftwareVersions != null && prevData.SoftwareVersions.Count == 9)
-                        {
-                            data = prevData.SoftwareVersions;
-                        }
-                    }
-
-                    // Online and not just restarted, the installed versions come from the drive
-                    // and the persisted rows are replaced entirely by the fresh grid. After a
-                    // restart the drive is not re-read here.
-                    if (IsOnline && !m_IsDeviceRestarted)
-                    {
-                        // Update the conf data if there is anything new
-                        ReadSoftwareVersionParametersFromDevice();
-
-                        data = UpdateMasterControlSoftwareVersionsGridInfo();
-
-                        // This early return skips restoring installed versions from the persisted
-                        // rows, since they were just read from the device.
-                        return new object[] { fwstParamValue, data };
+                        data = prevData.SoftwareVersions;
                     }
                 }
-                catch (Exception e)
+
+                // Online and not just restarted, the installed versions come from the drive
+                // and the persisted rows are replaced entirely by the fresh grid. After a
+                // restart the drive is not re-read here.
+                if (IsOnline && !m_IsDeviceRestarted)
                 {
-                    Console.WriteLine("MVK CA:: MasterControllerSparePartBusinessPresenter: " +
-                                      "GetMasterControlSoftwareVersionInfo " + e.Message);
+                    // Update the conf data if there is anything new
+                    ReadSoftwareVersionParametersFromDevice();
+
+                    data = UpdateMasterControlSoftwareVersionsGridInfo();
+
+                    // This early return skips restoring installed versions from the persisted
+                    // rows, since they were just read from the device.
+                    return new object[] { fwstParamValue, data };
                 }
+            }
+            catch (Exception e)
+            {
+                Console.WriteLine("MVK CA:: MasterControllerSparePartBusinessPresenter: " +
+                                  "GetMasterControlSoftwareVersionInfo " + e.Message);
             }
 
             // Offline, the installed versions shown in the grid can only come from what was saved
