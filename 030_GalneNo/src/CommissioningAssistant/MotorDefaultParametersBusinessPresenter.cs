@@ -260,7 +260,7 @@ namespace GalneNo.CommissioningAssistant
             }
             // This returns the attribute value as it is after the read attempt; when deviceBrick
             // is null no read happens and the last known value is returned.
-            return simmAttribute != null ? simmAttribute.AsString() : null;
+            return simmAttribute?.AsString();
         }
 
         #endregion

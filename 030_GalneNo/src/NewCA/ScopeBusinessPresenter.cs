@@ -616,7 +616,8 @@ namespace GalneNo.NewCA
                 var lsp = CaBusinessPresenterUtility?.GetEditModeValue("LSP");
                 // The reference becomes LSP when LSP is above 3, otherwise 30; an LSP that is not
                 // numeric throws here.
-                int freq = Convert.ToInt32(Convert.ToDouble(lsp)) > Convert.ToInt32("3") ? Convert.ToInt32(Convert.ToDouble(lsp)) : Convert.ToInt32("30");
+                int lspValue = Convert.ToInt32(Convert.ToDouble(lsp));
+                int freq = lspValue > Convert.ToInt32("3") ? lspValue : Convert.ToInt32("30");
                 SetReferenceFrequency(freq);
 
                 double currentRfrValue = GetCurrentRfrValue();

@@ -249,7 +249,8 @@ namespace GalneNo.NewCA.MotorIdentifications
         {
             // Get attribute which contains data of motor template control parameters
             m_AssociatedMotorDetails = GetAttributeOfParameterFromLinkedConf("Motor_Thumbnail1", "ThumbnailDetails");
-            m_MotorDetails = m_AssociatedMotorDetails?.AsString() == null ? null : JsonConvert.DeserializeObject<CaMotorDetails>(m_AssociatedMotorDetails.AsString());
+            string motorDetailsJson = m_AssociatedMotorDetails?.AsString();
+            m_MotorDetails = motorDetailsJson == null ? null : JsonConvert.DeserializeObject<CaMotorDetails>(motorDetailsJson);
 
             if (m_MotorDetails != null)
             {
@@ -402,7 +403,8 @@ namespace GalneNo.NewCA.MotorIdentifications
         {
             // Get attribute which contains data of Expert motor Control parameters
             IAttribute expertMotorCtrlAttribute = GetAttributeOfParameterFromLinkedConf("MCP_Thumbnail", "ThumbnailDetails");
-            ExpertParamsDetails expertParamsDetails = expertMotorCtrlAttribute?.AsString() == null ? null : JsonConvert.DeserializeObject<ExpertParamsDetails>(expertMotorCtrlAttribute.AsString());
+            string expertParamsJson = expertMotorCtrlAttribute?.AsString();
+            ExpertParamsDetails expertParamsDetails = expertParamsJson == null ? null : JsonConvert.DeserializeObject<ExpertParamsDetails>(expertParamsJson);
             UpdateExpertMotorParameterValue(expertParamsDetails);
         }
 
