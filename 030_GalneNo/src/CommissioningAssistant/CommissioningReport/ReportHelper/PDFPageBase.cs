@@ -1613,8 +1613,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.ReportHelper
 
         protected void UpdateCurrentPageGraphics()
         {
-            // This guard permits CurrentPage == Count, which indexes past the end.
-            if (PdfLoadedDocument.Pages.Count >= CurrentPage)
+            if (PdfLoadedDocument.Pages.Count > CurrentPage)
             {
                 Graphics = PdfLoadedDocument.Pages[CurrentPage].Graphics;
             }

@@ -66,9 +66,8 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Insula
             try
             {
                 var font = new PdfStandardFont(PdfFontFamily.Helvetica, 9);
-                // Pages is zero-based, so when Count equals CurrentPage the indexer throws and the
-                // exception reaches the caller after the document is closed.
-                if (PdfLoadedDocument.Pages.Count >= CurrentPage)
+                // Pages is zero-based, so CurrentPage is used only when it is below Count.
+                if (PdfLoadedDocument.Pages.Count > CurrentPage)
                 {
                     Graphics = PdfLoadedDocument.Pages[CurrentPage].Graphics;
                 }
@@ -114,7 +113,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Insula
                     !string.IsNullOrEmpty(ThumbnailFooter) ||
                     !string.IsNullOrEmpty(ThumbnailHeader))
                 {
-                    if (PdfLoadedDocument.Pages.Count >= CurrentPage)
+                    if (PdfLoadedDocument.Pages.Count > CurrentPage)
                     {
                         Graphics = PdfLoadedDocument.Pages[CurrentPage].Graphics;
                     }
