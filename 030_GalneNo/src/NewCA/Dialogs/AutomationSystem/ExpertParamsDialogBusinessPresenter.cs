@@ -176,8 +176,7 @@ namespace GalneNo.NewCA.Dialogs.AutomationSystem
                         Value = (m_ExpertParamsDetails.RSADefault as ValueWithUnits)?.Value
                     },
                 };
-                // L0A is written only while EFAP is not "LINF1", and it is always the last item so
-                // the other indexes are not shifted.
+                // L0A is written only while EFAP is not "LINF1".
                 if (m_IsLoAEnable)
                 {
                     itemsToWrite.Add(new ItemsToWrite()
