@@ -231,13 +231,13 @@ namespace GalneNo
                 writeParams.Add(1500, new DriveTransportServices.DriveTransportTypes.WriteParamArgs() { type = DriveTransportServices.DriveTransportTypes.eType.UINT16, value = 0x4F4B });
             }
 
-            // The write counts as successful only when the service returns exactly two elements
-            // and the first is a boolean true. Any other shape, including null, is treated as
-            // failure.
             if (_systemBrick == null)
             {
                 return false;
             }
+            // The write counts as successful only when the service returns exactly two elements
+            // and the first is a boolean true. Any other shape, including null, is treated as
+            // failure.
             object[] response = _systemBrick.ProtocolsManager.ExecuteCommunicationService(WriteParamsNonConsService, new object[] { writeParams });
 
             return response != null && response.Length == 2 && response[0] is bool && (bool)response[0];
