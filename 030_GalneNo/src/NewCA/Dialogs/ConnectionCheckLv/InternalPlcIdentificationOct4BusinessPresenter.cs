@@ -171,7 +171,14 @@ namespace GalneNo.NewCA.Dialogs.ConnectionCheckLv
             // The supported values are rebuilt each time, so the stored JSON reflects the current
             // VGP.
             var ociLabels = GetOccXSupportedValues();
-            try { UpdateOccXLabelDetails(ociLabels); } catch (Exception) { return; }
+            try
+            {
+                UpdateOccXLabelDetails(ociLabels);
+            }
+            catch (Exception)
+            {
+                return;
+            }
             var storedDetailsJson = CaBusinessPresenterUtility?.GetAttributeOfParameterFromLinkedConf("InternalPlc_SetApplyTMxConfig", nameof(IHasThumbnailDetails.ThumbnailDetails))?.AsString();
             var storedDetails = string.IsNullOrEmpty(storedDetailsJson) ? null : JsonConvert.DeserializeObject<Oct4DialogDetails>(storedDetailsJson);
             var thumbnailDetails = new Oct4DialogDetails
