@@ -299,9 +299,18 @@ namespace GalneNo.CommissioningAssistant
         /// </summary>
         public override bool ReleasePresenter()
         {
-            if (this._motorStatusAtb != null) this._motorStatusAtb.ValueChanged -= OnMotorRunningStatusChanged;
-            if (this._scopeTraceFuncAtb != null) this._scopeTraceFuncAtb.ValueChanged -= OnScopeTraceChanged;
-            if (this._scopeStateAtb != null) this._scopeStateAtb.ValueChanged -= OnScopeStatusChanged;
+            if (this._motorStatusAtb != null)
+            {
+                this._motorStatusAtb.ValueChanged -= OnMotorRunningStatusChanged;
+            }
+            if (this._scopeTraceFuncAtb != null)
+            {
+                this._scopeTraceFuncAtb.ValueChanged -= OnScopeTraceChanged;
+            }
+            if (this._scopeStateAtb != null)
+            {
+                this._scopeStateAtb.ValueChanged -= OnScopeStatusChanged;
+            }
             this.deviceBrick = null;
             this._functionManager = null;
             return base.ReleasePresenter();
