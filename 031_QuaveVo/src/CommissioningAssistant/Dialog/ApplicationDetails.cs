@@ -303,8 +303,7 @@ namespace QuaveVo.CommissioningAssistant.Dialog
                 {
                     // An empty or not-applicable application-side value is kept as is. Any other
                     // non-numeric value turns into "0".
-                    m_MaxGenApplication.Value = string.IsNullOrEmpty(MaxGenAppSideApplication.Value) || MaxGenAppSideApplication.Value == Properties.Resources.MCP_NotApplicable ? MaxGenAppSideApplication.Value
-                        : GetGearRatioDependentValue(MaxGenAppSideApplication.Value);
+                    m_MaxGenApplication.Value = GetGearRatioDependentValue(MaxGenAppSideApplication.Value);
                 }
 
                 return m_MaxGenApplication;
@@ -381,8 +380,7 @@ namespace QuaveVo.CommissioningAssistant.Dialog
                     // An empty or not-applicable application-side torque is kept as is. Any other
                     // unparsable or non-positive torque becomes "0", and that "0" then counts as a
                     // numeric limit in the drive configuration.
-                    m_MaxTorqueApplication.Value = string.IsNullOrEmpty(MaxTorqueAppSideApplication.Value) || MaxTorqueAppSideApplication.Value == Properties.Resources.MCP_NotApplicable ? MaxTorqueAppSideApplication.Value
-                        : GetGearRatioDependentValue(MaxTorqueAppSideApplication.Value);
+                    m_MaxTorqueApplication.Value = GetGearRatioDependentValue(MaxTorqueAppSideApplication.Value);
                 }
 
                 return m_MaxTorqueApplication;
@@ -451,7 +449,7 @@ namespace QuaveVo.CommissioningAssistant.Dialog
                 if (GearboxAvailable)
                 {
                     // Like the clutch 2 speeds, the application speed is multiplied by the gear
-                    // ratio, not divided.
+                    // ratio, not divided. An empty or not-applicable value is kept as is.
                     m_MinSpeedApplication.Value = GetGearRatioMultiplied(MinSpeedAppSideApplication.Value);
                 }
 
@@ -516,9 +514,9 @@ namespace QuaveVo.CommissioningAssistant.Dialog
                 if (GearboxAvailable)
                 {
                     // The application-side maximum speed is multiplied by the gear ratio on every
-                    // read while a gearbox is present.
-                    m_MaxSpeedApplication.Value = string.IsNullOrEmpty(MaxSpeedAppSideApplication.Value) || MaxSpeedAppSideApplication.Value == Properties.Resources.MCP_NotApplicable ? MaxSpeedAppSideApplication.Value
-                        : GetGearRatioMultiplied(MaxSpeedAppSideApplication.Value);
+                    // read while a gearbox is present. An empty or not-applicable value is kept as
+                    // is.
+                    m_MaxSpeedApplication.Value = GetGearRatioMultiplied(MaxSpeedAppSideApplication.Value);
                 }
 
                 return m_MaxSpeedApplication;
@@ -594,8 +592,9 @@ namespace QuaveVo.CommissioningAssistant.Dialog
         /// <summary>
         /// Converts an application-side value to the motor side by dividing by the gear ratio and
         /// rounding to two decimals. For example, 300 with ratio 5 gives "60". A gear ratio or
-        /// input that is missing, unparsable, zero or negative yields "0". The string is formatted
-        /// with the invariant culture, while parsing here uses the current culture.
+        /// input that is missing, unparsable, zero or negative yields "0", except that an empty or
+        /// not-applicable input is returned as is. The string is formatted with the invariant
+        /// culture, while parsing here uses the current culture.
         /// </summary>
         private string GetGearRatioDependentValue(string input)
         {
@@ -606,12 +605,13 @@ namespace QuaveVo.CommissioningAssistant.Dialog
                 output = Math.Round(value / gearRatio, 2);
             }
 
-            return output.ToString(CultureInfo.InvariantCulture);
+            return string.IsNullOrEmpty(input) || input == Properties.Resources.MCP_NotApplicable ? input : output.ToString(CultureInfo.InvariantCulture);
         }
 
         /// <summary>
         /// Multiplies by the gear ratio and rounds to two decimals. For example, 200 with ratio 5
-        /// gives "1000". A missing, unparsable or non-positive ratio or input yields "0".
+        /// gives "1000". A missing, unparsable or non-positive ratio or input yields "0", except
+        /// that an empty or not-applicable input is returned as is.
         /// </summary>
         private string GetGearRatioMultiplied(string input)
         {
@@ -622,7 +622,7 @@ namespace QuaveVo.CommissioningAssistant.Dialog
                 output = Math.Round(value * gearRatio, 2);
             }
 
-            return output.ToString(CultureInfo.InvariantCulture);
+            return string.IsNullOrEmpty(input) || input == Properties.Resources.MCP_NotApplicable ? input : output.ToString(CultureInfo.InvariantCulture);
         }
 
         /// <summary>
