@@ -173,7 +173,7 @@ namespace TorriTia.CommissioningAssistant.MotorIdentifications
                     Invoke((MethodInvoker)(() => SetContainerVisibilityAndResetTuningButtons(rotorTimeConstantContainerVisibility)));
                     return;
                 }
-                // Nothing changes when either flag is null. When both are set, the reset flag drives
+                // Both flags are plain bools, so the pattern tests always match. The reset flag drives
                 // the layout and the button text, and the results flag drives the results visibility.
                 if (rotorTimeConstantContainerVisibility.RotorTimeConstantsResetTuningButtons is bool resetButtonFlag
                     && rotorTimeConstantContainerVisibility.RotorTimeConstantsTuningResultsVisibility is bool isRtctrVisible)
