@@ -135,14 +135,13 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
                     var commissioningAssistantControlInfo1 = value as CommissioningAssistantControlInfo;
                     if (commissioningAssistantControlInfo1 != null)
                     {
-                        // With every slot in use the snapshot is empty, so values go straight to
-                        // controls that already exist.
-                        if (m_CopyOfAvailableParameters.Count == NumericalConstants.Zero)
+                        // Parameters outside the user slots, and slot parameters whose row already
+                        // exists, go straight to their control. A used slot is not in the
+                        // snapshot, so it is filled here.
+                        if (!commissioningAssistantControlInfo1.ParameterCode.Contains("HmiCustom_User") || CaParamCtrlDict.ContainsKey(commissioningAssistantControlInfo1.ParameterCode))
                         {
-                            if (!commissioningAssistantControlInfo1.ParameterCode.Contains("HmiCustom_User") || CaParamCtrlDict.ContainsKey(commissioningAssistantControlInfo1.ParameterCode))
-                            {
-                                InitializeValuesInControl(commissioningAssistantControlInfo1);
-                            }
+                            InitializeValuesInControl(commissioningAssistantControlInfo1);
+                            return;
                         }
                         // This iterates the snapshot taken in UpdateDataModelToUi, because
                         // AddControlDynamically rewrites m_AvailableParameters while this loop
@@ -173,25 +172,10 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
                                     break;
                                 }
 
-                                // A row already built for an earlier parameter of the same slot is
-                                // only filled, not built again.
-                                if (CaParamCtrlDict.ContainsKey(commissioningAssistantControlInfo1.ParameterCode))
-                                {
-                                    InitializeValuesInControl(commissioningAssistantControlInfo1);
-                                    break;
-                                }
                                 // This builds the whole row for the slot of the arriving
                                 // parameter. A saved slot 4 comes back as row 4 even when slots 2
                                 // and 3 are empty.
                                 AddControlDynamically("HmiCustom_UserNameDetails" + controlNumber, "HmiCustom_UserGroupDetails" + controlNumber, "HmiCustom_UserPasswordDetails" + controlNumber);
-                                InitializeValuesInControl(commissioningAssistantControlInfo1);
-                                break;
-                            }
-
-                            // Parameters outside the user slots need no row. They are filled on
-                            // the first pass and the loop ends.
-                            if (!commissioningAssistantControlInfo1.ParameterCode.Contains("HmiCustom_User"))
-                            {
                                 InitializeValuesInControl(commissioningAssistantControlInfo1);
                                 break;
                             }

@@ -144,14 +144,12 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
 
             if (value is CommissioningAssistantControlInfo commissioningAssistantControlInfo)
             {
-                // With every user slot in use the snapshot is empty, so values go straight to the
-                // controls that already exist.
-                if (m_CopyOfAvailableParameters.Count == 0)
+                // Codes outside the user rows, and user codes whose row already exists, go straight
+                // to their control. A used slot is not in the snapshot, so it is filled here.
+                if (!commissioningAssistantControlInfo.ParameterCode.Contains("WSC_User") || CaParamCtrlDict.ContainsKey(commissioningAssistantControlInfo.ParameterCode))
                 {
-                    if (!commissioningAssistantControlInfo.ParameterCode.Contains("WSC_User") || CaParamCtrlDict.ContainsKey(commissioningAssistantControlInfo.ParameterCode))
-                    {
-                        InitializeValuesInControl(commissioningAssistantControlInfo);
-                    }
+                    InitializeValuesInControl(commissioningAssistantControlInfo);
+                    return;
                 }
 
                 // Iterates the snapshot rather than m_AvailableParameters, because
@@ -180,12 +178,6 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
                             break;
                         }
 
-                        if (CaParamCtrlDict.ContainsKey(commissioningAssistantControlInfo.ParameterCode))
-                        {
-                            InitializeValuesInControl(commissioningAssistantControlInfo);
-                            return;
-                        }
-
                         // No control is registered yet for this slot, so the whole three-field row
                         // for the same number is built first and then filled.
                         AddControlDynamically("WSC_UserNameDetails" + controlNumber,
@@ -194,15 +186,6 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
                         InitializeValuesInControl(commissioningAssistantControlInfo);
                         return;
                     }
-
-                    // Codes outside the user rows are filled on the first pass and the method
-                    // returns. User codes that do not match this entry fall through to the next
-                    // entry.
-                    if (!commissioningAssistantControlInfo.ParameterCode.Contains("WSC_User"))
-                    {
-                        InitializeValuesInControl(commissioningAssistantControlInfo);
-                        return;
-                    }    
                 }
             }
         }
