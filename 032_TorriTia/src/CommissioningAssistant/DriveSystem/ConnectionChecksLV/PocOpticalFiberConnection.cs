@@ -229,10 +229,12 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
 
         /// <summary>
         /// Diagnostics are left before the monitoring group is removed. The map is dropped and
-        /// rebuilt on the next OnSetActive.
+        /// rebuilt on the next OnSetActive. The receive-test countdown is stopped first, also when
+        /// diagnostics are not left, so no tick reaches the dropped map.
         /// </summary>
         public override void OnLeavePage()
         {
+            TimeTickerStop();
             DisableDiagnosticsMode();
             HmiPresenter?.PerformAction("RemoveGroupFromMonitoringService", PocOpticalFiberConnectionMonitor,
                 doNotBlockUi: false);
