@@ -203,7 +203,7 @@ namespace TorriTia.NewCA.Controls
             // Duplicate values are skipped, so the list holds each value at most once.
             if (CustomComboBoxItems.Contains(newValue))
                 return;
-            m_ComboBoxCollection.Add(newValue);
+            CustomComboBoxItems.Add(newValue);
             // The selection is captured before the rebuild, because clearing the items drops it.
             // It is reapplied afterwards.
             var previousSelection = comboBox.SelectedItem;
