@@ -143,17 +143,19 @@ namespace TorriTia.NewCA.OnlineControls
                 // the current image unchanged.
                 m_FanState = (FanState)Enum.Parse(typeof(FanState), value.ToString(), true);
                 if (m_FanImageVisible)
-                switch (m_FanState)
                 {
-                    case FanState.NotApplicable:
-                        this.FanImage = Resources.BlueFan;
-                        break;
-                    case FanState.Running:
-                        this.FanImage = Resources.GreenFan;
-                        break;
-                    case FanState.Off:
-                        this.FanImage = Resources.GrayFan;
-                        break;
+                    switch (m_FanState)
+                    {
+                        case FanState.NotApplicable:
+                            this.FanImage = Resources.BlueFan;
+                            break;
+                        case FanState.Running:
+                            this.FanImage = Resources.GreenFan;
+                            break;
+                        case FanState.Off:
+                            this.FanImage = Resources.GrayFan;
+                            break;
+                    }
                 }
 
                 UpdateCaControlValueInCaControlInfo("FanState", m_FanState);
