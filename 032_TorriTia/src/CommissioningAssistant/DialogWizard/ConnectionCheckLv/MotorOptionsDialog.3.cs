@@ -159,8 +159,12 @@ namespace TorriTia.CommissioningAssistant.DialogWizard.ConnectionCheckLv
                 {
                     List<object> parameters = new List<object>() { customConfigurableControl.Tag, customConfigurableControl.Value };
                     // When the device returns a value, the field shows it rather than the text
-                    // that was typed.
-                    customConfigurableControl.Value = HmiPresenter?.SendGetInfoRequest("SetParameterValueToDevice", parameters.ToArray(), false)?.ToString() ?? customConfigurableControl.Value;
+                    // that was typed. An empty read-back (no display value) keeps the typed text.
+                    var readBack = HmiPresenter?.SendGetInfoRequest("SetParameterValueToDevice", parameters.ToArray(), false)?.ToString();
+                    if (!string.IsNullOrEmpty(readBack))
+                    {
+                        customConfigurableControl.Value = readBack;
+                    }
                     m_ThumbnailDetailsManager?.ThumbnailControls_OnTextBoxLeave
                     (customConfigurableControl, m_MotorOptionsDetails?.MotorMaintenanceIntervalDetails, IsConfigured);
                 }
