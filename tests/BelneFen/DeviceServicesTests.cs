@@ -19,7 +19,7 @@ using Xunit;
 
 namespace Tests.BelneFenTests
 {
-    /// <summary>The drive's device services (017), run from the start by their ids and the Device menu's entries, against the simulated drive.</summary>
+    /// <summary>The drive's device services (BelneFen), run from the start by their ids and the Device menu's entries, against the simulated drive.</summary>
     public class DeviceServicesTests
     {
         private const string DeviceId = "KALAMV#DEV#Drive#DeviceModule.DD.Device";

@@ -208,7 +208,7 @@ namespace Tests.CommonSafetyPanelTests
 
         /// <summary>Runs the action, answering the file dialog it opens as the user does: the file's path in its name box, then Save or Open.
         /// Mono's dialog opens on the folder last used, else the desktop, and stops on a message box when that folder is gone: the desktop folder is made first.
-        /// With no folder last used it reads the working directory, which a scope page's copy (031 CommissioningUtility) may have moved to a folder since removed: it is put back.</summary>
+        /// With no folder last used it reads the working directory, which a scope page's copy (QuaveVo's CommissioningUtility) may have moved to a folder since removed: it is put back.</summary>
         private static void AnsweringFileDialog(string file, Action action)
         {
             Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Desktop));

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Tests.CommonServicesPanelTests
 {
-    /// <summary>The drive identification change panel's job, from the start: the page "DriveIdentification" with its business presenter (023) and the model.</summary>
+    /// <summary>The drive identification change panel's job, from the start: the page "DriveIdentification" with its business presenter (KalaMVDtmKernelPresenters) and the model.</summary>
     public class DriveIdentificationPanelTests
     {
         private const string TempIdentification = "MDL#Topology|CFG#System_Temp|CFG#Drive_Temp|PRM#Drive_Identification|ATB#";

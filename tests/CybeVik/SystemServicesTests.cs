@@ -17,7 +17,7 @@ using static QuaveVo.CommissioningAssistant.CommissioningAssistantConstValues;
 
 namespace Tests.CybeVikTests
 {
-    /// <summary>The system services' jobs (033), from the start, by their ids, against the simulated drive.</summary>
+    /// <summary>The system services' jobs (CybeVik), from the start, by their ids, against the simulated drive.</summary>
     public class SystemServicesTests
     {
         private const string SystemId = "KALAMV#SystemDeviceModule#SystemDeviceModule.DD.SystemDevice";

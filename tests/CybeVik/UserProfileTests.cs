@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Tests.CybeVikTests
 {
-    /// <summary>The user profile service (033) from the start: the profile password dialog it opens, answered by the user.</summary>
+    /// <summary>The user profile service (CybeVik) from the start: the profile password dialog it opens, answered by the user.</summary>
     public class UserProfileTests
     {
         private const string PasswordLevel = "MDL#Environment|CFG#States|CFG#ApplicativeStates|PRM#ServicePasswordLevel|ATB#ServiceExpertLevel";

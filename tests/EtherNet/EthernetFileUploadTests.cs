@@ -11,7 +11,7 @@ using Xunit;
 
 namespace Tests.EtherNetTests
 {
-    /// <summary>The embedded Ethernet configuration file's sections (024) as the drive's upload decodes them and the PRM file
+    /// <summary>The embedded Ethernet configuration file's sections (EtherNet) as the drive's upload decodes them and the PRM file
     /// transfer encodes them again, from the start, against the simulated drive.</summary>
     public class EthernetFileUploadTests
     {

@@ -13,7 +13,7 @@ using Xunit;
 
 namespace Tests.GalneNoTests
 {
-    /// <summary>030's drive counters, reference frequency and CA monitoring presenters, reached from the start by their ids.</summary>
+    /// <summary>GalneNo's drive counters, reference frequency and CA monitoring presenters, reached from the start by their ids.</summary>
     public class CommandAndMonitoringPresentersTests
     {
         private const string DeviceId = "KALAMV#DEV#Drive#DeviceModule.DD.Device";

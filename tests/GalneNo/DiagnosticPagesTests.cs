@@ -12,7 +12,7 @@ using Xunit;
 
 namespace Tests.GalneNoTests
 {
-    /// <summary>030's fault history and pump functions presenters, reached from the start by their ids.</summary>
+    /// <summary>GalneNo's fault history and pump functions presenters, reached from the start by their ids.</summary>
     public class DiagnosticPagesTests
     {
         private const string DeviceId = "KALAMV#DEV#Drive#DeviceModule.DD.Device";

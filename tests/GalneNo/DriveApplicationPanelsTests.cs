@@ -13,7 +13,7 @@ using Xunit;
 
 namespace Tests.GalneNoTests
 {
-    /// <summary>030's pump and application pages, diagnostics and service tab, opened from the start by their panel ids.</summary>
+    /// <summary>GalneNo's pump and application pages, diagnostics and service tab, opened from the start by their panel ids.</summary>
     public class DriveApplicationPanelsTests
     {
         private const string DeviceId = "KALAMV#DEV#Drive#DeviceModule.DD.Device";

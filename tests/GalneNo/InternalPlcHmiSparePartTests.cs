@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Tests.GalneNoTests
 {
-    /// <summary>The service tab's internal PLC and HMI panel spare part pages (032 pages, 030 presenters), opened from the
+    /// <summary>The service tab's internal PLC and HMI panel spare part pages (TorriTia pages, GalneNo presenters), opened from the
     /// start through the service tab's nodes, then the drive connected: each reads the installed versions from the drive and compares them
     /// with those of the spare part's file kept in the project (a signed file: the signature service here holds no key, so the test
     /// puts the content where a successful import leaves it).</summary>

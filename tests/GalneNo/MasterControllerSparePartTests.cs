@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Tests.GalneNoTests
 {
-    /// <summary>The service tab's master controller spare part page (032 page, 030 presenter), opened from the start through the service tab's node.</summary>
+    /// <summary>The service tab's master controller spare part page (TorriTia page, GalneNo presenter), opened from the start through the service tab's node.</summary>
     public class MasterControllerSparePartTests
     {
         private static MasterControllerSparePart Page(ArchitectureLayer.Architecture.Kernel kernel)

@@ -15,7 +15,7 @@ using static Tests.Common.FileDialogs;
 
 namespace Tests.GalneNoTests
 {
-    /// <summary>030's Modbus TCP option: its settings page's import and export, its I/O scanning grids, from the start.</summary>
+    /// <summary>GalneNo's Modbus TCP option: its settings page's import and export, its I/O scanning grids, from the start.</summary>
     public class ModbusTcpOptionTests : IDisposable
     {
         private const string DevicePm = "KALAMV#DEV#Drive#DeviceModule.CD.ParameterModel";

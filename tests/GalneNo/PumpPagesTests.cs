@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Tests.GalneNoTests
 {
-    /// <summary>030's pump, application and drive counters pages, opened from the device window's tabs.</summary>
+    /// <summary>GalneNo's pump, application and drive counters pages, opened from the device window's tabs.</summary>
     public class PumpPagesTests
     {
         private const string DevicePm = "KALAMV#DEV#Drive#DeviceModule.CD.ParameterModel";

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Tests.GalneNoTests
 {
-    /// <summary>030's service tab in the device window: its tree follows the password level and each node opens its page.</summary>
+    /// <summary>GalneNo's service tab in the device window: its tree follows the password level and each node opens its page.</summary>
     public class ServiceTabTests
     {
         private const string EnvironmentId = "KALAMV#SystemDeviceModule#SystemDeviceModule.CD.ExtraData.ParameterModel";

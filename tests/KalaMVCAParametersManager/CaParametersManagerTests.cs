@@ -16,7 +16,7 @@ namespace Tests.KalaMVCAParametersManager
         private const string TempIdentification = "MDL#Topology|CFG#System_Temp|CFG#Drive_Temp|PRM#Drive_Identification|ATB#";
         private const string Cam = "MDL#DeviceParameters|CFG#CAM|PRM#";
 
-        /// <summary>A service of the system device that counts its runs (the services 012 runs belong to 033).</summary>
+        /// <summary>A service of the system device that counts its runs (the services KalaMVCAParametersManager runs belong to CybeVik).</summary>
         private class CountingService : SynchronousService
         {
             public CountingService(string id, IArchitectureElement owner) : base(id, owner) { }

@@ -12,7 +12,7 @@ using Xunit;
 
 namespace Tests.KalaMVDtmKernelPanelsTests
 {
-    /// <summary>The topology panel's jobs, from the start: the page "TopologyPanel" with its business presenter (023) and the model.</summary>
+    /// <summary>The topology panel's jobs, from the start: the page "TopologyPanel" with its business presenter (KalaMVDtmKernelPresenters) and the model.</summary>
     public class TopologyPanelTests
     {
         private const string PasswordLevel = "MDL#Environment|CFG#States|CFG#ApplicativeStates|PRM#ServicePasswordLevel|ATB#ServiceExpertLevel";

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Tests.KalaMVDtmKernelPresentersTests
 {
-    /// <summary>The information panel's job, from the start: the page "InformationPanel" with its business presenter (023).</summary>
+    /// <summary>The information panel's job, from the start: the page "InformationPanel" with its business presenter (KalaMVDtmKernelPresenters).</summary>
     public class InformationPanelTests
     {
         private const string DeviceName = "MDL#Environment|CFG#ProjectInformation|ATB#DeviceName";

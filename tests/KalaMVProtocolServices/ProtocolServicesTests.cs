@@ -13,7 +13,7 @@ using Xunit;
 
 namespace Tests.KalaMVProtocolServicesTests
 {
-    /// <summary>The protocol services' jobs (028), from the start: the device menu's connect, download and disconnect, and the drive's
+    /// <summary>The protocol services' jobs (KalaMVProtocolServices), from the start: the device menu's connect, download and disconnect, and the drive's
     /// upload as the system's upload runs it, against the simulated drive.</summary>
     public class ProtocolServicesTests
     {
