@@ -967,7 +967,7 @@ namespace TorriTia.CommissioningAssistant.DialogWizard
             this.sensorSSIFrameSize.IsRearImageExists = false;
             this.sensorSSIFrameSize.LabelCustomText = "SSI frame size";
             this.sensorSSIFrameSize.MaxSupportedValue = ((uint)(31U));
-            this.sensorSSIFrameSize.MinSupportedValue = ((int)(0));
+            this.sensorSSIFrameSize.MinSupportedValue = 0;
             this.sensorSSIFrameSize.Name = "sensorSSIFrameSize";
             this.sensorSSIFrameSize.RearImageSize = new System.Drawing.Size(41, 28);
             this.sensorSSIFrameSize.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.IntegerValues;
@@ -1000,7 +1000,7 @@ namespace TorriTia.CommissioningAssistant.DialogWizard
             this.sensorSincosLinesCount.IsRearImageExists = false;
             this.sensorSincosLinesCount.LabelCustomText = "Sincos lines count";
             this.sensorSincosLinesCount.MaxSupportedValue = ((uint)(10000U));
-            this.sensorSincosLinesCount.MinSupportedValue = ((int)(0));
+            this.sensorSincosLinesCount.MinSupportedValue = 0;
             this.sensorSincosLinesCount.Name = "sensorSincosLinesCount";
             this.sensorSincosLinesCount.RearImageSize = new System.Drawing.Size(41, 28);
             this.sensorSincosLinesCount.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.IntegerValues;
@@ -1033,7 +1033,7 @@ namespace TorriTia.CommissioningAssistant.DialogWizard
             this.sensorEncoderType.IsRearImageExists = false;
             this.sensorEncoderType.LabelCustomText = "Encoder type";
             this.sensorEncoderType.MaxSupportedValue = ((uint)(0U));
-            this.sensorEncoderType.MinSupportedValue = ((int)(0));
+            this.sensorEncoderType.MinSupportedValue = 0;
             this.sensorEncoderType.Name = "sensorEncoderType";
             this.sensorEncoderType.RearImageSize = new System.Drawing.Size(41, 28);
             this.sensorEncoderType.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.ListOfStrings;
@@ -1066,7 +1066,7 @@ namespace TorriTia.CommissioningAssistant.DialogWizard
             this.sensorInstallReference.IsRearImageExists = false;
             this.sensorInstallReference.LabelCustomText = "Installation reference";
             this.sensorInstallReference.MaxSupportedValue = ((uint)(0U));
-            this.sensorInstallReference.MinSupportedValue = ((int)(0));
+            this.sensorInstallReference.MinSupportedValue = 0;
             this.sensorInstallReference.Name = "sensorInstallReference";
             this.sensorInstallReference.RearImageSize = new System.Drawing.Size(41, 28);
             this.sensorInstallReference.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.ListOfStrings;
@@ -1099,7 +1099,7 @@ namespace TorriTia.CommissioningAssistant.DialogWizard
             this.sensorDataSheetAvailable.IsRearImageExists = false;
             this.sensorDataSheetAvailable.LabelCustomText = "Datasheet available?";
             this.sensorDataSheetAvailable.MaxSupportedValue = ((uint)(0U));
-            this.sensorDataSheetAvailable.MinSupportedValue = ((int)(0));
+            this.sensorDataSheetAvailable.MinSupportedValue = 0;
             this.sensorDataSheetAvailable.Name = "sensorDataSheetAvailable";
             this.sensorDataSheetAvailable.RearImageSize = new System.Drawing.Size(41, 28);
             this.sensorDataSheetAvailable.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.ListOfStrings;
@@ -1132,7 +1132,7 @@ namespace TorriTia.CommissioningAssistant.DialogWizard
             this.sensorSerialNumber.IsRearImageExists = false;
             this.sensorSerialNumber.LabelCustomText = "S/N";
             this.sensorSerialNumber.MaxSupportedValue = ((uint)(0U));
-            this.sensorSerialNumber.MinSupportedValue = ((int)(0));
+            this.sensorSerialNumber.MinSupportedValue = 0;
             this.sensorSerialNumber.Name = "sensorSerialNumber";
             this.sensorSerialNumber.RearImageSize = new System.Drawing.Size(41, 28);
             this.sensorSerialNumber.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.ListOfStrings;
@@ -1165,7 +1165,7 @@ namespace TorriTia.CommissioningAssistant.DialogWizard
             this.sensorConstructionYear.IsRearImageExists = false;
             this.sensorConstructionYear.LabelCustomText = "Manufacturing year";
             this.sensorConstructionYear.MaxSupportedValue = ((uint)(0U));
-            this.sensorConstructionYear.MinSupportedValue = ((int)(0));
+            this.sensorConstructionYear.MinSupportedValue = 0;
             this.sensorConstructionYear.Name = "sensorConstructionYear";
             this.sensorConstructionYear.RearImageSize = new System.Drawing.Size(41, 28);
             this.sensorConstructionYear.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.AnyValues;
@@ -1198,7 +1198,7 @@ namespace TorriTia.CommissioningAssistant.DialogWizard
             this.sensorManufacture.IsRearImageExists = false;
             this.sensorManufacture.LabelCustomText = "Manufacturer";
             this.sensorManufacture.MaxSupportedValue = ((uint)(0U));
-            this.sensorManufacture.MinSupportedValue = ((int)(0));
+            this.sensorManufacture.MinSupportedValue = 0;
             this.sensorManufacture.Name = "sensorManufacture";
             this.sensorManufacture.RearImageSize = new System.Drawing.Size(41, 28);
             this.sensorManufacture.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.AnyValues;
@@ -1231,7 +1231,7 @@ namespace TorriTia.CommissioningAssistant.DialogWizard
             this.sensorTechnology.IsRearImageExists = false;
             this.sensorTechnology.LabelCustomText = "Type";
             this.sensorTechnology.MaxSupportedValue = ((uint)(0U));
-            this.sensorTechnology.MinSupportedValue = ((int)(0));
+            this.sensorTechnology.MinSupportedValue = 0;
             this.sensorTechnology.Name = "sensorTechnology";
             this.sensorTechnology.RearImageSize = new System.Drawing.Size(41, 28);
             this.sensorTechnology.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.ListOfStrings;
@@ -1264,7 +1264,7 @@ namespace TorriTia.CommissioningAssistant.DialogWizard
             this.sensorType.IsRearImageExists = false;
             this.sensorType.LabelCustomText = "Part number/Description/Type";
             this.sensorType.MaxSupportedValue = ((uint)(0U));
-            this.sensorType.MinSupportedValue = ((int)(0));
+            this.sensorType.MinSupportedValue = 0;
             this.sensorType.Name = "sensorType";
             this.sensorType.RearImageSize = new System.Drawing.Size(41, 28);
             this.sensorType.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.ListOfStrings;
@@ -1297,7 +1297,7 @@ namespace TorriTia.CommissioningAssistant.DialogWizard
             this.sensorEncoderSupplyVoltage.IsRearImageExists = false;
             this.sensorEncoderSupplyVoltage.LabelCustomText = "Encoder supply voltage";
             this.sensorEncoderSupplyVoltage.MaxSupportedValue = ((uint)(0U));
-            this.sensorEncoderSupplyVoltage.MinSupportedValue = ((int)(0));
+            this.sensorEncoderSupplyVoltage.MinSupportedValue = 0;
             this.sensorEncoderSupplyVoltage.Name = "sensorEncoderSupplyVoltage";
             this.sensorEncoderSupplyVoltage.RearImageSize = new System.Drawing.Size(41, 28);
             this.sensorEncoderSupplyVoltage.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.ListOfStrings;
@@ -1330,7 +1330,7 @@ namespace TorriTia.CommissioningAssistant.DialogWizard
             this.sensorSSIParity.IsRearImageExists = false;
             this.sensorSSIParity.LabelCustomText = "SSI Parity";
             this.sensorSSIParity.MaxSupportedValue = ((uint)(0U));
-            this.sensorSSIParity.MinSupportedValue = ((int)(0));
+            this.sensorSSIParity.MinSupportedValue = 0;
             this.sensorSSIParity.Name = "sensorSSIParity";
             this.sensorSSIParity.RearImageSize = new System.Drawing.Size(41, 28);
             this.sensorSSIParity.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.ListOfStrings;
@@ -1363,7 +1363,7 @@ namespace TorriTia.CommissioningAssistant.DialogWizard
             this.sensorClockFrequency.IsRearImageExists = false;
             this.sensorClockFrequency.LabelCustomText = "Clock frequency";
             this.sensorClockFrequency.MaxSupportedValue = ((uint)(0U));
-            this.sensorClockFrequency.MinSupportedValue = ((int)(0));
+            this.sensorClockFrequency.MinSupportedValue = 0;
             this.sensorClockFrequency.Name = "sensorClockFrequency";
             this.sensorClockFrequency.RearImageSize = new System.Drawing.Size(41, 28);
             this.sensorClockFrequency.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.ListOfStrings;
@@ -1396,7 +1396,7 @@ namespace TorriTia.CommissioningAssistant.DialogWizard
             this.sensorNumberOfPulses.IsRearImageExists = false;
             this.sensorNumberOfPulses.LabelCustomText = "Number of pulses";
             this.sensorNumberOfPulses.MaxSupportedValue = ((uint)(10000U));
-            this.sensorNumberOfPulses.MinSupportedValue = ((int)(100));
+            this.sensorNumberOfPulses.MinSupportedValue = 100;
             this.sensorNumberOfPulses.Name = "sensorNumberOfPulses";
             this.sensorNumberOfPulses.RearImageSize = new System.Drawing.Size(41, 28);
             this.sensorNumberOfPulses.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.IntegerValues;
@@ -1429,7 +1429,7 @@ namespace TorriTia.CommissioningAssistant.DialogWizard
             this.sensorABEndcoderConfig.IsRearImageExists = false;
             this.sensorABEndcoderConfig.LabelCustomText = "AB encoder type configuration ";
             this.sensorABEndcoderConfig.MaxSupportedValue = ((uint)(0U));
-            this.sensorABEndcoderConfig.MinSupportedValue = ((int)(0));
+            this.sensorABEndcoderConfig.MinSupportedValue = 0;
             this.sensorABEndcoderConfig.Name = "sensorABEndcoderConfig";
             this.sensorABEndcoderConfig.RearImageSize = new System.Drawing.Size(41, 28);
             this.sensorABEndcoderConfig.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.ListOfStrings;
@@ -1462,7 +1462,7 @@ namespace TorriTia.CommissioningAssistant.DialogWizard
             this.sensorABEncodermaximumFrequency.IsRearImageExists = false;
             this.sensorABEncodermaximumFrequency.LabelCustomText = "AB encoder maximum frequency";
             this.sensorABEncodermaximumFrequency.MaxSupportedValue = ((uint)(0U));
-            this.sensorABEncodermaximumFrequency.MinSupportedValue = ((int)(0));
+            this.sensorABEncodermaximumFrequency.MinSupportedValue = 0;
             this.sensorABEncodermaximumFrequency.Name = "sensorABEncodermaximumFrequency";
             this.sensorABEncodermaximumFrequency.RearImageSize = new System.Drawing.Size(41, 28);
             this.sensorABEncodermaximumFrequency.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.ListOfStrings;
@@ -1495,7 +1495,7 @@ namespace TorriTia.CommissioningAssistant.DialogWizard
             this.sensorResolverTransformationRatio.IsRearImageExists = false;
             this.sensorResolverTransformationRatio.LabelCustomText = "Resolver transformation ratio";
             this.sensorResolverTransformationRatio.MaxSupportedValue = ((uint)(0U));
-            this.sensorResolverTransformationRatio.MinSupportedValue = ((int)(0));
+            this.sensorResolverTransformationRatio.MinSupportedValue = 0;
             this.sensorResolverTransformationRatio.Name = "sensorResolverTransformationRatio";
             this.sensorResolverTransformationRatio.RearImageSize = new System.Drawing.Size(41, 28);
             this.sensorResolverTransformationRatio.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.ListOfStrings;
@@ -1528,7 +1528,7 @@ namespace TorriTia.CommissioningAssistant.DialogWizard
             this.sensorResolverPolerNBR.IsRearImageExists = false;
             this.sensorResolverPolerNBR.LabelCustomText = "Resolver poles nbr";
             this.sensorResolverPolerNBR.MaxSupportedValue = ((uint)(0U));
-            this.sensorResolverPolerNBR.MinSupportedValue = ((int)(0));
+            this.sensorResolverPolerNBR.MinSupportedValue = 0;
             this.sensorResolverPolerNBR.Name = "sensorResolverPolerNBR";
             this.sensorResolverPolerNBR.RearImageSize = new System.Drawing.Size(41, 28);
             this.sensorResolverPolerNBR.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.ListOfStrings;
@@ -1561,7 +1561,7 @@ namespace TorriTia.CommissioningAssistant.DialogWizard
             this.sensorResolverExcitationFrequency.IsRearImageExists = false;
             this.sensorResolverExcitationFrequency.LabelCustomText = "Resolver excitation frequency";
             this.sensorResolverExcitationFrequency.MaxSupportedValue = ((uint)(0U));
-            this.sensorResolverExcitationFrequency.MinSupportedValue = ((int)(0));
+            this.sensorResolverExcitationFrequency.MinSupportedValue = 0;
             this.sensorResolverExcitationFrequency.Name = "sensorResolverExcitationFrequency";
             this.sensorResolverExcitationFrequency.RearImageSize = new System.Drawing.Size(41, 28);
             this.sensorResolverExcitationFrequency.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.ListOfStrings;

@@ -181,7 +181,7 @@ namespace TorriTia.CommissioningAssistant.PowerSystem
             this.VoltageVerificationDecWarning.LinkedParameterName = "VoltageVerificationDecWarning";
             this.VoltageVerificationDecWarning.LinkedValueAttributeName = "";
             this.VoltageVerificationDecWarning.MaxSupportedValue = ((uint)(0u));
-            this.VoltageVerificationDecWarning.MinSupportedValue = ((int)(0));
+            this.VoltageVerificationDecWarning.MinSupportedValue = 0;
             this.VoltageVerificationDecWarning.Name = "VoltageVerificationDecWarning";
             this.VoltageVerificationDecWarning.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.None;
             this.VoltageVerificationDecWarning.SuspendEvent = false;
@@ -206,7 +206,7 @@ namespace TorriTia.CommissioningAssistant.PowerSystem
             this.chkBoxControl1.LinkedValueAttributeName = "";
             this.chkBoxControl1.MandatoryLabelColor = System.Drawing.Color.Red;
             this.chkBoxControl1.MaxSupportedValue = ((uint)(0u));
-            this.chkBoxControl1.MinSupportedValue = ((int)(0));
+            this.chkBoxControl1.MinSupportedValue = 0;
             this.chkBoxControl1.Name = "chkBoxControl1";
             this.chkBoxControl1.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.None;
             this.chkBoxControl1.SuspendEvent = false;
@@ -235,7 +235,7 @@ namespace TorriTia.CommissioningAssistant.PowerSystem
             this.voltageVerification_Acc.LinkedParameterName = "VoltageVerification_ACC";
             this.voltageVerification_Acc.LinkedValueAttributeName = "MeasuredValue";
             this.voltageVerification_Acc.MaxSupportedValue = ((uint)(0u));
-            this.voltageVerification_Acc.MinSupportedValue = ((int)(0));
+            this.voltageVerification_Acc.MinSupportedValue = 0;
             this.voltageVerification_Acc.Name = "voltageVerification_Acc";
             this.voltageVerification_Acc.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.Range;
             this.voltageVerification_Acc.SuspendEvent = false;
@@ -273,7 +273,7 @@ namespace TorriTia.CommissioningAssistant.PowerSystem
             this.voltageVerification_Dec.LinkedParameterName = "VoltageVerification_DEC";
             this.voltageVerification_Dec.LinkedValueAttributeName = "MeasuredValue";
             this.voltageVerification_Dec.MaxSupportedValue = ((uint)(0u));
-            this.voltageVerification_Dec.MinSupportedValue = ((int)(0));
+            this.voltageVerification_Dec.MinSupportedValue = 0;
             this.voltageVerification_Dec.Name = "voltageVerification_Dec";
             this.voltageVerification_Dec.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.Range;
             this.voltageVerification_Dec.SuspendEvent = false;
@@ -312,7 +312,7 @@ namespace TorriTia.CommissioningAssistant.PowerSystem
             this.voltageVerification_Lsp.LinkedParameterName = "VoltageVerification_LSP";
             this.voltageVerification_Lsp.LinkedValueAttributeName = "MeasuredValue";
             this.voltageVerification_Lsp.MaxSupportedValue = ((uint)(0u));
-            this.voltageVerification_Lsp.MinSupportedValue = ((int)(0));
+            this.voltageVerification_Lsp.MinSupportedValue = 0;
             this.voltageVerification_Lsp.Name = "voltageVerification_Lsp";
             this.voltageVerification_Lsp.PreviousValue = "";
             this.voltageVerification_Lsp.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.Range;
@@ -349,7 +349,7 @@ namespace TorriTia.CommissioningAssistant.PowerSystem
             this.voltageVerification_Hsp.LinkedParameterName = "VoltageVerification_HSP";
             this.voltageVerification_Hsp.LinkedValueAttributeName = "MeasuredValue";
             this.voltageVerification_Hsp.MaxSupportedValue = ((uint)(0u));
-            this.voltageVerification_Hsp.MinSupportedValue = ((int)(0));
+            this.voltageVerification_Hsp.MinSupportedValue = 0;
             this.voltageVerification_Hsp.Name = "voltageVerification_Hsp";
             this.voltageVerification_Hsp.PreviousValue = "";
             this.voltageVerification_Hsp.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.Range;
@@ -386,7 +386,7 @@ namespace TorriTia.CommissioningAssistant.PowerSystem
             this.voltageVerification_Cli.LinkedParameterName = "VoltageVerification_CLI";
             this.voltageVerification_Cli.LinkedValueAttributeName = "MeasuredValue";
             this.voltageVerification_Cli.MaxSupportedValue = ((uint)(0u));
-            this.voltageVerification_Cli.MinSupportedValue = ((int)(0));
+            this.voltageVerification_Cli.MinSupportedValue = 0;
             this.voltageVerification_Cli.Name = "voltageVerification_Cli";
             this.voltageVerification_Cli.PreviousValue = "";
             this.voltageVerification_Cli.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.Range;
@@ -423,7 +423,7 @@ namespace TorriTia.CommissioningAssistant.PowerSystem
             this.voltageVerification_Tla.LinkedParameterName = "VoltageVerification_TLA";
             this.voltageVerification_Tla.LinkedValueAttributeName = "MeasuredValue";
             this.voltageVerification_Tla.MaxSupportedValue = ((uint)(0u));
-            this.voltageVerification_Tla.MinSupportedValue = ((int)(0));
+            this.voltageVerification_Tla.MinSupportedValue = 0;
             this.voltageVerification_Tla.Name = "voltageVerification_Tla";
             this.voltageVerification_Tla.PreviousValue = "";
             this.voltageVerification_Tla.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.Range;
@@ -526,7 +526,7 @@ namespace TorriTia.CommissioningAssistant.PowerSystem
             this.chkSetRefFrequency.LinkedValueAttributeName = "";
             this.chkSetRefFrequency.MandatoryLabelColor = System.Drawing.Color.Red;
             this.chkSetRefFrequency.MaxSupportedValue = ((uint)(0u));
-            this.chkSetRefFrequency.MinSupportedValue = ((int)(0));
+            this.chkSetRefFrequency.MinSupportedValue = 0;
             this.chkSetRefFrequency.Name = "chkSetRefFrequency";
             this.chkSetRefFrequency.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.None;
             this.chkSetRefFrequency.SuspendEvent = false;
@@ -550,7 +550,7 @@ namespace TorriTia.CommissioningAssistant.PowerSystem
             this.autoTickMotorSpeed.LinkedParameterName = "VoltageVerification_MotorSpeed";
             this.autoTickMotorSpeed.LinkedValueAttributeName = "";
             this.autoTickMotorSpeed.MaxSupportedValue = ((uint)(0u));
-            this.autoTickMotorSpeed.MinSupportedValue = ((int)(0));
+            this.autoTickMotorSpeed.MinSupportedValue = 0;
             this.autoTickMotorSpeed.Name = "autoTickMotorSpeed";
             this.autoTickMotorSpeed.PanelControlValue = QuaveVo.CommissioningAssistant.PanelControlValue.NONE;
             this.autoTickMotorSpeed.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.None;
@@ -577,7 +577,7 @@ namespace TorriTia.CommissioningAssistant.PowerSystem
             this.chkIncreaseRefFrequency.LinkedValueAttributeName = "";
             this.chkIncreaseRefFrequency.MandatoryLabelColor = System.Drawing.Color.Red;
             this.chkIncreaseRefFrequency.MaxSupportedValue = ((uint)(0u));
-            this.chkIncreaseRefFrequency.MinSupportedValue = ((int)(0));
+            this.chkIncreaseRefFrequency.MinSupportedValue = 0;
             this.chkIncreaseRefFrequency.Name = "chkIncreaseRefFrequency";
             this.chkIncreaseRefFrequency.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.None;
             this.chkIncreaseRefFrequency.SuspendEvent = false;
@@ -606,7 +606,7 @@ namespace TorriTia.CommissioningAssistant.PowerSystem
             this.chkPerformAnotherDryRun.LinkedValueAttributeName = "";
             this.chkPerformAnotherDryRun.MandatoryLabelColor = System.Drawing.Color.Red;
             this.chkPerformAnotherDryRun.MaxSupportedValue = ((uint)(0u));
-            this.chkPerformAnotherDryRun.MinSupportedValue = ((int)(0));
+            this.chkPerformAnotherDryRun.MinSupportedValue = 0;
             this.chkPerformAnotherDryRun.Name = "chkPerformAnotherDryRun";
             this.chkPerformAnotherDryRun.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.None;
             this.chkPerformAnotherDryRun.SuspendEvent = false;
@@ -638,7 +638,7 @@ namespace TorriTia.CommissioningAssistant.PowerSystem
             this.paramPhr.LinkedParameterName = "VoltageVerification_PHR";
             this.paramPhr.LinkedValueAttributeName = "";
             this.paramPhr.MaxSupportedValue = ((uint)(0u));
-            this.paramPhr.MinSupportedValue = ((int)(0));
+            this.paramPhr.MinSupportedValue = 0;
             this.paramPhr.Name = "paramPhr";
             this.paramPhr.PreviousValue = "";
             this.paramPhr.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.None;
@@ -696,7 +696,7 @@ namespace TorriTia.CommissioningAssistant.PowerSystem
             this.chkChangePhr.LinkedValueAttributeName = "";
             this.chkChangePhr.MandatoryLabelColor = System.Drawing.Color.Red;
             this.chkChangePhr.MaxSupportedValue = ((uint)(0u));
-            this.chkChangePhr.MinSupportedValue = ((int)(0));
+            this.chkChangePhr.MinSupportedValue = 0;
             this.chkChangePhr.Name = "chkChangePhr";
             this.chkChangePhr.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.None;
             this.chkChangePhr.SuspendEvent = false;
@@ -723,7 +723,7 @@ namespace TorriTia.CommissioningAssistant.PowerSystem
             this.chkPerformDryRun.LinkedValueAttributeName = "";
             this.chkPerformDryRun.MandatoryLabelColor = System.Drawing.Color.Red;
             this.chkPerformDryRun.MaxSupportedValue = ((uint)(0u));
-            this.chkPerformDryRun.MinSupportedValue = ((int)(0));
+            this.chkPerformDryRun.MinSupportedValue = 0;
             this.chkPerformDryRun.Name = "chkPerformDryRun";
             this.chkPerformDryRun.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.None;
             this.chkPerformDryRun.SuspendEvent = false;
@@ -756,7 +756,7 @@ namespace TorriTia.CommissioningAssistant.PowerSystem
             this.cbMotorRotationOk.LinkedParameterName = "VoltageVerification_MotorRotationOk";
             this.cbMotorRotationOk.LinkedValueAttributeName = "";
             this.cbMotorRotationOk.MaxSupportedValue = ((uint)(0u));
-            this.cbMotorRotationOk.MinSupportedValue = ((int)(0));
+            this.cbMotorRotationOk.MinSupportedValue = 0;
             this.cbMotorRotationOk.Name = "cbMotorRotationOk";
             this.cbMotorRotationOk.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.None;
             this.cbMotorRotationOk.SuspendEvent = false;
@@ -793,7 +793,7 @@ namespace TorriTia.CommissioningAssistant.PowerSystem
             this.chkWhenSpeedPlateaus1.LinkedValueAttributeName = "";
             this.chkWhenSpeedPlateaus1.MandatoryLabelColor = System.Drawing.Color.Red;
             this.chkWhenSpeedPlateaus1.MaxSupportedValue = ((uint)(0u));
-            this.chkWhenSpeedPlateaus1.MinSupportedValue = ((int)(0));
+            this.chkWhenSpeedPlateaus1.MinSupportedValue = 0;
             this.chkWhenSpeedPlateaus1.Name = "chkWhenSpeedPlateaus1";
             this.chkWhenSpeedPlateaus1.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.None;
             this.chkWhenSpeedPlateaus1.SuspendEvent = false;

@@ -311,7 +311,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem.MotorControlPresets
             this.chkbConfirmTLA.LinkedValueAttributeName = "";
             this.chkbConfirmTLA.MandatoryLabelColor = System.Drawing.Color.Red;
             this.chkbConfirmTLA.MaxSupportedValue = ((uint)(0u));
-            this.chkbConfirmTLA.MinSupportedValue = ((int)(0));
+            this.chkbConfirmTLA.MinSupportedValue = 0;
             this.chkbConfirmTLA.Name = "chkbConfirmTLA";
             this.chkbConfirmTLA.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.STRING;
             this.chkbConfirmTLA.SuspendEvent = false;
@@ -336,7 +336,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem.MotorControlPresets
             this.lblUpdateTla.LinkedParameterName = "";
             this.lblUpdateTla.LinkedValueAttributeName = "Value";
             this.lblUpdateTla.MaxSupportedValue = ((uint)(0u));
-            this.lblUpdateTla.MinSupportedValue = ((int)(0));
+            this.lblUpdateTla.MinSupportedValue = 0;
             this.lblUpdateTla.Name = "lblUpdateTla";
             this.lblUpdateTla.RoundingDecimalCharacters = 2;
             this.lblUpdateTla.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.STRING;
@@ -368,7 +368,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem.MotorControlPresets
             this.autoTickLabelCli.LinkedParameterName = "MCP_CliAutoTick";
             this.autoTickLabelCli.LinkedValueAttributeName = "";
             this.autoTickLabelCli.MaxSupportedValue = ((uint)(0u));
-            this.autoTickLabelCli.MinSupportedValue = ((int)(0));
+            this.autoTickLabelCli.MinSupportedValue = 0;
             this.autoTickLabelCli.Name = "autoTickLabelCli";
             this.autoTickLabelCli.PanelControlValue = QuaveVo.CommissioningAssistant.PanelControlValue.None;
             this.autoTickLabelCli.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.STRING;
@@ -409,7 +409,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem.MotorControlPresets
             this.paramCli.LinkedParameterName = "CLI";
             this.paramCli.LinkedValueAttributeName = "";
             this.paramCli.MaxSupportedValue = ((uint)(0u));
-            this.paramCli.MinSupportedValue = ((int)(0));
+            this.paramCli.MinSupportedValue = 0;
             this.paramCli.Name = "paramCli";
             this.paramCli.PreviousValue = "";
             this.paramCli.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.STRING;
@@ -452,7 +452,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem.MotorControlPresets
             this.lblUpdateVsdValues.LinkedParameterName = "";
             this.lblUpdateVsdValues.LinkedValueAttributeName = "Value";
             this.lblUpdateVsdValues.MaxSupportedValue = ((uint)(0u));
-            this.lblUpdateVsdValues.MinSupportedValue = ((int)(0));
+            this.lblUpdateVsdValues.MinSupportedValue = 0;
             this.lblUpdateVsdValues.Name = "lblUpdateVsdValues";
             this.lblUpdateVsdValues.RoundingDecimalCharacters = 2;
             this.lblUpdateVsdValues.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.STRING;
@@ -488,7 +488,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem.MotorControlPresets
             this.paramAcc.LinkedParameterName = "ACC";
             this.paramAcc.LinkedValueAttributeName = "MeasuredValue";
             this.paramAcc.MaxSupportedValue = ((uint)(9999u));
-            this.paramAcc.MinSupportedValue = ((int)(0));
+            this.paramAcc.MinSupportedValue = 0;
             this.paramAcc.Name = "paramAcc";
             this.paramAcc.PreviousValue = "";
             this.paramAcc.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.UINT16;
@@ -525,7 +525,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem.MotorControlPresets
             this.applicationValueHeader.LinkedParameterName = "";
             this.applicationValueHeader.LinkedValueAttributeName = "Value";
             this.applicationValueHeader.MaxSupportedValue = ((uint)(0u));
-            this.applicationValueHeader.MinSupportedValue = ((int)(0));
+            this.applicationValueHeader.MinSupportedValue = 0;
             this.applicationValueHeader.Name = "applicationValueHeader";
             this.applicationValueHeader.RoundingDecimalCharacters = 2;
             this.applicationValueHeader.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.STRING;
@@ -571,7 +571,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem.MotorControlPresets
             this.paramDec.LinkedParameterName = "DEC";
             this.paramDec.LinkedValueAttributeName = "MeasuredValue";
             this.paramDec.MaxSupportedValue = ((uint)(9999u));
-            this.paramDec.MinSupportedValue = ((int)(0));
+            this.paramDec.MinSupportedValue = 0;
             this.paramDec.Name = "paramDec";
             this.paramDec.PreviousValue = "";
             this.paramDec.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.UINT16;
@@ -609,7 +609,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem.MotorControlPresets
             this.paramLsp.LinkedParameterName = "LSP";
             this.paramLsp.LinkedValueAttributeName = "MeasuredValue";
             this.paramLsp.MaxSupportedValue = ((uint)(3000u));
-            this.paramLsp.MinSupportedValue = ((int)(0));
+            this.paramLsp.MinSupportedValue = 0;
             this.paramLsp.Name = "paramLsp";
             this.paramLsp.PreviousValue = "";
             this.paramLsp.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.UINT16;
@@ -647,7 +647,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem.MotorControlPresets
             this.paramHsp.LinkedParameterName = "HSP";
             this.paramHsp.LinkedValueAttributeName = "MeasuredValue";
             this.paramHsp.MaxSupportedValue = ((uint)(3000u));
-            this.paramHsp.MinSupportedValue = ((int)(0));
+            this.paramHsp.MinSupportedValue = 0;
             this.paramHsp.Name = "paramHsp";
             this.paramHsp.PreviousValue = "";
             this.paramHsp.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.UINT16;
@@ -687,7 +687,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem.MotorControlPresets
             this.accDefault.LinkedParameterName = "ACC_Default";
             this.accDefault.LinkedValueAttributeName = "MeasuredValue";
             this.accDefault.MaxSupportedValue = ((uint)(0u));
-            this.accDefault.MinSupportedValue = ((int)(0));
+            this.accDefault.MinSupportedValue = 0;
             this.accDefault.Name = "accDefault";
             this.accDefault.RoundingDecimalCharacters = 2;
             this.accDefault.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.STRING;
@@ -716,7 +716,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem.MotorControlPresets
             this.decDefault.LinkedParameterName = "DEC_Default";
             this.decDefault.LinkedValueAttributeName = "MeasuredValue";
             this.decDefault.MaxSupportedValue = ((uint)(0u));
-            this.decDefault.MinSupportedValue = ((int)(0));
+            this.decDefault.MinSupportedValue = 0;
             this.decDefault.Name = "decDefault";
             this.decDefault.RoundingDecimalCharacters = 2;
             this.decDefault.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.STRING;
@@ -745,7 +745,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem.MotorControlPresets
             this.lspDefault.LinkedParameterName = "LSP_Default";
             this.lspDefault.LinkedValueAttributeName = "Value";
             this.lspDefault.MaxSupportedValue = ((uint)(0u));
-            this.lspDefault.MinSupportedValue = ((int)(0));
+            this.lspDefault.MinSupportedValue = 0;
             this.lspDefault.Name = "lspDefault";
             this.lspDefault.RoundingDecimalCharacters = 2;
             this.lspDefault.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.STRING;
@@ -774,7 +774,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem.MotorControlPresets
             this.hspDefault.LinkedParameterName = "HSP_Default";
             this.hspDefault.LinkedValueAttributeName = "MeasuredValue";
             this.hspDefault.MaxSupportedValue = ((uint)(0u));
-            this.hspDefault.MinSupportedValue = ((int)(0));
+            this.hspDefault.MinSupportedValue = 0;
             this.hspDefault.Name = "hspDefault";
             this.hspDefault.RoundingDecimalCharacters = 2;
             this.hspDefault.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.STRING;
@@ -806,7 +806,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem.MotorControlPresets
             this.chkbConfirmVsd.LinkedValueAttributeName = "";
             this.chkbConfirmVsd.MandatoryLabelColor = System.Drawing.Color.Red;
             this.chkbConfirmVsd.MaxSupportedValue = ((uint)(0u));
-            this.chkbConfirmVsd.MinSupportedValue = ((int)(0));
+            this.chkbConfirmVsd.MinSupportedValue = 0;
             this.chkbConfirmVsd.Name = "chkbConfirmVsd";
             this.chkbConfirmVsd.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.STRING;
             this.chkbConfirmVsd.SuspendEvent = false;
@@ -852,7 +852,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem.MotorControlPresets
             this.paramTla.LinkedParameterName = "TLA";
             this.paramTla.LinkedValueAttributeName = "";
             this.paramTla.MaxSupportedValue = ((uint)(0u));
-            this.paramTla.MinSupportedValue = ((int)(0));
+            this.paramTla.MinSupportedValue = 0;
             this.paramTla.Name = "paramTla";
             this.paramTla.PreviousValue = "";
             this.paramTla.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.STRING;
@@ -887,7 +887,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem.MotorControlPresets
             this.accStatusLabel.LinkedParameterName = "ACC_StatusLabel";
             this.accStatusLabel.LinkedValueAttributeName = "";
             this.accStatusLabel.MaxSupportedValue = ((uint)(0u));
-            this.accStatusLabel.MinSupportedValue = ((int)(0));
+            this.accStatusLabel.MinSupportedValue = 0;
             this.accStatusLabel.Name = "accStatusLabel";
             this.accStatusLabel.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.STRING;
             this.accStatusLabel.SuspendEvent = false;
@@ -911,7 +911,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem.MotorControlPresets
             this.decStatusLabel.LinkedParameterName = "DEC_StatusLabel";
             this.decStatusLabel.LinkedValueAttributeName = "";
             this.decStatusLabel.MaxSupportedValue = ((uint)(0u));
-            this.decStatusLabel.MinSupportedValue = ((int)(0));
+            this.decStatusLabel.MinSupportedValue = 0;
             this.decStatusLabel.Name = "decStatusLabel";
             this.decStatusLabel.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.STRING;
             this.decStatusLabel.SuspendEvent = false;
@@ -935,7 +935,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem.MotorControlPresets
             this.lspStatusLabel.LinkedParameterName = "LSP_StatusLabel";
             this.lspStatusLabel.LinkedValueAttributeName = "";
             this.lspStatusLabel.MaxSupportedValue = ((uint)(0u));
-            this.lspStatusLabel.MinSupportedValue = ((int)(0));
+            this.lspStatusLabel.MinSupportedValue = 0;
             this.lspStatusLabel.Name = "lspStatusLabel";
             this.lspStatusLabel.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.STRING;
             this.lspStatusLabel.SuspendEvent = false;
@@ -959,7 +959,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem.MotorControlPresets
             this.hspStatusLabel.LinkedParameterName = "HSP_StatusLabel";
             this.hspStatusLabel.LinkedValueAttributeName = "Font";
             this.hspStatusLabel.MaxSupportedValue = ((uint)(0u));
-            this.hspStatusLabel.MinSupportedValue = ((int)(0));
+            this.hspStatusLabel.MinSupportedValue = 0;
             this.hspStatusLabel.Name = "hspStatusLabel";
             this.hspStatusLabel.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.STRING;
             this.hspStatusLabel.SuspendEvent = false;
@@ -988,7 +988,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem.MotorControlPresets
             this.tfrDefault.LinkedParameterName = "TFR";
             this.tfrDefault.LinkedValueAttributeName = "MeasuredValue";
             this.tfrDefault.MaxSupportedValue = ((uint)(0u));
-            this.tfrDefault.MinSupportedValue = ((int)(0));
+            this.tfrDefault.MinSupportedValue = 0;
             this.tfrDefault.Name = "tfrDefault";
             this.tfrDefault.PreviousValue = "";
             this.tfrDefault.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.STRING;
@@ -1108,7 +1108,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem.MotorControlPresets
             this.paramMCR.LinkedParameterName = "MCR";
             this.paramMCR.LinkedValueAttributeName = "MeasuredValue";
             this.paramMCR.MaxSupportedValue = ((uint)(300u));
-            this.paramMCR.MinSupportedValue = ((int)(0));
+            this.paramMCR.MinSupportedValue = 0;
             this.paramMCR.Name = "paramMCR";
             this.paramMCR.PreviousValue = "";
             this.paramMCR.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.UINT16;
@@ -1143,7 +1143,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem.MotorControlPresets
             this.motorParameterChoicelblControl.LinkedParameterName = "MCP_DataSheetsAttached";
             this.motorParameterChoicelblControl.LinkedValueAttributeName = "";
             this.motorParameterChoicelblControl.MaxSupportedValue = ((uint)(0u));
-            this.motorParameterChoicelblControl.MinSupportedValue = ((int)(0));
+            this.motorParameterChoicelblControl.MinSupportedValue = 0;
             this.motorParameterChoicelblControl.Name = "motorParameterChoicelblControl";
             this.motorParameterChoicelblControl.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.STRING;
             this.motorParameterChoicelblControl.SuspendEvent = false;
@@ -1172,7 +1172,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem.MotorControlPresets
             this.asyncParamMpc.LinkedParameterName = "MPC";
             this.asyncParamMpc.LinkedValueAttributeName = "";
             this.asyncParamMpc.MaxSupportedValue = ((uint)(0u));
-            this.asyncParamMpc.MinSupportedValue = ((int)(0));
+            this.asyncParamMpc.MinSupportedValue = 0;
             this.asyncParamMpc.Name = "asyncParamMpc";
             this.asyncParamMpc.PreviousValue = "";
             this.asyncParamMpc.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.STRING;
@@ -1208,7 +1208,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem.MotorControlPresets
             this.chkbConfirmVSDValues.LinkedValueAttributeName = "";
             this.chkbConfirmVSDValues.MandatoryLabelColor = System.Drawing.Color.Red;
             this.chkbConfirmVSDValues.MaxSupportedValue = ((uint)(0u));
-            this.chkbConfirmVSDValues.MinSupportedValue = ((int)(0));
+            this.chkbConfirmVSDValues.MinSupportedValue = 0;
             this.chkbConfirmVSDValues.Name = "chkbConfirmVSDValues";
             this.chkbConfirmVSDValues.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.STRING;
             this.chkbConfirmVSDValues.SuspendEvent = false;
@@ -1246,7 +1246,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem.MotorControlPresets
             this.asyncParamCos.LinkedParameterName = "COS";
             this.asyncParamCos.LinkedValueAttributeName = "MeasuredValue";
             this.asyncParamCos.MaxSupportedValue = ((uint)(1u));
-            this.asyncParamCos.MinSupportedValue = ((int)(0));
+            this.asyncParamCos.MinSupportedValue = 0;
             this.asyncParamCos.Name = "asyncParamCos";
             this.asyncParamCos.PreviousValue = "";
             this.asyncParamCos.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.UINT16;
@@ -1284,7 +1284,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem.MotorControlPresets
             this.asyncParamNsp.LinkedParameterName = "NSP";
             this.asyncParamNsp.LinkedValueAttributeName = "MeasuredValue";
             this.asyncParamNsp.MaxSupportedValue = ((uint)(65535u));
-            this.asyncParamNsp.MinSupportedValue = ((int)(0));
+            this.asyncParamNsp.MinSupportedValue = 0;
             this.asyncParamNsp.Name = "asyncParamNsp";
             this.asyncParamNsp.PreviousValue = "";
             this.asyncParamNsp.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.INT32;
@@ -1322,7 +1322,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem.MotorControlPresets
             this.asyncParamFrs.LinkedParameterName = "FRS";
             this.asyncParamFrs.LinkedValueAttributeName = "MeasuredValue";
             this.asyncParamFrs.MaxSupportedValue = ((uint)(3000u));
-            this.asyncParamFrs.MinSupportedValue = ((int)(100));
+            this.asyncParamFrs.MinSupportedValue = 100;
             this.asyncParamFrs.Name = "asyncParamFrs";
             this.asyncParamFrs.PreviousValue = "";
             this.asyncParamFrs.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.UINT16;
@@ -1360,7 +1360,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem.MotorControlPresets
             this.asyncParamNcr.LinkedParameterName = "NCR";
             this.asyncParamNcr.LinkedValueAttributeName = "MeasuredValue";
             this.asyncParamNcr.MaxSupportedValue = ((uint)(65535u));
-            this.asyncParamNcr.MinSupportedValue = ((int)(0));
+            this.asyncParamNcr.MinSupportedValue = 0;
             this.asyncParamNcr.Name = "asyncParamNcr";
             this.asyncParamNcr.PreviousValue = "";
             this.asyncParamNcr.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.UINT16;
@@ -1398,7 +1398,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem.MotorControlPresets
             this.asyncParamUns.LinkedParameterName = "UNS";
             this.asyncParamUns.LinkedValueAttributeName = "MeasuredValue";
             this.asyncParamUns.MaxSupportedValue = ((uint)(20000u));
-            this.asyncParamUns.MinSupportedValue = ((int)(100));
+            this.asyncParamUns.MinSupportedValue = 100;
             this.asyncParamUns.Name = "asyncParamUns";
             this.asyncParamUns.PreviousValue = "";
             this.asyncParamUns.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.INT32;
@@ -1436,7 +1436,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem.MotorControlPresets
             this.asyncParamNpr.LinkedParameterName = "NPR";
             this.asyncParamNpr.LinkedValueAttributeName = "MeasuredValue";
             this.asyncParamNpr.MaxSupportedValue = ((uint)(65535u));
-            this.asyncParamNpr.MinSupportedValue = ((int)(0));
+            this.asyncParamNpr.MinSupportedValue = 0;
             this.asyncParamNpr.Name = "asyncParamNpr";
             this.asyncParamNpr.PreviousValue = "";
             this.asyncParamNpr.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.INT32;
@@ -1474,7 +1474,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem.MotorControlPresets
             this.paramAST.LinkedParameterName = "AST";
             this.paramAST.LinkedValueAttributeName = "MeasuredValue";
             this.paramAST.MaxSupportedValue = ((uint)(0u));
-            this.paramAST.MinSupportedValue = ((int)(0));
+            this.paramAST.MinSupportedValue = 0;
             this.paramAST.Name = "paramAST";
             this.paramAST.PreviousValue = "";
             this.paramAST.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.STRING;
@@ -1512,7 +1512,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem.MotorControlPresets
             this.paramLQS.LinkedParameterName = "LQS";
             this.paramLQS.LinkedValueAttributeName = "MeasuredValue";
             this.paramLQS.MaxSupportedValue = ((uint)(65535u));
-            this.paramLQS.MinSupportedValue = ((int)(0));
+            this.paramLQS.MinSupportedValue = 0;
             this.paramLQS.Name = "paramLQS";
             this.paramLQS.PreviousValue = "";
             this.paramLQS.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.UINT16;
@@ -1550,7 +1550,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem.MotorControlPresets
             this.paramLDS.LinkedParameterName = "LDS";
             this.paramLDS.LinkedValueAttributeName = "MeasuredValue";
             this.paramLDS.MaxSupportedValue = ((uint)(65535u));
-            this.paramLDS.MinSupportedValue = ((int)(0));
+            this.paramLDS.MinSupportedValue = 0;
             this.paramLDS.Name = "paramLDS";
             this.paramLDS.PreviousValue = "";
             this.paramLDS.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.UINT16;
@@ -1588,7 +1588,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem.MotorControlPresets
             this.paramNCRS.LinkedParameterName = "NCRS";
             this.paramNCRS.LinkedValueAttributeName = "MeasuredValue";
             this.paramNCRS.MaxSupportedValue = ((uint)(65535u));
-            this.paramNCRS.MinSupportedValue = ((int)(0));
+            this.paramNCRS.MinSupportedValue = 0;
             this.paramNCRS.Name = "paramNCRS";
             this.paramNCRS.PreviousValue = "";
             this.paramNCRS.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.UINT16;
@@ -1625,7 +1625,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem.MotorControlPresets
             this.dataSheetValue.LinkedParameterName = "";
             this.dataSheetValue.LinkedValueAttributeName = "Value";
             this.dataSheetValue.MaxSupportedValue = ((uint)(0u));
-            this.dataSheetValue.MinSupportedValue = ((int)(0));
+            this.dataSheetValue.MinSupportedValue = 0;
             this.dataSheetValue.Name = "dataSheetValue";
             this.dataSheetValue.RoundingDecimalCharacters = 2;
             this.dataSheetValue.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.STRING;
@@ -1660,7 +1660,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem.MotorControlPresets
             this.paramNSPS.LinkedParameterName = "NSPS";
             this.paramNSPS.LinkedValueAttributeName = "MeasuredValue";
             this.paramNSPS.MaxSupportedValue = ((uint)(65535u));
-            this.paramNSPS.MinSupportedValue = ((int)(0));
+            this.paramNSPS.MinSupportedValue = 0;
             this.paramNSPS.Name = "paramNSPS";
             this.paramNSPS.PreviousValue = "";
             this.paramNSPS.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.UINT16;
@@ -1698,7 +1698,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem.MotorControlPresets
             this.paramPPNS.LinkedParameterName = "PPNS";
             this.paramPPNS.LinkedValueAttributeName = "MeasuredValue";
             this.paramPPNS.MaxSupportedValue = ((uint)(50u));
-            this.paramPPNS.MinSupportedValue = ((int)(1));
+            this.paramPPNS.MinSupportedValue = 1;
             this.paramPPNS.Name = "paramPPNS";
             this.paramPPNS.PreviousValue = "";
             this.paramPPNS.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.INT32;
@@ -1736,7 +1736,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem.MotorControlPresets
             this.paramPHS.LinkedParameterName = "PHS";
             this.paramPHS.LinkedValueAttributeName = "MeasuredValue";
             this.paramPHS.MaxSupportedValue = ((uint)(65535u));
-            this.paramPHS.MinSupportedValue = ((int)(0));
+            this.paramPHS.MinSupportedValue = 0;
             this.paramPHS.Name = "paramPHS";
             this.paramPHS.PreviousValue = "";
             this.paramPHS.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.UINT16;
@@ -1768,7 +1768,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem.MotorControlPresets
             this.ncrsDefault.LinkedParameterName = "NCRS_Default";
             this.ncrsDefault.LinkedValueAttributeName = "MeasuredValue";
             this.ncrsDefault.MaxSupportedValue = ((uint)(0u));
-            this.ncrsDefault.MinSupportedValue = ((int)(0));
+            this.ncrsDefault.MinSupportedValue = 0;
             this.ncrsDefault.Name = "ncrsDefault";
             this.ncrsDefault.RoundingDecimalCharacters = 2;
             this.ncrsDefault.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.UINT16;
@@ -1798,7 +1798,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem.MotorControlPresets
             this.nspsDefault.LinkedParameterName = "NSPS_Default";
             this.nspsDefault.LinkedValueAttributeName = "MeasuredValue";
             this.nspsDefault.MaxSupportedValue = ((uint)(0u));
-            this.nspsDefault.MinSupportedValue = ((int)(0));
+            this.nspsDefault.MinSupportedValue = 0;
             this.nspsDefault.Name = "nspsDefault";
             this.nspsDefault.RoundingDecimalCharacters = 2;
             this.nspsDefault.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.UINT16;
@@ -1828,7 +1828,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem.MotorControlPresets
             this.ppnsDefault.LinkedParameterName = "PPNS_Default";
             this.ppnsDefault.LinkedValueAttributeName = "MeasuredValue";
             this.ppnsDefault.MaxSupportedValue = ((uint)(0u));
-            this.ppnsDefault.MinSupportedValue = ((int)(0));
+            this.ppnsDefault.MinSupportedValue = 0;
             this.ppnsDefault.Name = "ppnsDefault";
             this.ppnsDefault.RoundingDecimalCharacters = 2;
             this.ppnsDefault.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.UINT16;
@@ -1858,7 +1858,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem.MotorControlPresets
             this.phsDefault.LinkedParameterName = "PHS_Default";
             this.phsDefault.LinkedValueAttributeName = "MeasuredValue";
             this.phsDefault.MaxSupportedValue = ((uint)(0u));
-            this.phsDefault.MinSupportedValue = ((int)(0));
+            this.phsDefault.MinSupportedValue = 0;
             this.phsDefault.Name = "phsDefault";
             this.phsDefault.RoundingDecimalCharacters = 2;
             this.phsDefault.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.UINT16;
@@ -1889,7 +1889,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem.MotorControlPresets
             this.ncrsStatus.LinkedParameterName = "NCRS_StatusLabel";
             this.ncrsStatus.LinkedValueAttributeName = "";
             this.ncrsStatus.MaxSupportedValue = ((uint)(0u));
-            this.ncrsStatus.MinSupportedValue = ((int)(0));
+            this.ncrsStatus.MinSupportedValue = 0;
             this.ncrsStatus.Name = "ncrsStatus";
             this.ncrsStatus.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.STRING;
             this.ncrsStatus.SuspendEvent = false;
@@ -1913,7 +1913,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem.MotorControlPresets
             this.nspsStatus.LinkedParameterName = "NSPS_StatusLabel";
             this.nspsStatus.LinkedValueAttributeName = "";
             this.nspsStatus.MaxSupportedValue = ((uint)(0u));
-            this.nspsStatus.MinSupportedValue = ((int)(0));
+            this.nspsStatus.MinSupportedValue = 0;
             this.nspsStatus.Name = "nspsStatus";
             this.nspsStatus.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.STRING;
             this.nspsStatus.SuspendEvent = false;
@@ -1937,7 +1937,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem.MotorControlPresets
             this.ppnsStatus.LinkedParameterName = "PPNS_StatusLabel";
             this.ppnsStatus.LinkedValueAttributeName = "";
             this.ppnsStatus.MaxSupportedValue = ((uint)(0u));
-            this.ppnsStatus.MinSupportedValue = ((int)(0));
+            this.ppnsStatus.MinSupportedValue = 0;
             this.ppnsStatus.Name = "ppnsStatus";
             this.ppnsStatus.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.STRING;
             this.ppnsStatus.SuspendEvent = false;
@@ -1961,7 +1961,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem.MotorControlPresets
             this.phsStatus.LinkedParameterName = "PHS_StatusLabel";
             this.phsStatus.LinkedValueAttributeName = "Font";
             this.phsStatus.MaxSupportedValue = ((uint)(0u));
-            this.phsStatus.MinSupportedValue = ((int)(0));
+            this.phsStatus.MinSupportedValue = 0;
             this.phsStatus.Name = "phsStatus";
             this.phsStatus.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.STRING;
             this.phsStatus.SuspendEvent = false;
@@ -1990,7 +1990,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem.MotorControlPresets
             this.paramFRSS.LinkedParameterName = "FRSS";
             this.paramFRSS.LinkedValueAttributeName = "MeasuredValue";
             this.paramFRSS.MaxSupportedValue = ((uint)(3000u));
-            this.paramFRSS.MinSupportedValue = ((int)(100));
+            this.paramFRSS.MinSupportedValue = 100;
             this.paramFRSS.Name = "paramFRSS";
             this.paramFRSS.PreviousValue = "";
             this.paramFRSS.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.UINT16;
@@ -2022,7 +2022,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem.MotorControlPresets
             this.frssDefault.LinkedParameterName = "FRSS_Default";
             this.frssDefault.LinkedValueAttributeName = "MeasuredValue";
             this.frssDefault.MaxSupportedValue = ((uint)(0u));
-            this.frssDefault.MinSupportedValue = ((int)(0));
+            this.frssDefault.MinSupportedValue = 0;
             this.frssDefault.Name = "frssDefault";
             this.frssDefault.RoundingDecimalCharacters = 2;
             this.frssDefault.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.UINT16;
@@ -2053,7 +2053,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem.MotorControlPresets
             this.frssStatus.LinkedParameterName = "FRSS_StatusLabel";
             this.frssStatus.LinkedValueAttributeName = "Font";
             this.frssStatus.MaxSupportedValue = ((uint)(0u));
-            this.frssStatus.MinSupportedValue = ((int)(0));
+            this.frssStatus.MinSupportedValue = 0;
             this.frssStatus.Name = "frssStatus";
             this.frssStatus.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.STRING;
             this.frssStatus.SuspendEvent = false;
@@ -2076,7 +2076,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem.MotorControlPresets
             this.ldsDefault.LinkedParameterName = "LDS_Default";
             this.ldsDefault.LinkedValueAttributeName = "MeasuredValue";
             this.ldsDefault.MaxSupportedValue = ((uint)(0u));
-            this.ldsDefault.MinSupportedValue = ((int)(0));
+            this.ldsDefault.MinSupportedValue = 0;
             this.ldsDefault.Name = "ldsDefault";
             this.ldsDefault.RoundingDecimalCharacters = 2;
             this.ldsDefault.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.UINT16;
@@ -2107,7 +2107,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem.MotorControlPresets
             this.ldsStatus.LinkedParameterName = "LDS_StatusLabel";
             this.ldsStatus.LinkedValueAttributeName = "Font";
             this.ldsStatus.MaxSupportedValue = ((uint)(0u));
-            this.ldsStatus.MinSupportedValue = ((int)(0));
+            this.ldsStatus.MinSupportedValue = 0;
             this.ldsStatus.Name = "ldsStatus";
             this.ldsStatus.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.STRING;
             this.ldsStatus.SuspendEvent = false;
@@ -2130,7 +2130,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem.MotorControlPresets
             this.lqsDefault.LinkedParameterName = "LQS_Default";
             this.lqsDefault.LinkedValueAttributeName = "MeasuredValue";
             this.lqsDefault.MaxSupportedValue = ((uint)(0u));
-            this.lqsDefault.MinSupportedValue = ((int)(0));
+            this.lqsDefault.MinSupportedValue = 0;
             this.lqsDefault.Name = "lqsDefault";
             this.lqsDefault.RoundingDecimalCharacters = 2;
             this.lqsDefault.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.UINT16;
@@ -2161,7 +2161,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem.MotorControlPresets
             this.lqsStatus.LinkedParameterName = "LQS_StatusLabel";
             this.lqsStatus.LinkedValueAttributeName = "Font";
             this.lqsStatus.MaxSupportedValue = ((uint)(0u));
-            this.lqsStatus.MinSupportedValue = ((int)(0));
+            this.lqsStatus.MinSupportedValue = 0;
             this.lqsStatus.Name = "lqsStatus";
             this.lqsStatus.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.STRING;
             this.lqsStatus.SuspendEvent = false;
@@ -2185,7 +2185,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem.MotorControlPresets
             this.lblUpdateVSDConfig.LinkedParameterName = "";
             this.lblUpdateVSDConfig.LinkedValueAttributeName = "Value";
             this.lblUpdateVSDConfig.MaxSupportedValue = ((uint)(0u));
-            this.lblUpdateVSDConfig.MinSupportedValue = ((int)(0));
+            this.lblUpdateVSDConfig.MinSupportedValue = 0;
             this.lblUpdateVSDConfig.Name = "lblUpdateVSDConfig";
             this.lblUpdateVSDConfig.RoundingDecimalCharacters = 2;
             this.lblUpdateVSDConfig.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.STRING;
@@ -2229,7 +2229,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem.MotorControlPresets
             this.paramTQS.LinkedParameterName = "TQS";
             this.paramTQS.LinkedValueAttributeName = "MeasuredValue";
             this.paramTQS.MaxSupportedValue = ((uint)(65535u));
-            this.paramTQS.MinSupportedValue = ((int)(1));
+            this.paramTQS.MinSupportedValue = 1;
             this.paramTQS.Name = "paramTQS";
             this.paramTQS.PreviousValue = "";
             this.paramTQS.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.UINT16;
@@ -2261,7 +2261,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem.MotorControlPresets
             this.tqsDefault.LinkedParameterName = "TQS_Default";
             this.tqsDefault.LinkedValueAttributeName = "MeasuredValue";
             this.tqsDefault.MaxSupportedValue = ((uint)(0u));
-            this.tqsDefault.MinSupportedValue = ((int)(0));
+            this.tqsDefault.MinSupportedValue = 0;
             this.tqsDefault.Name = "tqsDefault";
             this.tqsDefault.RoundingDecimalCharacters = 2;
             this.tqsDefault.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.UINT16;
@@ -2292,7 +2292,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem.MotorControlPresets
             this.tqsStatus.LinkedParameterName = "TQS_StatusLabel";
             this.tqsStatus.LinkedValueAttributeName = "Font";
             this.tqsStatus.MaxSupportedValue = ((uint)(0u));
-            this.tqsStatus.MinSupportedValue = ((int)(0));
+            this.tqsStatus.MinSupportedValue = 0;
             this.tqsStatus.Name = "tqsStatus";
             this.tqsStatus.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.STRING;
             this.tqsStatus.SuspendEvent = false;
@@ -2321,7 +2321,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem.MotorControlPresets
             this.paramRSAS.LinkedParameterName = "RSAS";
             this.paramRSAS.LinkedValueAttributeName = "MeasuredValue";
             this.paramRSAS.MaxSupportedValue = ((uint)(65535u));
-            this.paramRSAS.MinSupportedValue = ((int)(0));
+            this.paramRSAS.MinSupportedValue = 0;
             this.paramRSAS.Name = "paramRSAS";
             this.paramRSAS.PreviousValue = "";
             this.paramRSAS.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.UINT16;
@@ -2383,7 +2383,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem.MotorControlPresets
             this.asycnNprDefault.LinkedParameterName = "NPR_Default";
             this.asycnNprDefault.LinkedValueAttributeName = "MeasuredValue";
             this.asycnNprDefault.MaxSupportedValue = ((uint)(0u));
-            this.asycnNprDefault.MinSupportedValue = ((int)(0));
+            this.asycnNprDefault.MinSupportedValue = 0;
             this.asycnNprDefault.Name = "asycnNprDefault";
             this.asycnNprDefault.RoundingDecimalCharacters = 2;
             this.asycnNprDefault.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.UINT16;
@@ -2414,7 +2414,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem.MotorControlPresets
             this.asyncNprStatus.LinkedParameterName = "NPR_StatusLabel";
             this.asyncNprStatus.LinkedValueAttributeName = "Font";
             this.asyncNprStatus.MaxSupportedValue = ((uint)(0u));
-            this.asyncNprStatus.MinSupportedValue = ((int)(0));
+            this.asyncNprStatus.MinSupportedValue = 0;
             this.asyncNprStatus.Name = "asyncNprStatus";
             this.asyncNprStatus.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.STRING;
             this.asyncNprStatus.SuspendEvent = false;
@@ -2437,7 +2437,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem.MotorControlPresets
             this.asyncUnsDefault.LinkedParameterName = "UNS_Default";
             this.asyncUnsDefault.LinkedValueAttributeName = "MeasuredValue";
             this.asyncUnsDefault.MaxSupportedValue = ((uint)(0u));
-            this.asyncUnsDefault.MinSupportedValue = ((int)(0));
+            this.asyncUnsDefault.MinSupportedValue = 0;
             this.asyncUnsDefault.Name = "asyncUnsDefault";
             this.asyncUnsDefault.RoundingDecimalCharacters = 2;
             this.asyncUnsDefault.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.UINT16;
@@ -2468,7 +2468,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem.MotorControlPresets
             this.asyncUnsStatus.LinkedParameterName = "UNS_StatusLabel";
             this.asyncUnsStatus.LinkedValueAttributeName = "Font";
             this.asyncUnsStatus.MaxSupportedValue = ((uint)(0u));
-            this.asyncUnsStatus.MinSupportedValue = ((int)(0));
+            this.asyncUnsStatus.MinSupportedValue = 0;
             this.asyncUnsStatus.Name = "asyncUnsStatus";
             this.asyncUnsStatus.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.STRING;
             this.asyncUnsStatus.SuspendEvent = false;
@@ -2491,7 +2491,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem.MotorControlPresets
             this.asyncNcrDefault.LinkedParameterName = "NCR_Default";
             this.asyncNcrDefault.LinkedValueAttributeName = "MeasuredValue";
             this.asyncNcrDefault.MaxSupportedValue = ((uint)(0u));
-            this.asyncNcrDefault.MinSupportedValue = ((int)(0));
+            this.asyncNcrDefault.MinSupportedValue = 0;
             this.asyncNcrDefault.Name = "asyncNcrDefault";
             this.asyncNcrDefault.RoundingDecimalCharacters = 2;
             this.asyncNcrDefault.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.UINT16;
@@ -2522,7 +2522,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem.MotorControlPresets
             this.asyncNcrStatus.LinkedParameterName = "NCR_StatusLabel";
             this.asyncNcrStatus.LinkedValueAttributeName = "Font";
             this.asyncNcrStatus.MaxSupportedValue = ((uint)(0u));
-            this.asyncNcrStatus.MinSupportedValue = ((int)(0));
+            this.asyncNcrStatus.MinSupportedValue = 0;
             this.asyncNcrStatus.Name = "asyncNcrStatus";
             this.asyncNcrStatus.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.STRING;
             this.asyncNcrStatus.SuspendEvent = false;
@@ -2545,7 +2545,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem.MotorControlPresets
             this.asyncFrsDefault.LinkedParameterName = "FRS_Default";
             this.asyncFrsDefault.LinkedValueAttributeName = "MeasuredValue";
             this.asyncFrsDefault.MaxSupportedValue = ((uint)(0u));
-            this.asyncFrsDefault.MinSupportedValue = ((int)(0));
+            this.asyncFrsDefault.MinSupportedValue = 0;
             this.asyncFrsDefault.Name = "asyncFrsDefault";
             this.asyncFrsDefault.RoundingDecimalCharacters = 2;
             this.asyncFrsDefault.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.UINT16;
@@ -2575,7 +2575,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem.MotorControlPresets
             this.asyncNspDefault.LinkedParameterName = "NSP_Default";
             this.asyncNspDefault.LinkedValueAttributeName = "MeasuredValue";
             this.asyncNspDefault.MaxSupportedValue = ((uint)(0u));
-            this.asyncNspDefault.MinSupportedValue = ((int)(0));
+            this.asyncNspDefault.MinSupportedValue = 0;
             this.asyncNspDefault.Name = "asyncNspDefault";
             this.asyncNspDefault.RoundingDecimalCharacters = 2;
             this.asyncNspDefault.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.UINT16;
@@ -2606,7 +2606,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem.MotorControlPresets
             this.asyncFrsStatus.LinkedParameterName = "FRS_StatusLabel";
             this.asyncFrsStatus.LinkedValueAttributeName = "Font";
             this.asyncFrsStatus.MaxSupportedValue = ((uint)(0u));
-            this.asyncFrsStatus.MinSupportedValue = ((int)(0));
+            this.asyncFrsStatus.MinSupportedValue = 0;
             this.asyncFrsStatus.Name = "asyncFrsStatus";
             this.asyncFrsStatus.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.STRING;
             this.asyncFrsStatus.SuspendEvent = false;
@@ -2630,7 +2630,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem.MotorControlPresets
             this.asyncNspStatus.LinkedParameterName = "NSP_StatusLabel";
             this.asyncNspStatus.LinkedValueAttributeName = "Font";
             this.asyncNspStatus.MaxSupportedValue = ((uint)(0u));
-            this.asyncNspStatus.MinSupportedValue = ((int)(0));
+            this.asyncNspStatus.MinSupportedValue = 0;
             this.asyncNspStatus.Name = "asyncNspStatus";
             this.asyncNspStatus.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.STRING;
             this.asyncNspStatus.SuspendEvent = false;
@@ -2653,7 +2653,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem.MotorControlPresets
             this.asyncCosDefault.LinkedParameterName = "COS_Default";
             this.asyncCosDefault.LinkedValueAttributeName = "MeasuredValue";
             this.asyncCosDefault.MaxSupportedValue = ((uint)(0u));
-            this.asyncCosDefault.MinSupportedValue = ((int)(0));
+            this.asyncCosDefault.MinSupportedValue = 0;
             this.asyncCosDefault.Name = "asyncCosDefault";
             this.asyncCosDefault.RoundingDecimalCharacters = 2;
             this.asyncCosDefault.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.UINT16;
@@ -2684,7 +2684,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem.MotorControlPresets
             this.asyncCosStatus.LinkedParameterName = "COS_StatusLabel";
             this.asyncCosStatus.LinkedValueAttributeName = "Font";
             this.asyncCosStatus.MaxSupportedValue = ((uint)(0u));
-            this.asyncCosStatus.MinSupportedValue = ((int)(0));
+            this.asyncCosStatus.MinSupportedValue = 0;
             this.asyncCosStatus.Name = "asyncCosStatus";
             this.asyncCosStatus.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.STRING;
             this.asyncCosStatus.SuspendEvent = false;
@@ -2741,7 +2741,7 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem.MotorControlPresets
             this.lblRequired.LinkedParameterName = "";
             this.lblRequired.LinkedValueAttributeName = "";
             this.lblRequired.MaxSupportedValue = ((uint)(0u));
-            this.lblRequired.MinSupportedValue = ((int)(0));
+            this.lblRequired.MinSupportedValue = 0;
             this.lblRequired.Name = "lblRequired";
             this.lblRequired.RoundingDecimalCharacters = 2;
             this.lblRequired.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.STRING;

@@ -165,7 +165,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.pdf_MoreThanTen.LinkLabelCustomLink = "HMI Units customization.pdf";
             this.pdf_MoreThanTen.LinkLabelCustomText = "HMI Units customization";
             this.pdf_MoreThanTen.MaxSupportedValue = ((uint)(0u));
-            this.pdf_MoreThanTen.MinSupportedValue = ((int)(0));
+            this.pdf_MoreThanTen.MinSupportedValue = 0;
             this.pdf_MoreThanTen.Name = "pdf_MoreThanTen";
             this.pdf_MoreThanTen.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.WIN_INT8;
             this.pdf_MoreThanTen.SuspendEvent = false;
@@ -206,7 +206,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.checkBox_GreaterThanTen.LinkLabelCustomLink = null;
             this.checkBox_GreaterThanTen.LinkLabelCustomText = "";
             this.checkBox_GreaterThanTen.MaxSupportedValue = ((uint)(0u));
-            this.checkBox_GreaterThanTen.MinSupportedValue = ((int)(0));
+            this.checkBox_GreaterThanTen.MinSupportedValue = 0;
             this.checkBox_GreaterThanTen.Name = "checkBox_GreaterThanTen";
             this.checkBox_GreaterThanTen.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.WIN_INT8;
             this.checkBox_GreaterThanTen.SuspendEvent = false;
@@ -231,7 +231,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.labelText_ActivationId.LinkedParameterName = "HmiCustom_ActivationId";
             this.labelText_ActivationId.LinkedValueAttributeName = "Value";
             this.labelText_ActivationId.MaxSupportedValue = ((uint)(0u));
-            this.labelText_ActivationId.MinSupportedValue = ((int)(0));
+            this.labelText_ActivationId.MinSupportedValue = 0;
             this.labelText_ActivationId.Name = "labelText_ActivationId";
             this.labelText_ActivationId.RoundingDecimalCharacters = 2;
             this.labelText_ActivationId.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.WIN_INT8;
@@ -266,7 +266,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.chk_LicenseManager.LinkedValueAttributeName = "";
             this.chk_LicenseManager.MandatoryLabelColor = System.Drawing.Color.Red;
             this.chk_LicenseManager.MaxSupportedValue = ((uint)(0u));
-            this.chk_LicenseManager.MinSupportedValue = ((int)(0));
+            this.chk_LicenseManager.MinSupportedValue = 0;
             this.chk_LicenseManager.Name = "chk_LicenseManager";
             this.chk_LicenseManager.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.WIN_INT8;
             this.chk_LicenseManager.SuspendEvent = false;
@@ -292,7 +292,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.chk_MonitoringIoFanRedundantGreaterThanTenVgp.LinkedValueAttributeName = "";
             this.chk_MonitoringIoFanRedundantGreaterThanTenVgp.MandatoryLabelColor = System.Drawing.Color.Red;
             this.chk_MonitoringIoFanRedundantGreaterThanTenVgp.MaxSupportedValue = ((uint)(0u));
-            this.chk_MonitoringIoFanRedundantGreaterThanTenVgp.MinSupportedValue = ((int)(0));
+            this.chk_MonitoringIoFanRedundantGreaterThanTenVgp.MinSupportedValue = 0;
             this.chk_MonitoringIoFanRedundantGreaterThanTenVgp.Name = "chk_MonitoringIoFanRedundantGreaterThanTenVgp";
             this.chk_MonitoringIoFanRedundantGreaterThanTenVgp.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.WIN_INT8;
             this.chk_MonitoringIoFanRedundantGreaterThanTenVgp.SuspendEvent = false;
@@ -321,7 +321,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.hmiCustomizedUsedCheck.LinkLabelCustomLink = null;
             this.hmiCustomizedUsedCheck.LinkLabelCustomText = "";
             this.hmiCustomizedUsedCheck.MaxSupportedValue = ((uint)(0u));
-            this.hmiCustomizedUsedCheck.MinSupportedValue = ((int)(0));
+            this.hmiCustomizedUsedCheck.MinSupportedValue = 0;
             this.hmiCustomizedUsedCheck.Name = "hmiCustomizedUsedCheck";
             this.hmiCustomizedUsedCheck.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.WIN_INT8;
             this.hmiCustomizedUsedCheck.SuspendEvent = false;
@@ -360,7 +360,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.pdfLinkLabelForLabelCustomization.LinkLabelCustomLink = "HMI_Label_Procedure.pdf";
             this.pdfLinkLabelForLabelCustomization.LinkLabelCustomText = "HMI Label Customization Procedure";
             this.pdfLinkLabelForLabelCustomization.MaxSupportedValue = ((uint)(0u));
-            this.pdfLinkLabelForLabelCustomization.MinSupportedValue = ((int)(0));
+            this.pdfLinkLabelForLabelCustomization.MinSupportedValue = 0;
             this.pdfLinkLabelForLabelCustomization.Name = "pdfLinkLabelForLabelCustomization";
             this.pdfLinkLabelForLabelCustomization.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.WIN_INT8;
             this.pdfLinkLabelForLabelCustomization.SuspendEvent = false;
@@ -390,7 +390,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.labelComboBox_hmiCustomizedLabelUsed.LinkedParameterName = "HmiCustom_HmiCustomizedUsed";
             this.labelComboBox_hmiCustomizedLabelUsed.LinkedValueAttributeName = "Value";
             this.labelComboBox_hmiCustomizedLabelUsed.MaxSupportedValue = ((uint)(0u));
-            this.labelComboBox_hmiCustomizedLabelUsed.MinSupportedValue = ((int)(0));
+            this.labelComboBox_hmiCustomizedLabelUsed.MinSupportedValue = 0;
             this.labelComboBox_hmiCustomizedLabelUsed.Name = "labelComboBox_hmiCustomizedLabelUsed";
             this.labelComboBox_hmiCustomizedLabelUsed.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.WIN_INT8;
             this.labelComboBox_hmiCustomizedLabelUsed.SuspendEvent = false;
@@ -423,7 +423,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.chk_CloseHmiRuntime.LinkedValueAttributeName = "";
             this.chk_CloseHmiRuntime.MandatoryLabelColor = System.Drawing.Color.Red;
             this.chk_CloseHmiRuntime.MaxSupportedValue = ((uint)(0u));
-            this.chk_CloseHmiRuntime.MinSupportedValue = ((int)(0));
+            this.chk_CloseHmiRuntime.MinSupportedValue = 0;
             this.chk_CloseHmiRuntime.Name = "chk_CloseHmiRuntime";
             this.chk_CloseHmiRuntime.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.WIN_INT8;
             this.chk_CloseHmiRuntime.SuspendEvent = false;
@@ -449,7 +449,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.chk_UnlockHmi.LinkedValueAttributeName = "";
             this.chk_UnlockHmi.MandatoryLabelColor = System.Drawing.Color.Red;
             this.chk_UnlockHmi.MaxSupportedValue = ((uint)(0u));
-            this.chk_UnlockHmi.MinSupportedValue = ((int)(0));
+            this.chk_UnlockHmi.MinSupportedValue = 0;
             this.chk_UnlockHmi.Name = "chk_UnlockHmi";
             this.chk_UnlockHmi.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.WIN_INT8;
             this.chk_UnlockHmi.SuspendEvent = false;
@@ -476,7 +476,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.chk_SetDateTime.LinkedValueAttributeName = "";
             this.chk_SetDateTime.MandatoryLabelColor = System.Drawing.Color.Red;
             this.chk_SetDateTime.MaxSupportedValue = ((uint)(0u));
-            this.chk_SetDateTime.MinSupportedValue = ((int)(0));
+            this.chk_SetDateTime.MinSupportedValue = 0;
             this.chk_SetDateTime.Name = "chk_SetDateTime";
             this.chk_SetDateTime.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.WIN_INT8;
             this.chk_SetDateTime.SuspendEvent = false;
@@ -503,7 +503,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.chk_OpenHmiRuntime.LinkedValueAttributeName = "";
             this.chk_OpenHmiRuntime.MandatoryLabelColor = System.Drawing.Color.Red;
             this.chk_OpenHmiRuntime.MaxSupportedValue = ((uint)(0u));
-            this.chk_OpenHmiRuntime.MinSupportedValue = ((int)(0));
+            this.chk_OpenHmiRuntime.MinSupportedValue = 0;
             this.chk_OpenHmiRuntime.Name = "chk_OpenHmiRuntime";
             this.chk_OpenHmiRuntime.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.WIN_INT8;
             this.chk_OpenHmiRuntime.SuspendEvent = false;
@@ -529,7 +529,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.chk_LoginAsAdmin.LinkedValueAttributeName = "";
             this.chk_LoginAsAdmin.MandatoryLabelColor = System.Drawing.Color.Red;
             this.chk_LoginAsAdmin.MaxSupportedValue = ((uint)(0u));
-            this.chk_LoginAsAdmin.MinSupportedValue = ((int)(0));
+            this.chk_LoginAsAdmin.MinSupportedValue = 0;
             this.chk_LoginAsAdmin.Name = "chk_LoginAsAdmin";
             this.chk_LoginAsAdmin.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.WIN_INT8;
             this.chk_LoginAsAdmin.SuspendEvent = false;
@@ -555,7 +555,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.chk_UpdateAdminContact.LinkedValueAttributeName = "";
             this.chk_UpdateAdminContact.MandatoryLabelColor = System.Drawing.Color.Red;
             this.chk_UpdateAdminContact.MaxSupportedValue = ((uint)(0u));
-            this.chk_UpdateAdminContact.MinSupportedValue = ((int)(0));
+            this.chk_UpdateAdminContact.MinSupportedValue = 0;
             this.chk_UpdateAdminContact.Name = "chk_UpdateAdminContact";
             this.chk_UpdateAdminContact.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.WIN_INT8;
             this.chk_UpdateAdminContact.SuspendEvent = false;
@@ -579,7 +579,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.labelText_AdminName.LinkedParameterName = "HmiCustom_AdminName";
             this.labelText_AdminName.LinkedValueAttributeName = "Value";
             this.labelText_AdminName.MaxSupportedValue = ((uint)(0u));
-            this.labelText_AdminName.MinSupportedValue = ((int)(0));
+            this.labelText_AdminName.MinSupportedValue = 0;
             this.labelText_AdminName.Name = "labelText_AdminName";
             this.labelText_AdminName.RoundingDecimalCharacters = 2;
             this.labelText_AdminName.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.WIN_INT8;
@@ -610,7 +610,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.labelText_CompanyName.LinkedParameterName = "HmiCustom_CompanyName";
             this.labelText_CompanyName.LinkedValueAttributeName = "Value";
             this.labelText_CompanyName.MaxSupportedValue = ((uint)(0u));
-            this.labelText_CompanyName.MinSupportedValue = ((int)(0));
+            this.labelText_CompanyName.MinSupportedValue = 0;
             this.labelText_CompanyName.Name = "labelText_CompanyName";
             this.labelText_CompanyName.RoundingDecimalCharacters = 2;
             this.labelText_CompanyName.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.WIN_INT8;
@@ -641,7 +641,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.labelText_Address.LinkedParameterName = "HmiCustom_Address";
             this.labelText_Address.LinkedValueAttributeName = "Value";
             this.labelText_Address.MaxSupportedValue = ((uint)(0u));
-            this.labelText_Address.MinSupportedValue = ((int)(0));
+            this.labelText_Address.MinSupportedValue = 0;
             this.labelText_Address.Name = "labelText_Address";
             this.labelText_Address.RoundingDecimalCharacters = 2;
             this.labelText_Address.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.WIN_INT8;
@@ -672,7 +672,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.labelText_CityZipCode.LinkedParameterName = "HmiCustom_CityZipCode";
             this.labelText_CityZipCode.LinkedValueAttributeName = "Value";
             this.labelText_CityZipCode.MaxSupportedValue = ((uint)(0u));
-            this.labelText_CityZipCode.MinSupportedValue = ((int)(0));
+            this.labelText_CityZipCode.MinSupportedValue = 0;
             this.labelText_CityZipCode.Name = "labelText_CityZipCode";
             this.labelText_CityZipCode.RoundingDecimalCharacters = 2;
             this.labelText_CityZipCode.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.WIN_INT8;
@@ -703,7 +703,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.labelText_PhoneNumber.LinkedParameterName = "HmiCustom_PhoneNumber";
             this.labelText_PhoneNumber.LinkedValueAttributeName = "Value";
             this.labelText_PhoneNumber.MaxSupportedValue = ((uint)(0u));
-            this.labelText_PhoneNumber.MinSupportedValue = ((int)(0));
+            this.labelText_PhoneNumber.MinSupportedValue = 0;
             this.labelText_PhoneNumber.Name = "labelText_PhoneNumber";
             this.labelText_PhoneNumber.RoundingDecimalCharacters = 2;
             this.labelText_PhoneNumber.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.WIN_INT8;
@@ -736,7 +736,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.chk_GotoUserMgmtMenu.LinkedValueAttributeName = "";
             this.chk_GotoUserMgmtMenu.MandatoryLabelColor = System.Drawing.Color.Red;
             this.chk_GotoUserMgmtMenu.MaxSupportedValue = ((uint)(0u));
-            this.chk_GotoUserMgmtMenu.MinSupportedValue = ((int)(0));
+            this.chk_GotoUserMgmtMenu.MinSupportedValue = 0;
             this.chk_GotoUserMgmtMenu.Name = "chk_GotoUserMgmtMenu";
             this.chk_GotoUserMgmtMenu.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.WIN_INT8;
             this.chk_GotoUserMgmtMenu.SuspendEvent = false;
@@ -788,7 +788,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.chk_NewUserCreation.LinkedValueAttributeName = "";
             this.chk_NewUserCreation.MandatoryLabelColor = System.Drawing.Color.Red;
             this.chk_NewUserCreation.MaxSupportedValue = ((uint)(0u));
-            this.chk_NewUserCreation.MinSupportedValue = ((int)(0));
+            this.chk_NewUserCreation.MinSupportedValue = 0;
             this.chk_NewUserCreation.Name = "chk_NewUserCreation";
             this.chk_NewUserCreation.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.WIN_INT8;
             this.chk_NewUserCreation.SuspendEvent = false;
@@ -831,7 +831,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.pdfLinkLabelForPanelCustomization.LinkLabelCustomLink = "HMI_Panel_Procedure.pdf";
             this.pdfLinkLabelForPanelCustomization.LinkLabelCustomText = "HMI Panel Customization Procedure";
             this.pdfLinkLabelForPanelCustomization.MaxSupportedValue = ((uint)(0u));
-            this.pdfLinkLabelForPanelCustomization.MinSupportedValue = ((int)(0));
+            this.pdfLinkLabelForPanelCustomization.MinSupportedValue = 0;
             this.pdfLinkLabelForPanelCustomization.Name = "pdfLinkLabelForPanelCustomization";
             this.pdfLinkLabelForPanelCustomization.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.WIN_INT8;
             this.pdfLinkLabelForPanelCustomization.SuspendEvent = false;
@@ -872,7 +872,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.checkBoxLinkLabelAttachmentControl1.LinkLabelCustomLink = null;
             this.checkBoxLinkLabelAttachmentControl1.LinkLabelCustomText = "";
             this.checkBoxLinkLabelAttachmentControl1.MaxSupportedValue = ((uint)(0u));
-            this.checkBoxLinkLabelAttachmentControl1.MinSupportedValue = ((int)(0));
+            this.checkBoxLinkLabelAttachmentControl1.MinSupportedValue = 0;
             this.checkBoxLinkLabelAttachmentControl1.Name = "checkBoxLinkLabelAttachmentControl1";
             this.checkBoxLinkLabelAttachmentControl1.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.WIN_INT8;
             this.checkBoxLinkLabelAttachmentControl1.SuspendEvent = false;
@@ -899,7 +899,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.chk_MonitoringIoFanRedundant.LinkedValueAttributeName = "";
             this.chk_MonitoringIoFanRedundant.MandatoryLabelColor = System.Drawing.Color.Red;
             this.chk_MonitoringIoFanRedundant.MaxSupportedValue = ((uint)(0u));
-            this.chk_MonitoringIoFanRedundant.MinSupportedValue = ((int)(0));
+            this.chk_MonitoringIoFanRedundant.MinSupportedValue = 0;
             this.chk_MonitoringIoFanRedundant.Name = "chk_MonitoringIoFanRedundant";
             this.chk_MonitoringIoFanRedundant.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.WIN_INT8;
             this.chk_MonitoringIoFanRedundant.SuspendEvent = false;
@@ -926,7 +926,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.chk_RestartHmi.LinkedValueAttributeName = "";
             this.chk_RestartHmi.MandatoryLabelColor = System.Drawing.Color.Red;
             this.chk_RestartHmi.MaxSupportedValue = ((uint)(0u));
-            this.chk_RestartHmi.MinSupportedValue = ((int)(0));
+            this.chk_RestartHmi.MinSupportedValue = 0;
             this.chk_RestartHmi.Name = "chk_RestartHmi";
             this.chk_RestartHmi.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.WIN_INT8;
             this.chk_RestartHmi.SuspendEvent = false;
@@ -952,7 +952,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.chk_LockHmi.LinkedValueAttributeName = "";
             this.chk_LockHmi.MandatoryLabelColor = System.Drawing.Color.Red;
             this.chk_LockHmi.MaxSupportedValue = ((uint)(0u));
-            this.chk_LockHmi.MinSupportedValue = ((int)(0));
+            this.chk_LockHmi.MinSupportedValue = 0;
             this.chk_LockHmi.Name = "chk_LockHmi";
             this.chk_LockHmi.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.WIN_INT8;
             this.chk_LockHmi.SuspendEvent = false;
@@ -976,7 +976,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.labelText_Email.LinkedParameterName = "HmiCustom_Email";
             this.labelText_Email.LinkedValueAttributeName = "Value";
             this.labelText_Email.MaxSupportedValue = ((uint)(0u));
-            this.labelText_Email.MinSupportedValue = ((int)(0));
+            this.labelText_Email.MinSupportedValue = 0;
             this.labelText_Email.Name = "labelText_Email";
             this.labelText_Email.RoundingDecimalCharacters = 2;
             this.labelText_Email.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.WIN_INT8;
@@ -1009,7 +1009,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.chk_AfterWarningContinue1.LinkedValueAttributeName = "";
             this.chk_AfterWarningContinue1.MandatoryLabelColor = System.Drawing.Color.Red;
             this.chk_AfterWarningContinue1.MaxSupportedValue = ((uint)(0u));
-            this.chk_AfterWarningContinue1.MinSupportedValue = ((int)(0));
+            this.chk_AfterWarningContinue1.MinSupportedValue = 0;
             this.chk_AfterWarningContinue1.Name = "chk_AfterWarningContinue1";
             this.chk_AfterWarningContinue1.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.WIN_INT8;
             this.chk_AfterWarningContinue1.SuspendEvent = false;
@@ -1035,7 +1035,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.chk_CloseHmiRuntime2.LinkedValueAttributeName = "";
             this.chk_CloseHmiRuntime2.MandatoryLabelColor = System.Drawing.Color.Red;
             this.chk_CloseHmiRuntime2.MaxSupportedValue = ((uint)(0u));
-            this.chk_CloseHmiRuntime2.MinSupportedValue = ((int)(0));
+            this.chk_CloseHmiRuntime2.MinSupportedValue = 0;
             this.chk_CloseHmiRuntime2.Name = "chk_CloseHmiRuntime2";
             this.chk_CloseHmiRuntime2.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.WIN_INT8;
             this.chk_CloseHmiRuntime2.SuspendEvent = false;
@@ -1061,7 +1061,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.chk_ClickWindowsRestart.LinkedValueAttributeName = "";
             this.chk_ClickWindowsRestart.MandatoryLabelColor = System.Drawing.Color.Red;
             this.chk_ClickWindowsRestart.MaxSupportedValue = ((uint)(0u));
-            this.chk_ClickWindowsRestart.MinSupportedValue = ((int)(0));
+            this.chk_ClickWindowsRestart.MinSupportedValue = 0;
             this.chk_ClickWindowsRestart.Name = "chk_ClickWindowsRestart";
             this.chk_ClickWindowsRestart.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.WIN_INT8;
             this.chk_ClickWindowsRestart.SuspendEvent = false;
@@ -1087,7 +1087,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.chk_AfterWarningContinue2.LinkedValueAttributeName = "";
             this.chk_AfterWarningContinue2.MandatoryLabelColor = System.Drawing.Color.Red;
             this.chk_AfterWarningContinue2.MaxSupportedValue = ((uint)(0u));
-            this.chk_AfterWarningContinue2.MinSupportedValue = ((int)(0));
+            this.chk_AfterWarningContinue2.MinSupportedValue = 0;
             this.chk_AfterWarningContinue2.Name = "chk_AfterWarningContinue2";
             this.chk_AfterWarningContinue2.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.WIN_INT8;
             this.chk_AfterWarningContinue2.SuspendEvent = false;
@@ -1113,7 +1113,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.chk_CloseHmiRuntime3.LinkedValueAttributeName = "";
             this.chk_CloseHmiRuntime3.MandatoryLabelColor = System.Drawing.Color.Red;
             this.chk_CloseHmiRuntime3.MaxSupportedValue = ((uint)(0u));
-            this.chk_CloseHmiRuntime3.MinSupportedValue = ((int)(0));
+            this.chk_CloseHmiRuntime3.MinSupportedValue = 0;
             this.chk_CloseHmiRuntime3.Name = "chk_CloseHmiRuntime3";
             this.chk_CloseHmiRuntime3.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.WIN_INT8;
             this.chk_CloseHmiRuntime3.SuspendEvent = false;
@@ -1139,7 +1139,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.chk_UnlockNewHmi.LinkedValueAttributeName = "";
             this.chk_UnlockNewHmi.MandatoryLabelColor = System.Drawing.Color.Red;
             this.chk_UnlockNewHmi.MaxSupportedValue = ((uint)(0u));
-            this.chk_UnlockNewHmi.MinSupportedValue = ((int)(0));
+            this.chk_UnlockNewHmi.MinSupportedValue = 0;
             this.chk_UnlockNewHmi.Name = "chk_UnlockNewHmi";
             this.chk_UnlockNewHmi.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.WIN_INT8;
             this.chk_UnlockNewHmi.SuspendEvent = false;

@@ -162,7 +162,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.labelLabelTextComboControl_GVD1.LinkedParameterName = "MMVD_GVD1";
             this.labelLabelTextComboControl_GVD1.LinkedValueAttributeName = "Value";
             this.labelLabelTextComboControl_GVD1.MaxSupportedValue = ((uint)(32767u));
-            this.labelLabelTextComboControl_GVD1.MinSupportedValue = ((int)(-32767));
+            this.labelLabelTextComboControl_GVD1.MinSupportedValue = -32767;
             this.labelLabelTextComboControl_GVD1.Name = "labelLabelTextComboControl_GVD1";
             this.labelLabelTextComboControl_GVD1.PreviousValue = "";
             this.labelLabelTextComboControl_GVD1.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.Integer;
@@ -200,7 +200,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.labelLabelTextComboControl_GVD2.LinkedParameterName = "MMVD_GVD2";
             this.labelLabelTextComboControl_GVD2.LinkedValueAttributeName = "Value";
             this.labelLabelTextComboControl_GVD2.MaxSupportedValue = ((uint)(32767u));
-            this.labelLabelTextComboControl_GVD2.MinSupportedValue = ((int)(-32767));
+            this.labelLabelTextComboControl_GVD2.MinSupportedValue = -32767;
             this.labelLabelTextComboControl_GVD2.Name = "labelLabelTextComboControl_GVD2";
             this.labelLabelTextComboControl_GVD2.PreviousValue = "";
             this.labelLabelTextComboControl_GVD2.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.Integer;
@@ -238,7 +238,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.labelLabelTextComboControl_GVD3.LinkedParameterName = "MMVD_GVD3";
             this.labelLabelTextComboControl_GVD3.LinkedValueAttributeName = "Value";
             this.labelLabelTextComboControl_GVD3.MaxSupportedValue = ((uint)(32767u));
-            this.labelLabelTextComboControl_GVD3.MinSupportedValue = ((int)(-32767));
+            this.labelLabelTextComboControl_GVD3.MinSupportedValue = -32767;
             this.labelLabelTextComboControl_GVD3.Name = "labelLabelTextComboControl_GVD3";
             this.labelLabelTextComboControl_GVD3.PreviousValue = "";
             this.labelLabelTextComboControl_GVD3.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.Integer;
@@ -276,7 +276,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.labelLabelTextComboControl_GVDU.LinkedParameterName = "MMVD_GVDU";
             this.labelLabelTextComboControl_GVDU.LinkedValueAttributeName = "Value";
             this.labelLabelTextComboControl_GVDU.MaxSupportedValue = ((uint)(32767u));
-            this.labelLabelTextComboControl_GVDU.MinSupportedValue = ((int)(-32767));
+            this.labelLabelTextComboControl_GVDU.MinSupportedValue = -32767;
             this.labelLabelTextComboControl_GVDU.Name = "labelLabelTextComboControl_GVDU";
             this.labelLabelTextComboControl_GVDU.PreviousValue = "";
             this.labelLabelTextComboControl_GVDU.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.Integer;
@@ -314,7 +314,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.labelLabelTextComboControl_GVDV.LinkedParameterName = "MMVD_GVDV";
             this.labelLabelTextComboControl_GVDV.LinkedValueAttributeName = "Value";
             this.labelLabelTextComboControl_GVDV.MaxSupportedValue = ((uint)(32767u));
-            this.labelLabelTextComboControl_GVDV.MinSupportedValue = ((int)(-32767));
+            this.labelLabelTextComboControl_GVDV.MinSupportedValue = -32767;
             this.labelLabelTextComboControl_GVDV.Name = "labelLabelTextComboControl_GVDV";
             this.labelLabelTextComboControl_GVDV.PreviousValue = "";
             this.labelLabelTextComboControl_GVDV.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.Integer;
@@ -352,7 +352,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.labelLabelTextComboControl_GVDW.LinkedParameterName = "MMVD_GVDW";
             this.labelLabelTextComboControl_GVDW.LinkedValueAttributeName = "Value";
             this.labelLabelTextComboControl_GVDW.MaxSupportedValue = ((uint)(32767u));
-            this.labelLabelTextComboControl_GVDW.MinSupportedValue = ((int)(-32767));
+            this.labelLabelTextComboControl_GVDW.MinSupportedValue = -32767;
             this.labelLabelTextComboControl_GVDW.Name = "labelLabelTextComboControl_GVDW";
             this.labelLabelTextComboControl_GVDW.PreviousValue = "";
             this.labelLabelTextComboControl_GVDW.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.Integer;
@@ -400,7 +400,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.labelCombo_GainValuesConsistentWithUploadLabels.LinkedParameterName = "MMVD_GainValuesConsistentWithUploadLabels";
             this.labelCombo_GainValuesConsistentWithUploadLabels.LinkedValueAttributeName = "Value";
             this.labelCombo_GainValuesConsistentWithUploadLabels.MaxSupportedValue = ((uint)(0u));
-            this.labelCombo_GainValuesConsistentWithUploadLabels.MinSupportedValue = ((int)(0));
+            this.labelCombo_GainValuesConsistentWithUploadLabels.MinSupportedValue = 0;
             this.labelCombo_GainValuesConsistentWithUploadLabels.Name = "labelCombo_GainValuesConsistentWithUploadLabels";
             this.labelCombo_GainValuesConsistentWithUploadLabels.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.Boolean;
             this.labelCombo_GainValuesConsistentWithUploadLabels.SuspendEvent = false;
@@ -428,7 +428,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.chk_GainValuesUpdated.LinkedValueAttributeName = "";
             this.chk_GainValuesUpdated.MandatoryLabelColor = System.Drawing.Color.Red;
             this.chk_GainValuesUpdated.MaxSupportedValue = ((uint)(0u));
-            this.chk_GainValuesUpdated.MinSupportedValue = ((int)(0));
+            this.chk_GainValuesUpdated.MinSupportedValue = 0;
             this.chk_GainValuesUpdated.Name = "chk_GainValuesUpdated";
             this.chk_GainValuesUpdated.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.Boolean;
             this.chk_GainValuesUpdated.SuspendEvent = false;
@@ -474,7 +474,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.labelTextBoxInfoOnlineControl_GVD1.LinkedParameterName = "MMVD_GVD1_Default";
             this.labelTextBoxInfoOnlineControl_GVD1.LinkedValueAttributeName = "Value";
             this.labelTextBoxInfoOnlineControl_GVD1.MaxSupportedValue = ((uint)(0u));
-            this.labelTextBoxInfoOnlineControl_GVD1.MinSupportedValue = ((int)(0));
+            this.labelTextBoxInfoOnlineControl_GVD1.MinSupportedValue = 0;
             this.labelTextBoxInfoOnlineControl_GVD1.Name = "labelTextBoxInfoOnlineControl_GVD1";
             this.labelTextBoxInfoOnlineControl_GVD1.RoundingDecimalCharacters = 2;
             this.labelTextBoxInfoOnlineControl_GVD1.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.String;
@@ -506,7 +506,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.labelTextBoxInfoOnlineControl_GVD2.LinkedParameterName = "MMVD_GVD2_Default";
             this.labelTextBoxInfoOnlineControl_GVD2.LinkedValueAttributeName = "Value";
             this.labelTextBoxInfoOnlineControl_GVD2.MaxSupportedValue = ((uint)(0u));
-            this.labelTextBoxInfoOnlineControl_GVD2.MinSupportedValue = ((int)(0));
+            this.labelTextBoxInfoOnlineControl_GVD2.MinSupportedValue = 0;
             this.labelTextBoxInfoOnlineControl_GVD2.Name = "labelTextBoxInfoOnlineControl_GVD2";
             this.labelTextBoxInfoOnlineControl_GVD2.RoundingDecimalCharacters = 2;
             this.labelTextBoxInfoOnlineControl_GVD2.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.String;
@@ -538,7 +538,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.labelTextBoxInfoOnlineControl_GVD3.LinkedParameterName = "MMVD_GVD3_Default";
             this.labelTextBoxInfoOnlineControl_GVD3.LinkedValueAttributeName = "Value";
             this.labelTextBoxInfoOnlineControl_GVD3.MaxSupportedValue = ((uint)(0u));
-            this.labelTextBoxInfoOnlineControl_GVD3.MinSupportedValue = ((int)(0));
+            this.labelTextBoxInfoOnlineControl_GVD3.MinSupportedValue = 0;
             this.labelTextBoxInfoOnlineControl_GVD3.Name = "labelTextBoxInfoOnlineControl_GVD3";
             this.labelTextBoxInfoOnlineControl_GVD3.RoundingDecimalCharacters = 2;
             this.labelTextBoxInfoOnlineControl_GVD3.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.String;
@@ -570,7 +570,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.labelTextBoxInfoOnlineControl_GVDU.LinkedParameterName = "MMVD_GVDU_Default";
             this.labelTextBoxInfoOnlineControl_GVDU.LinkedValueAttributeName = "Value";
             this.labelTextBoxInfoOnlineControl_GVDU.MaxSupportedValue = ((uint)(0u));
-            this.labelTextBoxInfoOnlineControl_GVDU.MinSupportedValue = ((int)(0));
+            this.labelTextBoxInfoOnlineControl_GVDU.MinSupportedValue = 0;
             this.labelTextBoxInfoOnlineControl_GVDU.Name = "labelTextBoxInfoOnlineControl_GVDU";
             this.labelTextBoxInfoOnlineControl_GVDU.RoundingDecimalCharacters = 2;
             this.labelTextBoxInfoOnlineControl_GVDU.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.String;
@@ -602,7 +602,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.labelTextBoxInfoOnlineControl_GVDV.LinkedParameterName = "MMVD_GVDV_Default";
             this.labelTextBoxInfoOnlineControl_GVDV.LinkedValueAttributeName = "Value";
             this.labelTextBoxInfoOnlineControl_GVDV.MaxSupportedValue = ((uint)(0u));
-            this.labelTextBoxInfoOnlineControl_GVDV.MinSupportedValue = ((int)(0));
+            this.labelTextBoxInfoOnlineControl_GVDV.MinSupportedValue = 0;
             this.labelTextBoxInfoOnlineControl_GVDV.Name = "labelTextBoxInfoOnlineControl_GVDV";
             this.labelTextBoxInfoOnlineControl_GVDV.RoundingDecimalCharacters = 2;
             this.labelTextBoxInfoOnlineControl_GVDV.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.String;
@@ -634,7 +634,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.labelTextBoxInfoOnlineControl_GVDW.LinkedParameterName = "MMVD_GVDW_Default";
             this.labelTextBoxInfoOnlineControl_GVDW.LinkedValueAttributeName = "Value";
             this.labelTextBoxInfoOnlineControl_GVDW.MaxSupportedValue = ((uint)(0u));
-            this.labelTextBoxInfoOnlineControl_GVDW.MinSupportedValue = ((int)(0));
+            this.labelTextBoxInfoOnlineControl_GVDW.MinSupportedValue = 0;
             this.labelTextBoxInfoOnlineControl_GVDW.Name = "labelTextBoxInfoOnlineControl_GVDW";
             this.labelTextBoxInfoOnlineControl_GVDW.RoundingDecimalCharacters = 2;
             this.labelTextBoxInfoOnlineControl_GVDW.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.String;
@@ -714,7 +714,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.autoTick_GainType.LinkedParameterName = "MMVD_GainType";
             this.autoTick_GainType.LinkedValueAttributeName = "";
             this.autoTick_GainType.MaxSupportedValue = ((uint)(0u));
-            this.autoTick_GainType.MinSupportedValue = ((int)(0));
+            this.autoTick_GainType.MinSupportedValue = 0;
             this.autoTick_GainType.Name = "autoTick_GainType";
             this.autoTick_GainType.PanelControlValue = QuaveVo.CommissioningAssistant.PanelControlValue.OffValue;
             this.autoTick_GainType.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.Boolean;
@@ -792,7 +792,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.ovl1LabelLabelTextComboControl.LinkedParameterName = "VMC_OVL1";
             this.ovl1LabelLabelTextComboControl.LinkedValueAttributeName = "Value";
             this.ovl1LabelLabelTextComboControl.MaxSupportedValue = ((uint)(32767u));
-            this.ovl1LabelLabelTextComboControl.MinSupportedValue = ((int)(-32767));
+            this.ovl1LabelLabelTextComboControl.MinSupportedValue = -32767;
             this.ovl1LabelLabelTextComboControl.Name = "ovl1LabelLabelTextComboControl";
             this.ovl1LabelLabelTextComboControl.PreviousValue = "";
             this.ovl1LabelLabelTextComboControl.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.String;
@@ -830,7 +830,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.ovl2LabelLabelTextComboControl.LinkedParameterName = "VMC_OVL2";
             this.ovl2LabelLabelTextComboControl.LinkedValueAttributeName = "Value";
             this.ovl2LabelLabelTextComboControl.MaxSupportedValue = ((uint)(32767u));
-            this.ovl2LabelLabelTextComboControl.MinSupportedValue = ((int)(-32767));
+            this.ovl2LabelLabelTextComboControl.MinSupportedValue = -32767;
             this.ovl2LabelLabelTextComboControl.Name = "ovl2LabelLabelTextComboControl";
             this.ovl2LabelLabelTextComboControl.PreviousValue = "";
             this.ovl2LabelLabelTextComboControl.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.String;
@@ -868,7 +868,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.ovl3LabelLabelTextComboControl.LinkedParameterName = "VMC_OVL3";
             this.ovl3LabelLabelTextComboControl.LinkedValueAttributeName = "Value";
             this.ovl3LabelLabelTextComboControl.MaxSupportedValue = ((uint)(32767u));
-            this.ovl3LabelLabelTextComboControl.MinSupportedValue = ((int)(-32767));
+            this.ovl3LabelLabelTextComboControl.MinSupportedValue = -32767;
             this.ovl3LabelLabelTextComboControl.Name = "ovl3LabelLabelTextComboControl";
             this.ovl3LabelLabelTextComboControl.PreviousValue = "";
             this.ovl3LabelLabelTextComboControl.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.String;
@@ -906,7 +906,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.gvl1LabelLabelTextComboControl.LinkedParameterName = "VMC_GVL1";
             this.gvl1LabelLabelTextComboControl.LinkedValueAttributeName = "Value";
             this.gvl1LabelLabelTextComboControl.MaxSupportedValue = ((uint)(32767u));
-            this.gvl1LabelLabelTextComboControl.MinSupportedValue = ((int)(-32767));
+            this.gvl1LabelLabelTextComboControl.MinSupportedValue = -32767;
             this.gvl1LabelLabelTextComboControl.Name = "gvl1LabelLabelTextComboControl";
             this.gvl1LabelLabelTextComboControl.PreviousValue = "";
             this.gvl1LabelLabelTextComboControl.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.String;
@@ -944,7 +944,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.gvl2LabelLabelTextComboControl.LinkedParameterName = "VMC_GVL2";
             this.gvl2LabelLabelTextComboControl.LinkedValueAttributeName = "Value";
             this.gvl2LabelLabelTextComboControl.MaxSupportedValue = ((uint)(32767u));
-            this.gvl2LabelLabelTextComboControl.MinSupportedValue = ((int)(-32767));
+            this.gvl2LabelLabelTextComboControl.MinSupportedValue = -32767;
             this.gvl2LabelLabelTextComboControl.Name = "gvl2LabelLabelTextComboControl";
             this.gvl2LabelLabelTextComboControl.PreviousValue = "";
             this.gvl2LabelLabelTextComboControl.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.String;
@@ -982,7 +982,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.gvl3LabelLabelTextComboControl.LinkedParameterName = "VMC_GVL3";
             this.gvl3LabelLabelTextComboControl.LinkedValueAttributeName = "Value";
             this.gvl3LabelLabelTextComboControl.MaxSupportedValue = ((uint)(32767u));
-            this.gvl3LabelLabelTextComboControl.MinSupportedValue = ((int)(-32767));
+            this.gvl3LabelLabelTextComboControl.MinSupportedValue = -32767;
             this.gvl3LabelLabelTextComboControl.Name = "gvl3LabelLabelTextComboControl";
             this.gvl3LabelLabelTextComboControl.PreviousValue = "";
             this.gvl3LabelLabelTextComboControl.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.String;
@@ -1020,7 +1020,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.ovuLabelLabelTextComboControl.LinkedParameterName = "VMC_OVU";
             this.ovuLabelLabelTextComboControl.LinkedValueAttributeName = "Value";
             this.ovuLabelLabelTextComboControl.MaxSupportedValue = ((uint)(32767u));
-            this.ovuLabelLabelTextComboControl.MinSupportedValue = ((int)(-32767));
+            this.ovuLabelLabelTextComboControl.MinSupportedValue = -32767;
             this.ovuLabelLabelTextComboControl.Name = "ovuLabelLabelTextComboControl";
             this.ovuLabelLabelTextComboControl.PreviousValue = "";
             this.ovuLabelLabelTextComboControl.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.String;
@@ -1058,7 +1058,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.ovvLabelLabelTextComboControl.LinkedParameterName = "VMC_OVV";
             this.ovvLabelLabelTextComboControl.LinkedValueAttributeName = "Value";
             this.ovvLabelLabelTextComboControl.MaxSupportedValue = ((uint)(32767u));
-            this.ovvLabelLabelTextComboControl.MinSupportedValue = ((int)(-32767));
+            this.ovvLabelLabelTextComboControl.MinSupportedValue = -32767;
             this.ovvLabelLabelTextComboControl.Name = "ovvLabelLabelTextComboControl";
             this.ovvLabelLabelTextComboControl.PreviousValue = "";
             this.ovvLabelLabelTextComboControl.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.String;
@@ -1096,7 +1096,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.ovwLabelLabelTextComboControl.LinkedParameterName = "VMC_OVW";
             this.ovwLabelLabelTextComboControl.LinkedValueAttributeName = "Value";
             this.ovwLabelLabelTextComboControl.MaxSupportedValue = ((uint)(32767u));
-            this.ovwLabelLabelTextComboControl.MinSupportedValue = ((int)(-32767));
+            this.ovwLabelLabelTextComboControl.MinSupportedValue = -32767;
             this.ovwLabelLabelTextComboControl.Name = "ovwLabelLabelTextComboControl";
             this.ovwLabelLabelTextComboControl.PreviousValue = "";
             this.ovwLabelLabelTextComboControl.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.String;
@@ -1134,7 +1134,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.gvuLabelLabelTextComboControl.LinkedParameterName = "VMC_GVU";
             this.gvuLabelLabelTextComboControl.LinkedValueAttributeName = "Value";
             this.gvuLabelLabelTextComboControl.MaxSupportedValue = ((uint)(32767u));
-            this.gvuLabelLabelTextComboControl.MinSupportedValue = ((int)(-32767));
+            this.gvuLabelLabelTextComboControl.MinSupportedValue = -32767;
             this.gvuLabelLabelTextComboControl.Name = "gvuLabelLabelTextComboControl";
             this.gvuLabelLabelTextComboControl.PreviousValue = "";
             this.gvuLabelLabelTextComboControl.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.String;
@@ -1172,7 +1172,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.gvvLabelLabelTextComboControl.LinkedParameterName = "VMC_GVV";
             this.gvvLabelLabelTextComboControl.LinkedValueAttributeName = "Value";
             this.gvvLabelLabelTextComboControl.MaxSupportedValue = ((uint)(32767u));
-            this.gvvLabelLabelTextComboControl.MinSupportedValue = ((int)(-32767));
+            this.gvvLabelLabelTextComboControl.MinSupportedValue = -32767;
             this.gvvLabelLabelTextComboControl.Name = "gvvLabelLabelTextComboControl";
             this.gvvLabelLabelTextComboControl.PreviousValue = "";
             this.gvvLabelLabelTextComboControl.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.String;
@@ -1210,7 +1210,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.gvwLabelLabelTextComboControl.LinkedParameterName = "VMC_GVW";
             this.gvwLabelLabelTextComboControl.LinkedValueAttributeName = "Value";
             this.gvwLabelLabelTextComboControl.MaxSupportedValue = ((uint)(32767u));
-            this.gvwLabelLabelTextComboControl.MinSupportedValue = ((int)(-32767));
+            this.gvwLabelLabelTextComboControl.MinSupportedValue = -32767;
             this.gvwLabelLabelTextComboControl.Name = "gvwLabelLabelTextComboControl";
             this.gvwLabelLabelTextComboControl.PreviousValue = "";
             this.gvwLabelLabelTextComboControl.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.String;
@@ -1260,7 +1260,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.gainValueChkBox.LinkedValueAttributeName = "";
             this.gainValueChkBox.MandatoryLabelColor = System.Drawing.Color.Red;
             this.gainValueChkBox.MaxSupportedValue = ((uint)(0u));
-            this.gainValueChkBox.MinSupportedValue = ((int)(0));
+            this.gainValueChkBox.MinSupportedValue = 0;
             this.gainValueChkBox.Name = "gainValueChkBox";
             this.gainValueChkBox.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.Boolean;
             this.gainValueChkBox.SuspendEvent = false;
@@ -1289,7 +1289,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.offsetValueChkBox.LinkedValueAttributeName = "";
             this.offsetValueChkBox.MandatoryLabelColor = System.Drawing.Color.Red;
             this.offsetValueChkBox.MaxSupportedValue = ((uint)(0u));
-            this.offsetValueChkBox.MinSupportedValue = ((int)(0));
+            this.offsetValueChkBox.MinSupportedValue = 0;
             this.offsetValueChkBox.Name = "offsetValueChkBox";
             this.offsetValueChkBox.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.Boolean;
             this.offsetValueChkBox.SuspendEvent = false;
@@ -1317,7 +1317,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.changeAdaptationBoardChkBox2.LinkedValueAttributeName = "";
             this.changeAdaptationBoardChkBox2.MandatoryLabelColor = System.Drawing.Color.Red;
             this.changeAdaptationBoardChkBox2.MaxSupportedValue = ((uint)(0u));
-            this.changeAdaptationBoardChkBox2.MinSupportedValue = ((int)(0));
+            this.changeAdaptationBoardChkBox2.MinSupportedValue = 0;
             this.changeAdaptationBoardChkBox2.Name = "changeAdaptationBoardChkBox2";
             this.changeAdaptationBoardChkBox2.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.Boolean;
             this.changeAdaptationBoardChkBox2.SuspendEvent = false;
@@ -1344,7 +1344,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.calibrationIssueAlertMessage2.LinkedParameterName = "VMC_CalibrationIssueAlert2";
             this.calibrationIssueAlertMessage2.LinkedValueAttributeName = "";
             this.calibrationIssueAlertMessage2.MaxSupportedValue = ((uint)(0u));
-            this.calibrationIssueAlertMessage2.MinSupportedValue = ((int)(0));
+            this.calibrationIssueAlertMessage2.MinSupportedValue = 0;
             this.calibrationIssueAlertMessage2.Name = "calibrationIssueAlertMessage2";
             this.calibrationIssueAlertMessage2.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.Boolean;
             this.calibrationIssueAlertMessage2.SuspendEvent = false;
@@ -1371,7 +1371,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.voltageVerificationComboBox2.LinkedParameterName = "VMC_VoltageVerification2";
             this.voltageVerificationComboBox2.LinkedValueAttributeName = "";
             this.voltageVerificationComboBox2.MaxSupportedValue = ((uint)(0u));
-            this.voltageVerificationComboBox2.MinSupportedValue = ((int)(0));
+            this.voltageVerificationComboBox2.MinSupportedValue = 0;
             this.voltageVerificationComboBox2.Name = "voltageVerificationComboBox2";
             this.voltageVerificationComboBox2.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.Boolean;
             this.voltageVerificationComboBox2.SuspendEvent = false;
@@ -1403,7 +1403,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.gainValuesComboBox.LinkedParameterName = "VMC_GainValue";
             this.gainValuesComboBox.LinkedValueAttributeName = "";
             this.gainValuesComboBox.MaxSupportedValue = ((uint)(0u));
-            this.gainValuesComboBox.MinSupportedValue = ((int)(0));
+            this.gainValuesComboBox.MinSupportedValue = 0;
             this.gainValuesComboBox.Name = "gainValuesComboBox";
             this.gainValuesComboBox.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.Boolean;
             this.gainValuesComboBox.SuspendEvent = false;
@@ -1431,7 +1431,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.changeAdaptationBoardChkBox1.LinkedValueAttributeName = "";
             this.changeAdaptationBoardChkBox1.MandatoryLabelColor = System.Drawing.Color.Red;
             this.changeAdaptationBoardChkBox1.MaxSupportedValue = ((uint)(0u));
-            this.changeAdaptationBoardChkBox1.MinSupportedValue = ((int)(0));
+            this.changeAdaptationBoardChkBox1.MinSupportedValue = 0;
             this.changeAdaptationBoardChkBox1.Name = "changeAdaptationBoardChkBox1";
             this.changeAdaptationBoardChkBox1.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.Boolean;
             this.changeAdaptationBoardChkBox1.SuspendEvent = false;
@@ -1463,7 +1463,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.offsetValueComboBox.LinkedParameterName = "VMC_OffsetValue";
             this.offsetValueComboBox.LinkedValueAttributeName = "";
             this.offsetValueComboBox.MaxSupportedValue = ((uint)(0u));
-            this.offsetValueComboBox.MinSupportedValue = ((int)(0));
+            this.offsetValueComboBox.MinSupportedValue = 0;
             this.offsetValueComboBox.Name = "offsetValueComboBox";
             this.offsetValueComboBox.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.Boolean;
             this.offsetValueComboBox.SuspendEvent = false;
@@ -1491,7 +1491,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.calibrationIssueAlertMessage1.LinkedParameterName = "VMC_CalibrationIssueAlert1";
             this.calibrationIssueAlertMessage1.LinkedValueAttributeName = "";
             this.calibrationIssueAlertMessage1.MaxSupportedValue = ((uint)(0u));
-            this.calibrationIssueAlertMessage1.MinSupportedValue = ((int)(0));
+            this.calibrationIssueAlertMessage1.MinSupportedValue = 0;
             this.calibrationIssueAlertMessage1.Name = "calibrationIssueAlertMessage1";
             this.calibrationIssueAlertMessage1.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.Boolean;
             this.calibrationIssueAlertMessage1.SuspendEvent = false;
@@ -1518,7 +1518,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             this.voltageVerificationComboBox1.LinkedParameterName = "VMC_VoltageVerification1";
             this.voltageVerificationComboBox1.LinkedValueAttributeName = "";
             this.voltageVerificationComboBox1.MaxSupportedValue = ((uint)(0u));
-            this.voltageVerificationComboBox1.MinSupportedValue = ((int)(0));
+            this.voltageVerificationComboBox1.MinSupportedValue = 0;
             this.voltageVerificationComboBox1.Name = "voltageVerificationComboBox1";
             this.voltageVerificationComboBox1.SupportedValues = QuaveVo.CommissioningAssistant.ValueHolder.Boolean;
             this.voltageVerificationComboBox1.SuspendEvent = false;

@@ -122,7 +122,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.PreCommissioning
             this.lvControlCable.LinkedParameterName = "ElectricalConnection_LvControlCables";
             this.lvControlCable.LinkedValueAttributeName = "";
             this.lvControlCable.MaxSupportedValue = ((uint)(0u));
-            this.lvControlCable.MinSupportedValue = ((int)(0));
+            this.lvControlCable.MinSupportedValue = 0;
             this.lvControlCable.Name = "lvControlCable";
             this.lvControlCable.SupportedValues = ((QuaveVo.CommissioningAssistant.ValueHolder)(0));
             this.lvControlCable.SuspendEvent = false;
@@ -150,7 +150,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.PreCommissioning
             this.mvLvAlertMessage.LinkedParameterName = "ElectricalConnection_LvCablesAlertMsg";
             this.mvLvAlertMessage.LinkedValueAttributeName = "";
             this.mvLvAlertMessage.MaxSupportedValue = ((uint)(0u));
-            this.mvLvAlertMessage.MinSupportedValue = ((int)(0));
+            this.mvLvAlertMessage.MinSupportedValue = 0;
             this.mvLvAlertMessage.Name = "mvLvAlertMessage";
             this.mvLvAlertMessage.SupportedValues = ((QuaveVo.CommissioningAssistant.ValueHolder)(0));
             this.mvLvAlertMessage.SuspendEvent = false;
@@ -174,7 +174,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.PreCommissioning
             this.lvControlCablesChkBox.LinkedValueAttributeName = "";
             this.lvControlCablesChkBox.MandatoryLabelColor = System.Drawing.Color.Red;
             this.lvControlCablesChkBox.MaxSupportedValue = ((uint)(0u));
-            this.lvControlCablesChkBox.MinSupportedValue = ((int)(0));
+            this.lvControlCablesChkBox.MinSupportedValue = 0;
             this.lvControlCablesChkBox.Name = "lvControlCablesChkBox";
             this.lvControlCablesChkBox.SupportedValues = ((QuaveVo.CommissioningAssistant.ValueHolder)(0));
             this.lvControlCablesChkBox.SuspendEvent = false;
@@ -200,7 +200,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.PreCommissioning
             this.internalWiringTightnessChkBoxControl.LinkedValueAttributeName = "";
             this.internalWiringTightnessChkBoxControl.MandatoryLabelColor = System.Drawing.Color.Red;
             this.internalWiringTightnessChkBoxControl.MaxSupportedValue = ((uint)(0u));
-            this.internalWiringTightnessChkBoxControl.MinSupportedValue = ((int)(0));
+            this.internalWiringTightnessChkBoxControl.MinSupportedValue = 0;
             this.internalWiringTightnessChkBoxControl.Name = "internalWiringTightnessChkBoxControl";
             this.internalWiringTightnessChkBoxControl.SupportedValues = ((QuaveVo.CommissioningAssistant.ValueHolder)(0));
             this.internalWiringTightnessChkBoxControl.SuspendEvent = false;
@@ -226,7 +226,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.PreCommissioning
             this.driveConnectionChkBoxControl.LinkedValueAttributeName = "";
             this.driveConnectionChkBoxControl.MandatoryLabelColor = System.Drawing.Color.Red;
             this.driveConnectionChkBoxControl.MaxSupportedValue = ((uint)(0u));
-            this.driveConnectionChkBoxControl.MinSupportedValue = ((int)(0));
+            this.driveConnectionChkBoxControl.MinSupportedValue = 0;
             this.driveConnectionChkBoxControl.Name = "driveConnectionChkBoxControl";
             this.driveConnectionChkBoxControl.SupportedValues = ((QuaveVo.CommissioningAssistant.ValueHolder)(0));
             this.driveConnectionChkBoxControl.SuspendEvent = false;
@@ -257,7 +257,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.PreCommissioning
             this.documentAvailableComboBoxControl.LinkedParameterName = "ElectricalConnection_CustomerGroundingTest";
             this.documentAvailableComboBoxControl.LinkedValueAttributeName = "";
             this.documentAvailableComboBoxControl.MaxSupportedValue = ((uint)(0u));
-            this.documentAvailableComboBoxControl.MinSupportedValue = ((int)(0));
+            this.documentAvailableComboBoxControl.MinSupportedValue = 0;
             this.documentAvailableComboBoxControl.Name = "documentAvailableComboBoxControl";
             this.documentAvailableComboBoxControl.SupportedValues = ((QuaveVo.CommissioningAssistant.ValueHolder)(0));
             this.documentAvailableComboBoxControl.SuspendEvent = false;
@@ -279,7 +279,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.PreCommissioning
             this.attachDatasheetControl.LinkedParameterName = "ElectricalConnection_AttachDataSheet";
             this.attachDatasheetControl.LinkedValueAttributeName = "";
             this.attachDatasheetControl.MaxSupportedValue = ((uint)(0u));
-            this.attachDatasheetControl.MinSupportedValue = ((int)(0));
+            this.attachDatasheetControl.MinSupportedValue = 0;
             this.attachDatasheetControl.Name = "attachDatasheetControl";
             this.attachDatasheetControl.SupportedValues = ((QuaveVo.CommissioningAssistant.ValueHolder)(0));
             this.attachDatasheetControl.SuspendEvent = false;
@@ -308,7 +308,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.PreCommissioning
             this.testCertificateAlertMsg.LinkedParameterName = "ElectricalConnection_TestCertificateAlertMsg";
             this.testCertificateAlertMsg.LinkedValueAttributeName = "";
             this.testCertificateAlertMsg.MaxSupportedValue = ((uint)(0u));
-            this.testCertificateAlertMsg.MinSupportedValue = ((int)(0));
+            this.testCertificateAlertMsg.MinSupportedValue = 0;
             this.testCertificateAlertMsg.Name = "testCertificateAlertMsg";
             this.testCertificateAlertMsg.SupportedValues = ((QuaveVo.CommissioningAssistant.ValueHolder)(0));
             this.testCertificateAlertMsg.SuspendEvent = false;
@@ -332,7 +332,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.PreCommissioning
             this.testCertificateChkBox.LinkedValueAttributeName = "";
             this.testCertificateChkBox.MandatoryLabelColor = System.Drawing.Color.Red;
             this.testCertificateChkBox.MaxSupportedValue = ((uint)(0u));
-            this.testCertificateChkBox.MinSupportedValue = ((int)(0));
+            this.testCertificateChkBox.MinSupportedValue = 0;
             this.testCertificateChkBox.Name = "testCertificateChkBox";
             this.testCertificateChkBox.SupportedValues = ((QuaveVo.CommissioningAssistant.ValueHolder)(0));
             this.testCertificateChkBox.SuspendEvent = false;
@@ -365,7 +365,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.PreCommissioning
             this.resistanceMeasureChkBoxControl.LinkedValueAttributeName = "";
             this.resistanceMeasureChkBoxControl.MandatoryLabelColor = System.Drawing.Color.Red;
             this.resistanceMeasureChkBoxControl.MaxSupportedValue = ((uint)(0u));
-            this.resistanceMeasureChkBoxControl.MinSupportedValue = ((int)(0));
+            this.resistanceMeasureChkBoxControl.MinSupportedValue = 0;
             this.resistanceMeasureChkBoxControl.Name = "resistanceMeasureChkBoxControl";
             this.resistanceMeasureChkBoxControl.SupportedValues = ((QuaveVo.CommissioningAssistant.ValueHolder)(0));
             this.resistanceMeasureChkBoxControl.SuspendEvent = false;
@@ -395,7 +395,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.PreCommissioning
             this.groundEarthResistanceComboBox.LinkedParameterName = "ElectricalConnection_ResistanceToGround";
             this.groundEarthResistanceComboBox.LinkedValueAttributeName = "";
             this.groundEarthResistanceComboBox.MaxSupportedValue = ((uint)(0u));
-            this.groundEarthResistanceComboBox.MinSupportedValue = ((int)(0));
+            this.groundEarthResistanceComboBox.MinSupportedValue = 0;
             this.groundEarthResistanceComboBox.Name = "groundEarthResistanceComboBox";
             this.groundEarthResistanceComboBox.SupportedValues = ((QuaveVo.CommissioningAssistant.ValueHolder)(0));
             this.groundEarthResistanceComboBox.SuspendEvent = false;
@@ -423,7 +423,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.PreCommissioning
             this.issueDetectedAlertMsg.LinkedParameterName = "ElectricalConnection_IssueDetectedAlertMsg";
             this.issueDetectedAlertMsg.LinkedValueAttributeName = "";
             this.issueDetectedAlertMsg.MaxSupportedValue = ((uint)(0u));
-            this.issueDetectedAlertMsg.MinSupportedValue = ((int)(0));
+            this.issueDetectedAlertMsg.MinSupportedValue = 0;
             this.issueDetectedAlertMsg.Name = "issueDetectedAlertMsg";
             this.issueDetectedAlertMsg.SupportedValues = ((QuaveVo.CommissioningAssistant.ValueHolder)(0));
             this.issueDetectedAlertMsg.SuspendEvent = false;
@@ -449,7 +449,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.PreCommissioning
             this.plausibleReasonsAlertMsg.LinkedParameterName = "ElectricalConnection_PlausibleReasonAlertMsg";
             this.plausibleReasonsAlertMsg.LinkedValueAttributeName = "";
             this.plausibleReasonsAlertMsg.MaxSupportedValue = ((uint)(0u));
-            this.plausibleReasonsAlertMsg.MinSupportedValue = ((int)(0));
+            this.plausibleReasonsAlertMsg.MinSupportedValue = 0;
             this.plausibleReasonsAlertMsg.Name = "plausibleReasonsAlertMsg";
             this.plausibleReasonsAlertMsg.SupportedValues = ((QuaveVo.CommissioningAssistant.ValueHolder)(0));
             this.plausibleReasonsAlertMsg.SuspendEvent = false;
@@ -490,7 +490,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.PreCommissioning
             this.severalIssueAlertMsg.LinkedParameterName = "ElectricalConnection_SeveralIssueAlertMsg";
             this.severalIssueAlertMsg.LinkedValueAttributeName = "";
             this.severalIssueAlertMsg.MaxSupportedValue = ((uint)(0u));
-            this.severalIssueAlertMsg.MinSupportedValue = ((int)(0));
+            this.severalIssueAlertMsg.MinSupportedValue = 0;
             this.severalIssueAlertMsg.Name = "severalIssueAlertMsg";
             this.severalIssueAlertMsg.SupportedValues = ((QuaveVo.CommissioningAssistant.ValueHolder)(0));
             this.severalIssueAlertMsg.SuspendEvent = false;
@@ -513,7 +513,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.PreCommissioning
             this.groundcablesChkBox.LinkedValueAttributeName = "";
             this.groundcablesChkBox.MandatoryLabelColor = System.Drawing.Color.Red;
             this.groundcablesChkBox.MaxSupportedValue = ((uint)(0u));
-            this.groundcablesChkBox.MinSupportedValue = ((int)(0));
+            this.groundcablesChkBox.MinSupportedValue = 0;
             this.groundcablesChkBox.Name = "groundcablesChkBox";
             this.groundcablesChkBox.SupportedValues = ((QuaveVo.CommissioningAssistant.ValueHolder)(0));
             this.groundcablesChkBox.SuspendEvent = false;
@@ -539,7 +539,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.PreCommissioning
             this.cabinetConnectionChkBox.LinkedValueAttributeName = "";
             this.cabinetConnectionChkBox.MandatoryLabelColor = System.Drawing.Color.Red;
             this.cabinetConnectionChkBox.MaxSupportedValue = ((uint)(0u));
-            this.cabinetConnectionChkBox.MinSupportedValue = ((int)(0));
+            this.cabinetConnectionChkBox.MinSupportedValue = 0;
             this.cabinetConnectionChkBox.Name = "cabinetConnectionChkBox";
             this.cabinetConnectionChkBox.SupportedValues = ((QuaveVo.CommissioningAssistant.ValueHolder)(0));
             this.cabinetConnectionChkBox.SuspendEvent = false;
@@ -565,7 +565,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.PreCommissioning
             this.groundingSystemChkBox.LinkedValueAttributeName = "";
             this.groundingSystemChkBox.MandatoryLabelColor = System.Drawing.Color.Red;
             this.groundingSystemChkBox.MaxSupportedValue = ((uint)(0u));
-            this.groundingSystemChkBox.MinSupportedValue = ((int)(0));
+            this.groundingSystemChkBox.MinSupportedValue = 0;
             this.groundingSystemChkBox.Name = "groundingSystemChkBox";
             this.groundingSystemChkBox.SupportedValues = ((QuaveVo.CommissioningAssistant.ValueHolder)(0));
             this.groundingSystemChkBox.SuspendEvent = false;
@@ -595,7 +595,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.PreCommissioning
             this.stillGroundEarthResistanceComboBox.LinkedParameterName = "ElectricalConnection_StillResistanceToGround";
             this.stillGroundEarthResistanceComboBox.LinkedValueAttributeName = "";
             this.stillGroundEarthResistanceComboBox.MaxSupportedValue = ((uint)(0u));
-            this.stillGroundEarthResistanceComboBox.MinSupportedValue = ((int)(0));
+            this.stillGroundEarthResistanceComboBox.MinSupportedValue = 0;
             this.stillGroundEarthResistanceComboBox.Name = "stillGroundEarthResistanceComboBox";
             this.stillGroundEarthResistanceComboBox.SupportedValues = ((QuaveVo.CommissioningAssistant.ValueHolder)(0));
             this.stillGroundEarthResistanceComboBox.SuspendEvent = false;
@@ -622,7 +622,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.PreCommissioning
             this.resistorCommentsTxtBox.LinkedParameterName = "ElectricalConnection_ResistorValueComment";
             this.resistorCommentsTxtBox.LinkedValueAttributeName = "";
             this.resistorCommentsTxtBox.MaxSupportedValue = ((uint)(0u));
-            this.resistorCommentsTxtBox.MinSupportedValue = ((int)(0));
+            this.resistorCommentsTxtBox.MinSupportedValue = 0;
             this.resistorCommentsTxtBox.Name = "resistorCommentsTxtBox";
             this.resistorCommentsTxtBox.RichTextBoxValue = "Fill in the details of the final resistor value";
             this.resistorCommentsTxtBox.SupportedValues = ((QuaveVo.CommissioningAssistant.ValueHolder)(0));
@@ -648,7 +648,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.PreCommissioning
             this.stillResistorCommentsTxtBox.LinkedParameterName = "ElectricalConnection_ResistorValueSolvedComment";
             this.stillResistorCommentsTxtBox.LinkedValueAttributeName = "";
             this.stillResistorCommentsTxtBox.MaxSupportedValue = ((uint)(0u));
-            this.stillResistorCommentsTxtBox.MinSupportedValue = ((int)(0));
+            this.stillResistorCommentsTxtBox.MinSupportedValue = 0;
             this.stillResistorCommentsTxtBox.Name = "stillResistorCommentsTxtBox";
             this.stillResistorCommentsTxtBox.RichTextBoxValue = "Fill in the details how the issue was solved";
             this.stillResistorCommentsTxtBox.SupportedValues = ((QuaveVo.CommissioningAssistant.ValueHolder)(0));
@@ -675,7 +675,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.PreCommissioning
             this.CustomerAcceptFollowingSpec.LinkedValueAttributeName = "";
             this.CustomerAcceptFollowingSpec.MandatoryLabelColor = System.Drawing.Color.Red;
             this.CustomerAcceptFollowingSpec.MaxSupportedValue = ((uint)(0u));
-            this.CustomerAcceptFollowingSpec.MinSupportedValue = ((int)(0));
+            this.CustomerAcceptFollowingSpec.MinSupportedValue = 0;
             this.CustomerAcceptFollowingSpec.Name = "CustomerAcceptFollowingSpec";
             this.CustomerAcceptFollowingSpec.SupportedValues = ((QuaveVo.CommissioningAssistant.ValueHolder)(0));
             this.CustomerAcceptFollowingSpec.SuspendEvent = false;
@@ -709,7 +709,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.PreCommissioning
             this.VFD1LinkLabelAttachmentControl.LinkLabelCustomLink = "VFD Grounding example 1.pdf";
             this.VFD1LinkLabelAttachmentControl.LinkLabelCustomText = "- VSD grounding/PE diagram example 1";
             this.VFD1LinkLabelAttachmentControl.MaxSupportedValue = ((uint)(0u));
-            this.VFD1LinkLabelAttachmentControl.MinSupportedValue = ((int)(0));
+            this.VFD1LinkLabelAttachmentControl.MinSupportedValue = 0;
             this.VFD1LinkLabelAttachmentControl.Name = "VFD1LinkLabelAttachmentControl";
             this.VFD1LinkLabelAttachmentControl.SupportedValues = ((QuaveVo.CommissioningAssistant.ValueHolder)(0));
             this.VFD1LinkLabelAttachmentControl.SuspendEvent = false;
@@ -738,7 +738,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.PreCommissioning
             this.VFD2LinkLabelAttachmentControl.LinkLabelCustomLink = "VFD Grounding example 2.pdf";
             this.VFD2LinkLabelAttachmentControl.LinkLabelCustomText = "- VSD grounding/PE diagram example 2";
             this.VFD2LinkLabelAttachmentControl.MaxSupportedValue = ((uint)(0u));
-            this.VFD2LinkLabelAttachmentControl.MinSupportedValue = ((int)(0));
+            this.VFD2LinkLabelAttachmentControl.MinSupportedValue = 0;
             this.VFD2LinkLabelAttachmentControl.Name = "VFD2LinkLabelAttachmentControl";
             this.VFD2LinkLabelAttachmentControl.SupportedValues = ((QuaveVo.CommissioningAssistant.ValueHolder)(0));
             this.VFD2LinkLabelAttachmentControl.SuspendEvent = false;
