@@ -681,7 +681,7 @@ namespace TorriTia.CommissioningAssistant.DialogWizard.PreCommissioning
             dcTrial2InsulationTestControl.OnTrialStatusFailedClicked += InsulationControls_ValueChanged;
             dcTrial2InsulationTestControl.OnTrialStatusOkClicked += InsulationControls_ValueChanged;
 
-            dcTestMethodControlsHolder.Controls.Add((Control)dcTrial2InsulationTestControl);
+            dcTestMethodControlsHolder.Controls.Add(dcTrial2InsulationTestControl);
             SetInsulationControlValues(dcTrial2InsulationTestControl, "TrialValues", m_InternalTransformerDetails);
         }
 
@@ -702,7 +702,7 @@ namespace TorriTia.CommissioningAssistant.DialogWizard.PreCommissioning
             vlfTrial2InsulationTestControl.OnTrialStatusFailedClicked += InsulationControls_ValueChanged;
             vlfTrial2InsulationTestControl.OnTrialStatusOkClicked += InsulationControls_ValueChanged;
 
-            vlfLfrControlsHolder.Controls.Add((Control)vlfTrial2InsulationTestControl);
+            vlfLfrControlsHolder.Controls.Add(vlfTrial2InsulationTestControl);
         }
 
         private bool IsDcTestMethodControlsConfigured()

@@ -163,7 +163,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
                                 // The "Value" attribute of whichever slot parameter arrived is
                                 // read. An empty group or password therefore stops row creation
                                 // just as an empty name does.
-                                var username = commissioningAssistantControlInfos1.Where(caControlValue => caControlValue.AttributeId == "Value").Select(controlValue => (object)controlValue.Value).FirstOrDefault();
+                                var username = commissioningAssistantControlInfos1.Where(caControlValue => caControlValue.AttributeId == "Value").Select(controlValue => controlValue.Value).FirstOrDefault();
 
                                 if (username == null || string.IsNullOrEmpty(username.ToString()))
                                 {

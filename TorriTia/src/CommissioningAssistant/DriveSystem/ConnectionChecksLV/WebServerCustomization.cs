@@ -170,7 +170,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
                         }
                         var valueOfAttributeValue = (from caControlValue in controlValues
                             where caControlValue.AttributeId == "Value"
-                            select (object) caControlValue.Value).FirstOrDefault();
+                            select caControlValue.Value).FirstOrDefault();
                         if (valueOfAttributeValue == null || string.IsNullOrEmpty(valueOfAttributeValue.ToString()))
                         {
                             // An empty or missing "Value" attribute ends the search, so a user

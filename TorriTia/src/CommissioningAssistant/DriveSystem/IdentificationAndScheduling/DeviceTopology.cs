@@ -129,13 +129,13 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.IdentificationAndSchedulin
                     string attributeId = (controlValue as CaControlValue)?.AttributeId;
                     if (attributeId == "OB1_Name")
                     {
-                        string slotAName = ((object)(controlValue as CaControlValue).Value)?.ToString();
+                        string slotAName = (controlValue as CaControlValue).Value?.ToString();
                         slotAModuleControl.Text = slotAName;
                         return;
                     }
                     if (attributeId == "OB2_Name")
                     {
-                        string slotBName = ((object)(controlValue as CaControlValue).Value)?.ToString();
+                        string slotBName = (controlValue as CaControlValue).Value?.ToString();
                         slotBModuleControl.Text = slotBName;
                     }
                 }
