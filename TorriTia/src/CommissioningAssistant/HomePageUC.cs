@@ -21,22 +21,12 @@ namespace TorriTia.CommissioningAssistant
 
 		public void SetVisibilityOfHomePageButtons(bool isPathSet)
 		{
-			Panel panel = pnl_ProjectDetails;
-			Panel newProjectPanel = pnlNewProject;
-			Button button = btnContinue;
-			Button button2 = btnNext;
 			// With a path set, the project details and Continue/Next are shown; otherwise the
 			// workspace card and its hint are shown. Enabled state is left to
 			// EnableProjectCreation.
-			bool flag = lblProjectDetails.Visible = panel.Visible = isPathSet;
-			bool flag3 = button2.Visible = flag;
-			button.Visible = flag3;
-			Panel panel2 = panel_InfoCreateWorkSpace;
-			Panel panel3 = newProjectPanel;
-			Button btnNewProject = this.btnNewProject;
-			flag = panel2.Visible = !isPathSet;
-			flag3 = btnNewProject.Visible = flag;
-			panel3.Visible = flag3;
+			lblProjectDetails.Visible = pnl_ProjectDetails.Visible = isPathSet;
+			btnContinue.Visible = btnNext.Visible = isPathSet;
+			pnlNewProject.Visible = btnNewProject.Visible = panel_InfoCreateWorkSpace.Visible = !isPathSet;
 		}
 
 		public void SetVisibilityForImportButton(bool isImportButtonVisible)

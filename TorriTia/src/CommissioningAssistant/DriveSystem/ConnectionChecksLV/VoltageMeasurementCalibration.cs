@@ -294,8 +294,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
         protected override bool IsPageConfigured()
         {
             // Both the base checks and the voltage-divider tick must hold.
-            bool isPageConfigured = base.IsPageConfigured() && autoTick_GainType.EnableGreenTick;
-            return isPageConfigured;
+            return base.IsPageConfigured() && autoTick_GainType.EnableGreenTick;
         }
 
         private bool IsVoltageMeasurementCalibrationSectionsConfigured()

@@ -589,8 +589,7 @@ namespace TorriTia.CommissioningAssistant.Finalization.DocumentationEquipment
                 return new DynamicConfirmationCheckBoxDetails();
             }
 
-            var details = JsonConvert.DeserializeObject<DynamicConfirmationCheckBoxDetails>(dynamicCheckBoxDetailsJson);
-            return details;
+            return JsonConvert.DeserializeObject<DynamicConfirmationCheckBoxDetails>(dynamicCheckBoxDetailsJson);
         }
 
         /// <summary>
