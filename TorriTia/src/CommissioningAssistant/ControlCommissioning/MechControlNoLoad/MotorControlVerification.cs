@@ -652,18 +652,18 @@ namespace TorriTia.CommissioningAssistant.ControlCommissioning.MechControlNoLoad
             // Each unit is appended only when the value does not already contain it. For example,
             // "25" with unit "Hz" gives "25 Hz", while "25 Hz" stays as it is. A null value gives
             // " Hz".
-            var getUnits = this.GetUnit(this.referenceFreqTest1);
-            var getUnits1 = this.GetUnit(this.referenceFreqTest2);
-            var unit1 = (this.referenceFreqTest1.Value != null) && this.referenceFreqTest1.Value.Contains(getUnits) ? this.referenceFreqTest1.Value : this.referenceFreqTest1.Value + " " + getUnits;
-            var unit2 = (this.referenceFreqTest2.Value != null) && this.referenceFreqTest2.Value.Contains(getUnits1) ? this.referenceFreqTest2.Value : this.referenceFreqTest2.Value + " " + getUnits1;
+            var unitOfTest1 = this.GetUnit(this.referenceFreqTest1);
+            var unitOfTest2 = this.GetUnit(this.referenceFreqTest2);
+            var frequencyOfTest1 = (this.referenceFreqTest1.Value != null) && this.referenceFreqTest1.Value.Contains(unitOfTest1) ? this.referenceFreqTest1.Value : this.referenceFreqTest1.Value + " " + unitOfTest1;
+            var frequencyOfTest2 = (this.referenceFreqTest2.Value != null) && this.referenceFreqTest2.Value.Contains(unitOfTest2) ? this.referenceFreqTest2.Value : this.referenceFreqTest2.Value + " " + unitOfTest2;
 
             // The template depends on the oscilloscope flag. The second test frequency is supplied
             // twice, filling both {1} and {2}.
             var extendedCoffInformationWithValue = string.Format(
                 this.m_IsExternalOscilloscopeAvailable ? QuaveVo.Properties.Resources.MotorControlVerificationMoreInfo : QuaveVo.Properties.Resources.MCV_MoreInfoWithoutOscilloscope,
-                unit1,
-                unit2,
-                unit2);
+                frequencyOfTest1,
+                frequencyOfTest2,
+                frequencyOfTest2);
 
             // The expanded text is rebuilt on every call, so it follows edits to the test
             // frequencies. The collapsed text is fixed.

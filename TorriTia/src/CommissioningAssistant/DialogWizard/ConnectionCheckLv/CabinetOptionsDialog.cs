@@ -139,13 +139,13 @@ namespace TorriTia.CommissioningAssistant.DialogWizard.ConnectionCheckLv
             {
                 if (control is LabelConfigurablePanelControl labelConfigurablePanelControl)
                 {
-                    var tagName1 = thumbnailDetails.GetType().GetProperty(tagName)?.GetValue(thumbnailDetails);
+                    var propertyValue = thumbnailDetails.GetType().GetProperty(tagName)?.GetValue(thumbnailDetails);
                     if (labelConfigurablePanelControl.ValueControlType == CustomValueControlType.LabelButtonComboBox)
                     {
-                        if (tagName1 is CabinetDialogDetails.CoolingFanType temp2)
+                        if (propertyValue is CabinetDialogDetails.CoolingFanType coolingFanType)
                         {
-                            labelConfigurablePanelControl.EnableGreenTick = temp2.IsAutoTickEnabled;
-                            labelConfigurablePanelControl.IsButtonEnable = temp2.IsButtonEnabled;
+                            labelConfigurablePanelControl.EnableGreenTick = coolingFanType.IsAutoTickEnabled;
+                            labelConfigurablePanelControl.IsButtonEnable = coolingFanType.IsButtonEnabled;
                         }
                     }
                 }
@@ -480,14 +480,14 @@ namespace TorriTia.CommissioningAssistant.DialogWizard.ConnectionCheckLv
                 var propertyValue = propertyInfo?.GetValue(m_CabinetDialogDetails);
                 if (customConfigurableControl.ValueControlType == CustomValueControlType.LabelButtonComboBox)
                 {
-                    if (propertyValue is CabinetDialogDetails.CoolingFanType temp)
+                    if (propertyValue is CabinetDialogDetails.CoolingFanType coolingFanType)
                     {
-                        temp.IsButtonEnabled = false;
-                        temp.IsAutoTickEnabled = true;
+                        coolingFanType.IsButtonEnabled = false;
+                        coolingFanType.IsAutoTickEnabled = true;
                         // Written back so the change holds even if CoolingFanType is a value type.
-                        propertyInfo.SetValue(m_CabinetDialogDetails, temp);
-                        customConfigurableControl.EnableGreenTick = temp.IsAutoTickEnabled;
-                        customConfigurableControl.IsButtonEnable = temp.IsButtonEnabled;
+                        propertyInfo.SetValue(m_CabinetDialogDetails, coolingFanType);
+                        customConfigurableControl.EnableGreenTick = coolingFanType.IsAutoTickEnabled;
+                        customConfigurableControl.IsButtonEnable = coolingFanType.IsButtonEnabled;
 
                         // If disable button is clciked, we have to set enable button as clickable
                         // If enable button is clicked, we have to set disable button as clickable
@@ -512,10 +512,10 @@ namespace TorriTia.CommissioningAssistant.DialogWizard.ConnectionCheckLv
                 // are LabelButtonComboBox.
                 if (customConfigurableControl.ValueControlType == CustomValueControlType.LabelButtonComboBox)
                 {
-                    if (propertyValue is CabinetDialogDetails.CoolingFanType temp)
+                    if (propertyValue is CabinetDialogDetails.CoolingFanType coolingFanType)
                     {
-                        temp.IsButtonEnabled = true;
-                        propertyInfo.SetValue(m_CabinetDialogDetails, temp);
+                        coolingFanType.IsButtonEnabled = true;
+                        propertyInfo.SetValue(m_CabinetDialogDetails, coolingFanType);
                         toggleConfigurableControl.IsButtonEnable = true;
                     }
                 }

@@ -208,9 +208,9 @@ namespace TorriTia.CommissioningAssistant.DialogWizard.ConnectionCheckLv
 
             if (!string.IsNullOrEmpty(previousConfirmationStatus))
             {
-                var temp = JsonConvert.DeserializeObject<List<CheckBoxDetails>>(previousConfirmationStatus);
+                var previousConfirmations = JsonConvert.DeserializeObject<List<CheckBoxDetails>>(previousConfirmationStatus);
 
-                foreach (var confirmationControl in temp)
+                foreach (var confirmationControl in previousConfirmations)
                 {
                     var configured = false;
                     foreach (var detail in PreparationConfirmationControls.Values)

@@ -162,40 +162,40 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.CommissioningChecksLV
 
         private void IsCustomerUsingStoStopCategory_ComboboxValueChanged(object sender, EventArgs e)
         {
-            var temp = sender as LabelComboBoxControl;
-            if (temp != null)
+            var comboBoxControl = sender as LabelComboBoxControl;
+            if (comboBoxControl != null)
             {
-                HmiPresenter?.SendSetInfoRequest("IsCustomerUsingStoStopCategoryValueChange", temp.ComboBoxSelectedValue, false);
+                HmiPresenter?.SendSetInfoRequest("IsCustomerUsingStoStopCategoryValueChange", comboBoxControl.ComboBoxSelectedValue, false);
             }
         }
 
         private void ExternalMainsOffConnectedViaSto_ComboboxValueChanged(object sender, EventArgs e)
         {
-            var temp = sender as LabelComboBoxControl;
-            if (temp != null)
+            var comboBoxControl = sender as LabelComboBoxControl;
+            if (comboBoxControl != null)
             {
                 HmiPresenter?.SendSetInfoRequest("IsExternalMainsOffConnectedViaStoValueChange",
-                                                 temp.ComboBoxSelectedValue, false);
+                                                 comboBoxControl.ComboBoxSelectedValue, false);
             }
         }
 
         private void IsCustomerUsingStoStopSilCategory_ComboboxValueChanged(object sender, EventArgs e)
         {
-            var temp = sender as LabelComboBoxControl;
-            if (temp != null)
+            var comboBoxControl = sender as LabelComboBoxControl;
+            if (comboBoxControl != null)
             {
                 HmiPresenter?.SendSetInfoRequest("IsCustomerUsingStoStopSilCategoryValueChange",
-                                                 temp.ComboBoxSelectedValue, false);
+                                                 comboBoxControl.ComboBoxSelectedValue, false);
             }
         }
 
         private void MainsOffConnectedViaStoSilCategory_ComboboxValueChanged(object sender, EventArgs e)
         {
-            var temp = sender as LabelComboBoxControl;
-            if (temp != null)
+            var comboBoxControl = sender as LabelComboBoxControl;
+            if (comboBoxControl != null)
             {
                 HmiPresenter?.SendSetInfoRequest("MainsOffConnectedViaStoSilCategoryValueChange",
-                                                 temp.ComboBoxSelectedValue, false);
+                                                 comboBoxControl.ComboBoxSelectedValue, false);
             }
         }
 

@@ -154,8 +154,8 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
                                 // The first digit run of the parameter code is the slot number.
                                 // For example, "HmiCustom_UserGroupDetails4" gives "4".
                                 var controlNumber = Regex.Match(commissioningAssistantControlInfo1.ParameterCode, "\\d+").Value;
-                                var commissioningAssistantControlInfos1 = commissioningAssistantControlInfo1.Value as List<CaControlValue>;
-                                if (commissioningAssistantControlInfos1 == null)
+                                var controlValues = commissioningAssistantControlInfo1.Value as List<CaControlValue>;
+                                if (controlValues == null)
                                 {
                                     continue;
                                 }
@@ -163,7 +163,7 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
                                 // The "Value" attribute of whichever slot parameter arrived is
                                 // read. An empty group or password therefore stops row creation
                                 // just as an empty name does.
-                                var username = commissioningAssistantControlInfos1.Where(caControlValue => caControlValue.AttributeId == "Value").Select(controlValue => controlValue.Value).FirstOrDefault();
+                                var username = controlValues.Where(caControlValue => caControlValue.AttributeId == "Value").Select(controlValue => controlValue.Value).FirstOrDefault();
 
                                 if (username == null || string.IsNullOrEmpty(username.ToString()))
                                 {

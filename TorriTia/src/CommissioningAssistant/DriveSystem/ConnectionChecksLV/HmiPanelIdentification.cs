@@ -223,13 +223,13 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
                 firstrow.Cells[1].Style.ForeColor = Color.Black;
                 firstrow.Cells[3].Style.ForeColor = Color.Black;
             }
-            var result = firstrow.Cells[Constants.ONE]?.Value?.ToString();
+            var installedVersion = firstrow.Cells[Constants.ONE]?.Value?.ToString();
             // '§' separates lines inside the version text. For example, "A§B" is shown as two
             // lines, which the wrapping cell style and the 70-pixel row height leave room for.
-            string test = result?.Replace('§', '\n');
-            string test1 = firstrow.Cells[2].Value.ToString().Replace('§', '\n');
-            firstrow.Cells[1].Value = test;
-            firstrow.Cells[2].Value = test1;
+            string installedVersionText = installedVersion?.Replace('§', '\n');
+            string requiredVersionText = firstrow.Cells[2].Value.ToString().Replace('§', '\n');
+            firstrow.Cells[1].Value = installedVersionText;
+            firstrow.Cells[2].Value = requiredVersionText;
         }
         private void HmiPanelIdentificationControls_ValueModified(CommissioningAssistantControlInfo controlInfo)
         {

@@ -290,16 +290,16 @@ public class InternalPlcIdentification : CaOnlineBasePanel
     {
         Font font = new Font("Arial", 9f, FontStyle.Bold);
         DataGridViewRow dataGridViewRow = internalPlcIdentificationGrid.Rows[0];
-        string text = dataGridViewRow.Cells[3].Value.ToString();
+        string status = dataGridViewRow.Cells[3].Value.ToString();
         // Status is compared with localized resource strings, so any other text, including an
         // empty one, gets the black style.
-        if (text == Resources.OK)
+        if (status == Resources.OK)
         {
             dataGridViewRow.Cells[1].Style.Font = font;
             dataGridViewRow.Cells[1].Style.ForeColor = Color.Green;
             dataGridViewRow.Cells[3].Style.ForeColor = Color.Green;
         }
-        else if (text == Resources.NOK || text == Resources.SoftwareVersionNotCompatible)
+        else if (status == Resources.NOK || status == Resources.SoftwareVersionNotCompatible)
         {
             dataGridViewRow.Cells[1].Style.Font = font;
             dataGridViewRow.Cells[1].Style.ForeColor = Color.FromArgb(255, 192, 128);
@@ -312,10 +312,10 @@ public class InternalPlcIdentification : CaOnlineBasePanel
         }
         // '§' marks a line break in version text; with wrapping on, a value like "A§B" shows as
         // two lines.
-        string text2 = dataGridViewRow.Cells[1]?.Value?.ToString().Replace('§', '\n');
-        string value = dataGridViewRow.Cells[2].Value.ToString().Replace('§', '\n');
-        dataGridViewRow.Cells[1].Value = text2;
-        dataGridViewRow.Cells[2].Value = value;
+        string installedVersionText = dataGridViewRow.Cells[1]?.Value?.ToString().Replace('§', '\n');
+        string requiredVersionText = dataGridViewRow.Cells[2].Value.ToString().Replace('§', '\n');
+        dataGridViewRow.Cells[1].Value = installedVersionText;
+        dataGridViewRow.Cells[2].Value = requiredVersionText;
     }
 
     /// <summary>

@@ -44,11 +44,11 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
             // Other ids and non-bool values are ignored.
             if (infoId == "HandleFcl1Fcl2ButtonsOnMotorRunning" && value is bool)
             {
-                bool value1 = (bool)value;
+                bool isMotorRunning = (bool)value;
 
                 // The value says the motor is running, so it is inverted: the field-control
                 // buttons are enabled only while the motor is stopped.
-                m_InternalSystemChecks.HandleFcl1Fcl2ButtonsOnMotorRunning(!(value1));
+                m_InternalSystemChecks.HandleFcl1Fcl2ButtonsOnMotorRunning(!(isMotorRunning));
             }
         }
 

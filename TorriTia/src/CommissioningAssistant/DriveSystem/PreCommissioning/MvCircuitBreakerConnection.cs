@@ -62,14 +62,14 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.PreCommissioning
 
         private void SetInterLockSystemFields()
         {
-            object s = HmiPresenter?.SendGetInfoRequest("GetSystemOptionsFieldsStatus", null, false);
-            if (s != null)
+            object fieldsStatus = HmiPresenter?.SendGetInfoRequest("GetSystemOptionsFieldsStatus", null, false);
+            if (fieldsStatus != null)
             {
-                bool s_IsParseSucces = bool.TryParse(s.ToString(), out bool s_IsValueChanged);
+                bool isParsed = bool.TryParse(fieldsStatus.ToString(), out bool isValueChanged);
                 // A reply that is not a parseable bool, or parses to false, leaves the flag false.
                 // A null reply skips this whole block, so the flag and visibility keep their
                 // previous state.
-                m_MvcbInterLockChanged = s_IsParseSucces && s_IsValueChanged;
+                m_MvcbInterLockChanged = isParsed && isValueChanged;
                 SetInterLockChangedFieldVisibility();
                 // The acceptance checkbox and its alert show only for "No". An empty selection
                 // (index -1) counts as neither answer and hides them.
