@@ -147,12 +147,12 @@ namespace TorriTia.CommissioningAssistant
         {
             // The displayed text of the selection is sent, keyed by the control's linked parameter
             // name, not by an index.
-            ExtendedItemsToWrite obj = new ExtendedItemsToWrite()
+            ExtendedItemsToWrite itemsToWrite = new ExtendedItemsToWrite()
             {
                 LinkedParameter = comboBoxControlName.LinkedParameterName,
                 Value = comboBoxControlName.ComboBoxSelectedValue
             };
-            HmiPresenter?.SendSetInfoRequest("SetComboBoxSelectedValueToDevice", obj);
+            HmiPresenter?.SendSetInfoRequest("SetComboBoxSelectedValueToDevice", itemsToWrite);
         }
 
         /// <summary>

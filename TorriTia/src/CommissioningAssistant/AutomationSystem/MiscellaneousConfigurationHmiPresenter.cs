@@ -38,12 +38,12 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem
         {
             // Only the first message is inspected, and an empty array throws here. If that message
             // is not an EventInfo, nothing is routed, not even to the base handler.
-            EventInfo obj = eventMessages[0] as EventInfo;
-            if (obj != null)
+            EventInfo eventInfo = eventMessages[0] as EventInfo;
+            if (eventInfo != null)
             {
-                if (obj.InfoId == "UpdateMiscellaneousConfigurationGui")
+                if (eventInfo.InfoId == "UpdateMiscellaneousConfigurationGui")
                 {
-                    var miscellaneousconfigDetails = obj.Value as string;
+                    var miscellaneousconfigDetails = eventInfo.Value as string;
                     // A matching ID with a payload of the wrong type does not return. It falls
                     // through the remaining checks and reaches the base handler.
                     if (miscellaneousconfigDetails != null)
@@ -53,9 +53,9 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem
                     }
                 }
 
-                if (obj.InfoId == "UpdateRedundantFansCabinetPossibleValues")
+                if (eventInfo.InfoId == "UpdateRedundantFansCabinetPossibleValues")
                 {
-                    var fansCabinetRedundantFansPossibleValues = obj.Value as Dictionary<string, List<string>>;
+                    var fansCabinetRedundantFansPossibleValues = eventInfo.Value as Dictionary<string, List<string>>;
                     if (fansCabinetRedundantFansPossibleValues != null)
                     {
                         m_MiscellaneousConfigurationPanel.UpdateRedundantFansPossibleValues(fansCabinetRedundantFansPossibleValues);
@@ -63,9 +63,9 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem
                     }
                 }
 
-                if (obj.InfoId == "UpdateUIOnMotorRunStatusChanged")
+                if (eventInfo.InfoId == "UpdateUIOnMotorRunStatusChanged")
                 {
-                    var value = obj.Value;
+                    var value = eventInfo.Value;
                     if (value is bool)
                     {
                         // A running motor (true) disables Apply, and false enables it.
@@ -77,9 +77,9 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem
                     }
                 }
 
-                if (obj.InfoId == "UpdateFanControlVisibility")
+                if (eventInfo.InfoId == "UpdateFanControlVisibility")
                 {
-                    var value = obj.Value;
+                    var value = eventInfo.Value;
                     if (value is bool)
                     {
                         var currentState = (bool)value;

@@ -106,7 +106,7 @@ namespace TorriTia.CommissioningAssistant.MotorIdentifications
         /// <param name="e"></param>
         private void ValidateIsPanelConfigured(object sender, EventArgs e)
         {
-            if (sender is CommissioningOnlineBaseControl obj)
+            if (sender is CommissioningOnlineBaseControl onlineControl)
             {
                 var isConfigured = HmiPresenter?.SendGetInfoRequest(
                     "IsPanelConfigured");
@@ -114,7 +114,7 @@ namespace TorriTia.CommissioningAssistant.MotorIdentifications
                 // A null or non-bool reply leaves the flag as it was.
                 if (isConfigured is bool value)
                 {
-                    obj.IsCorrespondingPanelConfigured = value;
+                    onlineControl.IsCorrespondingPanelConfigured = value;
                 }
             }
         }

@@ -110,8 +110,8 @@ namespace TorriTia.CommissioningAssistant.DialogWizard.PowerSystem
                     if (!string.IsNullOrEmpty(tag))
                     {
                         var property = m_MvSwitchOffDetails?.GetType().GetProperty(tag);
-                        var obj = property?.GetValue(thumbnailDetails);
-                        messageControl.AlertText = obj?.ToString();
+                        var propertyValue = property?.GetValue(thumbnailDetails);
+                        messageControl.AlertText = propertyValue?.ToString();
                     }
                 }
                 else
