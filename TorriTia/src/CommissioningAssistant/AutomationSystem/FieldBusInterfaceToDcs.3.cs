@@ -139,29 +139,13 @@ namespace TorriTia.CommissioningAssistant.AutomationSystem
             labelComboBoxControl_ProfinetToSomove.ComboBoxSelectedIndex = labelComboBoxControl_UserAuthentication.ComboBoxSelectedIndex = -1;
 
             //By default the containers are invisible.
-            LabelComboBoxControl uid = labelComboBoxControl_UserAuthentication;
-            Panel pne = panel_EditScan;
-            Panel pce = panel_CalPasswordDialog;
-            PictureBox pbe = pb_AltivarLogin;
-            Label lae = label_AdminPwdNote;
-            Label lle = lbl_LoginMsg;
-            Panel pdde = panel_DisconnectDevice;
-            Panel pdcv6 = panel4_ConnectIPV6;
-            Panel pdcv4 = panel_ProfinetV2IpSetting;
-            Panel pe = panel_EnableService;
-            Panel pbine = panel_BackOnlineNote;
-            Panel pwe = panel_ActivateWebServer;
-            Panel pl = panelLinks;
-            Panel pv = profinetV2CodeDescVsd;
-            Label dioi = label_DoItLaterInfo;
-            LabelLabelTextComboControl labelComboBoxControl = labelTextControl_ProfinetV2Lff;
             // The chained assignment sets every control in the chain to false, including the
             // Profinet V2 fallback-speed box. They are shown again through
             // SetVisibilityOfProfinetV2Control.
-            var isEnable = uid.Visible = pne.Visible = pce.Visible =
-                pbe.Visible = lae.Visible = lle.Visible = dioi.Visible = pdde.Visible =
-                    pdcv6.Visible = pdcv4.Visible = pe.Visible = pbine.Visible =
-                        pwe.Visible = pl.Visible = pv.Visible = labelComboBoxControl.Visibility = false;
+            labelComboBoxControl_UserAuthentication.Visible = panel_EditScan.Visible = panel_CalPasswordDialog.Visible =
+                pb_AltivarLogin.Visible = label_AdminPwdNote.Visible = lbl_LoginMsg.Visible = label_DoItLaterInfo.Visible = panel_DisconnectDevice.Visible =
+                    panel4_ConnectIPV6.Visible = panel_ProfinetV2IpSetting.Visible = panel_EnableService.Visible = panel_BackOnlineNote.Visible =
+                        panel_ActivateWebServer.Visible = panelLinks.Visible = profinetV2CodeDescVsd.Visible = labelTextControl_ProfinetV2Lff.Visibility = false;
             
         }
 

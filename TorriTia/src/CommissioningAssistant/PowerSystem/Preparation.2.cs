@@ -593,10 +593,9 @@ namespace TorriTia.CommissioningAssistant.PowerSystem
             {
                 if (tempLinkedControl != null)
                 {
-                    var tempBaseControl = tempLinkedControl;
                     // The confirmation checkboxes live in the first child of the linked control,
                     // which must be a TableLayoutPanel. Any other first child yields null.
-                    if (tempBaseControl.Controls[0] is TableLayoutPanel tempConfirmationHolderTableLayout)
+                    if (tempLinkedControl.Controls[0] is TableLayoutPanel tempConfirmationHolderTableLayout)
                     {
                         tempTableLayoutPanel = tempConfirmationHolderTableLayout;
                     }

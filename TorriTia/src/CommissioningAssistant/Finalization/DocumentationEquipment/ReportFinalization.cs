@@ -319,10 +319,9 @@ namespace TorriTia.CommissioningAssistant.Finalization.DocumentationEquipment
             if (this.CaParamCtrlDict.TryGetValue(linkedParameter, out var commissioningBaseControl)
                 && commissioningBaseControl != null)
             {
-                CommissioningBaseControl baseControl = commissioningBaseControl;
                 // Depends on the layout built in AddConfirmationCheckBoxControls, where the table
                 // panel is the first child of the column control.
-                if (baseControl.Controls[0] is TableLayoutPanel layoutPanel)
+                if (commissioningBaseControl.Controls[0] is TableLayoutPanel layoutPanel)
                 {
                     tableLayoutPanel = layoutPanel;
                 }
