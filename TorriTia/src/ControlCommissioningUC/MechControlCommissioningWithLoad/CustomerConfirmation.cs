@@ -502,7 +502,7 @@ namespace TorriTia.ControlCommissioningUC.MechControlCommissioningWithLoad
                         var customerConfirmationCheckBox = new CheckBox
                         {
                             Tag = item.Value.Label,
-                            Checked = (bool)(item.Value.IsCheckBoxChecked = caConfirmationCheckBoxDetailsDict[item.Key].IsCheckBoxChecked),
+                            Checked = item.Value.IsCheckBoxChecked = caConfirmationCheckBoxDetailsDict[item.Key].IsCheckBoxChecked,
                             CheckAlign = ContentAlignment.MiddleCenter,
                             Margin = new Padding(3, 0, 3, 0),
                         };

@@ -54,9 +54,9 @@ namespace TorriTia.NewCA.OnlineControls
         /// Both events pass this control as sender and null event args, so handlers must not read
         /// the args.
         /// </summary>
-        private void FirmwareUpdateProcedureLink_Click(object sender, EventArgs e) => this.OnLinkLabelClick?.Invoke((object)this, (EventArgs)null);
+        private void FirmwareUpdateProcedureLink_Click(object sender, EventArgs e) => this.OnLinkLabelClick?.Invoke(this, null);
 
-        private void UpdateFirmwareButton_Click(object sender, EventArgs e) => this.OnButtonClick?.Invoke((object)this, (EventArgs)null);
+        private void UpdateFirmwareButton_Click(object sender, EventArgs e) => this.OnButtonClick?.Invoke(this, null);
 
         protected override void Dispose(bool disposing)
         {
@@ -76,8 +76,8 @@ namespace TorriTia.NewCA.OnlineControls
             this.tableLayoutPanelUpdateFw.ColumnCount = 2;
             this.tableLayoutPanelUpdateFw.ColumnStyles.Add(new ColumnStyle());
             this.tableLayoutPanelUpdateFw.ColumnStyles.Add(new ColumnStyle());
-            this.tableLayoutPanelUpdateFw.Controls.Add((Control)this.button_UpdateFirmware, 1, 0);
-            this.tableLayoutPanelUpdateFw.Controls.Add((Control)this.linkLabel, 0, 0);
+            this.tableLayoutPanelUpdateFw.Controls.Add(this.button_UpdateFirmware, 1, 0);
+            this.tableLayoutPanelUpdateFw.Controls.Add(this.linkLabel, 0, 0);
             this.tableLayoutPanelUpdateFw.Dock = DockStyle.Fill;
             this.tableLayoutPanelUpdateFw.Location = new Point(0, 0);
             this.tableLayoutPanelUpdateFw.Name = "tableLayoutPanelUpdateFw";
@@ -110,7 +110,7 @@ namespace TorriTia.NewCA.OnlineControls
             this.AutoScaleDimensions = new SizeF(7f, 15f);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.AutoSize = true;
-            this.Controls.Add((Control)this.tableLayoutPanelUpdateFw);
+            this.Controls.Add(this.tableLayoutPanelUpdateFw);
             this.Name = "LinkLabelButtonControl";
             this.Size = new Size(376, 31);
             this.tableLayoutPanelUpdateFw.ResumeLayout(false);
