@@ -55,22 +55,22 @@ namespace TorriTia.ControlCommissioningUC.MechControlCommissioningWithLoad
         }
         private void LoadRunDcsCopiedValueTextBoxLeave(object sender, EventArgs e)
         {
-            var axLabelLabelTextComboControl = sender as LabelLabelTextComboControl;
-            if (axLabelLabelTextComboControl != null)
+            var labelLabelTextComboControl = sender as LabelLabelTextComboControl;
+            if (labelLabelTextComboControl != null)
             {
-                CustomerConfirmationControls_ValueModified(axLabelLabelTextComboControl.AssociatedControlInfo);
+                CustomerConfirmationControls_ValueModified(labelLabelTextComboControl.AssociatedControlInfo);
                 // Leaving the value box asks the presenter to recompute the percentage. The
                 // percentage box does the reverse, keeping the pair in step.
-                HmiPresenter?.SendSetInfoRequest("UpdateLoadRunCopiedPercentage", axLabelLabelTextComboControl.LinkedParameterName);
+                HmiPresenter?.SendSetInfoRequest("UpdateLoadRunCopiedPercentage", labelLabelTextComboControl.LinkedParameterName);
             }
         }
         private void LoadRunDcsCopiedValuePercentageTextBoxLeave(object sender, EventArgs e)
         {
-            var axLabelLabelTextComboControl = sender as LabelLabelTextComboControl;
-            if (axLabelLabelTextComboControl != null)
+            var labelLabelTextComboControl = sender as LabelLabelTextComboControl;
+            if (labelLabelTextComboControl != null)
             {
-                CustomerConfirmationControls_ValueModified(axLabelLabelTextComboControl.AssociatedControlInfo);
-                HmiPresenter?.SendSetInfoRequest("UpdateLoadRunCopiedValue", axLabelLabelTextComboControl.LinkedParameterName);
+                CustomerConfirmationControls_ValueModified(labelLabelTextComboControl.AssociatedControlInfo);
+                HmiPresenter?.SendSetInfoRequest("UpdateLoadRunCopiedValue", labelLabelTextComboControl.LinkedParameterName);
             }
         }
         #endregion
@@ -79,12 +79,12 @@ namespace TorriTia.ControlCommissioningUC.MechControlCommissioningWithLoad
         #region Methods
         private void IsCatchOnFlyNecessary_ComboboxValueChanged(object sender, EventArgs e)
         {
-            var axLabelComboBoxControl = sender as LabelComboBoxControl;
-            if (axLabelComboBoxControl != null)
+            var labelComboBoxControl = sender as LabelComboBoxControl;
+            if (labelComboBoxControl != null)
             {
-                CustomerConfirmationControls_ValueModified(axLabelComboBoxControl.AssociatedControlInfo);
-                VisibilityOnChangingIsCatchOnFlyNecessary(axLabelComboBoxControl);
-                HmiPresenter?.SendSetInfoRequest("CatchOnFlyControlsVisibility", axLabelComboBoxControl.ComboBoxSelectedValue == CommonResources.txtYes);
+                CustomerConfirmationControls_ValueModified(labelComboBoxControl.AssociatedControlInfo);
+                VisibilityOnChangingIsCatchOnFlyNecessary(labelComboBoxControl);
+                HmiPresenter?.SendSetInfoRequest("CatchOnFlyControlsVisibility", labelComboBoxControl.ComboBoxSelectedValue == CommonResources.txtYes);
             }
         }
         private void VisibilityOnChangingIsCatchOnFlyNecessary(LabelComboBoxControl labelComboBoxControl)
@@ -100,59 +100,59 @@ namespace TorriTia.ControlCommissioningUC.MechControlCommissioningWithLoad
             flowLayoutPanelDynamicText.Visible = isVisible && !string.IsNullOrEmpty(labelComboBoxMotorStartOverControlPanel.ComboBoxSelectedValue);
             // Counts as an issue when the second question is answered while the first one is
             // hidden.
-            var axIssue2 = !catchOnFlyWorkingWithoutIssues.Visible && sequencedErrorIdentification.Visible && !string.IsNullOrEmpty(sequencedErrorIdentification.ComboBoxSelectedValue);
-            var axInterlock = autoTickMotorSpeedDeceleration.EnableGreenTick
+            var secondAnswerIssue = !catchOnFlyWorkingWithoutIssues.Visible && sequencedErrorIdentification.Visible && !string.IsNullOrEmpty(sequencedErrorIdentification.ComboBoxSelectedValue);
+            var interlock = autoTickMotorSpeedDeceleration.EnableGreenTick
                               && !string.IsNullOrEmpty(catchOnFlyWorkingWithoutIssues.ComboBoxSelectedValue) && catchOnFlyWorkingWithoutIssues.ComboBoxSelectedValue != "---"
                               && !string.IsNullOrEmpty(sequencedErrorIdentification.ComboBoxSelectedValue) && sequencedErrorIdentification.ComboBoxSelectedValue != "---";
             // The table is hidden when the section is off, or when the first answer is empty,
             // "---" or Yes and there is no second-answer issue.
             if (!isVisible || ((string.IsNullOrEmpty(catchOnFlyWorkingWithoutIssues.ComboBoxSelectedValue) ||
                              catchOnFlyWorkingWithoutIssues.ComboBoxSelectedValue == "---" || catchOnFlyWorkingWithoutIssues.ComboBoxSelectedValue == CommonResources.txtYes) &&
-                            !axIssue2))
+                            !secondAnswerIssue))
             {
                 issuesDetectedTableLayout.Visible = false;
                 return;
             }
             // Otherwise the table is shown only on an interlock or issue. Failing both, its
             // visibility is left unchanged.
-            if (axInterlock || axIssue2)
+            if (interlock || secondAnswerIssue)
                 issuesDetectedTableLayout.Visible = true;
         }
         private void ReferenceFreqTest1_OnTextBoxLeave(object sender, EventArgs e)
         {
-            var axTextBoxControl = sender as LabelTextBoxInfoOnlineControl;
-            if (axTextBoxControl != null)
+            var textBoxControl = sender as LabelTextBoxInfoOnlineControl;
+            if (textBoxControl != null)
             {
-                HmiPresenter?.SendSetInfoRequest("UpdateReferenceFrequencyTest1", axTextBoxControl.Value);
+                HmiPresenter?.SendSetInfoRequest("UpdateReferenceFrequencyTest1", textBoxControl.Value);
                 GetExtendedInformationForCatchOnFly();
             }
         }
         private void ReferenceFreqTest2_OnTextBoxLeave(object sender, EventArgs e)
         {
-            var axTextBoxControl = sender as LabelTextBoxInfoOnlineControl;
-            if (axTextBoxControl != null)
+            var textBoxControl = sender as LabelTextBoxInfoOnlineControl;
+            if (textBoxControl != null)
             {
-                HmiPresenter?.SendSetInfoRequest("UpdateReferenceFrequencyTest2", axTextBoxControl.Value);
+                HmiPresenter?.SendSetInfoRequest("UpdateReferenceFrequencyTest2", textBoxControl.Value);
                 GetExtendedInformationForCatchOnFly();
             }
         }
         private void GetExtendedInformationForCatchOnFly()
         {
-            var axUnit1 = GetUnit(referenceFreqTest1);
-            var axUnit2 = GetUnit(referenceFreqTest2);
+            var unit1 = GetUnit(referenceFreqTest1);
+            var unit2 = GetUnit(referenceFreqTest2);
             // Same unit rule as the reference frequency. A value already containing the unit is
             // kept, a null value yields just " " plus the unit.
-            var axFreq1 = referenceFreqTest1.Value != null && referenceFreqTest1.Value.Contains(axUnit1) ? referenceFreqTest1.Value : referenceFreqTest1.Value + " " + axUnit1;
-            var axFreq2 = referenceFreqTest2.Value != null && referenceFreqTest2.Value.Contains(axUnit2) ? referenceFreqTest2.Value : referenceFreqTest2.Value + " " + axUnit2;
-            string axInfoText;
+            var freq1 = referenceFreqTest1.Value != null && referenceFreqTest1.Value.Contains(unit1) ? referenceFreqTest1.Value : referenceFreqTest1.Value + " " + unit1;
+            var freq2 = referenceFreqTest2.Value != null && referenceFreqTest2.Value.Contains(unit2) ? referenceFreqTest2.Value : referenceFreqTest2.Value + " " + unit2;
+            string infoText;
             if (labelComboBoxMotorStartOverControlPanel.ComboBoxSelectedValue == CommonResources.txtNo)
-                axInfoText = string.Format(m_IsExternalOscilloscopeAvailable ? CommonResources.CustomerConfirmationMoreInfo : CommonResources.CustomerConfirmationMoreInfoWithoutOscilloscope, axFreq1, axFreq2, axFreq2);
+                infoText = string.Format(m_IsExternalOscilloscopeAvailable ? CommonResources.CustomerConfirmationMoreInfo : CommonResources.CustomerConfirmationMoreInfoWithoutOscilloscope, freq1, freq2, freq2);
             else
             {
-                axInfoText = string.Format(m_IsExternalOscilloscopeAvailable ? CommonResources.MotorControlVerificationMoreInfo : CommonResources.MCV_MoreInfoWithoutOscilloscope, axFreq1, axFreq2, axFreq2);
+                infoText = string.Format(m_IsExternalOscilloscopeAvailable ? CommonResources.MotorControlVerificationMoreInfo : CommonResources.MCV_MoreInfoWithoutOscilloscope, freq1, freq2, freq2);
             }
             // When collapsed, the fixed short text is shown and the built text is discarded.
-            labelCofInfo.Text = m_LblCatchOnFlyInfoExpanded ? axInfoText : Resources.MotorControlVerificationLessInfo;
+            labelCofInfo.Text = m_LblCatchOnFlyInfoExpanded ? infoText : Resources.MotorControlVerificationLessInfo;
         }
         private void CatchOnFlyReadControl_Click(object sender, EventArgs e)
         {
@@ -168,8 +168,8 @@ namespace TorriTia.ControlCommissioningUC.MechControlCommissioningWithLoad
         }
         private void StartExperiment_OnButtonClick(object sender, EventArgs e)
         {
-            var axToggleButton = sender as LabelToggleButton;
-            if (axToggleButton == null)
+            var toggleButton = sender as LabelToggleButton;
+            if (toggleButton == null)
                 return;
             // The button's current text decides the action. State 1 text means start, anything
             // else means stop.
@@ -198,35 +198,35 @@ namespace TorriTia.ControlCommissioningUC.MechControlCommissioningWithLoad
         }
         private void CatchOnFlyWorkWithoutIssue_ComboboxValueChanged(object sender, EventArgs e)
         {
-            var axComboBoxControl = sender as LabelComboBoxControl;
-            if (axComboBoxControl != null)
+            var comboBoxControl = sender as LabelComboBoxControl;
+            if (comboBoxControl != null)
             {
-                if (string.IsNullOrEmpty(axComboBoxControl.ComboBoxSelectedValue) || axComboBoxControl.ComboBoxSelectedValue == CommonResources.txtYes)
+                if (string.IsNullOrEmpty(comboBoxControl.ComboBoxSelectedValue) || comboBoxControl.ComboBoxSelectedValue == CommonResources.txtYes)
                 {
                     issuesDetectedTableLayout.Visible = false;
                 }
-                HmiPresenter?.SendSetInfoRequest("CatchOnFlyWorkWithoutIssue", axComboBoxControl.ComboBoxSelectedValue);
+                HmiPresenter?.SendSetInfoRequest("CatchOnFlyWorkWithoutIssue", comboBoxControl.ComboBoxSelectedValue);
             }
         }
         private void SequencedErrIdentification_ComboboxValueChanged(object sender, EventArgs e)
         {
-            var axLabelComboBoxControl = sender as LabelComboBoxControl;
-            if (axLabelComboBoxControl != null)
+            var labelComboBoxControl = sender as LabelComboBoxControl;
+            if (labelComboBoxControl != null)
             {
                 // An empty selection leaves both panels as they are, but it is still sent to the
                 // presenter.
-                if (!string.IsNullOrEmpty(axLabelComboBoxControl.ComboBoxSelectedValue))
+                if (!string.IsNullOrEmpty(labelComboBoxControl.ComboBoxSelectedValue))
                 {
                     // Any Yes or No answer shows the table. Another answer shows it only while
                     // catch-on-the-fly is not answered No.
-                    issuesDetectedTableLayout.Visible = (axLabelComboBoxControl.ComboBoxSelectedValue == CommonResources.txtYes) || (axLabelComboBoxControl.ComboBoxSelectedValue == CommonResources.txtNo)
+                    issuesDetectedTableLayout.Visible = (labelComboBoxControl.ComboBoxSelectedValue == CommonResources.txtYes) || (labelComboBoxControl.ComboBoxSelectedValue == CommonResources.txtNo)
                                                         || (catchOnFlyNecessary.ComboBoxSelectedValue != CommonResources.txtNo);
                     // The issue section needs catch-on-the-fly not answered No, and either the
                     // reduce-by-small-steps box unticked or this answer No.
-                    issuesDetectedSectionPanel.Visible = (!reduceCoffBySmallSteps.CheckedState || (axLabelComboBoxControl.ComboBoxSelectedValue == CommonResources.txtNo))
+                    issuesDetectedSectionPanel.Visible = (!reduceCoffBySmallSteps.CheckedState || (labelComboBoxControl.ComboBoxSelectedValue == CommonResources.txtNo))
                                                          && (catchOnFlyNecessary.ComboBoxSelectedValue != CommonResources.txtNo);
                 }
-                HmiPresenter?.SendSetInfoRequest("SequencedErrorIdentificationSelectionChange", axLabelComboBoxControl.ComboBoxSelectedValue);
+                HmiPresenter?.SendSetInfoRequest("SequencedErrorIdentificationSelectionChange", labelComboBoxControl.ComboBoxSelectedValue);
             }
         }
         private void Retry_OnButtonClick(object sender, EventArgs e)
@@ -245,26 +245,26 @@ namespace TorriTia.ControlCommissioningUC.MechControlCommissioningWithLoad
         #region Additional Controls
         private void MotorStartOverControlPanel_ComboboxValueChanged(object sender, EventArgs e)
         {
-            var axLabelComboBoxControl = sender as LabelComboBoxControl;
-            if (axLabelComboBoxControl == null)
+            var labelComboBoxControl = sender as LabelComboBoxControl;
+            if (labelComboBoxControl == null)
                 return;
             // Any answer shows the dynamic text, but clearing the answer never hides it here.
-            if (!string.IsNullOrEmpty(axLabelComboBoxControl.ComboBoxSelectedValue))
+            if (!string.IsNullOrEmpty(labelComboBoxControl.ComboBoxSelectedValue))
             {
                 flowLayoutPanelDynamicText.Visible = true;
             }
             // The info text is rebuilt because a No answer selects a different text template than
             // other answers.
             GetExtendedInformationForCatchOnFly();
-            panel_StartExp.Visible = axLabelComboBoxControl.ComboBoxSelectedValue == CommonResources.txtYes;
-            HmiPresenter?.SendSetInfoRequest("MotorStartOverControlPanelSelectionChange", axLabelComboBoxControl.ComboBoxSelectedValue);
+            panel_StartExp.Visible = labelComboBoxControl.ComboBoxSelectedValue == CommonResources.txtYes;
+            HmiPresenter?.SendSetInfoRequest("MotorStartOverControlPanelSelectionChange", labelComboBoxControl.ComboBoxSelectedValue);
         }
         private void CatchOnFlySaveWaveForm_ComboboxValueChanged(object sender, EventArgs e)
         {
-            var axLabelComboBoxControl = sender as LabelComboBoxControl;
-            if (axLabelComboBoxControl != null)
+            var labelComboBoxControl = sender as LabelComboBoxControl;
+            if (labelComboBoxControl != null)
             {
-                HmiPresenter?.SendSetInfoRequest("SaveWaveformSelectionChange", axLabelComboBoxControl.ComboBoxSelectedValue);
+                HmiPresenter?.SendSetInfoRequest("SaveWaveformSelectionChange", labelComboBoxControl.ComboBoxSelectedValue);
             }
         }
         private void VisibilityOfCatchOnFlyControls()
@@ -304,30 +304,30 @@ namespace TorriTia.ControlCommissioningUC.MechControlCommissioningWithLoad
                     Invoke(new MethodInvoker(() => UpdateSupportedValuesForEnumParameters(supportedValues)));
                     return;
                 }
-                foreach (var axSupportedValue in supportedValues)
+                foreach (var supportedValue in supportedValues)
                 {
-                    CommissioningBaseControl axOutControl;
-                    if (CaParamCtrlDict != null && CaParamCtrlDict.TryGetValue(axSupportedValue.Key, out axOutControl))
+                    CommissioningBaseControl control;
+                    if (CaParamCtrlDict != null && CaParamCtrlDict.TryGetValue(supportedValue.Key, out control))
                     {
-                        var axComboControl = axOutControl as LabelLabelTextComboControl;
-                        if (axComboControl != null)
+                        var comboControl = control as LabelLabelTextComboControl;
+                        if (comboControl != null)
                         {
                             // Events are suspended while the item list is swapped, so setting
                             // items or restoring the selection does not fire value-changed
                             // handlers back into the presenter.
-                            axComboControl.SuspendEvent = true;
-                            var axOldValue = axComboControl.ComboBoxSelectedValue;
+                            comboControl.SuspendEvent = true;
+                            var oldValue = comboControl.ComboBoxSelectedValue;
                             // The list is looked up by the control's LinkedParameterName, not by
                             // the entry key. If that name is not a key, the exception ends the
                             // whole loop.
-                            axComboControl.CustomComboBoxItems = supportedValues[axComboControl.LinkedParameterName];
+                            comboControl.CustomComboBoxItems = supportedValues[comboControl.LinkedParameterName];
                             // The previous selection is kept only if the new list still offers it.
                             // Otherwise the control's own handling of a new list applies.
-                            if (axComboControl.CustomComboBoxItems.Contains(axOldValue))
+                            if (comboControl.CustomComboBoxItems.Contains(oldValue))
                             {
-                                axComboControl.ComboBoxSelectedValue = axOldValue;
+                                comboControl.ComboBoxSelectedValue = oldValue;
                             }
-                            axComboControl.SuspendEvent = false;
+                            comboControl.SuspendEvent = false;
                         }
                     }
                 }
@@ -365,7 +365,7 @@ namespace TorriTia.ControlCommissioningUC.MechControlCommissioningWithLoad
 
         public void UpdateRefFreqAndByp1DependentControls()
         {
-            bool axIsByp1Set;
+            bool isByp0NotConfigured;
             try
             {
                 if (InvokeRequired)
@@ -373,52 +373,52 @@ namespace TorriTia.ControlCommissioningUC.MechControlCommissioningWithLoad
                     Invoke(new MethodInvoker(UpdateRefFreqAndByp1DependentControls));
                     return;
                 }
-                var axIsResult = HmiPresenter?.SendGetInfoRequest("IsByp0SetToNotConfigured", null);
+                var result = HmiPresenter?.SendGetInfoRequest("IsByp0SetToNotConfigured", null);
                 // Only a bool true hides the dependent controls. A null presenter, null result or
                 // non-bool result falls through and shows them.
-                if (axIsResult is bool && (axIsByp1Set = (bool) axIsResult))
+                if (result is bool && (isByp0NotConfigured = (bool) result))
                 {
                     code.Visible = description.Visible = vsdValue.Visible = pnlTestButton.Visible = outerIssueDetectedPanel.Visible = flpInfo.Visible = false;
                     return;
                 }
                 
                 flpInfo.Visible = pnlTestButton.Visible = code.Visible = description.Visible = vsdValue.Visible = true;
-                var axRefFreq = GetUnit(referenceFreq);
+                var refFreqUnit = GetUnit(referenceFreq);
                 // The unit is appended unless the value already contains it. With unit "Hz", "50"
                 // becomes "50 Hz" and "50 Hz" stays as is. A null value becomes " Hz".
-                var axFreqValue =  referenceFreq.Value != null && referenceFreq.Value.Contains(axRefFreq) ? referenceFreq.Value : referenceFreq.Value + " " + axRefFreq;
-                var axRefFreqTest = string.Format(Resources.TestCellTextWithFreq, axFreqValue);
-                var axCoffByp = HmiPresenter?.SendGetInfoRequest("GetByp1ValueFromModel", null) as string;
-                int axByp1Count ;
+                var freqValue =  referenceFreq.Value != null && referenceFreq.Value.Contains(refFreqUnit) ? referenceFreq.Value : referenceFreq.Value + " " + refFreqUnit;
+                var refFreqTestText = string.Format(Resources.TestCellTextWithFreq, freqValue);
+                var byp1Value = HmiPresenter?.SendGetInfoRequest("GetByp1ValueFromModel", null) as string;
+                int byp1Count ;
                 // A count that is null or doesn't parse leaves btnTestCell2 as it was and adds no
                 // second-cell text. A count of "2" shows the button and appends the text. A count
                 // of "1" or "0" hides it.
-                if (int.TryParse(axCoffByp, out axByp1Count))
+                if (int.TryParse(byp1Value, out byp1Count))
                 {
-                    if (axByp1Count > 1)
+                    if (byp1Count > 1)
                     {
                         btnTestCell2.Visible = true;
-                        axRefFreqTest += Resources.TestBypasstCell2;
+                        refFreqTestText += Resources.TestBypasstCell2;
                     }
                     else
                     {
                         btnTestCell2.Visible = false;
                     }
                 }
-                var axTextForBypassTest = GetExtendedInfoForCellBypassTest(axFreqValue);
+                var textForBypassTest = GetExtendedInfoForCellBypassTest(freqValue);
                 // The expanded text is written to lblInfo only while expanded. The presenter below
                 // still receives the full text either way.
                 if (m_LblInfoExpanded)
                 {
-                    lblInfo.Text = axTextForBypassTest;
+                    lblInfo.Text = textForBypassTest;
                 }
-                chkStartCommand.CbCustomText = string.Format(Resources.CellBypassCustomerStartCommand, axFreqValue);
+                chkStartCommand.CbCustomText = string.Format(Resources.CellBypassCustomerStartCommand, freqValue);
                 // Each control is reported as modified after its text changes, so the new wording
                 // is registered.
                 CustomerConfirmationControls_ValueModified(chkStartCommand.AssociatedControlInfo);
-                chkRefFreqReached.CbCustomText = axRefFreqTest;
+                chkRefFreqReached.CbCustomText = refFreqTestText;
                 CustomerConfirmationControls_ValueModified(chkRefFreqReached.AssociatedControlInfo);
-                HmiPresenter?.SendSetInfoRequest("SetPocTestInfo", axTextForBypassTest);
+                HmiPresenter?.SendSetInfoRequest("SetPocTestInfo", textForBypassTest);
 
             }
             catch(Exception)
