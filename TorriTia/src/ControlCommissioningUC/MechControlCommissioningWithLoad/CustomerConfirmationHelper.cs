@@ -572,8 +572,7 @@ namespace TorriTia.ControlCommissioningUC.MechControlCommissioningWithLoad
                                                           FolderName = folderName,
                                                           AskForConfirmationBeforeDelete = true
                                                       };
-            attachmentPaths = this.HmiPresenter?.SendGetInfoRequest("AttachmentPaths", new object[] { attachmentDetails })?.ToString();
-            return attachmentPaths;
+            return this.HmiPresenter?.SendGetInfoRequest("AttachmentPaths", new object[] { attachmentDetails })?.ToString();
         }
 
         /// <summary>
