@@ -157,9 +157,9 @@ namespace TorriTia.NewCA.Controls
                 case CheckBoxAttributeId:
                     {
                         //String to bool
-                        var value = bool.TryParse(ctrlInfoValue.Value.ToString(), out var tempValue);
+                        var isParsed = bool.TryParse(ctrlInfoValue.Value.ToString(), out var tempValue);
 
-                        if (value)
+                        if (isParsed)
                         {
                             // The flag is raised around the restore. The handler below does not
                             // read it, so CheckedChanged still fires and the value is still
@@ -173,9 +173,9 @@ namespace TorriTia.NewCA.Controls
                 case "IsVisible":
                     {
                         //String to bool
-                        var value = bool.TryParse(ctrlInfoValue.Value.ToString(), out var tempValue);
+                        var isParsed = bool.TryParse(ctrlInfoValue.Value.ToString(), out var tempValue);
 
-                        if (value)
+                        if (isParsed)
                         {
                             // The setter writes the visibility back to the stored data.
                             IsVisible = tempValue;
@@ -185,9 +185,9 @@ namespace TorriTia.NewCA.Controls
                 case "IsEnable":
                     {
                         //String to bool
-                        var value = bool.TryParse(ctrlInfoValue.Value.ToString(), out var tempValue);
+                        var isParsed = bool.TryParse(ctrlInfoValue.Value.ToString(), out var tempValue);
 
-                        if (value)
+                        if (isParsed)
                         {
                             // The setter writes "IsEnable" back to the stored data.
                             CheckBoxEnable = tempValue;

@@ -188,7 +188,7 @@ namespace TorriTia.NewCA.OnlineControls
             // The current number is rounded to DecimalPlaces before the step is added. For
             // example, 5.04 with one place and Increment 0.1 becomes 5.1, which is then committed
             // through OnControlValidated.
-            bool convert = double.TryParse(GetValueWithoutUnit(spinEditControl.Value), System.Globalization.NumberStyles.Float,
+            bool isParsed = double.TryParse(GetValueWithoutUnit(spinEditControl.Value), System.Globalization.NumberStyles.Float,
                 System.Globalization.CultureInfo.InvariantCulture, out double numericDecimalValue);
             double incrementedNumericDecimalValue = numericDecimalValue + Increment;
 
@@ -197,7 +197,7 @@ namespace TorriTia.NewCA.OnlineControls
 
             // The step is taken only while the result stays at or below MaxSupportedValue.
             // Otherwise the old value is still re-validated and sent.
-            if (convert && incrementedNumericDecimalValue <= MaxSupportedValue)
+            if (isParsed && incrementedNumericDecimalValue <= MaxSupportedValue)
             {
                 spinEditControl.Value = (Math.Round(numericDecimalValue, DecimalPlaces) + Increment)
                     .ToString(System.Globalization.CultureInfo.InvariantCulture);
@@ -213,7 +213,7 @@ namespace TorriTia.NewCA.OnlineControls
         /// <param name="e">Event arguments</param>
         private void OnNumericDecremented(object sender, EventArgs<string> e)
         {
-            bool convert = double.TryParse(GetValueWithoutUnit(spinEditControl.Value), System.Globalization.NumberStyles.Float,
+            bool isParsed = double.TryParse(GetValueWithoutUnit(spinEditControl.Value), System.Globalization.NumberStyles.Float,
                 System.Globalization.CultureInfo.InvariantCulture, out double numericDecimalValue);
             double decrementedNumericDecimalValue = numericDecimalValue - Increment;
 
@@ -222,7 +222,7 @@ namespace TorriTia.NewCA.OnlineControls
             if (ValidateIncrementedOrDecrementedRange(decrementedNumericDecimalValue))
                 return;
 
-            if (convert && decrementedNumericDecimalValue >= MinSupportedValue)
+            if (isParsed && decrementedNumericDecimalValue >= MinSupportedValue)
             {
                 spinEditControl.Value = (Math.Round(numericDecimalValue, DecimalPlaces) - Increment)
                     .ToString(System.Globalization.CultureInfo.InvariantCulture);
@@ -242,8 +242,8 @@ namespace TorriTia.NewCA.OnlineControls
             // A bound takes part only if its ToString text parses as an int. A bound of 100 is
             // checked, but 99.5 is not, and that side then never blocks.
             bool validateMaxRange = int.TryParse(MaxSupportedValue.ToString(), out int maxRange);
-            bool convert = int.TryParse(MinSupportedValue.ToString(), out int minRange);
-            if ((validateMaxRange && numericDecimalValue > maxRange) || (convert && numericDecimalValue < minRange))
+            bool validateMinRange = int.TryParse(MinSupportedValue.ToString(), out int minRange);
+            if ((validateMaxRange && numericDecimalValue > maxRange) || (validateMinRange && numericDecimalValue < minRange))
                 validateIncrementedOrDecrementedRange = true;
             return validateIncrementedOrDecrementedRange;
         }
