@@ -142,13 +142,13 @@ namespace TorriTia.Services
             {
                 // The detail list is indexed by slot position, so it is expected to hold one entry
                 // for each parameter triple.
-                for (var paramName = 0; paramName < m_AvailableParameters.Count; paramName++)
+                for (var slotIndex = 0; slotIndex < m_AvailableParameters.Count; slotIndex++)
                 {
-                    var availableParameter = m_AvailableParameters[paramName];
+                    var availableParameter = m_AvailableParameters[slotIndex];
                     var userNameLinkedParamName = availableParameter[0];
                     var userPasswordLinkedParamName = availableParameter[1];
                     var userGroupLinkedParamName = availableParameter[2];
-                    AddControlDynamically(userNameLinkedParamName, userPasswordLinkedParamName, userGroupLinkedParamName, hmiUserDetailList[paramName], isImportedJson);
+                    AddControlDynamically(userNameLinkedParamName, userPasswordLinkedParamName, userGroupLinkedParamName, hmiUserDetailList[slotIndex], isImportedJson);
                 }
             }
         }
@@ -360,7 +360,7 @@ namespace TorriTia.Services
 
         private void LinkLabelForHmiSparePartInstallation_OnLinkLabelClicked(object sender, EventArgs e)
         {
-            if (sender is CheckBoxLinkLabelAttachmentControl controlInfo && controlInfo != null && !string.IsNullOrEmpty(labelComboBox_HmiModel.ComboBoxSelectedValue))
+            if (sender is CheckBoxLinkLabelAttachmentControl control && control != null && !string.IsNullOrEmpty(labelComboBox_HmiModel.ComboBoxSelectedValue))
             {
                 // The document opened depends on the model. "HMIP6 (New)" gets its own procedure,
                 // and every other model gets the common one.
@@ -641,9 +641,9 @@ namespace TorriTia.Services
 
         private void pdfLinkLabelForLabelCustomization_OnLinkLabelClicked(object sender, EventArgs e)
         {
-            if (sender is CheckBoxLinkLabelAttachmentControl controlInfo)
+            if (sender is CheckBoxLinkLabelAttachmentControl control)
             {
-                HmiPresenter?.SendSetInfoRequest("ServiceTabOnLinkLabelClicked", controlInfo.LinkLabelCustomLink);
+                HmiPresenter?.SendSetInfoRequest("ServiceTabOnLinkLabelClicked", control.LinkLabelCustomLink);
             }
         }
 
