@@ -49,12 +49,12 @@ namespace TorriTia.Services
                 // Red when either value is null, or when the import says "Safe Torque Off (STO)"
                 // while the device reports "Power output enable (POE)". Every other non-null pair
                 // counts as a match, even if the two texts differ.
-                var value = importedSparePartData.OutputDisableValue != null &&
+                var isMacVariantValueEqual = importedSparePartData.OutputDisableValue != null &&
                   txt_MCSPDeviceMacVariant.Value != null &&
                         (importedSparePartData.OutputDisableValue.Equals("Safe Torque Off (STO)") && txt_MCSPDeviceMacVariant.Value.Equals("Power output enable (POE)")) == false;
 
                 txt_MCSPDeviceMacVariant.TextBackColor = txt_MCSPDeviceMacVariant.TextBackColor;
-                txt_MCSPDeviceMacVariant.TextForeColor = value ? Color.Green : Color.Red;
+                txt_MCSPDeviceMacVariant.TextForeColor = isMacVariantValueEqual ? Color.Green : Color.Red;
                 // This must run last: it recolours reference, NCV and PIMC against the DTM values,
                 // so only the slot and MAC variant colours set above survive. The identification
                 // tick is then read from those colours.
