@@ -206,7 +206,7 @@ namespace GalneNo.CommissioningAssistant
                     // the monitoring service.
                     if (_refreshInProgress != null && _refreshInProgress.AsBoolean())
                     {
-                        SetConfigMonitorService(); //Bug 362009
+                        SetConfigMonitorService();
                     }
                 }
                 else
@@ -240,7 +240,7 @@ namespace GalneNo.CommissioningAssistant
                         SetMonitorService();
                         if (_refreshInProgress != null && _refreshInProgress.AsBoolean())
                         {
-                            SetConfigMonitorService(); //Bug 362009
+                            SetConfigMonitorService();
                         }
                     }
                     else

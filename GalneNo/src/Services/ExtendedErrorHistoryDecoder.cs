@@ -202,7 +202,7 @@ namespace GalneNo.Services
 
                 //Byte 5 - Error Code
                 extendedErrorContext.Code = (devicePm as BralaDorPort)?.GetEnumCode(errorContextData[byteIndex].ToString(), "LFT");
-                extendedErrorContext.LongLabel = GetErrorLongLabel(extendedErrorContext.Code); // UNITY_TD - 288448 : Extended Aleters KO on the device 
+                extendedErrorContext.LongLabel = GetErrorLongLabel(extendedErrorContext.Code);
                 byteIndex += Constants.ERROR_CODE_SIZE;
 
                 // Byte 6 - HMI Status

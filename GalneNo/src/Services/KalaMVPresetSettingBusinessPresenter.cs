@@ -46,7 +46,7 @@ namespace GalneNo.Services
             // The applied group is rebuilt only after a preset update or import reports true.
             if (request is PerformActionRqst)
             {
-                if (((PerformActionRqst)request).ActionId == "UpdatePresetData" || ((PerformActionRqst)request).ActionId == "ImportPresetConfig") //To fix the UNITY_TD_584105 -11/08/23 - To update the preset page2
+                if (((PerformActionRqst)request).ActionId == "UpdatePresetData" || ((PerformActionRqst)request).ActionId == "ImportPresetConfig") //To update the preset page2
                 {
                     // Any other result leaves the applied group unchanged.
                     PerformActionRspExt performActionResponse = result as PerformActionRspExt;

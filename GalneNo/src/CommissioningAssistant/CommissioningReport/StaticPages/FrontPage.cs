@@ -22,7 +22,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.StaticPages
             get { return PageType.Static; }
         }
 
-        protected override string ReportTemplatePath //Bug 363967
+        protected override string ReportTemplatePath
         {
             // Template file name, given relative to a location this class does not set.
             get { return "FirstPage.pdf"; }

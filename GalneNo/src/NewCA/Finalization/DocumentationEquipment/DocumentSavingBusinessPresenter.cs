@@ -401,7 +401,7 @@ namespace GalneNo.NewCA.Finalization.DocumentationEquipment
             return isFileExist;
         }
 
-        // DA-59282 : Update and save the existing circuit diagram control as empty in case the user uploads in DS after saving and going next to existing.
+        // Update and save the existing circuit diagram control as empty in case the user uploads in DS after saving and going next to existing.
         /// <summary>
         /// Updates the Thumbnail details of Document Saving dialog to empty in safetyCheckList. 
         /// So when the user uploads in DS after saving and going next to existing, he does not face the issue that SC has reference to files which no longer exist in DS.
