@@ -299,8 +299,7 @@ namespace GalneNo.NewCA.Services
         {
             var sparePartGridData = PrepareGridData(arguments);
             QuaveVo.CommissioningAssistant.InternalPlcIdentificationGridData internalPlcIdentificationGridData = InternalPlcIdentificationGridData();
-            var gridData = new object[] { sparePartGridData, internalPlcIdentificationGridData };
-            return gridData;
+            return new object[] { sparePartGridData, internalPlcIdentificationGridData };
         }
 
         private List<InternalPlcSparePartGridData> PrepareGridData(object[] arguments)

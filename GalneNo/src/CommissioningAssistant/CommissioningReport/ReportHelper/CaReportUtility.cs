@@ -83,8 +83,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.ReportHelper
         {
             // Always reads the "IsVisible" attribute. Null means the parameter or attribute is
             // absent, which callers can tell apart from false.
-            bool? result = m_CamConfiguration?.GetParameter(parameterName)?.GetAttribute("IsVisible")?.AsBoolean();
-            return result;
+            return m_CamConfiguration?.GetParameter(parameterName)?.GetAttribute("IsVisible")?.AsBoolean();
         }
 
         public string GetStringValue(string parameterName, string attributeId)

@@ -74,8 +74,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Commis
         {
             InitializePageDetails(reportPath, rootDirectoryPath);
             var memoryStreamRef = DrawHeaderTemplate(1, PdfPageOrientation.Portrait);
-            var streamRef = DrawControls(memoryStreamRef);
-            return streamRef;
+            return DrawControls(memoryStreamRef);
         }
         #endregion
 

@@ -50,8 +50,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Extern
         {
             InitializePageDetails(reportPath, rootDirectoryPath);
             var headerMemoryStream = DrawHeaderTemplate(1, PdfPageOrientation.Portrait);
-            var outStream = DrawDialog(headerMemoryStream);
-            return outStream;
+            return DrawDialog(headerMemoryStream);
         }
 
         private MemoryStream DrawDialog(MemoryStream headerMemoryStream)

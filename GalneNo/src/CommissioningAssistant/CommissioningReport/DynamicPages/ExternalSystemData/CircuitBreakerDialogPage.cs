@@ -44,8 +44,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Extern
         public override MemoryStream PrintReport(string reportPath, string rootDirectoryPath)
         {
             InitializePageDetails(reportPath, rootDirectoryPath);
-            var memoryStream = DrawDialog(DrawHeaderTemplate(1));
-            return memoryStream;
+            return DrawDialog(DrawHeaderTemplate(1));
         }
 
         private MemoryStream DrawDialog(MemoryStream headerMemoryStream)

@@ -45,8 +45,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Insula
         {
             InitializePageDetails(reportPath, rootDirectoryPath);
             var headerMemoryStream = DrawHeaderTemplate(1, PdfPageOrientation.Portrait);
-            var templateMemoryStream = DrawControls(headerMemoryStream);
-            return templateMemoryStream;
+            return DrawControls(headerMemoryStream);
         }
 
         /// <summary>
