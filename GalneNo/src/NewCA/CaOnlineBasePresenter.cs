@@ -411,7 +411,7 @@ namespace GalneNo.NewCA
                 var changedParameters = new List<IParameter>();
                 ramParamAtb.ChangeFrom(this, valueToWrite);
                 changedParameters.Add(ramParamAtb.Parent as IParameter);
-                var functionReturnCode = ((object[])kernel.ServicesManager.ExecuteInternalService("WriteSynchronizedParameter", DeviceBrick, new object[] { changedParameters }))?[0] is bool written && written;
+                var functionReturnCode = kernel.ServicesManager.ExecuteInternalService("WriteSynchronizedParameter", DeviceBrick, new object[] { changedParameters })?[0] is bool written && written;
 
                 // The CAM value and device value are only updated after the drive confirms the
                 // write, so the combo box keeps its old selection on failure. The RAM attribute,
@@ -717,7 +717,7 @@ namespace GalneNo.NewCA
                 if (IsOnline)
                 {
                     var secureChannelPolicy = kernel.ServicesManager.ExecuteInternalService("SecureConnectManagerService",
-                        "GetSecureChannelPolicy", (SlotId)SlotId.MAINTENANCE);
+                        "GetSecureChannelPolicy", SlotId.MAINTENANCE);
                     if (secureChannelPolicy?.Length > 0)
                     {
                         if (secureChannelPolicy[0] is LoginCredentialInfo.SecurityState securityState)
@@ -747,7 +747,7 @@ namespace GalneNo.NewCA
                 if (kernel.ServicesManager.SynchronousServiceRegistered("SecureConnectManagerService"))
                 {
                     var executeResult = kernel.ServicesManager.ExecuteInternalService("SecureConnectManagerService",
-                        "SetSecureChannelPolicy", isAuthRequired, (SlotId)SlotId.MAINTENANCE);
+                        "SetSecureChannelPolicy", isAuthRequired, SlotId.MAINTENANCE);
                     if (executeResult?.Length > 0)
                     {
                         if (executeResult[0] is bool serviceResult)
@@ -1095,9 +1095,9 @@ namespace GalneNo.NewCA
                             // The service returns an object array whose first element is the write
                             // result. A null result, a non-bool first element, or false are all
                             // treated as not written.
-                            if (((object[])kernel.ServicesManager.ExecuteInternalService("WriteSynchronizedParameter",
+                            if (kernel.ServicesManager.ExecuteInternalService("WriteSynchronizedParameter",
                                 DeviceBrick,
-                                new object[] { changedParameters }))?[0] is bool written && written)
+                                new object[] { changedParameters })?[0] is bool written && written)
                             {
                                 wasItemWritten = true;
                             }
@@ -1147,9 +1147,9 @@ namespace GalneNo.NewCA
                 // The service is called even when changedParameters ended up empty, for example
                 // when offline or when no value converted. Parameters that WriteEditModeValue
                 // rejected are not sent.
-                if (((object[])kernel.ServicesManager.ExecuteInternalService("WriteSynchronizedParameter",
+                if (kernel.ServicesManager.ExecuteInternalService("WriteSynchronizedParameter",
                     DeviceBrick,
-                    new object[] { changedParameters }))?[0] is bool written && written)
+                    new object[] { changedParameters })?[0] is bool written && written)
                 {
                     wasItemWritten = true;
                 }

@@ -284,7 +284,7 @@ namespace GalneNo.NewCA
         protected void UpdateReferenceFrequency()
         {
             // Hard-coded 50 as an int; SetReferenceFrequency takes any value.
-            CommandValueAttribute?.ChangeFrom(this, (int)50, true);
+            CommandValueAttribute?.ChangeFrom(this, 50, true);
         }
 
         protected virtual void PreInitializeScopeRecording()

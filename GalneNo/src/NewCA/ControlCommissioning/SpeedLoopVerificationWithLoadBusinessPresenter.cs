@@ -685,8 +685,8 @@ namespace GalneNo.NewCA.ControlCommissioning
             SetLabelTextBasedOnReferenceFrequency();
             var mechanicalVerificationFeedbackRatio = CaBusinessPresenterUtility?.GetEditModeValue("FRS");
             var accelerationRatioDistributor = CaBusinessPresenterUtility?.GetEditModeValue("ACC");
-            bool isMechanicalVerificationFeedbackRatio = double.TryParse(mechanicalVerificationFeedbackRatio as string, out double mechanicalVerificationFeedback);
-            bool isAccelerationRatioDistributor = double.TryParse(accelerationRatioDistributor as string, out double acdSensor);
+            bool isMechanicalVerificationFeedbackRatio = double.TryParse(mechanicalVerificationFeedbackRatio, out double mechanicalVerificationFeedback);
+            bool isAccelerationRatioDistributor = double.TryParse(accelerationRatioDistributor, out double acdSensor);
             if (isMechanicalVerificationFeedbackRatio && isAccelerationRatioDistributor)
             {
                 // Worked example: a reference frequency of 10 with FRS 50 and ACC 3 gives (10 /

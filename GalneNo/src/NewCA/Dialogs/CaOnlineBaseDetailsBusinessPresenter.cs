@@ -126,7 +126,7 @@ namespace GalneNo.NewCA.Dialogs
                         // The service returns an object array whose first element is true only
                         // when the drive accepted the write. A null result or a non-bool first
                         // element counts as failure.
-                        var result = (object[])kernel.ServicesManager.ExecuteInternalService("WriteSynchronizedParameter", DeviceBrick, new object[] { parameters });
+                        var result = kernel.ServicesManager.ExecuteInternalService("WriteSynchronizedParameter", DeviceBrick, new object[] { parameters });
 
                         if (result?[0] is bool isWritten && isWritten)
                         {
@@ -181,7 +181,7 @@ namespace GalneNo.NewCA.Dialogs
                         // parameter carries the new value when it is sent to the drive.
                         ramConfiguration.ChangeFrom(this, rawValue, true);
                         parameters.Add(ramConfiguration.Parent as IParameter);
-                        var result = (object[])kernel.ServicesManager.ExecuteInternalService("WriteSynchronizedParameter", DeviceBrick, new object[] { parameters });
+                        var result = kernel.ServicesManager.ExecuteInternalService("WriteSynchronizedParameter", DeviceBrick, new object[] { parameters });
 
                         if (result?[0] is bool isWritten && isWritten)
                         {
@@ -476,7 +476,7 @@ namespace GalneNo.NewCA.Dialogs
 
                         parameters.Add(parameter);
 
-                        var result = (object[])kernel.ServicesManager.ExecuteInternalService("WriteSynchronizedParameter", DeviceBrick, new object[] { parameters });
+                        var result = kernel.ServicesManager.ExecuteInternalService("WriteSynchronizedParameter", DeviceBrick, new object[] { parameters });
 
                         if (result?[0] is bool isWritten && isWritten)
                         {

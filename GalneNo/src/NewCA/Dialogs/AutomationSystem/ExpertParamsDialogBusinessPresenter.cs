@@ -358,7 +358,7 @@ namespace GalneNo.NewCA.Dialogs.AutomationSystem
         }
         private void MonitorLoAControl()
         {
-            this.SendInfoToHmi(nameof(MonitorLoAControl), UpdateLoA() as object);
+            this.SendInfoToHmi(nameof(MonitorLoAControl), UpdateLoA());
         }
 
         private bool UpdateLoA()

@@ -58,7 +58,7 @@ namespace GalneNo.NewCA.Dialogs.Finalization
                     {
                         // Only the exact text "[]" counts as empty. Whitespace or any other form
                         // of an empty array still enables printing.
-                        var AttachmentPrint = ((string)thumbObj.ToString() == "[]") ? false : true;
+                        var AttachmentPrint = (thumbObj.ToString() == "[]") ? false : true;
                         SetLinkedParamAttributeValue("ReportFinal_AttachmentDetails", "Value", thumbObj);
                         SetLinkedParamAttributeValue("ReportFinal_AttachmentPrint", "IsEnable", AttachmentPrint);
                     }

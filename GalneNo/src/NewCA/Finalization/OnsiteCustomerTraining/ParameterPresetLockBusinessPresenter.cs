@@ -415,7 +415,7 @@ namespace GalneNo.NewCA.Finalization.OnsiteCustomerTraining
         private EmbeddedSecurity GetEmbeddedSecurityOption()
         {
             bool isUserAuthentication = false;
-            var securityState = this.kernel.ServicesManager.ExecuteInternalService("SecureConnectManagerService", "GetSecureChannelPolicy", SlotId.E0) as object[];
+            var securityState = this.kernel.ServicesManager.ExecuteInternalService("SecureConnectManagerService", "GetSecureChannelPolicy", SlotId.E0);
             if (securityState != null && securityState.Length > 0 && securityState[0] is SecurityState)
             {
                 var securityResult = (SecurityState)securityState[0];

@@ -282,8 +282,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Automa
 
                 DrawControlsInMainPanel();
 
-                // The cast assumes the loaded document carries a loaded form.
-                var form = (PdfLoadedForm)PdfLoadedDocument.Form;
+                var form = PdfLoadedDocument.Form;
                 // Flattening turns the interactive checkboxes and text boxes into static page
                 // content before the document is saved.
                 form.Flatten = true;

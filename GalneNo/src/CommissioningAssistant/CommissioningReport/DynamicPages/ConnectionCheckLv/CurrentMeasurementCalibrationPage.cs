@@ -179,7 +179,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Connec
             var TextBoxValue = UtilityCaReport?.GetStringValue(field.TextBox.ParameterName, field.TextBox.AttributeName) ?? string.Empty;
             field.TextBox.Text = TextBoxValue;
             // Width comes from the field list, not from a default.
-            DrawTextBoxWithValue(field.TextBox, Graphics, Font, (float)field.TextBox.TextBoxWidth);
+            DrawTextBoxWithValue(field.TextBox, Graphics, Font, field.TextBox.TextBoxWidth);
         }
         /// <summary>
         /// This method is used to draw TextBox
@@ -194,7 +194,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Connec
             var textBoxProp = new TextBoxControlProperties
             {
                 TextBoxValue = field.Text,
-                TextBoxXPosition = (float)field.X,
+                TextBoxXPosition = field.X,
                 TextBoxYPosition = YCurrentPosition,
                 TextBoxWidth = textBoxWidth,
                 TextBoxHeight = 10
@@ -343,7 +343,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Connec
                 var textBoxProp = new TextBoxControlProperties
                 {
                     TextBoxValue = dynamicPageField.TextBox.Text,
-                    TextBoxXPosition = (float)dynamicPageField.TextBox.X,
+                    TextBoxXPosition = dynamicPageField.TextBox.X,
                     TextBoxYPosition = YCurrentPosition,
                     TextBoxWidth = dynamicPageField.TextBox.TextBoxWidth,
                     TextBoxHeight = 10
@@ -365,7 +365,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Connec
                 var imageProp = new ImageControlProperties
                 {
                     ImagePath = dynamicPageField.Image.ImagePath,
-                    ImageXPosition = (float)dynamicPageField.Image.X,
+                    ImageXPosition = dynamicPageField.Image.X,
                     ImageYPosition = YCurrentPosition,
                     ImageWidth = dynamicPageField.Image.ImageWidth,
                     ImageHeight = dynamicPageField.Image.ImageHeight
@@ -515,7 +515,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Connec
             var testCheckBoxProperties = new CheckBoxProperties
             {
                 CheckBoxLabel = label,
-                CheckBoxXPosition = (float)dynamicPageField.CheckBox.X,
+                CheckBoxXPosition = dynamicPageField.CheckBox.X,
                 CheckBoxYPosition = YCurrentPosition,
                 IsCheckBoxChecked = isChecked
             };

@@ -1211,8 +1211,8 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Connec
             var labelDetails = new LabelControlProperties
             {
                 LabelText = getLabel,
-                LabelXPosition = (float)field.Label.X,
-                LabelYPosition = (float)YCurrentPosition,
+                LabelXPosition = field.Label.X,
+                LabelYPosition = YCurrentPosition,
             };
             ValidateYCurrentPosition();
             DrawLabel(labelDetails, Graphics, GetFontForLabel(field));
@@ -1223,7 +1223,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Connec
             // Missing or null values are drawn as empty text.
             textValues = string.IsNullOrEmpty(textValues) ? string.Empty : textValues;
             // The landscape limit is passed on so the multi-line text can wrap across pages.
-            DrawMultiLineTextForDialogInPdf(textValues, field, (int)MaxYPositionInLandscape);
+            DrawMultiLineTextForDialogInPdf(textValues, field, MaxYPositionInLandscape);
         }
 
         private void PrintAreaAdjustment()

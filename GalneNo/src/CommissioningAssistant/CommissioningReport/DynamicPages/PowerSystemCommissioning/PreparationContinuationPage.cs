@@ -111,7 +111,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.PowerS
                     Graphics = PdfLoadedDocument.Pages[CurrentPage].Graphics;
                 }
                 DrawControlsInMainPanel();
-                ((PdfLoadedForm)PdfLoadedDocument.Form).Flatten = true;
+                PdfLoadedDocument.Form.Flatten = true;
                 PdfLoadedDocument.Save(pdfMemoryStream);
             }
             catch (Exception)

@@ -65,7 +65,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.PreCom
                 // The open section box is closed at the bottom of the current page before
                 // switching pages. The same header is then redrawn on the new page with the
                 // continuation suffix, so a section can span pages.
-                Rectangle rect = new Rectangle((int)40 + 1, DialogArea.Y + 20, 448 + 1, MaxYPositionInPortrait - DialogArea.Y);
+                Rectangle rect = new Rectangle(40 + 1, DialogArea.Y + 20, 448 + 1, MaxYPositionInPortrait - DialogArea.Y);
                 DrawEndDialogBoxArea(Graphics, rect);
                 Graphics = GetNewPageGraphics(PdfPageOrientation.Portrait);
                 DialogArea.X = 40;
@@ -105,7 +105,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.PreCom
                     Graphics = PdfLoadedDocument.Pages[CurrentPage].Graphics;
                 }
                 DrawControlsInMainPanel(font);
-                ((PdfLoadedForm)PdfLoadedDocument.Form).Flatten = true;
+                PdfLoadedDocument.Form.Flatten = true;
                 PdfLoadedDocument.Save(stream);
                 PdfLoadedDocument.Close();
             }
