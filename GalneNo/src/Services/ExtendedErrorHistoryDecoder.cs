@@ -250,7 +250,7 @@ namespace GalneNo.Services
                 byteIndex = 64;
                 foreach (string param in extParaam)
                 {
-                    byte[] values = new byte[200];
+                    byte[] values = new byte[Constants.PARAM_EXTENDED_VALUES_SIZE];
                     System.Array.Copy(errorContextData, byteIndex, values, 0, values.Length);
                     // FRH is not a context code in the table, so its block is skipped and only the
                     // offset advances.

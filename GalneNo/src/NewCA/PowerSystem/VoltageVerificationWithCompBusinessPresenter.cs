@@ -1400,7 +1400,7 @@ namespace GalneNo.NewCA.PowerSystem
             if (!IsConfigured)
             {
                 SetLinkedParamAttributeValue("VoltageVerificationWith_LSP", "MeasuredValue", 0);
-                lspDefaultValue = 0.ToString();
+                lspDefaultValue = LspDefaultValue.ToString();
                 if (!string.IsNullOrEmpty(lspDefaultValue))
                 {
                     SetLinkedParamAttributeValue("VoltageVerificationWith_LSP", "MeasuredValue", lspDefaultValue);
@@ -1431,7 +1431,7 @@ namespace GalneNo.NewCA.PowerSystem
                 {
                     // When the operator has not ticked DEC and the drive is not configured, DEC
                     // defaults to 100.
-                    defaultDecPersistedValue = 100.ToString();
+                    defaultDecPersistedValue = DecDefaultValue.ToString();
                 }
 
                 decDefaultValue = defaultDecPersistedValue;

@@ -1560,7 +1560,7 @@ namespace GalneNo.NewCA.PowerSystem
             if (!IsConfigured)
             {
                 SetLinkedParamAttributeValue("VoltageVerification_LSP", "MeasuredValue", 0);
-                defaultValue = 0.ToString();
+                defaultValue = LspDefaultValue.ToString();
                 if (!string.IsNullOrEmpty(defaultValue))
                 {
                     SetLinkedParamAttributeValue("VoltageVerification_LSP", "MeasuredValue", defaultValue.ToString());
@@ -1590,7 +1590,7 @@ namespace GalneNo.NewCA.PowerSystem
                 // not written to the measured fields.
                 if (isDecChecked != true)
                 {
-                    defaultValue = 100.ToString();
+                    defaultValue = DecDefaultValue.ToString();
                 }
                 defaultDecValue = defaultValue;
 
@@ -1648,7 +1648,7 @@ namespace GalneNo.NewCA.PowerSystem
             {
                 // The DEC warning shows for values below 60 and hides from 60 up; text that is not
                 // a number leaves it unchanged.
-                SetLinkedParamAttributeValue("VoltageVerificationDecWarning", "IsVisible", decDefaultValue < 60);
+                SetLinkedParamAttributeValue("VoltageVerificationDecWarning", "IsVisible", decDefaultValue < ExpectedMinimumDecValue);
             }
         }
 
