@@ -99,19 +99,19 @@ namespace GalneNo.CommissioningAssistant
             // each side and leaves no gap at the edges.
             graphics.DrawImage(pdfImage, -4, 0, 548, 30);
 
-            string str1 = this.HeadingFirst;
+            string headingText = this.HeadingFirst;
             // The first heading sits at x = 15, y = 5, inside the 30 pt banner drawn above.
             PointF position1 = new PointF(height, 5.0f);
 
             PdfFont bodyFont1 = new PdfTrueTypeFont(new Font("Arial", 13.98f), true);
            
-            this.DrawHeader(graphics, str1, position1, PdfBrushes.White, bodyFont1);
+            this.DrawHeader(graphics, headingText, position1, PdfBrushes.White, bodyFont1);
 
-            str1 = this.HeadingSecond;
+            headingText = this.HeadingSecond;
             position1 = new PointF(15.0f, 40);
             PdfFont bodyFont2 = new PdfTrueTypeFont(new Font("Arial", 13.98f), true);
             PdfBrush whitebrush = new PdfSolidBrush(new PdfColor(50, 173, 60));
-            this.DrawHeader(graphics, str1, SecondHeaderCordinates, whitebrush, bodyFont2);
+            this.DrawHeader(graphics, headingText, SecondHeaderCordinates, whitebrush, bodyFont2);
             pdfImage = new PdfBitmap(LineImagepath);
             graphics.DrawImage(pdfImage, SecondHeaderImageCordinates);
             DrawThirdStrip(graphics);

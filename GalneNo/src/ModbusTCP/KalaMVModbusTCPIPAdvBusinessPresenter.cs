@@ -2513,10 +2513,10 @@ namespace GalneNo.ModbusTCP
             if (refrenceRow != null && selectedRamParam != null)
             {
                 int offset = 0;
-                bool b = int.TryParse(refrenceRow[0], out offset);
+                bool isOffsetParsed = int.TryParse(refrenceRow[0], out offset);
                 int dataLength = 0;
-                bool dl = int.TryParse(selectedRamParam.DataLength, out dataLength);
-                if (b & dl)
+                bool isDataLengthParsed = int.TryParse(selectedRamParam.DataLength, out dataLength);
+                if (isOffsetParsed & isDataLengthParsed)
                 {
                     // The offset is added only when both the offset and the data length parse.
                     // Otherwise the row starts with the blank fields.

@@ -122,7 +122,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.ReportHelper
         protected String ThumbnailFooter;
 
         protected Dictionary<string, string> ImageRelativePath;
-        protected string cg;
+        protected string WorkspacePath;
         protected Dictionary<string, string> PdfPageContainerDictionary;
 
         protected PdfFont Font = new PdfStandardFont(PdfFontFamily.Helvetica,9);
@@ -507,7 +507,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.ReportHelper
         #region Image
         /// <summary>
         /// This draws an image only when the data model has a value for its parameter. The file
-        /// path is the Id, or its mapped entry in ImageRelativePath, appended to cg.
+        /// path is the Id, or its mapped entry in ImageRelativePath, appended to WorkspacePath.
         /// </summary>
         private void DrawDynamicImage(Field dynamicPageField)
         {
@@ -519,8 +519,8 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.ReportHelper
             {
                 sImageRelativePath = value;
             }
-            // cg is concatenated without a separator, so it must end with one.
-            string pdfFile = cg + sImageRelativePath;
+            // WorkspacePath is concatenated without a separator, so it must end with one.
+            string pdfFile = WorkspacePath + sImageRelativePath;
             if ((System.IO.File.Exists(pdfFile)) && dynamicPageField.Image != null)
             {
                 // An empty model value skips drawing even when the image file exists.

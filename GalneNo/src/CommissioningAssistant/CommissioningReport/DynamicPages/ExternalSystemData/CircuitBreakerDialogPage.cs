@@ -89,10 +89,10 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Extern
             // footer or details is skipped without using vertical space.
             for (var thumbnailIndex = 1; thumbnailIndex <= MaxThumbnail; thumbnailIndex++)
             {
-                var tempCounter = thumbnailKey + thumbnailIndex;
-                ThumbnailHeader = UtilityCaReport?.GetStringValue(tempCounter, "ThumbnailHeader");
-                ThumbnailFooter = UtilityCaReport?.GetStringValue(tempCounter, "ThumbnailFooter");
-                var thumbnailStatus = UtilityCaReport?.GetStringValue(tempCounter, "ThumbnailProgress");
+                var thumbnailParameterName = thumbnailKey + thumbnailIndex;
+                ThumbnailHeader = UtilityCaReport?.GetStringValue(thumbnailParameterName, "ThumbnailHeader");
+                ThumbnailFooter = UtilityCaReport?.GetStringValue(thumbnailParameterName, "ThumbnailFooter");
+                var thumbnailStatus = UtilityCaReport?.GetStringValue(thumbnailParameterName, "ThumbnailProgress");
                 // Falls back to Completed when ThumbnailProgress is missing or is not an enum
                 // name, so a bad value never throws here.
                 ThumbnailStatus = ThumbnailStatus.Completed;
@@ -102,7 +102,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Extern
                     ThumbnailStatus = (ThumbnailStatus)Enum.Parse(typeof(ThumbnailStatus), thumbnailStatus, true);
                 }
 
-                var mvDetails = UtilityCaReport?.GetStringValue(tempCounter, "ThumbnailDetails");
+                var mvDetails = UtilityCaReport?.GetStringValue(thumbnailParameterName, "ThumbnailDetails");
                 if (string.IsNullOrEmpty(mvDetails) && string.IsNullOrEmpty(ThumbnailFooter) &&
                     string.IsNullOrEmpty(ThumbnailHeader))
                 {

@@ -77,8 +77,8 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Identi
                 {
                     // A field whose parameter is explicitly false is hidden. A missing (null)
                     // value still draws the field.
-                    var temp = UtilityCaReport?.GetNullableBoolValue(dynamicPageField.ParameterName);
-                    if (temp.HasValue && temp == false)
+                    var parameterValue = UtilityCaReport?.GetNullableBoolValue(dynamicPageField.ParameterName);
+                    if (parameterValue.HasValue && parameterValue == false)
                     {
                         continue;
                     }

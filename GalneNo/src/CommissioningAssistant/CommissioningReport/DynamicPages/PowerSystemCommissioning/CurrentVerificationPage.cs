@@ -40,7 +40,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.PowerS
             HeadingFirst = Resources.PowerSystemHeader;
             HeadingSecond = Resources.PowerSystemCommissioningHeader;
             BookMark = HeadingThird = Resources.PDF_CurrentVerification_PageLine;
-            cg = UtilityCaReport.CaBusinessPresenterUtility.GetWorkspacePath();
+            WorkspacePath = UtilityCaReport.CaBusinessPresenterUtility.GetWorkspacePath();
 
             PdfPageContainerDictionary = new Dictionary<string, string>()
             {

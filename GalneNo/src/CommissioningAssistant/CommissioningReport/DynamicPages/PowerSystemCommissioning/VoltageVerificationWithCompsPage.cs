@@ -90,7 +90,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.PowerS
             this.HeadingFirst = Resources.PowerSystemHeader.ToUpper().ToString(CultureInfo.InvariantCulture);
             this.HeadingSecond = Resources.PowerSystemCommissioningHeader.ToString(CultureInfo.InvariantCulture);
             this.BookMark = this.HeadingThird = Resources.VVWC_HeadLine.ToString(CultureInfo.InvariantCulture);
-            this.cg = this.UtilityCaReport.CaBusinessPresenterUtility.GetWorkspacePath();
+            this.WorkspacePath = this.UtilityCaReport.CaBusinessPresenterUtility.GetWorkspacePath();
             this.ImageRelativePath = new Dictionary<string, string>
             {
                 { "VVWC_WaveformU", @"\Power System\Voltage Verification With Compensation\VoltageVerificationWithCompUPhaseImage.jpg" },

@@ -114,7 +114,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.PowerS
             HeadingSecond = Resources.PowerSystemCommissioningHeader.ToString(CultureInfo.InvariantCulture);
             // The bookmark and the third heading share the same title text.
             BookMark = HeadingThird = Resources.VVWoC_HeadLine.ToString(CultureInfo.InvariantCulture);
-            cg = UtilityCaReport.CaBusinessPresenterUtility.GetWorkspacePath();
+            WorkspacePath = UtilityCaReport.CaBusinessPresenterUtility.GetWorkspacePath();
             // Waveform images are stored per phase (U, V, W) at low and high frequency, with paths
             // relative to the workspace path fetched just above.
             ImageRelativePath = new Dictionary<string, string>
