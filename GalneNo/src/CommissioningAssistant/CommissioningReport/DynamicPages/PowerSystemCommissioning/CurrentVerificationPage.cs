@@ -199,8 +199,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.PowerS
                 var result = UtilityCaReport?.GetNullableBoolValue(dynamicPageField.ParameterName);
                 if (result != null)
                 {
-                    var ps = result;
-                    if (ps is false)
+                    if (result is false)
                     {
                         continue;
                     }

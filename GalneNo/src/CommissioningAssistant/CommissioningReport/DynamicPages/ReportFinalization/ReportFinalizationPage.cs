@@ -82,9 +82,8 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Report
 
 			HeadingFirst = QuaveVo.Properties.Resources.PDF_Finalization_HeadLine.ToUpper().ToString(CultureInfo.InvariantCulture);
 			HeadingSecond = QuaveVo.Properties.Resources.PDF_Finalization_DocumentEquip_SectionHeadLine.ToString(CultureInfo.InvariantCulture);
-			string tempVarBookMarkString = QuaveVo.Properties.Resources.PDF_Finalization_ReportFinalization_PageLine.ToString(CultureInfo.InvariantCulture) ?? "";
-			string bookMarkString = tempVarBookMarkString;
-			HeadingThird = tempVarBookMarkString;
+			string bookMarkString = QuaveVo.Properties.Resources.PDF_Finalization_ReportFinalization_PageLine.ToString(CultureInfo.InvariantCulture) ?? "";
+			HeadingThird = bookMarkString;
 			BookMark = bookMarkString;
 
 		}
