@@ -359,7 +359,7 @@ namespace GalneNo.Diagnostic
                 // mixing handlers would leave subscriptions alive.
                 foreach (var attribute in attributeList)
                 {
-                    attribute.ValueChanged -= attribute_ValueChanged1;
+                    attribute.ValueChanged -= faultValueAttribute_ValueChanged;
                 }
             }
             if (parameterAttributeList != null && parameterAttributeList.Count > 0)
@@ -608,7 +608,7 @@ namespace GalneNo.Diagnostic
                                             // The long label may come from a sub-code parameter,
                                             // which LongLabelOfError also subscribes to.
                                             fInfo.LongLabel = LongLabelOfError(fInfo.Code, attribute);
-                                            attribute.ValueChanged += new IAttributeValueChangedHandler(attribute_ValueChanged1);
+                                            attribute.ValueChanged += new IAttributeValueChangedHandler(faultValueAttribute_ValueChanged);
                                             attributeList.Add(attribute);
                                         }
                                     }
@@ -903,10 +903,10 @@ namespace GalneNo.Diagnostic
         }
 
         /// <summary>
-        /// Method attribute_ValueChanged1 to response changes on fault value attributes.
+        /// Method faultValueAttribute_ValueChanged to response changes on fault value attributes.
         /// </summary>
         /// <param name="attribute"> attribute param (changed attribute) </param>
-        private void attribute_ValueChanged1(object sender, IAttribute attribute)
+        private void faultValueAttribute_ValueChanged(object sender, IAttribute attribute)
         {
             //get the index
             if (faultList != null || faultList.Count > 0)

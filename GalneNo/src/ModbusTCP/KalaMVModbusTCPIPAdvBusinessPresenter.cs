@@ -1331,15 +1331,15 @@ namespace GalneNo.ModbusTCP
         private void RemoveParametersFromGroup(IGroup currentGroup, string code)
         {
             // The parameter is removed only if the group contains it.
-            bool flag = false;
+            bool containsParameter = false;
             foreach (var parameter in currentGroup.GetParameters())
             {
                 if (code.Equals(parameter.Id))
                 {
-                    flag = true;
+                    containsParameter = true;
                 }
             }
-            if (flag)
+            if (containsParameter)
             {
                 currentGroup.RemoveParameter(code);
             }
@@ -2300,12 +2300,12 @@ namespace GalneNo.ModbusTCP
         /// <param name="currentParamGroup">The current parameter group.</param>
         private void RemoveUnusedParametersFromGroup(IList<string> grayedoutList, IGroup currentParamGroup)
         {
-            bool flag = false;
+            bool isInList = false;
             // Any current-group parameter not in the "code : label" list is removed. Entries
             // without a colon never match.
             foreach (IParameter currentParameter in currentParamGroup.GetParameters())
             {
-                flag = false;
+                isInList = false;
 
                 foreach (string str in grayedoutList)
                 {
@@ -2314,12 +2314,12 @@ namespace GalneNo.ModbusTCP
                     {
                         if (currentParameter.Id == parts[0].Trim())
                         {
-                            flag = true;
+                            isInList = true;
                             break;
                         }
                     }
                 }
-                if (!flag)
+                if (!isInList)
                 {
                     currentParamGroup.RemoveParameter(currentParameter.Id);
                 }

@@ -760,8 +760,8 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.MotorI
             if (textValue1 is not null && textValue2 is not null)
             {
                 //Regex to check the string is number or not
-                bool isInt1 = double.TryParse(Regex.Match(textValue1, @"\d+(\.\d+)?").Value, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out double value1);
-                bool isInt2 = double.TryParse(Regex.Match(textValue2, @"\d+(\.\d+)?").Value, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out double value2);
+                bool isNumber1 = double.TryParse(Regex.Match(textValue1, @"\d+(\.\d+)?").Value, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out double value1);
+                bool isNumber2 = double.TryParse(Regex.Match(textValue2, @"\d+(\.\d+)?").Value, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out double value2);
 
                 //The default pen property is green and color code will be displayed accordingly
                 var pdfPen = PdfPens.LightGreen;
@@ -772,7 +772,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.MotorI
                 dynamicPageField.Image.ImagePath = GreaterEqualSymbol;
 
                 //If the value2 is greater than the value1 then the operator will be less than and the color code will be displayed in red colour
-                if (isInt1 & isInt2 && value1 < value2)
+                if (isNumber1 & isNumber2 && value1 < value2)
                 {
                     pdfPen = PdfPens.Red;
                     pdfBrushes = PdfBrushes.Red;
