@@ -472,7 +472,7 @@ namespace CybeVik.Common
         }
 
         /// <summary>
-        /// To update the current operation attribute in Extra Data - BUG 108027
+        /// To update the current operation attribute in Extra Data
         /// </summary>
         /// <param name="valueString"></param>
         /// <returns></returns>
