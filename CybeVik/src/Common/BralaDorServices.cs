@@ -107,7 +107,7 @@ namespace CybeVik.Common
           pmServicesType = (PMServicesType) arguments[0];
         else if (Enum.IsDefined(typeof (CommissioningAssistantConstValues.PMServicesTypeExtended), arguments[0]))
         {
-          object[] fromEnumCode = (object[]) null;
+          object[] fromEnumCode = null;
           if ((CommissioningAssistantConstValues.PMServicesTypeExtended) arguments[0] == CommissioningAssistantConstValues.PMServicesTypeExtended.EnumRawValueFromEnumCode)
             fromEnumCode = this.GetEnumRawValueFromEnumCode(arguments);
           return fromEnumCode;
@@ -124,13 +124,13 @@ namespace CybeVik.Common
         if (pmServicesType == PMServicesType.None && arguments.Length > 1 && arguments[1].ToString().Equals("GetSignatureFlag"))
         {
           bool dynamicSignFlag = this.GetDynamicSignFlag();
-          return new object[1]{ (object) dynamicSignFlag };
+          return new object[1]{ dynamicSignFlag };
         }
         if (pmServicesType == PMServicesType.None && arguments.Length > 1 && arguments[0].ToString().Equals("GetUnitLabelOfAttribute"))
         {
           IAttribute relatedAttribute = arguments[1] as IAttribute;
           string ofAttribute = this.GetUnitLabelOfAttribute(relatedAttribute);
-          return new object[1]{ (object) ofAttribute };
+          return new object[1]{ ofAttribute };
         }
         // The import state is read again on every call that reaches the base with arguments.
         // OnAttributeValueChanged uses it.
@@ -145,7 +145,7 @@ namespace CybeVik.Common
       // Without the extra-data port the flag is left unchanged.
       if (parameterManagerPort == null)
         return;
-      parameterManagerPort.GetAttribute("MDL#Environment|CFG#States|CFG#ApplicativeStates|ATB#DynamicSign").ChangeFrom((object) this, (object) fValue, true);
+      parameterManagerPort.GetAttribute("MDL#Environment|CFG#States|CFG#ApplicativeStates|ATB#DynamicSign").ChangeFrom(this, fValue, true);
     }
 
     private bool GetDynamicSignFlag()
@@ -162,7 +162,7 @@ namespace CybeVik.Common
       ICustomParameter deviceParameter,
       string attributeId)
     {
-      string rawValueOfAttribute = (string) null;
+      string rawValueOfAttribute = null;
       // Null when the drive parameter port is unavailable.
       if (this.KalaMVPmPort != null)
         rawValueOfAttribute = this.KalaMVPmPort.GetRawValueOfAttribute(deviceParameter, attributeId);
@@ -221,7 +221,7 @@ namespace CybeVik.Common
       ICustomParameter deviceParameter,
       string attributeId)
     {
-      string ofAttribute = (string) null;
+      string ofAttribute = null;
       // Returns the stored attribute text with no conversion or unit.
       if (deviceParameter != null)
         ofAttribute = deviceParameter.GetAttributeValue(attributeId);
@@ -236,7 +236,7 @@ namespace CybeVik.Common
       DeviceParameter deviceParameter = customParameter as DeviceParameter;
       // An empty stored value is returned as empty, without calling the transform.
       if (deviceParameter != null && this.KalaMVPmPort != null && !string.IsNullOrEmpty(deviceParameter.GetAttributeValue(attributeId)))
-        ofCustomAttribute = this.KalaMVPmPort.TransformRealValueToDisplayValue((ICustomParameter) deviceParameter, attributeId);
+        ofCustomAttribute = this.KalaMVPmPort.TransformRealValueToDisplayValue(deviceParameter, attributeId);
       return ofCustomAttribute;
     }
 
@@ -252,7 +252,7 @@ namespace CybeVik.Common
       ICustomParameter deviceParameter,
       string attributeId)
     {
-      string ofAttribute = (string) null;
+      string ofAttribute = null;
       if (this.KalaMVPmPort != null)
         ofAttribute = this.KalaMVPmPort.GetEditModeValueOfAttribute(deviceParameter, attributeId);
       return ofAttribute;
@@ -275,7 +275,7 @@ namespace CybeVik.Common
         {
           IExtendedAttribute attribute = (relatedAttribute.Parent as ICustomParameter)?.GetAttribute("Value");
           if (attribute != null)
-            editModeIncrementedValue = base.GetEditModeIncrementedValue((IAttribute) attribute, valueToDisplay) ?? valueToDisplay;
+            editModeIncrementedValue = base.GetEditModeIncrementedValue(attribute, valueToDisplay) ?? valueToDisplay;
           editModeIncrementedValue = this.KalaMVPmPort.TransformRealValueToDisplayedValue(relatedAttribute, editModeIncrementedValue);
         }
         else if (valueToDisplay != null)
@@ -299,7 +299,7 @@ namespace CybeVik.Common
         {
           IExtendedAttribute attribute = (relatedAttribute.Parent as ICustomParameter)?.GetAttribute("Value");
           if (attribute != null)
-            editModeDecrementedValue = base.GetEditModeDecrementedValue((IAttribute) attribute, valueToDisplay) ?? valueToDisplay;
+            editModeDecrementedValue = base.GetEditModeDecrementedValue(attribute, valueToDisplay) ?? valueToDisplay;
           editModeDecrementedValue = this.KalaMVPmPort.TransformRealValueToDisplayedValue(relatedAttribute, editModeDecrementedValue);
         }
         else if (valueToDisplay != null)
@@ -344,7 +344,7 @@ namespace CybeVik.Common
             if (relatedAttribute.Parent is ICustomParameter parent)
             {
               IExtendedAttribute attribute = parent.GetAttribute("Value");
-              flag = base.IsValueInRangeOfAttribute((IAttribute) attribute, newEditModeValue);
+              flag = base.IsValueInRangeOfAttribute(attribute, newEditModeValue);
             }
             if (flag)
             {
@@ -378,7 +378,7 @@ namespace CybeVik.Common
       string rawValue)
     {
       string fromRawValue = base.GetDisplayModeValueFromRawValue(relatedAttribute, rawValue);
-      IAttribute attribute = (IAttribute) null;
+      IAttribute attribute = null;
       // For enumerated attributes, a temporary attribute with the same data type, range and
       // current value turns the raw value into text without touching the real attribute. Numeric
       // input is set as a value, anything else as displayed text.
@@ -390,11 +390,11 @@ namespace CybeVik.Common
         try
         {
           if (isNumeric && relatedAttribute is AbstractMixedAttribute)
-            attribute.ChangeFrom((object) this, (object) rawValue, true);
+            attribute.ChangeFrom(this, rawValue, true);
           else if (isNumeric)
-            attribute.ChangeFrom((object) this, (object) rawValue, true);
+            attribute.ChangeFrom(this, rawValue, true);
           else
-            attribute.ChangeFromDisplayedString((object) this, rawValue, true);
+            attribute.ChangeFromDisplayedString(this, rawValue, true);
         }
         catch (Exception)
         {
@@ -431,7 +431,7 @@ namespace CybeVik.Common
       string displayModeValue)
     {
       string rawValueFromDisplayModeValue = displayModeValue;
-      string valueToDisplay = (string) null;
+      string valueToDisplay = null;
       if (this.KalaMVPmPort != null && relatedAttribute.Parent is DeviceParameter parent)
       {
         // Every occurrence of the unit label is removed but the text is not trimmed, so "50 Hz"
@@ -449,14 +449,14 @@ namespace CybeVik.Common
       string attributeId,
       string displayModeValue)
     {
-      string rawValueFromDisplayModeValue = (string) null;
+      string rawValueFromDisplayModeValue = null;
       if (customParameter is DeviceParameter deviceParameter)
       {
         // Unlike the attribute overload, this one trims after removing the unit.
         if (!string.IsNullOrEmpty(deviceParameter.UnitLabel))
           displayModeValue = displayModeValue.Replace(deviceParameter.UnitLabel, string.Empty).Trim();
         if (this.KalaMVPmPort != null)
-          rawValueFromDisplayModeValue = this.KalaMVPmPort.TransformDisplayedValueToRealValue((ICustomParameter) deviceParameter, attributeId, displayModeValue);
+          rawValueFromDisplayModeValue = this.KalaMVPmPort.TransformDisplayedValueToRealValue(deviceParameter, attributeId, displayModeValue);
       }
       return rawValueFromDisplayModeValue;
     }
@@ -466,7 +466,7 @@ namespace CybeVik.Common
       string attributeId,
       string editModeValue)
     {
-      string editModeValue1 = (string) null;
+      string editModeValue1 = null;
       if (this.KalaMVPmPort != null)
         editModeValue1 = this.KalaMVPmPort.TransformDisplayedValueToRealValue(deviceParameter, attributeId, editModeValue);
       return editModeValue1;
@@ -485,7 +485,7 @@ namespace CybeVik.Common
 
     protected override string GetPercentageModeValueOfAttribute(IAttribute relatedAttribute)
     {
-      string ofAttribute = (string) null;
+      string ofAttribute = null;
       // Null for a null attribute or a missing port.
       if (relatedAttribute != null)
         ofAttribute = this.KalaMVPmPort?.GetPercentageModeValueOfAttribute(relatedAttribute.Parent as ICustomParameter, relatedAttribute.Id);
@@ -496,7 +496,7 @@ namespace CybeVik.Common
       ICustomParameter parameter,
       string attributeId)
     {
-      string ofAttribute = (string) null;
+      string ofAttribute = null;
       if (this.KalaMVPmPort != null)
         ofAttribute = this.KalaMVPmPort.GetPercentageModeValueOfAttribute(parameter, attributeId);
       return ofAttribute;
@@ -520,7 +520,7 @@ namespace CybeVik.Common
               this.m_ProcessParameterModAttr = this.m_SystemDeviceBrick.ExtraDataParametersManager.GetAttribute("MDL#Environment|CFG#States|CFG#ApplicativeStates|ATB#ProcessParameterModified");
             if (this.m_ProcessParameterModAttr != null)
             {
-              this.m_ProcessParameterModAttr.ChangeFrom((object) this, (object) "true", true);
+              this.m_ProcessParameterModAttr.ChangeFrom(this, "true", true);
               this.m_ProcessParametersHaveChanged = true;
               Trace.WriteLine(" XYZ offline build :: OnBeforeApplyActionRequest true");
               break;
@@ -536,7 +536,7 @@ namespace CybeVik.Common
           this.m_ProcessParameterModAttr = this.m_SystemDeviceBrick.ExtraDataParametersManager.GetAttribute("MDL#Environment|CFG#States|CFG#ApplicativeStates|ATB#ProcessParameterModified");
         if (this.m_ProcessParameterModAttr != null)
         {
-          this.m_ProcessParameterModAttr.ChangeFrom((object) this, (object) "false", true);
+          this.m_ProcessParameterModAttr.ChangeFrom(this, "false", true);
           Trace.WriteLine(" XYZ offline build :: OnBeforeApplyActionRequest false");
         }
       }
@@ -622,26 +622,26 @@ namespace CybeVik.Common
             flag2 = true;
             attribute1.ApplyChanges();
             if (attribute1 is IExtendedAttribute extendedAttribute1 && extendedAttribute1.GetProperty("ModifiedCV") is IAttribute property1)
-              property1.ChangeFrom((object) this, (object) attribute1.Modified, true);
+              property1.ChangeFrom(this, attribute1.Modified, true);
           }
           if (this.KalaMVPmPort?.GetEthernetAdvanceList != null && this.KalaMVPmPort.GetEthernetAdvanceList.Contains(attribute1.Parent.Id))
           {
             flag3 = true;
             attribute1.ApplyChanges();
             if (attribute1 is IExtendedAttribute extendedAttribute2 && extendedAttribute2.GetProperty("ModifiedCV") is IAttribute property2)
-              property2.ChangeFrom((object) this, (object) attribute1.Modified, true);
+              property2.ChangeFrom(this, attribute1.Modified, true);
           }
           if (attribute1 != null && this.KalaMVPmPort?.GetProfinetParametersList != null && this.KalaMVPmPort.GetProfinetParametersList.Contains(attribute1.Parent.Id))
           {
             attribute1.ApplyChanges();
             if (attribute1 is IExtendedAttribute extendedAttribute3 && extendedAttribute3.GetProperty("ModifiedCV") is IAttribute property)
-              property.ChangeFrom((object) this, (object) attribute1.Modified, true);
+              property.ChangeFrom(this, attribute1.Modified, true);
           }
           if (this.KalaMVPmPort?.GetEthernetDeviceParametersBasicList != null && this.KalaMVPmPort.GetEthernetDeviceParametersBasicList.Contains(attribute1.Parent.Id))
           {
             attribute1.ApplyChanges();
             if (attribute1 is IExtendedAttribute extendedAttribute4 && extendedAttribute4.GetProperty("ModifiedCV") is IAttribute property3)
-              property3.ChangeFrom((object) this, (object) attribute1.Modified, true);
+              property3.ChangeFrom(this, attribute1.Modified, true);
             // ModifiedPS compares against the factory value only in direct mode. In any other mode
             // it is cleared.
             if (attribute1.Parent is IParameter parent && parent.GetAttribute("ModifiedPS") is IAttribute modifiedPsAttribute)
@@ -651,11 +651,11 @@ namespace CybeVik.Common
                 if (parent.GetAttribute("FactoryValue") is IAttribute factoryValueAttribute)
                 {
                   bool fValue = this.IsDifferentFromFactoryValue(factoryValueAttribute, attribute1.AsDisplayedValue());
-                  modifiedPsAttribute.ChangeFrom((object) this, (object) fValue, true);
+                  modifiedPsAttribute.ChangeFrom(this, fValue, true);
                 }
               }
               else
-                modifiedPsAttribute.ChangeFrom((object) this, (object) false, true);
+                modifiedPsAttribute.ChangeFrom(this, false, true);
             }
           }
         }
@@ -675,7 +675,7 @@ namespace CybeVik.Common
           // the failure message is shown and nothing is sent.
           if (flag2)
           {
-            objArray = (object[]) null;
+            objArray = null;
             result1 = false;
             if (element != null && element.SynchronousServiceExists("WaitForEPromReadyStatus"))
               objArray = element.ExecuteSynchronousDeviceService("WaitForEPromReadyStatus", (object[]) null);
@@ -683,14 +683,14 @@ namespace CybeVik.Common
               bool.TryParse(objArray[0].ToString(), out result1);
             if (result1)
             {
-              string filePathStr = (string) null;
-              string key1 = (string) null;
+              string filePathStr = null;
+              string key1 = null;
               IParameter parameter1 = configuration?.GetParameter("Ethernet_Embedded_EncoderFile_Name");
               if (parameter1 != null)
-                key1 = ((IAttribute) parameter1.GetAttribute("Value")).AsString();
+                key1 = parameter1.GetAttribute("Value").AsString();
               IParameter parameter2 = configuration?.GetParameter("Ethernet_Embedded_File_Path");
               if (parameter2 != null)
-                filePathStr = ((IAttribute) parameter2.GetAttribute("Value")).AsString();
+                filePathStr = parameter2.GetAttribute("Value").AsString();
               // In downgraded communication the file key comes from the downgraded mode, not from
               // the configuration. Any other mode value keeps the configured key.
               if (this.DowngradedCom())
@@ -719,7 +719,7 @@ namespace CybeVik.Common
           }
           // The shared response and ready flag are reset so the slot C step never reuses the
           // embedded step's answer.
-          objArray = (object[]) null;
+          objArray = null;
           result1 = false;
           if (flag3 && this.IsOnline())
           {
@@ -729,14 +729,14 @@ namespace CybeVik.Common
               bool.TryParse(objArray[0].ToString(), out result1);
             if (result1)
             {
-              string filePathStr = (string) null;
-              string key = (string) null;
+              string filePathStr = null;
+              string key = null;
               IParameter parameter3 = configuration.GetParameter("Ethernet_SlotC_EncoderFile_Name");
               if (parameter3 != null)
-                key = ((IAttribute) parameter3.GetAttribute("Value")).AsString();
+                key = parameter3.GetAttribute("Value").AsString();
               IParameter parameter4 = configuration.GetParameter("Ethernet_SlotC_File_Path");
               if (parameter4 != null)
-                filePathStr = ((IAttribute) parameter4.GetAttribute("Value")).AsString();
+                filePathStr = parameter4.GetAttribute("Value").AsString();
               byte[] fileContent = DeviceParameterModel.GetFileContent(key, "V1", "");
               // Slot C downloads pass isEmbedded false, so they never update the Ethernet
               // signature.
@@ -825,7 +825,7 @@ namespace CybeVik.Common
         bool securityEnabled = calParameter.SecurityEnabled;
         // The channel policy is set first. The user policy goes out only after the channel policy
         // succeeds.
-        object[] objArray1 = this.kernel.ServicesManager.ExecuteInternalService("SecureConnectManagerService", (object) "SetSecureChannelPolicy", (object) securityEnabled, (object) slotId);
+        object[] objArray1 = this.kernel.ServicesManager.ExecuteInternalService("SecureConnectManagerService", "SetSecureChannelPolicy", securityEnabled, slotId);
         if (objArray1 != null && objArray1.Length != 0 && objArray1[0] is bool channelPolicySet && channelPolicySet)
         {
           CredentialRules credentialRules = new CredentialRules()
@@ -841,7 +841,7 @@ namespace CybeVik.Common
           // the rule edits are rolled back and the call counts as success.
           if (securityEnabled && calParameter.HasPolicyModified())
           {
-            object[] objArray2 = this.kernel.ServicesManager.ExecuteInternalService("SecureConnectManagerService", (object) "SetSecureUserPolicy", (object) credentialRules, (object) slotId);
+            object[] objArray2 = this.kernel.ServicesManager.ExecuteInternalService("SecureConnectManagerService", "SetSecureUserPolicy", credentialRules, slotId);
             flag = objArray2 != null && objArray2.Length != 0 && objArray2[0] is bool userPolicySet && userPolicySet;
           }
           else
@@ -897,7 +897,7 @@ namespace CybeVik.Common
     private void DownloadEthernetFile(byte[] bufferToDownload, string filePath, bool isEmbedded)
     {
       bool result = false;
-      string str = (string) null;
+      string str = null;
       FileTransferArgs argsttdf = new FileTransferArgs()
       {
         FileOpenMode = "w",
@@ -907,7 +907,7 @@ namespace CybeVik.Common
       };
       if (this.m_SystemDeviceBrick?.ProtocolsManager != null)
       {
-        object[] objArray = this.m_SystemDeviceBrick.ProtocolsManager.ExecuteCommunicationService("DownloadFile", (object) argsttdf);
+        object[] objArray = this.m_SystemDeviceBrick.ProtocolsManager.ExecuteCommunicationService("DownloadFile", argsttdf);
         // Success needs at least two returned items, with the first parsing as true. The second
         // item is the error text on failure.
         if (objArray != null && objArray.Length > 1)
@@ -934,7 +934,7 @@ namespace CybeVik.Common
               DeviceConfigStateCounterUtility.UpdateEthernetSignature(this.m_ConfigStateParameter, stringLower, DeviceConfigStateCounterUtility.StateOperation.Configure);
             }
             // After a successful transfer the device configuration counters are cleared.
-            DeviceConfigStateCounterUtility.UpdateDeviceConfigCounters((IDeviceBrick) this.kernel.ElementsProvider.GetElement<DeviceBrick>("KALAMV#DEV#Drive#DeviceModule.DD.Device"), DeviceConfigStateCounterUtility.StateOperation.Clear);
+            DeviceConfigStateCounterUtility.UpdateDeviceConfigCounters(this.kernel.ElementsProvider.GetElement<DeviceBrick>("KALAMV#DEV#Drive#DeviceModule.DD.Device"), DeviceConfigStateCounterUtility.StateOperation.Clear);
             return;
           }
         }
@@ -992,7 +992,7 @@ namespace CybeVik.Common
         FunctionsManagerBrick functionsManagerBrick = elements[0];
         // Uses the first functions manager and returns the first element of its result as an int.
         // Returns 0 when there is none.
-        num = (int) (showBorder ? (object[]) functionsManagerBrick.DisplayComplexDialogBox(panelId, userData) : (object[]) functionsManagerBrick.DisplayComplexDialogBoxNoBorder(panelId, userData))[0];
+        num = (int) (showBorder ? functionsManagerBrick.DisplayComplexDialogBox(panelId, userData) : functionsManagerBrick.DisplayComplexDialogBoxNoBorder(panelId, userData))[0];
       }
       return num;
     }
@@ -1049,7 +1049,7 @@ namespace CybeVik.Common
         // it again.
         if (this.m_ProcessParameterModAttr != null && relatedAttribute.Id == "Value")
         {
-          this.m_ProcessParameterModAttr.ChangeFrom((object) this, (object) "true", true);
+          this.m_ProcessParameterModAttr.ChangeFrom(this, "true", true);
           Trace.WriteLine(" XYZ offline build :: OnAttributeValueChanged true " + relatedAttribute.Parent.Id);
         }
       }
@@ -1091,13 +1091,13 @@ namespace CybeVik.Common
       // have-changed flag is only set after it was found.
       if (this.m_ProcessParametersHaveChanged)
       {
-        this.m_ProcessParameterModAttr.ChangeFrom((object) this, (object) "true", true);
+        this.m_ProcessParameterModAttr.ChangeFrom(this, "true", true);
         Trace.WriteLine(" XYZ offline build :: OnAfterApplyActionRequest true");
       }
       bool flag = base.OnAfterApplyActionRequest();
       if (this.m_ProcessParametersHaveChanged)
       {
-        this.m_ProcessParameterModAttr.ChangeFrom((object) this, (object) "true", true);
+        this.m_ProcessParameterModAttr.ChangeFrom(this, "true", true);
         Trace.WriteLine(" XYZ offline build :: OnAfterApplyActionRequest true");
         this.NotifyToFDTOnParameterChanged();
       }
@@ -1124,9 +1124,9 @@ namespace CybeVik.Common
             {
               IAttribute attributeProperty = ParametersHelper.GetAttributeProperty(parameterOfLinkedAttributed, extendedAttribute, "ModifiedCV");
               if (attributeProperty != null)
-                attributeProperty.ChangeFrom((object) this, (object) false, true);
+                attributeProperty.ChangeFrom(this, false, true);
               if (attributeProperty != null && extendedAttribute.GetProperty("ModifiedFS") is IAttribute property && extendedAttribute.GetProperty("ModifiedEx") is IAttribute modifiedExProperty)
-                modifiedExProperty.ChangeFrom((object) this, (object) (property.AsBoolean() || attributeProperty.AsBoolean()), true);
+                modifiedExProperty.ChangeFrom(this, property.AsBoolean() || attributeProperty.AsBoolean(), true);
             }
           }
         }
@@ -1141,7 +1141,7 @@ namespace CybeVik.Common
       // cancel rolls values back. Both are restored at the end.
       IAttribute attribute1 = this.m_SystemDeviceBrick?.ExtraDataParametersManager?.GetAttribute("MDL#Environment|CFG#States|CFG#ApplicativeStates|ATB#IsCancelApplied");
       if (attribute1 != null)
-        attribute1.ChangeFrom((object) this, (object) true, true);
+        attribute1.ChangeFrom(this, true, true);
       this.m_SystemDeviceBrick.NotifyFDTEnabled = false;
       List<IAttribute> attributesBeforeAction = this.GetListOfModifiedParameters();
       bool flag = base.OnCancelActionRequest();
@@ -1153,7 +1153,7 @@ namespace CybeVik.Common
       this.m_SystemDeviceBrick.NotifyFDTEnabled = true;
       IAttribute attribute2 = this.m_SystemDeviceBrick?.ExtraDataParametersManager?.GetAttribute("MDL#Environment|CFG#States|CFG#ApplicativeStates|ATB#IsCancelApplied");
       if (attribute2 != null)
-        attribute2.ChangeFrom((object) this, (object) false, true);
+        attribute2.ChangeFrom(this, false, true);
       return flag;
     }
 
@@ -1223,9 +1223,9 @@ namespace CybeVik.Common
         }
         // The first element is true whenever the modified list exists, even when it is empty. An
         // entry is only added when the drive parameter port is available.
-        return new object[2]{ (object) true, (object) objList };
+        return new object[2]{ true, objList };
       }
-      return new object[2]{ (object) false, (object) objList };
+      return new object[2]{ false, objList };
     }
 
     private void UpdateDeviceNameToEnvModel()
@@ -1251,7 +1251,7 @@ namespace CybeVik.Common
       if (parameterManagerPort == null)
         return;
       IAttribute attribute1 = parameterManagerPort.GetAttribute("MDL#Environment|CFG#ProjectInformation|ATB#DeviceName");
-      attribute1?.ChangeFrom((object) this, (object) uintToString);
+      attribute1?.ChangeFrom(this, uintToString);
     }
 
     private string GetUintToString(ushort[] nameArray)
@@ -1283,7 +1283,7 @@ namespace CybeVik.Common
     protected override void ShowErrorMessageWhenParametersWritingToTheDeviceFailed(
       List<IAttribute> failedAttributes)
     {
-      string str1 = (string) null;
+      string str1 = null;
       // The whole message is suppressed while IsDisplayParametersFailedMessage is true.
       if (this.m_SystemDeviceBrick.ExtraDataParametersManager.GetAttribute("MDL#Environment|CFG#States|CFG#ApplicativeStates|ATB#IsDisplayParametersFailedMessage")?.AsBoolean() ?? false)
         return;
@@ -1292,7 +1292,7 @@ namespace CybeVik.Common
         if (failedAttribute.Parent is IParameter parent)
         {
           IExtendedAttribute attribute = parent.GetAttribute("LongLabel");
-          string str2 = (string) null;
+          string str2 = null;
           if (attribute != null)
             str2 = attribute.AsString();
           // One line per failed parameter, "Id : LongLabel", or just the Id when the label is
@@ -1389,11 +1389,11 @@ namespace CybeVik.Common
           // The raw value must parse as an unsigned integer under the invariant culture. A
           // negative or non-numeric raw value gives null, as does a missing parameter or a
           // non-enumerated parameter.
-          if (!string.IsNullOrEmpty(rawValueByCode) && uint.TryParse(rawValueByCode, NumberStyles.Number, (IFormatProvider) CultureInfo.InvariantCulture, out uint rawValue))
-            return new object[2]{ (object) true, (object) rawValue };
+          if (!string.IsNullOrEmpty(rawValueByCode) && uint.TryParse(rawValueByCode, NumberStyles.Number, CultureInfo.InvariantCulture, out uint rawValue))
+            return new object[2]{ true, rawValue };
         }
       }
-      return (object[]) null;
+      return null;
     }
   }
 }
