@@ -134,7 +134,7 @@ namespace CybeVik.Common
         }
         // The import state is read again on every call that reaches the base with arguments.
         // OnAttributeValueChanged uses it.
-        this.m_ExecutingImport = this.m_SystemDeviceBrick?.ExtraDataParametersManager?.GetAttribute("MDL#Environment|CFG#States|CFG#ApplicativeStates|ATB#IsExecutingImport");
+        this.m_ExecutingImport = this.m_SystemDeviceBrick?.ExtraDataParametersManager?.GetAttribute(ExecutingImportAttributePath);
       }
       return base.DoExecute(arguments);
     }
@@ -145,7 +145,7 @@ namespace CybeVik.Common
       // Without the extra-data port the flag is left unchanged.
       if (parameterManagerPort == null)
         return;
-      parameterManagerPort.GetAttribute("MDL#Environment|CFG#States|CFG#ApplicativeStates|ATB#DynamicSign").ChangeFrom(this, fValue, true);
+      parameterManagerPort.GetAttribute(DynamicSignPath).ChangeFrom(this, fValue, true);
     }
 
     private bool GetDynamicSignFlag()
@@ -154,7 +154,7 @@ namespace CybeVik.Common
       IParametersManagerPort parameterManagerPort = this.kernel.ElementsProvider.GetElement<ParametersManagerBrick>("KALAMV#SystemDeviceModule#SystemDeviceModule.CD.ExtraData.ParameterModel").parameterManagerPort;
       // False when the extra-data port is unavailable.
       if (parameterManagerPort != null)
-        flag = parameterManagerPort.GetAttribute("MDL#Environment|CFG#States|CFG#ApplicativeStates|ATB#DynamicSign").AsBoolean();
+        flag = parameterManagerPort.GetAttribute(DynamicSignPath).AsBoolean();
       return flag;
     }
 
@@ -517,7 +517,7 @@ namespace CybeVik.Common
           if (new Regex("[P][0-1][0-9][0-9]").IsMatch(id) || id.Equals("IOSA") || id.Equals("CIO2") || id.Equals("IoScanParameter") || attributesBeforeAction.Parent.Parent.Id.Equals("IOScanningConfiguration"))
           {
             if (this.m_ProcessParameterModAttr == null)
-              this.m_ProcessParameterModAttr = this.m_SystemDeviceBrick.ExtraDataParametersManager.GetAttribute("MDL#Environment|CFG#States|CFG#ApplicativeStates|ATB#ProcessParameterModified");
+              this.m_ProcessParameterModAttr = this.m_SystemDeviceBrick.ExtraDataParametersManager.GetAttribute(ProcessParameterModifiedAttributePath);
             if (this.m_ProcessParameterModAttr != null)
             {
               this.m_ProcessParameterModAttr.ChangeFrom(this, "true", true);
@@ -533,7 +533,7 @@ namespace CybeVik.Common
       if (!this.m_ProcessParametersHaveChanged)
       {
         if (this.m_ProcessParameterModAttr == null)
-          this.m_ProcessParameterModAttr = this.m_SystemDeviceBrick.ExtraDataParametersManager.GetAttribute("MDL#Environment|CFG#States|CFG#ApplicativeStates|ATB#ProcessParameterModified");
+          this.m_ProcessParameterModAttr = this.m_SystemDeviceBrick.ExtraDataParametersManager.GetAttribute(ProcessParameterModifiedAttributePath);
         if (this.m_ProcessParameterModAttr != null)
         {
           this.m_ProcessParameterModAttr.ChangeFrom(this, "false", true);
@@ -621,32 +621,32 @@ namespace CybeVik.Common
           {
             flag2 = true;
             attribute1.ApplyChanges();
-            if (attribute1 is IExtendedAttribute extendedAttribute1 && extendedAttribute1.GetProperty("ModifiedCV") is IAttribute property1)
+            if (attribute1 is IExtendedAttribute extendedAttribute1 && extendedAttribute1.GetProperty(PropertyModifiedcv) is IAttribute property1)
               property1.ChangeFrom(this, attribute1.Modified, true);
           }
           if (this.KalaMVPmPort?.GetEthernetAdvanceList != null && this.KalaMVPmPort.GetEthernetAdvanceList.Contains(attribute1.Parent.Id))
           {
             flag3 = true;
             attribute1.ApplyChanges();
-            if (attribute1 is IExtendedAttribute extendedAttribute2 && extendedAttribute2.GetProperty("ModifiedCV") is IAttribute property2)
+            if (attribute1 is IExtendedAttribute extendedAttribute2 && extendedAttribute2.GetProperty(PropertyModifiedcv) is IAttribute property2)
               property2.ChangeFrom(this, attribute1.Modified, true);
           }
           if (attribute1 != null && this.KalaMVPmPort?.GetProfinetParametersList != null && this.KalaMVPmPort.GetProfinetParametersList.Contains(attribute1.Parent.Id))
           {
             attribute1.ApplyChanges();
-            if (attribute1 is IExtendedAttribute extendedAttribute3 && extendedAttribute3.GetProperty("ModifiedCV") is IAttribute property)
+            if (attribute1 is IExtendedAttribute extendedAttribute3 && extendedAttribute3.GetProperty(PropertyModifiedcv) is IAttribute property)
               property.ChangeFrom(this, attribute1.Modified, true);
           }
           if (this.KalaMVPmPort?.GetEthernetDeviceParametersBasicList != null && this.KalaMVPmPort.GetEthernetDeviceParametersBasicList.Contains(attribute1.Parent.Id))
           {
             attribute1.ApplyChanges();
-            if (attribute1 is IExtendedAttribute extendedAttribute4 && extendedAttribute4.GetProperty("ModifiedCV") is IAttribute property3)
+            if (attribute1 is IExtendedAttribute extendedAttribute4 && extendedAttribute4.GetProperty(PropertyModifiedcv) is IAttribute property3)
               property3.ChangeFrom(this, attribute1.Modified, true);
             // ModifiedPS compares against the factory value only in direct mode. In any other mode
             // it is cleared.
             if (attribute1.Parent is IParameter parent && parent.GetAttribute("ModifiedPS") is IAttribute modifiedPsAttribute)
             {
-              if (this.dtmMode == "DIRECT_MODE")
+              if (this.dtmMode == DirectMode)
               {
                 if (parent.GetAttribute("FactoryValue") is IAttribute factoryValueAttribute)
                 {
@@ -667,7 +667,7 @@ namespace CybeVik.Common
         IConfiguration configuration = this.DeviceParameterModel?.GetConfiguration("EtherNetFileRelatedParameters");
         if (this.IsOnline() && configuration != null)
         {
-          DeviceBrick element = this.kernel.ElementsProvider.GetElement<DeviceBrick>("KALAMV#DEV#Drive#DeviceModule.DD.Device");
+          DeviceBrick element = this.kernel.ElementsProvider.GetElement<DeviceBrick>(DeviceBrickPath);
           object[] objArray;
           bool result1;
           // The embedded Ethernet file is sent only when a basic Ethernet parameter changed and
@@ -677,8 +677,8 @@ namespace CybeVik.Common
           {
             objArray = null;
             result1 = false;
-            if (element != null && element.SynchronousServiceExists("WaitForEPromReadyStatus"))
-              objArray = element.ExecuteSynchronousDeviceService("WaitForEPromReadyStatus", (object[]) null);
+            if (element != null && element.SynchronousServiceExists(WaitForEPromReadyStatusService))
+              objArray = element.ExecuteSynchronousDeviceService(WaitForEPromReadyStatusService, (object[]) null);
             if (objArray != null && objArray.Length != 0)
               bool.TryParse(objArray[0].ToString(), out result1);
             if (result1)
@@ -697,10 +697,10 @@ namespace CybeVik.Common
               {
                 switch (this.DowngradedMode())
                 {
-                  case "DRIVE_LESS":
+                  case _DRIVE_LESS_CMPT_MODE:
                     key1 = "EthernetEmb";
                     break;
-                  case "DRIVE_SUP":
+                  case _DRIVE_SUPR_CMPT_MODE:
                     key1 = "EthernetEmbV2";
                     break;
                 }
@@ -723,8 +723,8 @@ namespace CybeVik.Common
           result1 = false;
           if (flag3 && this.IsOnline())
           {
-            if (element != null && element.SynchronousServiceExists("WaitForEPromReadyStatus"))
-              objArray = element.ExecuteSynchronousDeviceService("WaitForEPromReadyStatus", (object[]) null);
+            if (element != null && element.SynchronousServiceExists(WaitForEPromReadyStatusService))
+              objArray = element.ExecuteSynchronousDeviceService(WaitForEPromReadyStatusService, (object[]) null);
             if (objArray != null && objArray.Length != 0)
               bool.TryParse(objArray[0].ToString(), out result1);
             if (result1)
@@ -757,7 +757,7 @@ namespace CybeVik.Common
         List<IAttribute> parametersAfterAction2 = this.GetListOfModifiedParameters();
         // Outside direct mode, ModifiedCV is cleared on what was modified before the action, but
         // only when nothing is left modified afterwards.
-        if (this.dtmMode != "DIRECT_MODE")
+        if (this.dtmMode != DirectMode)
           this.UpdateModifiedCvPropertyOfAttribute(parametersAfterAction2, this.m_ListOfModifiedAttributesBeforeAction);
         flag1 = result;
       }
@@ -877,7 +877,7 @@ namespace CybeVik.Common
     {
       bool flag = false;
       if (this.m_SystemDeviceBrick != null)
-        flag = (this.m_SystemDeviceBrick.ExtraDataParametersManager.GetElement("MDL#Environment|CFG#States|CFG#AdditionnalStates|CFG#CommunicationMode|PRM#DowngradedCom|ATB#value") as IAttribute).AsBoolean();
+        flag = (this.m_SystemDeviceBrick.ExtraDataParametersManager.GetElement(DowngradedComPath) as IAttribute).AsBoolean();
       return flag;
     }
 
@@ -887,7 +887,7 @@ namespace CybeVik.Common
       if (this.m_SystemDeviceBrick != null)
       {
         // Empty when the downgraded mode attribute is absent.
-        if (!(this.m_SystemDeviceBrick.ExtraDataParametersManager.GetElement("MDL#Environment|CFG#States|CFG#AdditionnalStates|CFG#CommunicationMode|PRM#DowngradedMode|ATB#value") is IAttribute element))
+        if (!(this.m_SystemDeviceBrick.ExtraDataParametersManager.GetElement(DowngradedModePath) is IAttribute element))
           return str;
         str = element.AsString();
       }
@@ -934,7 +934,7 @@ namespace CybeVik.Common
               DeviceConfigStateCounterUtility.UpdateEthernetSignature(this.m_ConfigStateParameter, stringLower, DeviceConfigStateCounterUtility.StateOperation.Configure);
             }
             // After a successful transfer the device configuration counters are cleared.
-            DeviceConfigStateCounterUtility.UpdateDeviceConfigCounters(this.kernel.ElementsProvider.GetElement<DeviceBrick>("KALAMV#DEV#Drive#DeviceModule.DD.Device"), DeviceConfigStateCounterUtility.StateOperation.Clear);
+            DeviceConfigStateCounterUtility.UpdateDeviceConfigCounters(this.kernel.ElementsProvider.GetElement<DeviceBrick>(DeviceBrickPath), DeviceConfigStateCounterUtility.StateOperation.Clear);
             return;
           }
         }
@@ -973,9 +973,9 @@ namespace CybeVik.Common
       IParametersManagerPort parameterManagerPort = this.kernel.ElementsProvider.GetElement<ParametersManagerBrick>("KALAMV#SystemDeviceModule#SystemDeviceModule.CD.ExtraData.ParameterModel").parameterManagerPort;
       if (parameterManagerPort != null)
       {
-        this.m_MotorRunning = parameterManagerPort.GetAttribute("MDL#Environment|CFG#States|CFG#DeviceStates|PRM#MotorRunning|ATB#value");
-        this.m_DcInjection = parameterManagerPort.GetAttribute("MDL#Environment|CFG#States|CFG#DeviceStates|PRM#CurrentInjection|ATB#value");
-        this.m_AutotuneRunning = parameterManagerPort.GetAttribute("MDL#Environment|CFG#States|CFG#AdditionnalStates|CFG#AutotuneStates|PRM#Running|ATB#value");
+        this.m_MotorRunning = parameterManagerPort.GetAttribute(MotorRunning);
+        this.m_DcInjection = parameterManagerPort.GetAttribute(DcInjectionRunning);
+        this.m_AutotuneRunning = parameterManagerPort.GetAttribute(AutoTuneRunning);
         // If any of the three state attributes is missing, the drive does not count as running.
         if (this.m_MotorRunning != null && this.m_DcInjection != null && this.m_AutotuneRunning != null)
           flag = this.m_MotorRunning.AsBoolean() || this.m_DcInjection.AsBoolean() || this.m_AutotuneRunning.AsBoolean();
@@ -1014,7 +1014,7 @@ namespace CybeVik.Common
       bool persistedValueChanged)
     {
       bool valueOrDefault = this.m_ExecutingImport?.AsBoolean() ?? false;
-      if (this.dtmMode == "DIRECT_MODE" && this.KalaMVPmPort != null)
+      if (this.dtmMode == DirectMode && this.KalaMVPmPort != null)
       {
         // In direct mode, changes to network, pump or PROFINET parameters, and every change during
         // an import, take the branch below. It returns early, so these never set
@@ -1044,7 +1044,7 @@ namespace CybeVik.Common
       if (new Regex("[P][0-1][0-9][0-9]").IsMatch(relatedAttribute.Parent.Id))
       {
         if (this.m_ProcessParameterModAttr == null)
-          this.m_ProcessParameterModAttr = this.m_SystemDeviceBrick.ExtraDataParametersManager.GetAttribute("MDL#Environment|CFG#States|CFG#ApplicativeStates|ATB#ProcessParameterModified");
+          this.m_ProcessParameterModAttr = this.m_SystemDeviceBrick.ExtraDataParametersManager.GetAttribute(ProcessParameterModifiedAttributePath);
         // Only the Value attribute of a P-pattern parameter raises the flag. Nothing here clears
         // it again.
         if (this.m_ProcessParameterModAttr != null && relatedAttribute.Id == "Value")
@@ -1122,10 +1122,10 @@ namespace CybeVik.Common
             IParameter parameterOfLinkedAttributed = ParametersHelper.GetParameterOfLinkedAttributed(this.DeviceParameterModel.GetConfiguration("RAM"), attribute);
             if (extendedAttribute != null)
             {
-              IAttribute attributeProperty = ParametersHelper.GetAttributeProperty(parameterOfLinkedAttributed, extendedAttribute, "ModifiedCV");
+              IAttribute attributeProperty = ParametersHelper.GetAttributeProperty(parameterOfLinkedAttributed, extendedAttribute, PropertyModifiedcv);
               if (attributeProperty != null)
                 attributeProperty.ChangeFrom(this, false, true);
-              if (attributeProperty != null && extendedAttribute.GetProperty("ModifiedFS") is IAttribute property && extendedAttribute.GetProperty("ModifiedEx") is IAttribute modifiedExProperty)
+              if (attributeProperty != null && extendedAttribute.GetProperty(PropertyModifiedfs) is IAttribute property && extendedAttribute.GetProperty(PropertyModifiedex) is IAttribute modifiedExProperty)
                 modifiedExProperty.ChangeFrom(this, property.AsBoolean() || attributeProperty.AsBoolean(), true);
             }
           }
@@ -1139,19 +1139,19 @@ namespace CybeVik.Common
         return false;
       // IsCancelApplied is true for the whole cancel, and FDT notification is off while the base
       // cancel rolls values back. Both are restored at the end.
-      IAttribute attribute1 = this.m_SystemDeviceBrick?.ExtraDataParametersManager?.GetAttribute("MDL#Environment|CFG#States|CFG#ApplicativeStates|ATB#IsCancelApplied");
+      IAttribute attribute1 = this.m_SystemDeviceBrick?.ExtraDataParametersManager?.GetAttribute(IsCancelApplied);
       if (attribute1 != null)
         attribute1.ChangeFrom(this, true, true);
       this.m_SystemDeviceBrick.NotifyFDTEnabled = false;
       List<IAttribute> attributesBeforeAction = this.GetListOfModifiedParameters();
       bool flag = base.OnCancelActionRequest();
       List<IAttribute> attributesAfterAction = this.GetListOfModifiedParameters();
-      if (this.dtmMode != "DIRECT_MODE")
+      if (this.dtmMode != DirectMode)
         this.UpdateModifiedCvPropertyOfAttribute(attributesAfterAction, attributesBeforeAction);
       // The device name is rebuilt because the cancel may have rolled back PAN registers.
       this.UpdateDeviceNameToEnvModel();
       this.m_SystemDeviceBrick.NotifyFDTEnabled = true;
-      IAttribute attribute2 = this.m_SystemDeviceBrick?.ExtraDataParametersManager?.GetAttribute("MDL#Environment|CFG#States|CFG#ApplicativeStates|ATB#IsCancelApplied");
+      IAttribute attribute2 = this.m_SystemDeviceBrick?.ExtraDataParametersManager?.GetAttribute(IsCancelApplied);
       if (attribute2 != null)
         attribute2.ChangeFrom(this, false, true);
       return flag;
@@ -1285,7 +1285,7 @@ namespace CybeVik.Common
     {
       string str1 = null;
       // The whole message is suppressed while IsDisplayParametersFailedMessage is true.
-      if (this.m_SystemDeviceBrick.ExtraDataParametersManager.GetAttribute("MDL#Environment|CFG#States|CFG#ApplicativeStates|ATB#IsDisplayParametersFailedMessage")?.AsBoolean() ?? false)
+      if (this.m_SystemDeviceBrick.ExtraDataParametersManager.GetAttribute(DisplayParametersFailedMessage)?.AsBoolean() ?? false)
         return;
       foreach (IAttribute failedAttribute in failedAttributes)
       {
@@ -1348,7 +1348,7 @@ namespace CybeVik.Common
       {
         string str = string.Empty;
         if (this.m_DriveFirmwareAttribute == null)
-          this.m_DriveFirmwareAttribute = this.m_SystemDeviceBrick.ParametersManager.GetAttribute("MDL#Topology|CFG#System_Current|CFG#Drive_Current|PRM#Drive_Identification|ATB#Drive_Firmware Version");
+          this.m_DriveFirmwareAttribute = this.m_SystemDeviceBrick.ParametersManager.GetAttribute(DriveFirmware);
         // Empty when the firmware attribute is absent.
         if (this.m_DriveFirmwareAttribute != null)
           str = this.m_DriveFirmwareAttribute.AsString();
@@ -1382,7 +1382,7 @@ namespace CybeVik.Common
       {
         string str1 = arguments[1]?.ToString();
         string str2 = arguments[2]?.ToString();
-        DeviceBrick element = this.kernel.ElementsProvider.GetElement<DeviceBrick>("KALAMV#DEV#Drive#DeviceModule.DD.Device");
+        DeviceBrick element = this.kernel.ElementsProvider.GetElement<DeviceBrick>(DeviceBrickPath);
         if (element?.ParametersManager != null && !string.IsNullOrEmpty(str1) && !string.IsNullOrEmpty(str2))
         {
           string rawValueByCode = (element.ParametersManager.GetAttribute("MDL#DeviceParameters|CFG#RAM|PRM#" + str1 + "|ATB#Value") as IEnumerableAttribute)?.GetRawValueByCode(str2);
