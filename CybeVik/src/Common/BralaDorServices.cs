@@ -129,8 +129,8 @@ namespace CybeVik.Common
         if (pmServicesType == PMServicesType.None && arguments.Length > 1 && arguments[0].ToString().Equals("GetUnitLabelOfAttribute"))
         {
           IAttribute relatedAttribute = arguments[1] as IAttribute;
-          string ofAttribute = this.GetUnitLabelOfAttribute(relatedAttribute);
-          return new object[1]{ ofAttribute };
+          string unitLabel = this.GetUnitLabelOfAttribute(relatedAttribute);
+          return new object[1]{ unitLabel };
         }
         // The import state is read again on every call that reaches the base with arguments.
         // OnAttributeValueChanged uses it.
@@ -221,23 +221,23 @@ namespace CybeVik.Common
       ICustomParameter deviceParameter,
       string attributeId)
     {
-      string ofAttribute = null;
+      string displayModeValue = null;
       // Returns the stored attribute text with no conversion or unit.
       if (deviceParameter != null)
-        ofAttribute = deviceParameter.GetAttributeValue(attributeId);
-      return ofAttribute;
+        displayModeValue = deviceParameter.GetAttributeValue(attributeId);
+      return displayModeValue;
     }
 
     protected override string GetDisplayValueOfCustomAttribute(
       ICustomParameter customParameter,
       string attributeId)
     {
-      string ofCustomAttribute = string.Empty;
+      string displayValue = string.Empty;
       DeviceParameter deviceParameter = customParameter as DeviceParameter;
       // An empty stored value is returned as empty, without calling the transform.
       if (deviceParameter != null && this.KalaMVPmPort != null && !string.IsNullOrEmpty(deviceParameter.GetAttributeValue(attributeId)))
-        ofCustomAttribute = this.KalaMVPmPort.TransformRealValueToDisplayValue(deviceParameter, attributeId);
-      return ofCustomAttribute;
+        displayValue = this.KalaMVPmPort.TransformRealValueToDisplayValue(deviceParameter, attributeId);
+      return displayValue;
     }
 
     protected override string GetEditModeValueOfAttribute(IAttribute relatedAttribute)
@@ -252,10 +252,10 @@ namespace CybeVik.Common
       ICustomParameter deviceParameter,
       string attributeId)
     {
-      string ofAttribute = null;
+      string editModeValue = null;
       if (this.KalaMVPmPort != null)
-        ofAttribute = this.KalaMVPmPort.GetEditModeValueOfAttribute(deviceParameter, attributeId);
-      return ofAttribute;
+        editModeValue = this.KalaMVPmPort.GetEditModeValueOfAttribute(deviceParameter, attributeId);
+      return editModeValue;
     }
 
     protected override string GetEditModeIncrementedValue(
@@ -268,19 +268,19 @@ namespace CybeVik.Common
         // Stepping happens on the real value and the result is converted back for display. If
         // conversion fails the old text comes back unchanged, and if the base step gives null the
         // real value is kept.
-        string valueToDisplay = this.KalaMVPmPort.TransformDisplayedValueToRealValue(relatedAttribute, oldEditModeValue);
+        string realValue = this.KalaMVPmPort.TransformDisplayedValueToRealValue(relatedAttribute, oldEditModeValue);
         // Conf0Value is stepped with its parameter's Value attribute, so it follows Value's rules.
         // Without a Value attribute the converted value is returned without a step.
-        if (valueToDisplay != null && relatedAttribute.Id == "Conf0Value")
+        if (realValue != null && relatedAttribute.Id == "Conf0Value")
         {
           IExtendedAttribute attribute = (relatedAttribute.Parent as ICustomParameter)?.GetAttribute("Value");
           if (attribute != null)
-            editModeIncrementedValue = base.GetEditModeIncrementedValue(attribute, valueToDisplay) ?? valueToDisplay;
+            editModeIncrementedValue = base.GetEditModeIncrementedValue(attribute, realValue) ?? realValue;
           editModeIncrementedValue = this.KalaMVPmPort.TransformRealValueToDisplayedValue(relatedAttribute, editModeIncrementedValue);
         }
-        else if (valueToDisplay != null)
+        else if (realValue != null)
         {
-          editModeIncrementedValue = base.GetEditModeIncrementedValue(relatedAttribute, valueToDisplay) ?? valueToDisplay;
+          editModeIncrementedValue = base.GetEditModeIncrementedValue(relatedAttribute, realValue) ?? realValue;
           editModeIncrementedValue = this.KalaMVPmPort.TransformRealValueToDisplayedValue(relatedAttribute, editModeIncrementedValue);
         }
       }
@@ -294,17 +294,17 @@ namespace CybeVik.Common
       string editModeDecrementedValue = oldEditModeValue;
       if (this.KalaMVPmPort != null)
       {
-        string valueToDisplay = this.KalaMVPmPort.TransformDisplayedValueToRealValue(relatedAttribute, oldEditModeValue);
-        if (valueToDisplay != null && relatedAttribute.Id == "Conf0Value")
+        string realValue = this.KalaMVPmPort.TransformDisplayedValueToRealValue(relatedAttribute, oldEditModeValue);
+        if (realValue != null && relatedAttribute.Id == "Conf0Value")
         {
           IExtendedAttribute attribute = (relatedAttribute.Parent as ICustomParameter)?.GetAttribute("Value");
           if (attribute != null)
-            editModeDecrementedValue = base.GetEditModeDecrementedValue(attribute, valueToDisplay) ?? valueToDisplay;
+            editModeDecrementedValue = base.GetEditModeDecrementedValue(attribute, realValue) ?? realValue;
           editModeDecrementedValue = this.KalaMVPmPort.TransformRealValueToDisplayedValue(relatedAttribute, editModeDecrementedValue);
         }
-        else if (valueToDisplay != null)
+        else if (realValue != null)
         {
-          editModeDecrementedValue = base.GetEditModeDecrementedValue(relatedAttribute, valueToDisplay) ?? valueToDisplay;
+          editModeDecrementedValue = base.GetEditModeDecrementedValue(relatedAttribute, realValue) ?? realValue;
           editModeDecrementedValue = this.KalaMVPmPort.TransformRealValueToDisplayedValue(relatedAttribute, editModeDecrementedValue);
         }
       }
@@ -430,18 +430,18 @@ namespace CybeVik.Common
       IAttribute relatedAttribute,
       string displayModeValue)
     {
-      string rawValueFromDisplayModeValue = displayModeValue;
-      string valueToDisplay = null;
+      string valueWithoutUnit = displayModeValue;
+      string rawValue = null;
       if (this.KalaMVPmPort != null && relatedAttribute.Parent is DeviceParameter parent)
       {
         // Every occurrence of the unit label is removed but the text is not trimmed, so "50 Hz"
         // reaches the transform as "50 ". Without the port or a DeviceParameter parent the result
         // is null, not the input.
         if (!string.IsNullOrEmpty(parent.UnitLabel))
-          rawValueFromDisplayModeValue = displayModeValue.Replace(parent.UnitLabel, string.Empty);
-        valueToDisplay = this.KalaMVPmPort.TransformDisplayedValueToRealValue(relatedAttribute, rawValueFromDisplayModeValue);
+          valueWithoutUnit = displayModeValue.Replace(parent.UnitLabel, string.Empty);
+        rawValue = this.KalaMVPmPort.TransformDisplayedValueToRealValue(relatedAttribute, valueWithoutUnit);
       }
-      return valueToDisplay;
+      return rawValue;
     }
 
     protected override string GetRawValueFromDisplayModeValue(
@@ -466,10 +466,10 @@ namespace CybeVik.Common
       string attributeId,
       string editModeValue)
     {
-      string editModeValue1 = null;
+      string rawValue = null;
       if (this.KalaMVPmPort != null)
-        editModeValue1 = this.KalaMVPmPort.TransformDisplayedValueToRealValue(deviceParameter, attributeId, editModeValue);
-      return editModeValue1;
+        rawValue = this.KalaMVPmPort.TransformDisplayedValueToRealValue(deviceParameter, attributeId, editModeValue);
+      return rawValue;
     }
 
     protected override string GetRawValueFromEditModeValue(
@@ -477,29 +477,29 @@ namespace CybeVik.Common
       string editModeValue)
     {
       // When the port exists, the base result is replaced by the port's conversion.
-      string editModeValue1 = base.GetRawValueFromEditModeValue(relatedAttribute, editModeValue);
+      string rawValue = base.GetRawValueFromEditModeValue(relatedAttribute, editModeValue);
       if (this.KalaMVPmPort != null)
-        editModeValue1 = this.KalaMVPmPort.TransformDisplayedValueToRealValue(relatedAttribute, editModeValue);
-      return editModeValue1;
+        rawValue = this.KalaMVPmPort.TransformDisplayedValueToRealValue(relatedAttribute, editModeValue);
+      return rawValue;
     }
 
     protected override string GetPercentageModeValueOfAttribute(IAttribute relatedAttribute)
     {
-      string ofAttribute = null;
+      string percentageModeValue = null;
       // Null for a null attribute or a missing port.
       if (relatedAttribute != null)
-        ofAttribute = this.KalaMVPmPort?.GetPercentageModeValueOfAttribute(relatedAttribute.Parent as ICustomParameter, relatedAttribute.Id);
-      return ofAttribute;
+        percentageModeValue = this.KalaMVPmPort?.GetPercentageModeValueOfAttribute(relatedAttribute.Parent as ICustomParameter, relatedAttribute.Id);
+      return percentageModeValue;
     }
 
     protected override string GetPercentageModeValueOfAttribute(
       ICustomParameter parameter,
       string attributeId)
     {
-      string ofAttribute = null;
+      string percentageModeValue = null;
       if (this.KalaMVPmPort != null)
-        ofAttribute = this.KalaMVPmPort.GetPercentageModeValueOfAttribute(parameter, attributeId);
-      return ofAttribute;
+        percentageModeValue = this.KalaMVPmPort.GetPercentageModeValueOfAttribute(parameter, attributeId);
+      return percentageModeValue;
     }
 
     protected override bool OnBeforeApplyActionRequest()
@@ -553,29 +553,29 @@ namespace CybeVik.Common
       // returns true, refuses the whole apply.
       if (this.IsDriveInRunMode())
       {
-        bool flag1 = false;
+        bool restrictedParameterModified = false;
         foreach (IAttribute attribute in this.GetListOfModifiedParameters())
         {
           if (this.KalaMVPmPort != null)
           {
             if (this.KalaMVPmPort.GetEthernetBasicList != null && this.KalaMVPmPort.GetEthernetBasicList.Contains(attribute.Parent.Id))
             {
-              flag1 = true;
+              restrictedParameterModified = true;
               break;
             }
             if (this.KalaMVPmPort.GetEthernetAdvanceList != null && this.KalaMVPmPort.GetEthernetAdvanceList.Contains(attribute.Parent.Id))
             {
-              flag1 = true;
+              restrictedParameterModified = true;
               break;
             }
             if (this.KalaMVPmPort.IsMutableParameter(attribute))
             {
-              flag1 = true;
+              restrictedParameterModified = true;
               break;
             }
           }
         }
-        if (this.m_SystemDeviceBrick != null && this.m_SystemDeviceBrick.functionManager != null & flag1)
+        if (this.m_SystemDeviceBrick != null && this.m_SystemDeviceBrick.functionManager != null & restrictedParameterModified)
         {
           // The UI culture is set on the resources before they are read, so the message appears in
           // the user's language.
@@ -596,37 +596,37 @@ namespace CybeVik.Common
 
     protected override bool OnApplyActionRequest()
     {
-      bool flag1 = false;
+      bool applied = false;
       if (this.IsApplyActionAllowed())
       {
         List<ICustomParameter> listOfModifiedCustomParameters = this.GetListOfModifiedCustomParameters();
-        bool flag2 = false;
-        bool flag3 = false;
-        List<IAttribute> parametersAfterAction1 = this.GetListOfModifiedParameters();
-        bool flag4 = false;
+        bool ethernetBasicModified = false;
+        bool ethernetAdvancedModified = false;
+        List<IAttribute> modifiedParameters = this.GetListOfModifiedParameters();
+        bool deviceNameUpdated = false;
         // Network attributes are applied one by one before the base apply. Each one's ModifiedCV
         // property then takes the attribute's Modified state after ApplyChanges.
-        foreach (IAttribute attribute1 in parametersAfterAction1)
+        foreach (IAttribute attribute1 in modifiedParameters)
         {
-          // flag4 makes the device name rebuild from the PAN registers run at most once per apply,
+          // deviceNameUpdated makes the device name rebuild from the PAN registers run at most once per apply,
           // however many PAN parameters changed.
-          if (!flag4 && attribute1.Parent.Id.Contains("PAN"))
+          if (!deviceNameUpdated && attribute1.Parent.Id.Contains("PAN"))
           {
             this.UpdateDeviceNameToEnvModel();
-            flag4 = true;
+            deviceNameUpdated = true;
           }
           if (attribute1.Parent.Id.Contains("SystemName"))
             this.ActionRequestHandler.UpdateDeviceNameToEnvModel(attribute1.AsString());
           if (this.KalaMVPmPort?.GetEthernetBasicList != null && this.KalaMVPmPort.GetEthernetBasicList.Contains(attribute1.Parent.Id))
           {
-            flag2 = true;
+            ethernetBasicModified = true;
             attribute1.ApplyChanges();
             if (attribute1 is IExtendedAttribute extendedAttribute1 && extendedAttribute1.GetProperty(PropertyModifiedcv) is IAttribute property1)
               property1.ChangeFrom(this, attribute1.Modified, true);
           }
           if (this.KalaMVPmPort?.GetEthernetAdvanceList != null && this.KalaMVPmPort.GetEthernetAdvanceList.Contains(attribute1.Parent.Id))
           {
-            flag3 = true;
+            ethernetAdvancedModified = true;
             attribute1.ApplyChanges();
             if (attribute1 is IExtendedAttribute extendedAttribute2 && extendedAttribute2.GetProperty(PropertyModifiedcv) is IAttribute property2)
               property2.ChangeFrom(this, attribute1.Modified, true);
@@ -668,26 +668,26 @@ namespace CybeVik.Common
         if (this.IsOnline() && configuration != null)
         {
           DeviceBrick element = this.kernel.ElementsProvider.GetElement<DeviceBrick>(DeviceBrickPath);
-          object[] objArray;
-          bool result1;
+          object[] ePromReadyResult;
+          bool ePromReady;
           // The embedded Ethernet file is sent only when a basic Ethernet parameter changed and
           // the drive reports its EEPROM ready. When the ready service is missing or says false,
           // the failure message is shown and nothing is sent.
-          if (flag2)
+          if (ethernetBasicModified)
           {
-            objArray = null;
-            result1 = false;
+            ePromReadyResult = null;
+            ePromReady = false;
             if (element != null && element.SynchronousServiceExists(WaitForEPromReadyStatusService))
-              objArray = element.ExecuteSynchronousDeviceService(WaitForEPromReadyStatusService, (object[]) null);
-            if (objArray != null && objArray.Length != 0)
-              bool.TryParse(objArray[0].ToString(), out result1);
-            if (result1)
+              ePromReadyResult = element.ExecuteSynchronousDeviceService(WaitForEPromReadyStatusService, (object[]) null);
+            if (ePromReadyResult != null && ePromReadyResult.Length != 0)
+              bool.TryParse(ePromReadyResult[0].ToString(), out ePromReady);
+            if (ePromReady)
             {
               string filePathStr = null;
-              string key1 = null;
+              string key = null;
               IParameter parameter1 = configuration?.GetParameter("Ethernet_Embedded_EncoderFile_Name");
               if (parameter1 != null)
-                key1 = parameter1.GetAttribute("Value").AsString();
+                key = parameter1.GetAttribute("Value").AsString();
               IParameter parameter2 = configuration?.GetParameter("Ethernet_Embedded_File_Path");
               if (parameter2 != null)
                 filePathStr = parameter2.GetAttribute("Value").AsString();
@@ -698,14 +698,14 @@ namespace CybeVik.Common
                 switch (this.DowngradedMode())
                 {
                   case _DRIVE_LESS_CMPT_MODE:
-                    key1 = "EthernetEmb";
+                    key = "EthernetEmb";
                     break;
                   case _DRIVE_SUPR_CMPT_MODE:
-                    key1 = "EthernetEmbV2";
+                    key = "EthernetEmbV2";
                     break;
                 }
               }
-              byte[] fileContent = DeviceParameterModel.GetFileContent(key1, "V1", "");
+              byte[] fileContent = DeviceParameterModel.GetFileContent(key, "V1", "");
               // The device path is the configured path with "Proc:/Mod" in front. With no
               // configured path nothing is downloaded.
               if (filePathStr != null)
@@ -719,15 +719,15 @@ namespace CybeVik.Common
           }
           // The shared response and ready flag are reset so the slot C step never reuses the
           // embedded step's answer.
-          objArray = null;
-          result1 = false;
-          if (flag3 && this.IsOnline())
+          ePromReadyResult = null;
+          ePromReady = false;
+          if (ethernetAdvancedModified && this.IsOnline())
           {
             if (element != null && element.SynchronousServiceExists(WaitForEPromReadyStatusService))
-              objArray = element.ExecuteSynchronousDeviceService(WaitForEPromReadyStatusService, (object[]) null);
-            if (objArray != null && objArray.Length != 0)
-              bool.TryParse(objArray[0].ToString(), out result1);
-            if (result1)
+              ePromReadyResult = element.ExecuteSynchronousDeviceService(WaitForEPromReadyStatusService, (object[]) null);
+            if (ePromReadyResult != null && ePromReadyResult.Length != 0)
+              bool.TryParse(ePromReadyResult[0].ToString(), out ePromReady);
+            if (ePromReady)
             {
               string filePathStr = null;
               string key = null;
@@ -752,16 +752,16 @@ namespace CybeVik.Common
         }
         // Offline, a changed basic Ethernet parameter resets the configuration counter instead of
         // downloading.
-        if (!this.IsOnline() & flag2)
+        if (!this.IsOnline() & ethernetBasicModified)
           this.ResetDeviceConfigurationCounter();
-        List<IAttribute> parametersAfterAction2 = this.GetListOfModifiedParameters();
+        List<IAttribute> parametersAfterAction = this.GetListOfModifiedParameters();
         // Outside direct mode, ModifiedCV is cleared on what was modified before the action, but
         // only when nothing is left modified afterwards.
         if (this.dtmMode != DirectMode)
-          this.UpdateModifiedCvPropertyOfAttribute(parametersAfterAction2, this.m_ListOfModifiedAttributesBeforeAction);
-        flag1 = result;
+          this.UpdateModifiedCvPropertyOfAttribute(parametersAfterAction, this.m_ListOfModifiedAttributesBeforeAction);
+        applied = result;
       }
-      return flag1;
+      return applied;
     }
 
     private void UpdateDeviceName(string name)
@@ -772,8 +772,8 @@ namespace CybeVik.Common
     private void ManageSecurityParameterUpdate(
       List<ICustomParameter> customParameters)
     {
-      List<ICustomParameter> customParameterList1 = new List<ICustomParameter>();
-      List<ICustomParameter> customParameterList2 = new List<ICustomParameter>();
+      List<ICustomParameter> appliedParameters = new List<ICustomParameter>();
+      List<ICustomParameter> rejectedParameters = new List<ICustomParameter>();
       foreach (ICustomParameter customParameter in customParameters)
       {
         // Only security parameters of type CALSecurityPolicyParameters are handled. The parameter
@@ -795,26 +795,26 @@ namespace CybeVik.Common
               if (this.SetChannelAndUserPolicy(slotId, calParameter))
               {
                 calParameter.ApplyAttributeChanges();
-                customParameterList1.Add(customParameter);
+                appliedParameters.Add(customParameter);
               }
               else
-                customParameterList2.Add(customParameter);
+                rejectedParameters.Add(customParameter);
             }
           }
           else
           {
             calParameter.ApplyAttributeChanges();
-            customParameterList1.Add(customParameter);
+            appliedParameters.Add(customParameter);
           }
         }
       }
       // Applied parameters leave the modified list and rejected ones are rolled back. Both lists
       // can be empty.
-      if (customParameterList1.Count > 0)
-        this.RemoveAppliedParametersFromModifiedList(customParameterList1);
-      if (customParameterList2.Count <= 0)
+      if (appliedParameters.Count > 0)
+        this.RemoveAppliedParametersFromModifiedList(appliedParameters);
+      if (rejectedParameters.Count <= 0)
         return;
-      this.CancelCustomParametersModification(customParameterList2);
+      this.CancelCustomParametersModification(rejectedParameters);
     }
 
     private bool SetChannelAndUserPolicy(SlotId slotId, CALSecurityPolicyParameters calParameter)
@@ -825,8 +825,8 @@ namespace CybeVik.Common
         bool securityEnabled = calParameter.SecurityEnabled;
         // The channel policy is set first. The user policy goes out only after the channel policy
         // succeeds.
-        object[] objArray1 = this.kernel.ServicesManager.ExecuteInternalService("SecureConnectManagerService", "SetSecureChannelPolicy", securityEnabled, slotId);
-        if (objArray1 != null && objArray1.Length != 0 && objArray1[0] is bool channelPolicySet && channelPolicySet)
+        object[] channelPolicyResult = this.kernel.ServicesManager.ExecuteInternalService("SecureConnectManagerService", "SetSecureChannelPolicy", securityEnabled, slotId);
+        if (channelPolicyResult != null && channelPolicyResult.Length != 0 && channelPolicyResult[0] is bool channelPolicySet && channelPolicySet)
         {
           CredentialRules credentialRules = new CredentialRules()
           {
@@ -841,8 +841,8 @@ namespace CybeVik.Common
           // the rule edits are rolled back and the call counts as success.
           if (securityEnabled && calParameter.HasPolicyModified())
           {
-            object[] objArray2 = this.kernel.ServicesManager.ExecuteInternalService("SecureConnectManagerService", "SetSecureUserPolicy", credentialRules, slotId);
-            flag = objArray2 != null && objArray2.Length != 0 && objArray2[0] is bool userPolicySet && userPolicySet;
+            object[] userPolicyResult = this.kernel.ServicesManager.ExecuteInternalService("SecureConnectManagerService", "SetSecureUserPolicy", credentialRules, slotId);
+            flag = userPolicyResult != null && userPolicyResult.Length != 0 && userPolicyResult[0] is bool userPolicySet && userPolicySet;
           }
           else
           {
@@ -897,8 +897,8 @@ namespace CybeVik.Common
     private void DownloadEthernetFile(byte[] bufferToDownload, string filePath, bool isEmbedded)
     {
       bool result = false;
-      string str = null;
-      FileTransferArgs argsttdf = new FileTransferArgs()
+      string errorText = null;
+      FileTransferArgs fileTransferArgs = new FileTransferArgs()
       {
         FileOpenMode = "w",
         FilePath = filePath,
@@ -907,14 +907,14 @@ namespace CybeVik.Common
       };
       if (this.m_SystemDeviceBrick?.ProtocolsManager != null)
       {
-        object[] objArray = this.m_SystemDeviceBrick.ProtocolsManager.ExecuteCommunicationService("DownloadFile", argsttdf);
+        object[] transferResult = this.m_SystemDeviceBrick.ProtocolsManager.ExecuteCommunicationService("DownloadFile", fileTransferArgs);
         // Success needs at least two returned items, with the first parsing as true. The second
         // item is the error text on failure.
-        if (objArray != null && objArray.Length > 1)
+        if (transferResult != null && transferResult.Length > 1)
         {
-          bool.TryParse(objArray[0].ToString(), out result);
+          bool.TryParse(transferResult[0].ToString(), out result);
           if (!result)
-            str = objArray[1] as string;
+            errorText = transferResult[1] as string;
         }
         if (result)
         {
@@ -943,8 +943,8 @@ namespace CybeVik.Common
           // A failed transfer shows the interruption screen. No dialog appears when there is no
           // protocol manager.
           this.DisplayModalDialogBox("TransferInterruptionDangerScreen", false, null);
-          if (!string.IsNullOrEmpty(str))
-            Trace.WriteLine("FMP: DownloadEthernetFile status : " + str);
+          if (!string.IsNullOrEmpty(errorText))
+            Trace.WriteLine("FMP: DownloadEthernetFile status : " + errorText);
         }
       }
     }
@@ -985,16 +985,16 @@ namespace CybeVik.Common
 
     private int DisplayModalDialogBox(string panelId, bool showBorder, params object[] userData)
     {
-      int num = 0;
+      int dialogResult = 0;
       IList<FunctionsManagerBrick> elements = this.kernel.ElementsProvider.GetElements<FunctionsManagerBrick>();
       if (elements.Count > 0)
       {
         FunctionsManagerBrick functionsManagerBrick = elements[0];
         // Uses the first functions manager and returns the first element of its result as an int.
         // Returns 0 when there is none.
-        num = (int) (showBorder ? functionsManagerBrick.DisplayComplexDialogBox(panelId, userData) : functionsManagerBrick.DisplayComplexDialogBoxNoBorder(panelId, userData))[0];
+        dialogResult = (int) (showBorder ? functionsManagerBrick.DisplayComplexDialogBox(panelId, userData) : functionsManagerBrick.DisplayComplexDialogBoxNoBorder(panelId, userData))[0];
       }
-      return num;
+      return dialogResult;
     }
 
     protected override bool IsPersistable(
@@ -1159,7 +1159,7 @@ namespace CybeVik.Common
 
     public override object[] GetListOfModifiedParametersInfo()
     {
-      List<string> stringList = new List<string>()
+      List<string> excludedAttributeIds = new List<string>()
       {
         "CustomProfile",
         "100/101AssemblyProfile",
@@ -1173,7 +1173,7 @@ namespace CybeVik.Common
         foreach (IAttribute attribute in parametersAfterAction)
         {
           // These attribute Ids are never listed as modified.
-          if (!stringList.Contains(attribute.Id))
+          if (!excludedAttributeIds.Contains(attribute.Id))
           {
             if (attribute.Parent is DeviceParameter)
             {
@@ -1181,18 +1181,18 @@ namespace CybeVik.Common
               ModifiedParametersInfo parametersInfo = new ModifiedParametersInfo();
               if (parent != null)
               {
-                IExtendedAttribute attribute1 = parent.GetAttribute("Mnemo");
-                IExtendedAttribute attribute2 = parent.GetAttribute("LongLabel");
-                if (attribute1 != null)
-                  parametersInfo.Code = attribute1.AsString();
-                if (attribute2 != null)
-                  parametersInfo.LongLabel = attribute2.AsString();
+                IExtendedAttribute mnemoAttribute = parent.GetAttribute("Mnemo");
+                IExtendedAttribute longLabelAttribute = parent.GetAttribute("LongLabel");
+                if (mnemoAttribute != null)
+                  parametersInfo.Code = mnemoAttribute.AsString();
+                if (longLabelAttribute != null)
+                  parametersInfo.LongLabel = longLabelAttribute.AsString();
                 parametersInfo.CurrentValue = parent.DisplayedValue;
               }
               if (this.KalaMVPmPort != null && parent != null)
               {
-                string str1 = this.KalaMVPmPort.TransformRealValueToDisplayedValue(attribute, attribute.PersistedValueAsDisplayedValue());
-                parametersInfo.PersistedValue = str1 + " " + parent.UnitLabel;
+                string persistedValue = this.KalaMVPmPort.TransformRealValueToDisplayedValue(attribute, attribute.PersistedValueAsDisplayedValue());
+                parametersInfo.PersistedValue = persistedValue + " " + parent.UnitLabel;
                 objList.Add(parametersInfo);
               }
             }
@@ -1209,12 +1209,12 @@ namespace CybeVik.Common
                 parametersInfo.CurrentValue = attribute.AsDisplayedValue();
                 if (this.KalaMVPmPort != null)
                 {
-                  string str2 = this.KalaMVPmPort.TransformRealValueToDisplayedValue(attribute, attribute.PersistedValueAsDisplayedValue());
-                  string str3 = string.Empty;
-                  IExtendedAttribute parameter = parent.GetAttribute("UnitLabel");
-                  if (parameter != null)
-                    str3 = parameter.AsString();
-                  parametersInfo.PersistedValue = str2 + " " + str3;
+                  string persistedValue = this.KalaMVPmPort.TransformRealValueToDisplayedValue(attribute, attribute.PersistedValueAsDisplayedValue());
+                  string unitLabel = string.Empty;
+                  IExtendedAttribute unitLabelAttribute = parent.GetAttribute("UnitLabel");
+                  if (unitLabelAttribute != null)
+                    unitLabel = unitLabelAttribute.AsString();
+                  parametersInfo.PersistedValue = persistedValue + " " + unitLabel;
                   objList.Add(parametersInfo);
                 }
               }
@@ -1232,7 +1232,7 @@ namespace CybeVik.Common
     {
       // The name is read from eight 16-bit registers PAN0 to PAN7. A missing register stays 0 and
       // adds nothing to the name.
-      ushort[] numArray = new ushort[8];
+      ushort[] nameRegisters = new ushort[8];
       for (int index = 0; index < 8; ++index)
       {
         if (this.kernel.ElementsProvider.ContainsElement(this.kernel.DomainId + "#DEV#Drive#DeviceModule.CD.ParameterModel"))
@@ -1242,16 +1242,16 @@ namespace CybeVik.Common
           {
             IAttribute attribute = element.GetElement("MDL#DeviceParameters|CFG#RAM|PRM#PAN" + index.ToString() + "|ATB#Value") as IAttribute;
             if (attribute != null)
-              numArray[index] = (ushort) attribute.AsObject();
+              nameRegisters[index] = (ushort) attribute.AsObject();
           }
         }
       }
-      string uintToString = this.GetUintToString(numArray);
+      string uintToString = this.GetUintToString(nameRegisters);
       IParametersManagerPort parameterManagerPort = this.kernel.ElementsProvider.GetElement<ParametersManagerBrick>("KALAMV#SystemDeviceModule#SystemDeviceModule.CD.ExtraData.ParameterModel").parameterManagerPort;
       if (parameterManagerPort == null)
         return;
-      IAttribute attribute1 = parameterManagerPort.GetAttribute("MDL#Environment|CFG#ProjectInformation|ATB#DeviceName");
-      attribute1?.ChangeFrom(this, uintToString);
+      IAttribute deviceNameAttribute = parameterManagerPort.GetAttribute("MDL#Environment|CFG#ProjectInformation|ATB#DeviceName");
+      deviceNameAttribute?.ChangeFrom(this, uintToString);
     }
 
     private string GetUintToString(ushort[] nameArray)
@@ -1283,7 +1283,7 @@ namespace CybeVik.Common
     protected override void ShowErrorMessageWhenParametersWritingToTheDeviceFailed(
       List<IAttribute> failedAttributes)
     {
-      string str1 = null;
+      string failedParametersText = null;
       // The whole message is suppressed while IsDisplayParametersFailedMessage is true.
       if (this.m_SystemDeviceBrick.ExtraDataParametersManager.GetAttribute(DisplayParametersFailedMessage)?.AsBoolean() ?? false)
         return;
@@ -1292,12 +1292,12 @@ namespace CybeVik.Common
         if (failedAttribute.Parent is IParameter parent)
         {
           IExtendedAttribute attribute = parent.GetAttribute("LongLabel");
-          string str2 = null;
+          string longLabel = null;
           if (attribute != null)
-            str2 = attribute.AsString();
+            longLabel = attribute.AsString();
           // One line per failed parameter, "Id : LongLabel", or just the Id when the label is
           // empty.
-          str1 += !string.IsNullOrEmpty(str2) ? parent.Id + " : " + str2 + Environment.NewLine : parent.Id + Environment.NewLine;
+          failedParametersText += !string.IsNullOrEmpty(longLabel) ? parent.Id + " : " + longLabel + Environment.NewLine : parent.Id + Environment.NewLine;
         }
       }
       if (failedAttributes == null)
@@ -1311,7 +1311,7 @@ namespace CybeVik.Common
       MsgConf msgConf = new MsgConf(MsgIco.Quest, MsgStyle.FullScreenWithBorder, MsgBt.Ys_No, CybeVik.Properties.Resources.Message_Title__Apply_action_status);
       List<string> msgLines = new List<string>()
       {
-        CybeVik.Properties.Resources.Message_Parameter_Apply_Error + Environment.NewLine + Environment.NewLine + str1
+        CybeVik.Properties.Resources.Message_Parameter_Apply_Error + Environment.NewLine + Environment.NewLine + failedParametersText
       };
       systemDeviceBrick.functionManager.DisplayMessageDialogBox(msgConf, msgLines);
     }
@@ -1380,12 +1380,12 @@ namespace CybeVik.Common
       // Anything else gives null.
       if (arguments != null && arguments.Length == 3)
       {
-        string str1 = arguments[1]?.ToString();
-        string str2 = arguments[2]?.ToString();
+        string parameterId = arguments[1]?.ToString();
+        string enumCode = arguments[2]?.ToString();
         DeviceBrick element = this.kernel.ElementsProvider.GetElement<DeviceBrick>(DeviceBrickPath);
-        if (element?.ParametersManager != null && !string.IsNullOrEmpty(str1) && !string.IsNullOrEmpty(str2))
+        if (element?.ParametersManager != null && !string.IsNullOrEmpty(parameterId) && !string.IsNullOrEmpty(enumCode))
         {
-          string rawValueByCode = (element.ParametersManager.GetAttribute("MDL#DeviceParameters|CFG#RAM|PRM#" + str1 + "|ATB#Value") as IEnumerableAttribute)?.GetRawValueByCode(str2);
+          string rawValueByCode = (element.ParametersManager.GetAttribute("MDL#DeviceParameters|CFG#RAM|PRM#" + parameterId + "|ATB#Value") as IEnumerableAttribute)?.GetRawValueByCode(enumCode);
           // The raw value must parse as an unsigned integer under the invariant culture. A
           // negative or non-numeric raw value gives null, as does a missing parameter or a
           // non-enumerated parameter.
