@@ -422,7 +422,7 @@ namespace EvvaNia.CommissioningAssistant
         {
             try
             {
-                var identification = ((DeviceBrick)SystemDevice)?.parametersManager?.GetElement("MDL#Topology|CFG#System_Temp|CFG#Drive_Temp|PRM#Drive_Identification") as IParameter;
+                var identification = SystemDevice?.parametersManager?.GetElement("MDL#Topology|CFG#System_Temp|CFG#Drive_Temp|PRM#Drive_Identification") as IParameter;
 
                 if (identification != null)
                 {
@@ -1135,7 +1135,7 @@ namespace EvvaNia.CommissioningAssistant
         public string GetWorkspacePath()
         {
             string workSpacePath = string.Empty;
-            string path = ((DeviceBrick)SystemDevice)
+            string path = SystemDevice
                 ?.extraDataParametersManager.GetAttribute(@"MDL#Environment|CFG#States|CFG#ApplicativeStates|ATB#WorkSpacePath")?.AsString();
 
             if (!string.IsNullOrEmpty(path))
@@ -1255,7 +1255,7 @@ namespace EvvaNia.CommissioningAssistant
         {
             var numberPowerCell = 0;
 
-            var identification = ((DeviceBrick)SystemDevice)?.parametersManager?.GetElement("MDL#Topology|CFG#System_Temp|CFG#Drive_Temp|PRM#Drive_Identification") as IParameter;
+            var identification = SystemDevice?.parametersManager?.GetElement("MDL#Topology|CFG#System_Temp|CFG#Drive_Temp|PRM#Drive_Identification") as IParameter;
 
             if (identification != null)
             {

@@ -377,7 +377,7 @@ namespace BelneFen.Common
                 int position = arrayPosition++;
                 if (position < ipBytes.Length && (param != null) && (param.GetAttribute(VALUE_ATTRIBUTE) != null) && param.GetAttribute(EDITING_ATTRIBUTE) != null)
                 {
-                    ((IAttribute)param.GetAttribute(VALUE_ATTRIBUTE)).ChangeFrom(this, ipBytes[position],true);
+                    param.GetAttribute(VALUE_ATTRIBUTE).ChangeFrom(this, ipBytes[position],true);
                 }
             }
         }
@@ -393,7 +393,7 @@ namespace BelneFen.Common
             ushort[] deviceNameArray = new ushort[8];
             byte[] arByte = new byte[16];
 
-            System.Text.Encoding.ASCII.GetBytes((string)devName).CopyTo(arByte, 0);
+            System.Text.Encoding.ASCII.GetBytes(devName).CopyTo(arByte, 0);
             int i = 0;
             for (int j = 0; j < 8; j++)
             {
@@ -405,7 +405,7 @@ namespace BelneFen.Common
                     temp[y] = arByte[i];
                     i++;
                 }
-                ushort result = BitConverter.ToUInt16((byte[])temp, 0);
+                ushort result = BitConverter.ToUInt16(temp, 0);
                 deviceNameArray[j] = result;
                 //Notify the device model with the value and update it
                 UpdatePANIdToModel("PAN" + j.ToString(), result);
@@ -470,7 +470,7 @@ namespace BelneFen.Common
                 // Anything else returns false without a change.
                 if ((param != null) && (param.GetAttribute(VALUE_ATTRIBUTE) != null) && param.GetAttribute(EDITING_ATTRIBUTE) != null)
                 {
-                    result = ((IAttribute)param.GetAttribute(VALUE_ATTRIBUTE)).ChangeFrom(this, paramValue, true);
+                    result = param.GetAttribute(VALUE_ATTRIBUTE).ChangeFrom(this, paramValue, true);
                 }
             }
             return result;
@@ -513,7 +513,7 @@ namespace BelneFen.Common
                 IParameter param = ramConfiguration.GetParameter(enumerableParameterId);
                 if ((param != null) && (param.GetAttribute(VALUE_ATTRIBUTE) != null) && param.GetAttribute(EDITING_ATTRIBUTE) != null)
                 {
-                    result = ((IAttribute)param.GetAttribute(VALUE_ATTRIBUTE)).ChangeFrom(this, paramValueToUpdate,true);
+                    result = param.GetAttribute(VALUE_ATTRIBUTE).ChangeFrom(this, paramValueToUpdate,true);
                 }
             }
             return result;

@@ -225,7 +225,7 @@ namespace BelneFen.Common
         /// <param name="newValue"> the Value assigment</param>
         protected void ChangeParamValue(IParameter paramToChange, short newValue)
         {
-            ((IAttribute)paramToChange.GetAttribute("Value")).ChangeFrom(changeOwner, newValue, true);
+            paramToChange.GetAttribute("Value").ChangeFrom(changeOwner, newValue, true);
         }
 
         /// <summary>
@@ -235,7 +235,7 @@ namespace BelneFen.Common
         /// <param name="newValue"> the Value assigment</param>
         protected void ChangeParamValue(IParameter paramToChange, int newValue)
         {
-            ((IAttribute)paramToChange.GetAttribute("Value")).ChangeFrom(changeOwner, newValue, true);
+            paramToChange.GetAttribute("Value").ChangeFrom(changeOwner, newValue, true);
         }
 
         /// <summary>
@@ -245,7 +245,7 @@ namespace BelneFen.Common
         /// <param name="newValue"> the Value assigment</param>
         protected void ChangeParamValue(IParameter paramToChange, uint newValue)
         {
-            ((IAttribute)paramToChange.GetAttribute("Value")).ChangeFrom(changeOwner, newValue, true);
+            paramToChange.GetAttribute("Value").ChangeFrom(changeOwner, newValue, true);
         }
 
         #endregion

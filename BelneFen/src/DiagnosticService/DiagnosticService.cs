@@ -271,7 +271,7 @@ namespace BelneFen.DiagnosticService
                     IParameter param;
                     if ((param = configuration.GetParameter(paramName)) != null)
                     {
-                        ((IAttribute)param.GetAttribute("Value")).ChangeFromString(this, paramValue, true);
+                        param.GetAttribute("Value").ChangeFromString(this, paramValue, true);
                     }
                 }
             }

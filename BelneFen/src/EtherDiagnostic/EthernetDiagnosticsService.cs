@@ -453,7 +453,7 @@ namespace BelneFen.EtherDiagnostic
                 // entries than the model holds.
                 if ((param = configuration.GetParameter(paramName)) != null)
                 {
-                    ((IAttribute)param.GetAttribute("Value")).ChangeFromString(this, paramValue, true);
+                    param.GetAttribute("Value").ChangeFromString(this, paramValue, true);
                 }
             }
         }

@@ -44,7 +44,7 @@ namespace CybeVik.Connect
 				configIsChanged = (bool)results[0];
 			}
 
-			return new object[] {(object)configIsChanged};
+			return new object[] {configIsChanged};
 		}
 	}
 	/// <summary>

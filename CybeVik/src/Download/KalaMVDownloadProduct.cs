@@ -119,7 +119,7 @@ namespace CybeVik.Download
                         if (subDevice.InitSynchronousDeviceService(KalaMVDownloadProduct.DownloadDriveServiceId, null))
                         {
                             initializedDevices.Add(subDevice);
-                            object[] results = (object[])subDevice.ExecuteSynchronousDeviceService(KalaMVDownloadProduct.DownloadDriveServiceId, null);
+                            object[] results = subDevice.ExecuteSynchronousDeviceService(KalaMVDownloadProduct.DownloadDriveServiceId, null);
                             if (results != null && results.Length > 0)
                             {
                                 // The reported result is success only if every sub-device that returned

@@ -31,7 +31,7 @@ namespace CybeVik.src.ServiceHelper
 			{
 				_systemDeviceBrick = systemDeviceBrick;
 				//	ADD NEW Instance of TopologyInformationDataHandler
-				m_TopologyInformationDataHandler = new TopologyInformationDataHandler ((object) _systemDeviceBrick as DD.SysDev.Architecture.SystemDeviceBrick)  ; 
+				m_TopologyInformationDataHandler = new TopologyInformationDataHandler (_systemDeviceBrick as DD.SysDev.Architecture.SystemDeviceBrick)  ; 
 				Initialize();
 			}
 			catch(Exception )

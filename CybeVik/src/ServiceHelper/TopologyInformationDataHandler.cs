@@ -132,7 +132,7 @@ namespace CybeVik.src.ServiceHelper
 				// The buffer holds 16 bytes, two per PAN parameter. A shorter response is zero
 				// padded; a longer one makes Array.Copy throw, and the caller's catch absorbs it.
 				byte[] tempBytes = new byte[16];
-				Array.Copy(deviceNameResult.value, tempBytes, (int)deviceNameResult.length);
+				Array.Copy(deviceNameResult.value, tempBytes, deviceNameResult.length);
 
 				int rawCount = 0;
 				for (int i = 0; i < 8; i++)

@@ -98,7 +98,7 @@ namespace CybeVik.Upload
                         {
                             // Recorded once its service is started, so AfterRun ends only that one.
                             currentDevice = subDevice;
-                            object[] returnValue = (object[])subDevice.ExecuteSynchronousDeviceService(UploadDriveServiceId, null);
+                            object[] returnValue = subDevice.ExecuteSynchronousDeviceService(UploadDriveServiceId, null);
                             // An empty or null result stops the whole loop with the transfer still
                             // marked as failed.
                             if ((returnValue == null) || (returnValue.Length == 0))
