@@ -79,8 +79,7 @@ namespace CybeVik.Identification
         public ushort[] GetDeviceCompatibilityDatas()
         {
             var actualCompatDatas = getDeviceCompatDatas();
-            var compatibilityDatas = parseCompatData(actualCompatDatas);
-            return compatibilityDatas;
+            return parseCompatData(actualCompatDatas);
         }
        
         /// <summary>
@@ -156,8 +155,7 @@ namespace CybeVik.Identification
         }
         public ushort[] GetDriveCompatibilityDatas()
         {
-            var compatibilityDatas = ExecuteDeviceCompatibility();
-            return compatibilityDatas;
+            return ExecuteDeviceCompatibility();
         }
 
         public ushort[] ExecuteDeviceCompatibility()
