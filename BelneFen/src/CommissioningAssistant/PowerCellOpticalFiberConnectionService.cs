@@ -75,9 +75,9 @@ namespace BelneFen.CommissioningAssistant
 
                 // The result of enabling IN01 is handed to SetIr321Handler; the test only proceeds
                 // when that chain reports true.
-                bool b = new SetIr321Handler(kernel).HandleRequest(new EnableIn01PowerCellHandler(kernel).HandleRequest(isPreviousRequestHandled: true));
+                bool requestsHandled = new SetIr321Handler(kernel).HandleRequest(new EnableIn01PowerCellHandler(kernel).HandleRequest(isPreviousRequestHandled: true));
                 var responseArg = new object[] { "RES1" };
-                if (b && m_ReadParamsFromDriveHandler.ReadDriveParameters(responseArg))
+                if (requestsHandled && m_ReadParamsFromDriveHandler.ReadDriveParameters(responseArg))
                 {
                     string res1 = GetAttributeFromRamConfiguration(parameterId: responseArg[0].ToString(), attributeId: "Value")?.AsString();
                     // RES1 must read exactly "0" before polling; anything else, including an

@@ -46,10 +46,10 @@ namespace BelneFen.HybridMonitoring
             _readValues = new List<uint>();
             if (arguments != null && arguments.Length!=0)
             {
-                 var tmp = arguments[0] as Dictionary<string, HybridParameter>;
-                 if (tmp != null)
+                 var hybridParameters = arguments[0] as Dictionary<string, HybridParameter>;
+                 if (hybridParameters != null)
                  {
-                     _hybridParameters = tmp;
+                     _hybridParameters = hybridParameters;
                  }
             }
             // The address list is built once per run, so parameters added to the dictionary later

@@ -166,11 +166,11 @@ namespace CybeVik.Common
                                 // formatting differences such as insignificant whitespace do not
                                 // count as a change. The comparison must happen before the stored
                                 // value is overwritten below.
-                                var strValue1 = !string.IsNullOrEmpty(controlParameters_ATB.AsString()) ? XElement.Parse(controlParameters_ATB.AsString()).ToString() : string.Empty;
+                                var storedControlParameters = !string.IsNullOrEmpty(controlParameters_ATB.AsString()) ? XElement.Parse(controlParameters_ATB.AsString()).ToString() : string.Empty;
 
-                                var strValue2 = !string.IsNullOrEmpty(controlParameters) ? XElement.Parse(controlParameters).ToString() : string.Empty;
+                                var newControlParameters = !string.IsNullOrEmpty(controlParameters) ? XElement.Parse(controlParameters).ToString() : string.Empty;
 
-                                var previousControlParameter = !strValue1.Equals(strValue2);
+                                var controlParametersChanged = !storedControlParameters.Equals(newControlParameters);
                                 // Stored even when unchanged; the comparison result above drives
                                 // the notifications.
                                 controlParameters_ATB.ChangeFrom(this, controlParameters, true);
@@ -192,7 +192,7 @@ namespace CybeVik.Common
 
                                     // Flag and event are raised only when the new payload differs
                                     // from the stored one.
-                                    if (previousControlParameter)
+                                    if (controlParametersChanged)
                                     {
                                         var processParameterChanged_ATB = _extraDataParametersManagerBrick.
                                                                                 GetElement(@"MDL#Environment|CFG#States|CFG#ApplicativeStates|ATB#ProcessParameterModified") as IAttribute;
@@ -239,16 +239,16 @@ namespace CybeVik.Common
 
             if (deviceName.StartsWith(searchText))
             {
-                var temp = deviceName.Substring(deviceName.IndexOf("value"));
+                var valueText = deviceName.Substring(deviceName.IndexOf("value"));
 
-                var s1 = temp.IndexOf('\'');
-                var s2 = temp.LastIndexOf('\'');
+                var firstQuoteIndex = valueText.IndexOf('\'');
+                var lastQuoteIndex = valueText.LastIndexOf('\'');
 
-                temp = temp.Remove(s2);
+                valueText = valueText.Remove(lastQuoteIndex);
 
-                if (!temp.Contains("lockedForChanges"))
+                if (!valueText.Contains("lockedForChanges"))
                 {
-                    deviceName = temp.Substring(s1 + 1, temp.Length - s1 - 1);
+                    deviceName = valueText.Substring(firstQuoteIndex + 1, valueText.Length - firstQuoteIndex - 1);
                 }
             }
 

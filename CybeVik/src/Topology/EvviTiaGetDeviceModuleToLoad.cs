@@ -286,18 +286,18 @@ namespace CybeVik.Topology
                 IAttribute switchModeAttribute = systemDevice.ExtraDataParametersManager.GetAttribute(SWITCH_MODE);
                 IAttribute isStandardModeAttribute = systemDevice.ParametersManager.GetAttribute(IS_STANDARD_MODE_PATH);
 
-                IAttribute attribute2 = systemDevice.ParametersManager.GetAttribute("MDL#Topology|CFG#System_Temp|CFG#Drive_Temp|CFG#Services_Temp|PRM#Services_Identification|ATB#Services_ServiceModuleLoaded");
-                IAttribute attribute4 = systemDevice.ParametersManager.GetAttribute("MDL#Topology|CFG#System_Temp|CFG#Drive_Temp|CFG#Commissioning_Temp|PRM#Commissioning_Identification|ATB#Commissioning_CommissioningModuleLoaded");
+                IAttribute serviceModuleLoadedAttribute = systemDevice.ParametersManager.GetAttribute("MDL#Topology|CFG#System_Temp|CFG#Drive_Temp|CFG#Services_Temp|PRM#Services_Identification|ATB#Services_ServiceModuleLoaded");
+                IAttribute commissioningModuleLoadedAttribute = systemDevice.ParametersManager.GetAttribute("MDL#Topology|CFG#System_Temp|CFG#Drive_Temp|CFG#Commissioning_Temp|PRM#Commissioning_Identification|ATB#Commissioning_CommissioningModuleLoaded");
 
-                if (attribute2 != null)
+                if (serviceModuleLoadedAttribute != null)
                 {
                     // This is written every time, whatever the current value, so the service
                     // module entry can match.
-                    attribute2.ChangeFrom(this, EVVITIA_SERVICE_MODULE, true);
+                    serviceModuleLoadedAttribute.ChangeFrom(this, EVVITIA_SERVICE_MODULE, true);
                 }
-                if (attribute4 != null)
+                if (commissioningModuleLoadedAttribute != null)
                 {
-                    attribute4.ChangeFrom(this, EvviTiaCommissioningModule, true);
+                    commissioningModuleLoadedAttribute.ChangeFrom(this, EvviTiaCommissioningModule, true);
                 }
                 // Standard mode is filled in only when both attributes resolve. If either is
                 // missing, the value is left as it is.
