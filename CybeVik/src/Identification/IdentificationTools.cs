@@ -533,18 +533,18 @@ namespace CybeVik.Identification
                     // object and costs a separate read of parameter 3009; a failed read gives "0".
                     topologyData = new List<TopologyData>()
                     {
-                        new TopologyData() {Code = "NCV", Value = DecodeTopologyIdentificaion(results, 34, 2)},
-                        new TopologyData() {Code = "VCAL", Value = DecodeTopologyIdentificaion(results, 36, 2)},
-                        new TopologyData() {Code = "PRT2",  Value = DecodeTopologyIdentificaion(results, 46, 2)},
-                        new TopologyData() { Code = "PIMV", Value = DecodeTopologyIdentificaion(results, 50, 2)},
-                        new TopologyData()  { Code = "PIMC", Value = DecodeTopologyIdentificaion(results, 52, 2)},
-                        new TopologyData()  {Code = "PITP", Value = DecodeTopologyIdentificaion(results, 54, 2)},
-                        new TopologyData()  {Code = "POCT", Value = DecodeTopologyIdentificaion(results, 56, 2)},
-                        new TopologyData()  {Code = "POCV", Value = DecodeTopologyIdentificaion(results, 58, 2)},
-                        new TopologyData() { Code = "POCC",Value = DecodeTopologyIdentificaion(results, 60, 2)},
-                        new TopologyData()  {Code = "POCN",  Value = DecodeTopologyIdentificaion(results, 62, 2)},
+                        new TopologyData() {Code = "NCV", Value = DecodeTopologyIdentificaion(results, IdentificationConstants.ncvIndex, 2)},
+                        new TopologyData() {Code = "VCAL", Value = DecodeTopologyIdentificaion(results, IdentificationConstants.vcalIndex, 2)},
+                        new TopologyData() {Code = "PRT2",  Value = DecodeTopologyIdentificaion(results, IdentificationConstants.prt2Index, 2)},
+                        new TopologyData() { Code = "PIMV", Value = DecodeTopologyIdentificaion(results, IdentificationConstants.pimvIndex, 2)},
+                        new TopologyData()  { Code = "PIMC", Value = DecodeTopologyIdentificaion(results, IdentificationConstants.pimcIndex, 2)},
+                        new TopologyData()  {Code = "PITP", Value = DecodeTopologyIdentificaion(results, IdentificationConstants.pitpIndex, 2)},
+                        new TopologyData()  {Code = "POCT", Value = DecodeTopologyIdentificaion(results, IdentificationConstants.poctIndex, 2)},
+                        new TopologyData()  {Code = "POCV", Value = DecodeTopologyIdentificaion(results, IdentificationConstants.pocvIndex, 2)},
+                        new TopologyData() { Code = "POCC",Value = DecodeTopologyIdentificaion(results, IdentificationConstants.poccIndex, 2)},
+                        new TopologyData()  {Code = "POCN",  Value = DecodeTopologyIdentificaion(results, IdentificationConstants.pocnIndex, 2)},
                         new TopologyData()  {Code = "PRT",  Value = ReadParameterValue((ushort)3009).ToString()},
-                        new TopologyData()  {Code = "SPN",  Value =  DecodeTopologyIdentificaion(results, 0, 2)}
+                        new TopologyData()  {Code = "SPN",  Value =  DecodeTopologyIdentificaion(results, IdentificationConstants.spnIndex, 2)}
                 };
                 }
             }
@@ -611,12 +611,12 @@ namespace CybeVik.Identification
         public TopologyInfo GetDriveTopologyInfo()
         {
             var driveTopologyInfo = new TopologyInfo();
-            object[] driveReferenceIdentificationObjectId = { (ushort)0x01 };
-            object[] fwVersionIdentificationObjectId = { (ushort)0x02 };
+            object[] driveReferenceIdentificationObjectId = { IdentificationConstants.DriveProductIdentification };
+            object[] fwVersionIdentificationObjectId = { IdentificationConstants.ProductFrimwareId };
             // 0x8a fills the SlotA fields and 0x8b fills the SlotB fields.
-            object[] optionBoardIdentification = { (ushort)0x8a };
-            object[] optionBoardIdentificationSlotId2 = { (ushort)0x8b };
-            object[] topologyDataIdentificationObjectId = { (ushort)0x80 };
+            object[] optionBoardIdentification = { IdentificationConstants.OptionBoardOneIdentification };
+            object[] optionBoardIdentificationSlotId2 = { IdentificationConstants.OptionBoardTwoIdentification };
+            object[] topologyDataIdentificationObjectId = { IdentificationConstants.DriveProductExtendedIdentification };
 
             driveTopologyInfo.Reference = GetDriveReference(driveReferenceIdentificationObjectId);
             var firmwareVersion = GetFirmwareVersion(fwVersionIdentificationObjectId);

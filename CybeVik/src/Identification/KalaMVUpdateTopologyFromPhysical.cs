@@ -711,19 +711,19 @@ namespace CybeVik.Identification
                     }
 
                     UpdateInformationToProject(ATTRIBUTE_DRIVE_SERIAL_NUMBER, driveSerialNumber);
-                    UpdateInformationToProject("Drive_NCV", identificationTools.DecodeTopologyIdentificaion(identityReslt[0], 34, 2));
-                    UpdateInformationToProject("Drive_VCAL", identificationTools.DecodeTopologyIdentificaion(identityReslt[0], 36, 2));
-                    UpdateInformationToProject("Drive_PWVU", identificationTools.DecodeTopologyIdentificaion(identityReslt[0], 38, 2));
-                    UpdateInformationToProject("Drive_PWT", identificationTools.DecodeTopologyIdentificaion(identityReslt[0], 40, 2));
-                    UpdateInformationToProject("Drive_PRT2", identificationTools.DecodeTopologyIdentificaion(identityReslt[0], 46, 2));
-                    UpdateInformationToProject("Drive_PIMV", identificationTools.DecodeTopologyIdentificaion(identityReslt[0], 50, 2));
-                    UpdateInformationToProject("Drive_PIMC", identificationTools.DecodeTopologyIdentificaion(identityReslt[0], 52, 2));
-                    UpdateInformationToProject("Drive_PITP", identificationTools.DecodeTopologyIdentificaion(identityReslt[0], 54, 2));
-                    UpdateInformationToProject("Drive_POCT", identificationTools.DecodeTopologyIdentificaion(identityReslt[0], 56, 2));
-                    UpdateInformationToProject("Drive_POCV", identificationTools.DecodeTopologyIdentificaion(identityReslt[0], 58, 2));
-                    UpdateInformationToProject("Drive_POCC", identificationTools.DecodeTopologyIdentificaion(identityReslt[0], 60, 2));
-                    UpdateInformationToProject("Drive_POCN", identificationTools.DecodeTopologyIdentificaion(identityReslt[0], 62, 2));
-                    UpdateInformationToProject("Drive_SPN", identificationTools.DecodeTopologyIdentificaion(identityReslt[0], 0, 2));
+                    UpdateInformationToProject("Drive_NCV", identificationTools.DecodeTopologyIdentificaion(identityReslt[0], IdentificationConstants.ncvIndex, 2));
+                    UpdateInformationToProject("Drive_VCAL", identificationTools.DecodeTopologyIdentificaion(identityReslt[0], IdentificationConstants.vcalIndex, 2));
+                    UpdateInformationToProject("Drive_PWVU", identificationTools.DecodeTopologyIdentificaion(identityReslt[0], IdentificationConstants.pwvuIndex, 2));
+                    UpdateInformationToProject("Drive_PWT", identificationTools.DecodeTopologyIdentificaion(identityReslt[0], IdentificationConstants.pwtIndex, 2));
+                    UpdateInformationToProject("Drive_PRT2", identificationTools.DecodeTopologyIdentificaion(identityReslt[0], IdentificationConstants.prt2Index, 2));
+                    UpdateInformationToProject("Drive_PIMV", identificationTools.DecodeTopologyIdentificaion(identityReslt[0], IdentificationConstants.pimvIndex, 2));
+                    UpdateInformationToProject("Drive_PIMC", identificationTools.DecodeTopologyIdentificaion(identityReslt[0], IdentificationConstants.pimcIndex, 2));
+                    UpdateInformationToProject("Drive_PITP", identificationTools.DecodeTopologyIdentificaion(identityReslt[0], IdentificationConstants.pitpIndex, 2));
+                    UpdateInformationToProject("Drive_POCT", identificationTools.DecodeTopologyIdentificaion(identityReslt[0], IdentificationConstants.poctIndex, 2));
+                    UpdateInformationToProject("Drive_POCV", identificationTools.DecodeTopologyIdentificaion(identityReslt[0], IdentificationConstants.pocvIndex, 2));
+                    UpdateInformationToProject("Drive_POCC", identificationTools.DecodeTopologyIdentificaion(identityReslt[0], IdentificationConstants.poccIndex, 2));
+                    UpdateInformationToProject("Drive_POCN", identificationTools.DecodeTopologyIdentificaion(identityReslt[0], IdentificationConstants.pocnIndex, 2));
+                    UpdateInformationToProject("Drive_SPN", identificationTools.DecodeTopologyIdentificaion(identityReslt[0], IdentificationConstants.spnIndex, 2));
 
                     v404Succeeded = true;
                 }
