@@ -1090,9 +1090,9 @@ namespace EvvaNia.CommissioningAssistant
             {
                 var value = propertyInfo.GetValue(details, null);
 
-                if (value is ParameterType parameterType1)
+                if (value is ParameterType parameterType)
                 {
-                    this.UpdateParameterType(propertyInfo, details, parameterType1);
+                    this.UpdateParameterType(propertyInfo, details, parameterType);
                 }
                 else if (value is ParameterTypeWithUnits parameterTypeWithUnits)
                 {

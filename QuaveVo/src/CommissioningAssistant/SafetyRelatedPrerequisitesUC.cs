@@ -100,15 +100,15 @@ namespace QuaveVo.src.CommissioningAssistant
         }
         private void safetycheckAttachment_Click_MouseHover(object sender, EventArgs e)
         {
-            PictureBox p = sender as PictureBox;
+            PictureBox icon = sender as PictureBox;
             if (setInfo != null)
             {
-                if (p != null)
+                if (icon != null)
                 {
                     setInfo.IsBalloon = true;
                     // The path is read at call time, so a path assigned after creation is shown; a
                     // null path shows as empty text.
-                    setInfo.SetToolTip(p, !string.IsNullOrEmpty(AttachmentPath) ? AttachmentPath : string.Empty);
+                    setInfo.SetToolTip(icon, !string.IsNullOrEmpty(AttachmentPath) ? AttachmentPath : string.Empty);
                 }
             }
         }
@@ -121,13 +121,13 @@ namespace QuaveVo.src.CommissioningAssistant
         }
         private void safetycheckRemove_MouseHover(object sender, EventArgs e)
         {
-            PictureBox p = sender as PictureBox;
+            PictureBox icon = sender as PictureBox;
             if (setInfo != null)
             {
-                if (p != null)
+                if (icon != null)
                 {
                     setInfo.IsBalloon = true;
-                    setInfo.SetToolTip(p, "Remove");
+                    setInfo.SetToolTip(icon, "Remove");
                     // The tooltip object is shared by both icons, so this 30 second pop delay also
                     // applies to the attachment icon's tooltip from then on.
                     setInfo.AutoPopDelay = 30000;
@@ -156,10 +156,10 @@ namespace QuaveVo.src.CommissioningAssistant
             this.sketchviewCompany = new System.Windows.Forms.TextBox();
             this.sketchviewReferenceID = new System.Windows.Forms.TextBox();
             this.sketchviewVersion = new System.Windows.Forms.TextBox();
-            this.pictureBox1 = new System.Windows.Forms.PictureBox();
-            this.pictureBox2 = new System.Windows.Forms.PictureBox();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).BeginInit();
+            this.attachmentPictureBox = new System.Windows.Forms.PictureBox();
+            this.removePictureBox = new System.Windows.Forms.PictureBox();
+            ((System.ComponentModel.ISupportInitialize)(this.attachmentPictureBox)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.removePictureBox)).BeginInit();
             this.SuspendLayout();
             // 
             // sketchviewDocument
@@ -198,36 +198,36 @@ namespace QuaveVo.src.CommissioningAssistant
             this.sketchviewVersion.Size = new System.Drawing.Size(96, 25);
             this.sketchviewVersion.TabIndex = 3;
             // 
-            // pictureBox1
+            // attachmentPictureBox
             // 
-            this.pictureBox1.Image = global::QuaveVo.Properties.Resources.HelpManualIcon;
-            this.pictureBox1.Location = new System.Drawing.Point(672, 13);
-            this.pictureBox1.Name = "pictureBox1";
-            this.pictureBox1.Size = new System.Drawing.Size(25, 27);
-            this.pictureBox1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
-            this.pictureBox1.TabIndex = 4;
-            this.pictureBox1.TabStop = false;
-            this.pictureBox1.Click += new System.EventHandler(this.safetycheckAttachment_Click);
-            this.pictureBox1.Click += new System.EventHandler(this.safetycheckAttachment_Click_MouseHover);
+            this.attachmentPictureBox.Image = global::QuaveVo.Properties.Resources.HelpManualIcon;
+            this.attachmentPictureBox.Location = new System.Drawing.Point(672, 13);
+            this.attachmentPictureBox.Name = "pictureBox1";
+            this.attachmentPictureBox.Size = new System.Drawing.Size(25, 27);
+            this.attachmentPictureBox.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.attachmentPictureBox.TabIndex = 4;
+            this.attachmentPictureBox.TabStop = false;
+            this.attachmentPictureBox.Click += new System.EventHandler(this.safetycheckAttachment_Click);
+            this.attachmentPictureBox.Click += new System.EventHandler(this.safetycheckAttachment_Click_MouseHover);
             // 
-            // pictureBox2
+            // removePictureBox
             // 
-            this.pictureBox2.Image = global::QuaveVo.Properties.Resources.Remove;
-            this.pictureBox2.Location = new System.Drawing.Point(715, 10);
-            this.pictureBox2.Name = "pictureBox2";
-            this.pictureBox2.Size = new System.Drawing.Size(24, 27);
-            this.pictureBox2.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
-            this.pictureBox2.TabIndex = 6;
-            this.pictureBox2.TabStop = false;
-            this.pictureBox2.Click += new System.EventHandler(this.safetycheckRemove_Click);
-            this.pictureBox2.MouseHover += new System.EventHandler(this.safetycheckRemove_MouseHover);
+            this.removePictureBox.Image = global::QuaveVo.Properties.Resources.Remove;
+            this.removePictureBox.Location = new System.Drawing.Point(715, 10);
+            this.removePictureBox.Name = "pictureBox2";
+            this.removePictureBox.Size = new System.Drawing.Size(24, 27);
+            this.removePictureBox.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
+            this.removePictureBox.TabIndex = 6;
+            this.removePictureBox.TabStop = false;
+            this.removePictureBox.Click += new System.EventHandler(this.safetycheckRemove_Click);
+            this.removePictureBox.MouseHover += new System.EventHandler(this.safetycheckRemove_MouseHover);
             // 
             // SafetyRelatedPrerequisitesUC
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 17F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.Controls.Add(this.pictureBox2);
-            this.Controls.Add(this.pictureBox1);
+            this.Controls.Add(this.removePictureBox);
+            this.Controls.Add(this.attachmentPictureBox);
             this.Controls.Add(this.sketchviewVersion);
             this.Controls.Add(this.sketchviewReferenceID);
             this.Controls.Add(this.sketchviewCompany);
@@ -236,8 +236,8 @@ namespace QuaveVo.src.CommissioningAssistant
             this.ForeColor = Color.FromArgb(51, 51, 51);
             this.Name = "SafetyRelatedPrerequisitesUC";
             this.Size = new System.Drawing.Size(743, 45);
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.attachmentPictureBox)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.removePictureBox)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
         }
@@ -247,8 +247,8 @@ namespace QuaveVo.src.CommissioningAssistant
         private System.Windows.Forms.TextBox sketchviewCompany;
         private System.Windows.Forms.TextBox sketchviewReferenceID;
         private System.Windows.Forms.TextBox sketchviewVersion;
-        private PictureBox pictureBox1;
-        private PictureBox pictureBox2;
+        private PictureBox attachmentPictureBox;
+        private PictureBox removePictureBox;
         #endregion
     }
 }
