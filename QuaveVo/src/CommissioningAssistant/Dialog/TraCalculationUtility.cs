@@ -120,38 +120,38 @@ namespace QuaveVo.CommissioningAssistant.Dialog
         // Converts Inrl from a logarithmic scale. For example, Inrl = 30 gives 10^(3 - 5) = 0.01.
         double inrlConv = Math.Pow(10.0, Inrl / 10.0 - 5.0);
 
-        // q = M103 / M102 (guard by epsilon, just like in CalculateTra)
-        double q = Math.Abs(M102) < Tolerance ? 0.0 : (M103 / M102);
+        // Imax = M103 / M102 (guard by epsilon, just like in CalculateTra)
+        double iMax = Math.Abs(M102) < Tolerance ? 0.0 : (M103 / M102);
 
         // RMAX
-        double r = VMax / q;
+        double rMax = VMax / iMax;
 
-        // Wv = 2 * pi * fMax * 0.1
-        double wv = 2.0 * Math.PI * FMax * 0.1;
+        // Wmax = 2 * pi * fMax * 0.1
+        double wMax = 2.0 * Math.PI * FMax * 0.1;
 
-        // Voltage in volts
-        double u = Math.Abs(wv) < Tolerance ? 0.0 : (VMax / wv);
+        // Phimax = VMax / Wmax
+        double phiMax = Math.Abs(wMax) < Tolerance ? 0.0 : (VMax / wMax);
 
-        // UW = Voltage / q
-        double uw = Math.Abs(q) < Tolerance ? 0.0 : (u / q);
+        // Lmax = Phimax / Imax
+        double lMax = Math.Abs(iMax) < Tolerance ? 0.0 : (phiMax / iMax);
 
-        // QW = M73 * (UW / 2^8)
-        double qw = M73 * (uw / Math.Pow(2.0, 8.0));
+        // Qb = M73 * (Lmax / 2^8)
+        double qb = M73 * (lMax / Math.Pow(2.0, 8.0));
 
         // LaConv = La * (inrlConv / 1e6)
         double laConv = La * (inrlConv / 1e6);
 
-        // IMAX
-        double imax = laConv + qw;
+        // Qw = Q + Qb
+        double qw = laConv + qb;
 
-        // WMAX = M70 * (Wv / 2^15)
-        double wmax = M70 * (wv / Math.Pow(2.0, 15.0));
+        // NszYw = M70 * (Wmax / 2^15)
+        double nszYw = M70 * (wMax / Math.Pow(2.0, 15.0));
 
-        // QX = IMAX
-        double qx = imax;
+        // Qx = Qw
+        double qx = qw;
 
         // Product of the two intermediate values, logged for diagnosis only.
-        double qTotal = qx * wmax;
+        double wwNsn = qx * nszYw;
         // ---- write log txt to the temp folder ----
         string dir = Path.GetTempPath();
         // Overwrites the same file on every construction, so it holds only the latest inputs.
@@ -162,11 +162,11 @@ namespace QuaveVo.CommissioningAssistant.Dialog
                 "VMAX: "+ VMax + Environment.NewLine + "FMAX: "+ FMax + Environment.NewLine + "M73: "+ M73 + Environment.NewLine + 
                 "LA: "+ La + Environment.NewLine + "INRL: "+ Inrl + Environment.NewLine + "M70: "+ M70 + Environment.NewLine
                 + "M102: "+ M102 + Environment.NewLine + "M103: "+ M103 + Environment.NewLine + "RrMin: "+ RrMin + Environment.NewLine 
-                + "RrMax: "+ RrMax + Environment.NewLine + "Lfr: "+ Lfr + Environment.NewLine + "WwNsn: "+ qTotal + Environment.NewLine +
-             "Qw: "+ qx + Environment.NewLine +"Qx: "+ imax + Environment.NewLine + "Q: "+ laConv + Environment.NewLine + 
-             "Qb: "+ qw + Environment.NewLine +"NszYw: " + wmax  + Environment.NewLine +"WMAX: " +wv  + Environment.NewLine+
-             "LMAX: " + u  + Environment.NewLine+"PHIMAX: " + uw  + Environment.NewLine+"IMAX: " + q  + Environment.NewLine+
-             "INRLconv: " + inrlConv  + Environment.NewLine+"RMAX: " + r);
+                + "RrMax: "+ RrMax + Environment.NewLine + "Lfr: "+ Lfr + Environment.NewLine + "WwNsn: "+ wwNsn + Environment.NewLine +
+             "Qw: "+ qx + Environment.NewLine +"Qx: "+ qw + Environment.NewLine + "Q: "+ laConv + Environment.NewLine + 
+             "Qb: "+ qb + Environment.NewLine +"NszYw: " + nszYw  + Environment.NewLine +"WMAX: " +wMax  + Environment.NewLine+
+             "LMAX: " + phiMax  + Environment.NewLine+"PHIMAX: " + lMax  + Environment.NewLine+"IMAX: " + iMax  + Environment.NewLine+
+             "INRLconv: " + inrlConv  + Environment.NewLine+"RMAX: " + rMax);
         }
     }
     catch (Exception)
