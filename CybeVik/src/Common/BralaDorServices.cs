@@ -351,19 +351,19 @@ namespace CybeVik.Common
               flag = base.WriteEditModeValueToAttribute(sender, relatedAttribute, newEditModeValue);
               string displayedConf0Value = this.KalaMVPmPort.TransformRealValueToDisplayedValue(relatedAttribute, newEditModeValue);
               bool applicableForTheValue = this.CheckIfUnitIsApplicableForTheValue(relatedAttribute);
-              DeviceParameter parent1 = relatedAttribute.Parent as DeviceParameter;
+              DeviceParameter deviceParameter = relatedAttribute.Parent as DeviceParameter;
               // After the write, DisplayedConf0Value is refreshed. Enumerated attributes use their
               // own displayed text, with the unit only for numeric mixed values. Other attributes
               // use the converted value plus the unit, and only when the label is not empty.
-              if (relatedAttribute is IEnumerableAttribute && parent1 != null)
+              if (relatedAttribute is IEnumerableAttribute && deviceParameter != null)
               {
                 string str = relatedAttribute.AsDisplayedValue();
                 if (relatedAttribute is AbstractMixedAttribute && applicableForTheValue)
-                  str = str + " " + parent1.UnitLabel;
-                parent1.DisplayedConf0Value = str;
+                  str = str + " " + deviceParameter.UnitLabel;
+                deviceParameter.DisplayedConf0Value = str;
               }
-              else if (parent1 != null & applicableForTheValue && !string.IsNullOrEmpty(parent1.UnitLabel))
-                parent1.DisplayedConf0Value = displayedConf0Value + " " + parent1.UnitLabel;
+              else if (deviceParameter != null & applicableForTheValue && !string.IsNullOrEmpty(deviceParameter.UnitLabel))
+                deviceParameter.DisplayedConf0Value = displayedConf0Value + " " + deviceParameter.UnitLabel;
             }
           }
           else
@@ -685,12 +685,12 @@ namespace CybeVik.Common
             {
               string filePathStr = null;
               string key = null;
-              IParameter parameter1 = configuration?.GetParameter("Ethernet_Embedded_EncoderFile_Name");
-              if (parameter1 != null)
-                key = parameter1.GetAttribute("Value").AsString();
-              IParameter parameter2 = configuration?.GetParameter("Ethernet_Embedded_File_Path");
-              if (parameter2 != null)
-                filePathStr = parameter2.GetAttribute("Value").AsString();
+              IParameter encoderFileParameter = configuration?.GetParameter("Ethernet_Embedded_EncoderFile_Name");
+              if (encoderFileParameter != null)
+                key = encoderFileParameter.GetAttribute("Value").AsString();
+              IParameter filePathParameter = configuration?.GetParameter("Ethernet_Embedded_File_Path");
+              if (filePathParameter != null)
+                filePathStr = filePathParameter.GetAttribute("Value").AsString();
               // In downgraded communication the file key comes from the downgraded mode, not from
               // the configuration. Any other mode value keeps the configured key.
               if (this.DowngradedCom())
@@ -731,12 +731,12 @@ namespace CybeVik.Common
             {
               string filePathStr = null;
               string key = null;
-              IParameter parameter3 = configuration.GetParameter("Ethernet_SlotC_EncoderFile_Name");
-              if (parameter3 != null)
-                key = parameter3.GetAttribute("Value").AsString();
-              IParameter parameter4 = configuration.GetParameter("Ethernet_SlotC_File_Path");
-              if (parameter4 != null)
-                filePathStr = parameter4.GetAttribute("Value").AsString();
+              IParameter encoderFileParameter = configuration.GetParameter("Ethernet_SlotC_EncoderFile_Name");
+              if (encoderFileParameter != null)
+                key = encoderFileParameter.GetAttribute("Value").AsString();
+              IParameter filePathParameter = configuration.GetParameter("Ethernet_SlotC_File_Path");
+              if (filePathParameter != null)
+                filePathStr = filePathParameter.GetAttribute("Value").AsString();
               byte[] fileContent = DeviceParameterModel.GetFileContent(key, "V1", "");
               // Slot C downloads pass isEmbedded false, so they never update the Ethernet
               // signature.

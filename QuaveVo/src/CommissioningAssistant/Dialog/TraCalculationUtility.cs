@@ -229,10 +229,10 @@ namespace QuaveVo.CommissioningAssistant.Dialog
             {
                 // Opened in append mode, so entries accumulate across runs with a timestamp each.
                 // Failures are ignored.
-                var w = new StreamWriter(Path.GetTempPath() + "\\ATV6000CAErrorLog.txt", true);
-                w.WriteLine();
-                w.Write(DateTime.Now.ToString(CultureInfo.InvariantCulture) + Environment.NewLine + logMessage);
-                w.Close();
+                var writer = new StreamWriter(Path.GetTempPath() + "\\ATV6000CAErrorLog.txt", true);
+                writer.WriteLine();
+                writer.Write(DateTime.Now.ToString(CultureInfo.InvariantCulture) + Environment.NewLine + logMessage);
+                writer.Close();
             }
             catch (Exception)
             {
