@@ -38,12 +38,12 @@ namespace BelneFen.Common
         private IAttribute currentComProtocol;
         private IAttribute embeddedFieldBus;
         private IAttribute embeddedFieldBusAddress;
-        private IAttribute embeddedFieldBus1;
-        private IAttribute embeddedFieldBusAddress1;
+        private IAttribute newEmbeddedFieldBus;
+        private IAttribute newEmbeddedFieldBusAddress;
         private IAttribute ob1FieldBus;
         private IAttribute ob1FieldBusAddress;
-        private IAttribute ob1FieldBus1;
-        private IAttribute ob1FieldBusAddress1;
+        private IAttribute newOb1FieldBus;
+        private IAttribute newOb1FieldBusAddress;
 
 
         public SetCurrentControlParameters(DeviceBrick serviceOwner)
@@ -160,12 +160,12 @@ namespace BelneFen.Common
                 // the update writes the same values to both.
                 embeddedFieldBus = environment.GetAttribute("MDL#Topology|CFG#System_Current|CFG#Drive_Current|PRM#Drive_Identification|ATB#Drive_Embedded Card Fieldbus");
                 embeddedFieldBusAddress = environment.GetAttribute("MDL#Topology|CFG#System_Current|CFG#Drive_Current|PRM#Drive_Identification|ATB#Drive_Embedded Card Fieldbus Address");
-                embeddedFieldBus1 = environment.GetAttribute("MDL#Topology|CFG#System_New|CFG#Drive_New|PRM#Drive_Identification|ATB#Drive_Embedded Card Fieldbus");
-                embeddedFieldBusAddress1 = environment.GetAttribute("MDL#Topology|CFG#System_New|CFG#Drive_New|PRM#Drive_Identification|ATB#Drive_Embedded Card Fieldbus Address");
+                newEmbeddedFieldBus = environment.GetAttribute("MDL#Topology|CFG#System_New|CFG#Drive_New|PRM#Drive_Identification|ATB#Drive_Embedded Card Fieldbus");
+                newEmbeddedFieldBusAddress = environment.GetAttribute("MDL#Topology|CFG#System_New|CFG#Drive_New|PRM#Drive_Identification|ATB#Drive_Embedded Card Fieldbus Address");
                 ob1FieldBus = environment.GetAttribute("MDL#Topology|CFG#System_Current|CFG#Drive_Current|PRM#Drive_Identification|ATB#Drive_Option Board 1 Fieldbus");
                 ob1FieldBusAddress = environment.GetAttribute("MDL#Topology|CFG#System_Current|CFG#Drive_Current|PRM#Drive_Identification|ATB#Drive_Option Board 1 Fieldbus Address");
-                ob1FieldBus1 = environment.GetAttribute("MDL#Topology|CFG#System_New|CFG#Drive_New|PRM#Drive_Identification|ATB#Drive_Option Board 1 Fieldbus");
-                ob1FieldBusAddress1 = environment.GetAttribute("MDL#Topology|CFG#System_New|CFG#Drive_New|PRM#Drive_Identification|ATB#Drive_Option Board 1 Fieldbus Address");
+                newOb1FieldBus = environment.GetAttribute("MDL#Topology|CFG#System_New|CFG#Drive_New|PRM#Drive_Identification|ATB#Drive_Option Board 1 Fieldbus");
+                newOb1FieldBusAddress = environment.GetAttribute("MDL#Topology|CFG#System_New|CFG#Drive_New|PRM#Drive_Identification|ATB#Drive_Option Board 1 Fieldbus Address");
             }
             deviceNameAttribute = sysMod.GetAttribute("MDL#Environment|CFG#ProjectInformation|ATB#DeviceName");
             return result;
@@ -262,10 +262,10 @@ namespace BelneFen.Common
                     if (ob1FieldBusAddress != null)
                         ob1FieldBusAddress.ChangeFrom(this, ipAdd, true);
 
-                    if (ob1FieldBus1 != null)
-                        ob1FieldBus1.ChangeFrom(this, Properties.Resources.EtherNetIP + "/" + Properties.Resources.Modbus_TCP, true);
-                    if (ob1FieldBusAddress1 != null)
-                        ob1FieldBusAddress1.ChangeFrom(this, ipAdd, true);
+                    if (newOb1FieldBus != null)
+                        newOb1FieldBus.ChangeFrom(this, Properties.Resources.EtherNetIP + "/" + Properties.Resources.Modbus_TCP, true);
+                    if (newOb1FieldBusAddress != null)
+                        newOb1FieldBusAddress.ChangeFrom(this, ipAdd, true);
 
 
                     //Clear Embedded Fiieldbus of address for ethernet
@@ -274,10 +274,10 @@ namespace BelneFen.Common
                     if (embeddedFieldBusAddress != null)
                         embeddedFieldBusAddress.ChangeFrom(this, "", true);
 
-                    if (embeddedFieldBus1 != null)
-                        embeddedFieldBus1.ChangeFrom(this, "", true);
-                    if (embeddedFieldBusAddress1 != null)
-                        embeddedFieldBusAddress1.ChangeFrom(this, "", true);
+                    if (newEmbeddedFieldBus != null)
+                        newEmbeddedFieldBus.ChangeFrom(this, "", true);
+                    if (newEmbeddedFieldBusAddress != null)
+                        newEmbeddedFieldBusAddress.ChangeFrom(this, "", true);
 
                 }
                 else
@@ -300,10 +300,10 @@ namespace BelneFen.Common
                     if (embeddedFieldBusAddress != null)
                         embeddedFieldBusAddress.ChangeFrom(this, ipAdd, true);
 
-                    if (embeddedFieldBus1 != null)
-                        embeddedFieldBus1.ChangeFrom(this, controllerName, true);
-                    if (embeddedFieldBusAddress1 != null)
-                        embeddedFieldBusAddress1.ChangeFrom(this, ipAdd, true);
+                    if (newEmbeddedFieldBus != null)
+                        newEmbeddedFieldBus.ChangeFrom(this, controllerName, true);
+                    if (newEmbeddedFieldBusAddress != null)
+                        newEmbeddedFieldBusAddress.ChangeFrom(this, ipAdd, true);
 
 
                     //Clear option board Fiieldbus of address for ethernet
@@ -312,10 +312,10 @@ namespace BelneFen.Common
                     if (ob1FieldBusAddress != null)
                         ob1FieldBusAddress.ChangeFrom(this, "", true);
 
-                    if (ob1FieldBus1 != null)
-                        ob1FieldBus1.ChangeFrom(this, "", true);
-                    if (ob1FieldBusAddress1 != null)
-                        ob1FieldBusAddress1.ChangeFrom(this, "", true);
+                    if (newOb1FieldBus != null)
+                        newOb1FieldBus.ChangeFrom(this, "", true);
+                    if (newOb1FieldBusAddress != null)
+                        newOb1FieldBusAddress.ChangeFrom(this, "", true);
 
                 }
             #endregion
