@@ -422,7 +422,7 @@ namespace EvvaNia.CommissioningAssistant
         {
             try
             {
-                var identification = ((DeviceBrick)SystemDevice)?.parametersManager?.GetElement("MDL#Topology|CFG#System_Temp|CFG#Drive_Temp|PRM#Drive_Identification") as IParameter;
+                var identification = SystemDevice?.parametersManager?.GetElement("MDL#Topology|CFG#System_Temp|CFG#Drive_Temp|PRM#Drive_Identification") as IParameter;
 
                 if (identification != null)
                 {
@@ -1090,9 +1090,9 @@ namespace EvvaNia.CommissioningAssistant
             {
                 var value = propertyInfo.GetValue(details, null);
 
-                if (value is ParameterType parameterType1)
+                if (value is ParameterType parameterType)
                 {
-                    this.UpdateParameterType(propertyInfo, details, parameterType1);
+                    this.UpdateParameterType(propertyInfo, details, parameterType);
                 }
                 else if (value is ParameterTypeWithUnits parameterTypeWithUnits)
                 {
@@ -1135,7 +1135,7 @@ namespace EvvaNia.CommissioningAssistant
         public string GetWorkspacePath()
         {
             string workSpacePath = string.Empty;
-            string path = ((DeviceBrick)SystemDevice)
+            string path = SystemDevice
                 ?.extraDataParametersManager.GetAttribute(@"MDL#Environment|CFG#States|CFG#ApplicativeStates|ATB#WorkSpacePath")?.AsString();
 
             if (!string.IsNullOrEmpty(path))
@@ -1255,7 +1255,7 @@ namespace EvvaNia.CommissioningAssistant
         {
             var numberPowerCell = 0;
 
-            var identification = ((DeviceBrick)SystemDevice)?.parametersManager?.GetElement("MDL#Topology|CFG#System_Temp|CFG#Drive_Temp|PRM#Drive_Identification") as IParameter;
+            var identification = SystemDevice?.parametersManager?.GetElement("MDL#Topology|CFG#System_Temp|CFG#Drive_Temp|PRM#Drive_Identification") as IParameter;
 
             if (identification != null)
             {

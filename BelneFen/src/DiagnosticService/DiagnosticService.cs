@@ -271,7 +271,7 @@ namespace BelneFen.DiagnosticService
                     IParameter param;
                     if ((param = configuration.GetParameter(paramName)) != null)
                     {
-                        ((IAttribute)param.GetAttribute("Value")).ChangeFromString(this, paramValue, true);
+                        param.GetAttribute("Value").ChangeFromString(this, paramValue, true);
                     }
                 }
             }
@@ -308,8 +308,7 @@ namespace BelneFen.DiagnosticService
                 {
                     throw new ArgumentException("hex must be 1 or 2 characters in length");
                 }
-                byte newByte = byte.Parse(hex, System.Globalization.NumberStyles.HexNumber);
-                return newByte;
+                return byte.Parse(hex, System.Globalization.NumberStyles.HexNumber);
             }
             #endregion
 

@@ -107,7 +107,7 @@ namespace CybeVik.Common
           pmServicesType = (PMServicesType) arguments[0];
         else if (Enum.IsDefined(typeof (CommissioningAssistantConstValues.PMServicesTypeExtended), arguments[0]))
         {
-          object[] fromEnumCode = (object[]) null;
+          object[] fromEnumCode = null;
           if ((CommissioningAssistantConstValues.PMServicesTypeExtended) arguments[0] == CommissioningAssistantConstValues.PMServicesTypeExtended.EnumRawValueFromEnumCode)
             fromEnumCode = this.GetEnumRawValueFromEnumCode(arguments);
           return fromEnumCode;
@@ -124,17 +124,17 @@ namespace CybeVik.Common
         if (pmServicesType == PMServicesType.None && arguments.Length > 1 && arguments[1].ToString().Equals("GetSignatureFlag"))
         {
           bool dynamicSignFlag = this.GetDynamicSignFlag();
-          return new object[1]{ (object) dynamicSignFlag };
+          return new object[1]{ dynamicSignFlag };
         }
         if (pmServicesType == PMServicesType.None && arguments.Length > 1 && arguments[0].ToString().Equals("GetUnitLabelOfAttribute"))
         {
           IAttribute relatedAttribute = arguments[1] as IAttribute;
-          string ofAttribute = this.GetUnitLabelOfAttribute(relatedAttribute);
-          return new object[1]{ (object) ofAttribute };
+          string unitLabel = this.GetUnitLabelOfAttribute(relatedAttribute);
+          return new object[1]{ unitLabel };
         }
         // The import state is read again on every call that reaches the base with arguments.
         // OnAttributeValueChanged uses it.
-        this.m_ExecutingImport = this.m_SystemDeviceBrick?.ExtraDataParametersManager?.GetAttribute("MDL#Environment|CFG#States|CFG#ApplicativeStates|ATB#IsExecutingImport");
+        this.m_ExecutingImport = this.m_SystemDeviceBrick?.ExtraDataParametersManager?.GetAttribute(ExecutingImportAttributePath);
       }
       return base.DoExecute(arguments);
     }
@@ -145,7 +145,7 @@ namespace CybeVik.Common
       // Without the extra-data port the flag is left unchanged.
       if (parameterManagerPort == null)
         return;
-      parameterManagerPort.GetAttribute("MDL#Environment|CFG#States|CFG#ApplicativeStates|ATB#DynamicSign").ChangeFrom((object) this, (object) fValue, true);
+      parameterManagerPort.GetAttribute(DynamicSignPath).ChangeFrom(this, fValue, true);
     }
 
     private bool GetDynamicSignFlag()
@@ -154,7 +154,7 @@ namespace CybeVik.Common
       IParametersManagerPort parameterManagerPort = this.kernel.ElementsProvider.GetElement<ParametersManagerBrick>("KALAMV#SystemDeviceModule#SystemDeviceModule.CD.ExtraData.ParameterModel").parameterManagerPort;
       // False when the extra-data port is unavailable.
       if (parameterManagerPort != null)
-        flag = parameterManagerPort.GetAttribute("MDL#Environment|CFG#States|CFG#ApplicativeStates|ATB#DynamicSign").AsBoolean();
+        flag = parameterManagerPort.GetAttribute(DynamicSignPath).AsBoolean();
       return flag;
     }
 
@@ -162,7 +162,7 @@ namespace CybeVik.Common
       ICustomParameter deviceParameter,
       string attributeId)
     {
-      string rawValueOfAttribute = (string) null;
+      string rawValueOfAttribute = null;
       // Null when the drive parameter port is unavailable.
       if (this.KalaMVPmPort != null)
         rawValueOfAttribute = this.KalaMVPmPort.GetRawValueOfAttribute(deviceParameter, attributeId);
@@ -221,23 +221,23 @@ namespace CybeVik.Common
       ICustomParameter deviceParameter,
       string attributeId)
     {
-      string ofAttribute = (string) null;
+      string displayModeValue = null;
       // Returns the stored attribute text with no conversion or unit.
       if (deviceParameter != null)
-        ofAttribute = deviceParameter.GetAttributeValue(attributeId);
-      return ofAttribute;
+        displayModeValue = deviceParameter.GetAttributeValue(attributeId);
+      return displayModeValue;
     }
 
     protected override string GetDisplayValueOfCustomAttribute(
       ICustomParameter customParameter,
       string attributeId)
     {
-      string ofCustomAttribute = string.Empty;
+      string displayValue = string.Empty;
       DeviceParameter deviceParameter = customParameter as DeviceParameter;
       // An empty stored value is returned as empty, without calling the transform.
       if (deviceParameter != null && this.KalaMVPmPort != null && !string.IsNullOrEmpty(deviceParameter.GetAttributeValue(attributeId)))
-        ofCustomAttribute = this.KalaMVPmPort.TransformRealValueToDisplayValue((ICustomParameter) deviceParameter, attributeId);
-      return ofCustomAttribute;
+        displayValue = this.KalaMVPmPort.TransformRealValueToDisplayValue(deviceParameter, attributeId);
+      return displayValue;
     }
 
     protected override string GetEditModeValueOfAttribute(IAttribute relatedAttribute)
@@ -252,10 +252,10 @@ namespace CybeVik.Common
       ICustomParameter deviceParameter,
       string attributeId)
     {
-      string ofAttribute = (string) null;
+      string editModeValue = null;
       if (this.KalaMVPmPort != null)
-        ofAttribute = this.KalaMVPmPort.GetEditModeValueOfAttribute(deviceParameter, attributeId);
-      return ofAttribute;
+        editModeValue = this.KalaMVPmPort.GetEditModeValueOfAttribute(deviceParameter, attributeId);
+      return editModeValue;
     }
 
     protected override string GetEditModeIncrementedValue(
@@ -268,19 +268,19 @@ namespace CybeVik.Common
         // Stepping happens on the real value and the result is converted back for display. If
         // conversion fails the old text comes back unchanged, and if the base step gives null the
         // real value is kept.
-        string valueToDisplay = this.KalaMVPmPort.TransformDisplayedValueToRealValue(relatedAttribute, oldEditModeValue);
+        string realValue = this.KalaMVPmPort.TransformDisplayedValueToRealValue(relatedAttribute, oldEditModeValue);
         // Conf0Value is stepped with its parameter's Value attribute, so it follows Value's rules.
         // Without a Value attribute the converted value is returned without a step.
-        if (valueToDisplay != null && relatedAttribute.Id == "Conf0Value")
+        if (realValue != null && relatedAttribute.Id == "Conf0Value")
         {
           IExtendedAttribute attribute = (relatedAttribute.Parent as ICustomParameter)?.GetAttribute("Value");
           if (attribute != null)
-            editModeIncrementedValue = base.GetEditModeIncrementedValue((IAttribute) attribute, valueToDisplay) ?? valueToDisplay;
+            editModeIncrementedValue = base.GetEditModeIncrementedValue(attribute, realValue) ?? realValue;
           editModeIncrementedValue = this.KalaMVPmPort.TransformRealValueToDisplayedValue(relatedAttribute, editModeIncrementedValue);
         }
-        else if (valueToDisplay != null)
+        else if (realValue != null)
         {
-          editModeIncrementedValue = base.GetEditModeIncrementedValue(relatedAttribute, valueToDisplay) ?? valueToDisplay;
+          editModeIncrementedValue = base.GetEditModeIncrementedValue(relatedAttribute, realValue) ?? realValue;
           editModeIncrementedValue = this.KalaMVPmPort.TransformRealValueToDisplayedValue(relatedAttribute, editModeIncrementedValue);
         }
       }
@@ -294,17 +294,17 @@ namespace CybeVik.Common
       string editModeDecrementedValue = oldEditModeValue;
       if (this.KalaMVPmPort != null)
       {
-        string valueToDisplay = this.KalaMVPmPort.TransformDisplayedValueToRealValue(relatedAttribute, oldEditModeValue);
-        if (valueToDisplay != null && relatedAttribute.Id == "Conf0Value")
+        string realValue = this.KalaMVPmPort.TransformDisplayedValueToRealValue(relatedAttribute, oldEditModeValue);
+        if (realValue != null && relatedAttribute.Id == "Conf0Value")
         {
           IExtendedAttribute attribute = (relatedAttribute.Parent as ICustomParameter)?.GetAttribute("Value");
           if (attribute != null)
-            editModeDecrementedValue = base.GetEditModeDecrementedValue((IAttribute) attribute, valueToDisplay) ?? valueToDisplay;
+            editModeDecrementedValue = base.GetEditModeDecrementedValue(attribute, realValue) ?? realValue;
           editModeDecrementedValue = this.KalaMVPmPort.TransformRealValueToDisplayedValue(relatedAttribute, editModeDecrementedValue);
         }
-        else if (valueToDisplay != null)
+        else if (realValue != null)
         {
-          editModeDecrementedValue = base.GetEditModeDecrementedValue(relatedAttribute, valueToDisplay) ?? valueToDisplay;
+          editModeDecrementedValue = base.GetEditModeDecrementedValue(relatedAttribute, realValue) ?? realValue;
           editModeDecrementedValue = this.KalaMVPmPort.TransformRealValueToDisplayedValue(relatedAttribute, editModeDecrementedValue);
         }
       }
@@ -344,26 +344,26 @@ namespace CybeVik.Common
             if (relatedAttribute.Parent is ICustomParameter parent)
             {
               IExtendedAttribute attribute = parent.GetAttribute("Value");
-              flag = base.IsValueInRangeOfAttribute((IAttribute) attribute, newEditModeValue);
+              flag = base.IsValueInRangeOfAttribute(attribute, newEditModeValue);
             }
             if (flag)
             {
               flag = base.WriteEditModeValueToAttribute(sender, relatedAttribute, newEditModeValue);
               string displayedConf0Value = this.KalaMVPmPort.TransformRealValueToDisplayedValue(relatedAttribute, newEditModeValue);
               bool applicableForTheValue = this.CheckIfUnitIsApplicableForTheValue(relatedAttribute);
-              DeviceParameter parent1 = relatedAttribute.Parent as DeviceParameter;
+              DeviceParameter deviceParameter = relatedAttribute.Parent as DeviceParameter;
               // After the write, DisplayedConf0Value is refreshed. Enumerated attributes use their
               // own displayed text, with the unit only for numeric mixed values. Other attributes
               // use the converted value plus the unit, and only when the label is not empty.
-              if (relatedAttribute is IEnumerableAttribute && parent1 != null)
+              if (relatedAttribute is IEnumerableAttribute && deviceParameter != null)
               {
                 string str = relatedAttribute.AsDisplayedValue();
                 if (relatedAttribute is AbstractMixedAttribute && applicableForTheValue)
-                  str = str + " " + parent1.UnitLabel;
-                parent1.DisplayedConf0Value = str;
+                  str = str + " " + deviceParameter.UnitLabel;
+                deviceParameter.DisplayedConf0Value = str;
               }
-              else if (parent1 != null & applicableForTheValue && !string.IsNullOrEmpty(parent1.UnitLabel))
-                parent1.DisplayedConf0Value = displayedConf0Value + " " + parent1.UnitLabel;
+              else if (deviceParameter != null & applicableForTheValue && !string.IsNullOrEmpty(deviceParameter.UnitLabel))
+                deviceParameter.DisplayedConf0Value = displayedConf0Value + " " + deviceParameter.UnitLabel;
             }
           }
           else
@@ -378,7 +378,7 @@ namespace CybeVik.Common
       string rawValue)
     {
       string fromRawValue = base.GetDisplayModeValueFromRawValue(relatedAttribute, rawValue);
-      IAttribute attribute = (IAttribute) null;
+      IAttribute attribute = null;
       // For enumerated attributes, a temporary attribute with the same data type, range and
       // current value turns the raw value into text without touching the real attribute. Numeric
       // input is set as a value, anything else as displayed text.
@@ -390,11 +390,11 @@ namespace CybeVik.Common
         try
         {
           if (isNumeric && relatedAttribute is AbstractMixedAttribute)
-            attribute.ChangeFrom((object) this, (object) rawValue, true);
+            attribute.ChangeFrom(this, rawValue, true);
           else if (isNumeric)
-            attribute.ChangeFrom((object) this, (object) rawValue, true);
+            attribute.ChangeFrom(this, rawValue, true);
           else
-            attribute.ChangeFromDisplayedString((object) this, rawValue, true);
+            attribute.ChangeFromDisplayedString(this, rawValue, true);
         }
         catch (Exception)
         {
@@ -430,18 +430,18 @@ namespace CybeVik.Common
       IAttribute relatedAttribute,
       string displayModeValue)
     {
-      string rawValueFromDisplayModeValue = displayModeValue;
-      string valueToDisplay = (string) null;
+      string valueWithoutUnit = displayModeValue;
+      string rawValue = null;
       if (this.KalaMVPmPort != null && relatedAttribute.Parent is DeviceParameter parent)
       {
         // Every occurrence of the unit label is removed but the text is not trimmed, so "50 Hz"
         // reaches the transform as "50 ". Without the port or a DeviceParameter parent the result
         // is null, not the input.
         if (!string.IsNullOrEmpty(parent.UnitLabel))
-          rawValueFromDisplayModeValue = displayModeValue.Replace(parent.UnitLabel, string.Empty);
-        valueToDisplay = this.KalaMVPmPort.TransformDisplayedValueToRealValue(relatedAttribute, rawValueFromDisplayModeValue);
+          valueWithoutUnit = displayModeValue.Replace(parent.UnitLabel, string.Empty);
+        rawValue = this.KalaMVPmPort.TransformDisplayedValueToRealValue(relatedAttribute, valueWithoutUnit);
       }
-      return valueToDisplay;
+      return rawValue;
     }
 
     protected override string GetRawValueFromDisplayModeValue(
@@ -449,14 +449,14 @@ namespace CybeVik.Common
       string attributeId,
       string displayModeValue)
     {
-      string rawValueFromDisplayModeValue = (string) null;
+      string rawValueFromDisplayModeValue = null;
       if (customParameter is DeviceParameter deviceParameter)
       {
         // Unlike the attribute overload, this one trims after removing the unit.
         if (!string.IsNullOrEmpty(deviceParameter.UnitLabel))
           displayModeValue = displayModeValue.Replace(deviceParameter.UnitLabel, string.Empty).Trim();
         if (this.KalaMVPmPort != null)
-          rawValueFromDisplayModeValue = this.KalaMVPmPort.TransformDisplayedValueToRealValue((ICustomParameter) deviceParameter, attributeId, displayModeValue);
+          rawValueFromDisplayModeValue = this.KalaMVPmPort.TransformDisplayedValueToRealValue(deviceParameter, attributeId, displayModeValue);
       }
       return rawValueFromDisplayModeValue;
     }
@@ -466,10 +466,10 @@ namespace CybeVik.Common
       string attributeId,
       string editModeValue)
     {
-      string editModeValue1 = (string) null;
+      string rawValue = null;
       if (this.KalaMVPmPort != null)
-        editModeValue1 = this.KalaMVPmPort.TransformDisplayedValueToRealValue(deviceParameter, attributeId, editModeValue);
-      return editModeValue1;
+        rawValue = this.KalaMVPmPort.TransformDisplayedValueToRealValue(deviceParameter, attributeId, editModeValue);
+      return rawValue;
     }
 
     protected override string GetRawValueFromEditModeValue(
@@ -477,29 +477,29 @@ namespace CybeVik.Common
       string editModeValue)
     {
       // When the port exists, the base result is replaced by the port's conversion.
-      string editModeValue1 = base.GetRawValueFromEditModeValue(relatedAttribute, editModeValue);
+      string rawValue = base.GetRawValueFromEditModeValue(relatedAttribute, editModeValue);
       if (this.KalaMVPmPort != null)
-        editModeValue1 = this.KalaMVPmPort.TransformDisplayedValueToRealValue(relatedAttribute, editModeValue);
-      return editModeValue1;
+        rawValue = this.KalaMVPmPort.TransformDisplayedValueToRealValue(relatedAttribute, editModeValue);
+      return rawValue;
     }
 
     protected override string GetPercentageModeValueOfAttribute(IAttribute relatedAttribute)
     {
-      string ofAttribute = (string) null;
+      string percentageModeValue = null;
       // Null for a null attribute or a missing port.
       if (relatedAttribute != null)
-        ofAttribute = this.KalaMVPmPort?.GetPercentageModeValueOfAttribute(relatedAttribute.Parent as ICustomParameter, relatedAttribute.Id);
-      return ofAttribute;
+        percentageModeValue = this.KalaMVPmPort?.GetPercentageModeValueOfAttribute(relatedAttribute.Parent as ICustomParameter, relatedAttribute.Id);
+      return percentageModeValue;
     }
 
     protected override string GetPercentageModeValueOfAttribute(
       ICustomParameter parameter,
       string attributeId)
     {
-      string ofAttribute = (string) null;
+      string percentageModeValue = null;
       if (this.KalaMVPmPort != null)
-        ofAttribute = this.KalaMVPmPort.GetPercentageModeValueOfAttribute(parameter, attributeId);
-      return ofAttribute;
+        percentageModeValue = this.KalaMVPmPort.GetPercentageModeValueOfAttribute(parameter, attributeId);
+      return percentageModeValue;
     }
 
     protected override bool OnBeforeApplyActionRequest()
@@ -517,10 +517,10 @@ namespace CybeVik.Common
           if (new Regex("[P][0-1][0-9][0-9]").IsMatch(id) || id.Equals("IOSA") || id.Equals("CIO2") || id.Equals("IoScanParameter") || attributesBeforeAction.Parent.Parent.Id.Equals("IOScanningConfiguration"))
           {
             if (this.m_ProcessParameterModAttr == null)
-              this.m_ProcessParameterModAttr = this.m_SystemDeviceBrick.ExtraDataParametersManager.GetAttribute("MDL#Environment|CFG#States|CFG#ApplicativeStates|ATB#ProcessParameterModified");
+              this.m_ProcessParameterModAttr = this.m_SystemDeviceBrick.ExtraDataParametersManager.GetAttribute(ProcessParameterModifiedAttributePath);
             if (this.m_ProcessParameterModAttr != null)
             {
-              this.m_ProcessParameterModAttr.ChangeFrom((object) this, (object) "true", true);
+              this.m_ProcessParameterModAttr.ChangeFrom(this, "true", true);
               this.m_ProcessParametersHaveChanged = true;
               Trace.WriteLine(" XYZ offline build :: OnBeforeApplyActionRequest true");
               break;
@@ -533,10 +533,10 @@ namespace CybeVik.Common
       if (!this.m_ProcessParametersHaveChanged)
       {
         if (this.m_ProcessParameterModAttr == null)
-          this.m_ProcessParameterModAttr = this.m_SystemDeviceBrick.ExtraDataParametersManager.GetAttribute("MDL#Environment|CFG#States|CFG#ApplicativeStates|ATB#ProcessParameterModified");
+          this.m_ProcessParameterModAttr = this.m_SystemDeviceBrick.ExtraDataParametersManager.GetAttribute(ProcessParameterModifiedAttributePath);
         if (this.m_ProcessParameterModAttr != null)
         {
-          this.m_ProcessParameterModAttr.ChangeFrom((object) this, (object) "false", true);
+          this.m_ProcessParameterModAttr.ChangeFrom(this, "false", true);
           Trace.WriteLine(" XYZ offline build :: OnBeforeApplyActionRequest false");
         }
       }
@@ -553,29 +553,29 @@ namespace CybeVik.Common
       // returns true, refuses the whole apply.
       if (this.IsDriveInRunMode())
       {
-        bool flag1 = false;
+        bool restrictedParameterModified = false;
         foreach (IAttribute attribute in this.GetListOfModifiedParameters())
         {
           if (this.KalaMVPmPort != null)
           {
             if (this.KalaMVPmPort.GetEthernetBasicList != null && this.KalaMVPmPort.GetEthernetBasicList.Contains(attribute.Parent.Id))
             {
-              flag1 = true;
+              restrictedParameterModified = true;
               break;
             }
             if (this.KalaMVPmPort.GetEthernetAdvanceList != null && this.KalaMVPmPort.GetEthernetAdvanceList.Contains(attribute.Parent.Id))
             {
-              flag1 = true;
+              restrictedParameterModified = true;
               break;
             }
             if (this.KalaMVPmPort.IsMutableParameter(attribute))
             {
-              flag1 = true;
+              restrictedParameterModified = true;
               break;
             }
           }
         }
-        if (this.m_SystemDeviceBrick != null && this.m_SystemDeviceBrick.functionManager != null & flag1)
+        if (this.m_SystemDeviceBrick != null && this.m_SystemDeviceBrick.functionManager != null & restrictedParameterModified)
         {
           // The UI culture is set on the resources before they are read, so the message appears in
           // the user's language.
@@ -596,66 +596,66 @@ namespace CybeVik.Common
 
     protected override bool OnApplyActionRequest()
     {
-      bool flag1 = false;
+      bool applied = false;
       if (this.IsApplyActionAllowed())
       {
         List<ICustomParameter> listOfModifiedCustomParameters = this.GetListOfModifiedCustomParameters();
-        bool flag2 = false;
-        bool flag3 = false;
-        List<IAttribute> parametersAfterAction1 = this.GetListOfModifiedParameters();
-        bool flag4 = false;
+        bool ethernetBasicModified = false;
+        bool ethernetAdvancedModified = false;
+        List<IAttribute> modifiedParameters = this.GetListOfModifiedParameters();
+        bool deviceNameUpdated = false;
         // Network attributes are applied one by one before the base apply. Each one's ModifiedCV
         // property then takes the attribute's Modified state after ApplyChanges.
-        foreach (IAttribute attribute1 in parametersAfterAction1)
+        foreach (IAttribute attribute1 in modifiedParameters)
         {
-          // flag4 makes the device name rebuild from the PAN registers run at most once per apply,
+          // deviceNameUpdated makes the device name rebuild from the PAN registers run at most once per apply,
           // however many PAN parameters changed.
-          if (!flag4 && attribute1.Parent.Id.Contains("PAN"))
+          if (!deviceNameUpdated && attribute1.Parent.Id.Contains("PAN"))
           {
             this.UpdateDeviceNameToEnvModel();
-            flag4 = true;
+            deviceNameUpdated = true;
           }
           if (attribute1.Parent.Id.Contains("SystemName"))
             this.ActionRequestHandler.UpdateDeviceNameToEnvModel(attribute1.AsString());
           if (this.KalaMVPmPort?.GetEthernetBasicList != null && this.KalaMVPmPort.GetEthernetBasicList.Contains(attribute1.Parent.Id))
           {
-            flag2 = true;
+            ethernetBasicModified = true;
             attribute1.ApplyChanges();
-            if (attribute1 is IExtendedAttribute extendedAttribute1 && extendedAttribute1.GetProperty("ModifiedCV") is IAttribute property1)
-              property1.ChangeFrom((object) this, (object) attribute1.Modified, true);
+            if (attribute1 is IExtendedAttribute extendedAttribute1 && extendedAttribute1.GetProperty(PropertyModifiedcv) is IAttribute property1)
+              property1.ChangeFrom(this, attribute1.Modified, true);
           }
           if (this.KalaMVPmPort?.GetEthernetAdvanceList != null && this.KalaMVPmPort.GetEthernetAdvanceList.Contains(attribute1.Parent.Id))
           {
-            flag3 = true;
+            ethernetAdvancedModified = true;
             attribute1.ApplyChanges();
-            if (attribute1 is IExtendedAttribute extendedAttribute2 && extendedAttribute2.GetProperty("ModifiedCV") is IAttribute property2)
-              property2.ChangeFrom((object) this, (object) attribute1.Modified, true);
+            if (attribute1 is IExtendedAttribute extendedAttribute2 && extendedAttribute2.GetProperty(PropertyModifiedcv) is IAttribute property2)
+              property2.ChangeFrom(this, attribute1.Modified, true);
           }
           if (attribute1 != null && this.KalaMVPmPort?.GetProfinetParametersList != null && this.KalaMVPmPort.GetProfinetParametersList.Contains(attribute1.Parent.Id))
           {
             attribute1.ApplyChanges();
-            if (attribute1 is IExtendedAttribute extendedAttribute3 && extendedAttribute3.GetProperty("ModifiedCV") is IAttribute property)
-              property.ChangeFrom((object) this, (object) attribute1.Modified, true);
+            if (attribute1 is IExtendedAttribute extendedAttribute3 && extendedAttribute3.GetProperty(PropertyModifiedcv) is IAttribute property)
+              property.ChangeFrom(this, attribute1.Modified, true);
           }
           if (this.KalaMVPmPort?.GetEthernetDeviceParametersBasicList != null && this.KalaMVPmPort.GetEthernetDeviceParametersBasicList.Contains(attribute1.Parent.Id))
           {
             attribute1.ApplyChanges();
-            if (attribute1 is IExtendedAttribute extendedAttribute4 && extendedAttribute4.GetProperty("ModifiedCV") is IAttribute property3)
-              property3.ChangeFrom((object) this, (object) attribute1.Modified, true);
+            if (attribute1 is IExtendedAttribute extendedAttribute4 && extendedAttribute4.GetProperty(PropertyModifiedcv) is IAttribute property3)
+              property3.ChangeFrom(this, attribute1.Modified, true);
             // ModifiedPS compares against the factory value only in direct mode. In any other mode
             // it is cleared.
             if (attribute1.Parent is IParameter parent && parent.GetAttribute("ModifiedPS") is IAttribute modifiedPsAttribute)
             {
-              if (this.dtmMode == "DIRECT_MODE")
+              if (this.dtmMode == DirectMode)
               {
                 if (parent.GetAttribute("FactoryValue") is IAttribute factoryValueAttribute)
                 {
                   bool fValue = this.IsDifferentFromFactoryValue(factoryValueAttribute, attribute1.AsDisplayedValue());
-                  modifiedPsAttribute.ChangeFrom((object) this, (object) fValue, true);
+                  modifiedPsAttribute.ChangeFrom(this, fValue, true);
                 }
               }
               else
-                modifiedPsAttribute.ChangeFrom((object) this, (object) false, true);
+                modifiedPsAttribute.ChangeFrom(this, false, true);
             }
           }
         }
@@ -667,45 +667,45 @@ namespace CybeVik.Common
         IConfiguration configuration = this.DeviceParameterModel?.GetConfiguration("EtherNetFileRelatedParameters");
         if (this.IsOnline() && configuration != null)
         {
-          DeviceBrick element = this.kernel.ElementsProvider.GetElement<DeviceBrick>("KALAMV#DEV#Drive#DeviceModule.DD.Device");
-          object[] objArray;
-          bool result1;
+          DeviceBrick element = this.kernel.ElementsProvider.GetElement<DeviceBrick>(DeviceBrickPath);
+          object[] ePromReadyResult;
+          bool ePromReady;
           // The embedded Ethernet file is sent only when a basic Ethernet parameter changed and
           // the drive reports its EEPROM ready. When the ready service is missing or says false,
           // the failure message is shown and nothing is sent.
-          if (flag2)
+          if (ethernetBasicModified)
           {
-            objArray = (object[]) null;
-            result1 = false;
-            if (element != null && element.SynchronousServiceExists("WaitForEPromReadyStatus"))
-              objArray = element.ExecuteSynchronousDeviceService("WaitForEPromReadyStatus", (object[]) null);
-            if (objArray != null && objArray.Length != 0)
-              bool.TryParse(objArray[0].ToString(), out result1);
-            if (result1)
+            ePromReadyResult = null;
+            ePromReady = false;
+            if (element != null && element.SynchronousServiceExists(WaitForEPromReadyStatusService))
+              ePromReadyResult = element.ExecuteSynchronousDeviceService(WaitForEPromReadyStatusService, (object[]) null);
+            if (ePromReadyResult != null && ePromReadyResult.Length != 0)
+              bool.TryParse(ePromReadyResult[0].ToString(), out ePromReady);
+            if (ePromReady)
             {
-              string filePathStr = (string) null;
-              string key1 = (string) null;
-              IParameter parameter1 = configuration?.GetParameter("Ethernet_Embedded_EncoderFile_Name");
-              if (parameter1 != null)
-                key1 = ((IAttribute) parameter1.GetAttribute("Value")).AsString();
-              IParameter parameter2 = configuration?.GetParameter("Ethernet_Embedded_File_Path");
-              if (parameter2 != null)
-                filePathStr = ((IAttribute) parameter2.GetAttribute("Value")).AsString();
+              string filePathStr = null;
+              string key = null;
+              IParameter encoderFileParameter = configuration?.GetParameter("Ethernet_Embedded_EncoderFile_Name");
+              if (encoderFileParameter != null)
+                key = encoderFileParameter.GetAttribute("Value").AsString();
+              IParameter filePathParameter = configuration?.GetParameter("Ethernet_Embedded_File_Path");
+              if (filePathParameter != null)
+                filePathStr = filePathParameter.GetAttribute("Value").AsString();
               // In downgraded communication the file key comes from the downgraded mode, not from
               // the configuration. Any other mode value keeps the configured key.
               if (this.DowngradedCom())
               {
                 switch (this.DowngradedMode())
                 {
-                  case "DRIVE_LESS":
-                    key1 = "EthernetEmb";
+                  case _DRIVE_LESS_CMPT_MODE:
+                    key = "EthernetEmb";
                     break;
-                  case "DRIVE_SUP":
-                    key1 = "EthernetEmbV2";
+                  case _DRIVE_SUPR_CMPT_MODE:
+                    key = "EthernetEmbV2";
                     break;
                 }
               }
-              byte[] fileContent = DeviceParameterModel.GetFileContent(key1, "V1", "");
+              byte[] fileContent = DeviceParameterModel.GetFileContent(key, "V1", "");
               // The device path is the configured path with "Proc:/Mod" in front. With no
               // configured path nothing is downloaded.
               if (filePathStr != null)
@@ -719,24 +719,24 @@ namespace CybeVik.Common
           }
           // The shared response and ready flag are reset so the slot C step never reuses the
           // embedded step's answer.
-          objArray = (object[]) null;
-          result1 = false;
-          if (flag3 && this.IsOnline())
+          ePromReadyResult = null;
+          ePromReady = false;
+          if (ethernetAdvancedModified && this.IsOnline())
           {
-            if (element != null && element.SynchronousServiceExists("WaitForEPromReadyStatus"))
-              objArray = element.ExecuteSynchronousDeviceService("WaitForEPromReadyStatus", (object[]) null);
-            if (objArray != null && objArray.Length != 0)
-              bool.TryParse(objArray[0].ToString(), out result1);
-            if (result1)
+            if (element != null && element.SynchronousServiceExists(WaitForEPromReadyStatusService))
+              ePromReadyResult = element.ExecuteSynchronousDeviceService(WaitForEPromReadyStatusService, (object[]) null);
+            if (ePromReadyResult != null && ePromReadyResult.Length != 0)
+              bool.TryParse(ePromReadyResult[0].ToString(), out ePromReady);
+            if (ePromReady)
             {
-              string filePathStr = (string) null;
-              string key = (string) null;
-              IParameter parameter3 = configuration.GetParameter("Ethernet_SlotC_EncoderFile_Name");
-              if (parameter3 != null)
-                key = ((IAttribute) parameter3.GetAttribute("Value")).AsString();
-              IParameter parameter4 = configuration.GetParameter("Ethernet_SlotC_File_Path");
-              if (parameter4 != null)
-                filePathStr = ((IAttribute) parameter4.GetAttribute("Value")).AsString();
+              string filePathStr = null;
+              string key = null;
+              IParameter encoderFileParameter = configuration.GetParameter("Ethernet_SlotC_EncoderFile_Name");
+              if (encoderFileParameter != null)
+                key = encoderFileParameter.GetAttribute("Value").AsString();
+              IParameter filePathParameter = configuration.GetParameter("Ethernet_SlotC_File_Path");
+              if (filePathParameter != null)
+                filePathStr = filePathParameter.GetAttribute("Value").AsString();
               byte[] fileContent = DeviceParameterModel.GetFileContent(key, "V1", "");
               // Slot C downloads pass isEmbedded false, so they never update the Ethernet
               // signature.
@@ -752,16 +752,16 @@ namespace CybeVik.Common
         }
         // Offline, a changed basic Ethernet parameter resets the configuration counter instead of
         // downloading.
-        if (!this.IsOnline() & flag2)
+        if (!this.IsOnline() & ethernetBasicModified)
           this.ResetDeviceConfigurationCounter();
-        List<IAttribute> parametersAfterAction2 = this.GetListOfModifiedParameters();
+        List<IAttribute> parametersAfterAction = this.GetListOfModifiedParameters();
         // Outside direct mode, ModifiedCV is cleared on what was modified before the action, but
         // only when nothing is left modified afterwards.
-        if (this.dtmMode != "DIRECT_MODE")
-          this.UpdateModifiedCvPropertyOfAttribute(parametersAfterAction2, this.m_ListOfModifiedAttributesBeforeAction);
-        flag1 = result;
+        if (this.dtmMode != DirectMode)
+          this.UpdateModifiedCvPropertyOfAttribute(parametersAfterAction, this.m_ListOfModifiedAttributesBeforeAction);
+        applied = result;
       }
-      return flag1;
+      return applied;
     }
 
     private void UpdateDeviceName(string name)
@@ -772,8 +772,8 @@ namespace CybeVik.Common
     private void ManageSecurityParameterUpdate(
       List<ICustomParameter> customParameters)
     {
-      List<ICustomParameter> customParameterList1 = new List<ICustomParameter>();
-      List<ICustomParameter> customParameterList2 = new List<ICustomParameter>();
+      List<ICustomParameter> appliedParameters = new List<ICustomParameter>();
+      List<ICustomParameter> rejectedParameters = new List<ICustomParameter>();
       foreach (ICustomParameter customParameter in customParameters)
       {
         // Only security parameters of type CALSecurityPolicyParameters are handled. The parameter
@@ -795,26 +795,26 @@ namespace CybeVik.Common
               if (this.SetChannelAndUserPolicy(slotId, calParameter))
               {
                 calParameter.ApplyAttributeChanges();
-                customParameterList1.Add(customParameter);
+                appliedParameters.Add(customParameter);
               }
               else
-                customParameterList2.Add(customParameter);
+                rejectedParameters.Add(customParameter);
             }
           }
           else
           {
             calParameter.ApplyAttributeChanges();
-            customParameterList1.Add(customParameter);
+            appliedParameters.Add(customParameter);
           }
         }
       }
       // Applied parameters leave the modified list and rejected ones are rolled back. Both lists
       // can be empty.
-      if (customParameterList1.Count > 0)
-        this.RemoveAppliedParametersFromModifiedList(customParameterList1);
-      if (customParameterList2.Count <= 0)
+      if (appliedParameters.Count > 0)
+        this.RemoveAppliedParametersFromModifiedList(appliedParameters);
+      if (rejectedParameters.Count <= 0)
         return;
-      this.CancelCustomParametersModification(customParameterList2);
+      this.CancelCustomParametersModification(rejectedParameters);
     }
 
     private bool SetChannelAndUserPolicy(SlotId slotId, CALSecurityPolicyParameters calParameter)
@@ -825,8 +825,8 @@ namespace CybeVik.Common
         bool securityEnabled = calParameter.SecurityEnabled;
         // The channel policy is set first. The user policy goes out only after the channel policy
         // succeeds.
-        object[] objArray1 = this.kernel.ServicesManager.ExecuteInternalService("SecureConnectManagerService", (object) "SetSecureChannelPolicy", (object) securityEnabled, (object) slotId);
-        if (objArray1 != null && objArray1.Length != 0 && objArray1[0] is bool channelPolicySet && channelPolicySet)
+        object[] channelPolicyResult = this.kernel.ServicesManager.ExecuteInternalService("SecureConnectManagerService", "SetSecureChannelPolicy", securityEnabled, slotId);
+        if (channelPolicyResult != null && channelPolicyResult.Length != 0 && channelPolicyResult[0] is bool channelPolicySet && channelPolicySet)
         {
           CredentialRules credentialRules = new CredentialRules()
           {
@@ -841,8 +841,8 @@ namespace CybeVik.Common
           // the rule edits are rolled back and the call counts as success.
           if (securityEnabled && calParameter.HasPolicyModified())
           {
-            object[] objArray2 = this.kernel.ServicesManager.ExecuteInternalService("SecureConnectManagerService", (object) "SetSecureUserPolicy", (object) credentialRules, (object) slotId);
-            flag = objArray2 != null && objArray2.Length != 0 && objArray2[0] is bool userPolicySet && userPolicySet;
+            object[] userPolicyResult = this.kernel.ServicesManager.ExecuteInternalService("SecureConnectManagerService", "SetSecureUserPolicy", credentialRules, slotId);
+            flag = userPolicyResult != null && userPolicyResult.Length != 0 && userPolicyResult[0] is bool userPolicySet && userPolicySet;
           }
           else
           {
@@ -877,7 +877,7 @@ namespace CybeVik.Common
     {
       bool flag = false;
       if (this.m_SystemDeviceBrick != null)
-        flag = (this.m_SystemDeviceBrick.ExtraDataParametersManager.GetElement("MDL#Environment|CFG#States|CFG#AdditionnalStates|CFG#CommunicationMode|PRM#DowngradedCom|ATB#value") as IAttribute).AsBoolean();
+        flag = (this.m_SystemDeviceBrick.ExtraDataParametersManager.GetElement(DowngradedComPath) as IAttribute).AsBoolean();
       return flag;
     }
 
@@ -887,7 +887,7 @@ namespace CybeVik.Common
       if (this.m_SystemDeviceBrick != null)
       {
         // Empty when the downgraded mode attribute is absent.
-        if (!(this.m_SystemDeviceBrick.ExtraDataParametersManager.GetElement("MDL#Environment|CFG#States|CFG#AdditionnalStates|CFG#CommunicationMode|PRM#DowngradedMode|ATB#value") is IAttribute element))
+        if (!(this.m_SystemDeviceBrick.ExtraDataParametersManager.GetElement(DowngradedModePath) is IAttribute element))
           return str;
         str = element.AsString();
       }
@@ -897,8 +897,8 @@ namespace CybeVik.Common
     private void DownloadEthernetFile(byte[] bufferToDownload, string filePath, bool isEmbedded)
     {
       bool result = false;
-      string str = (string) null;
-      FileTransferArgs argsttdf = new FileTransferArgs()
+      string errorText = null;
+      FileTransferArgs fileTransferArgs = new FileTransferArgs()
       {
         FileOpenMode = "w",
         FilePath = filePath,
@@ -907,14 +907,14 @@ namespace CybeVik.Common
       };
       if (this.m_SystemDeviceBrick?.ProtocolsManager != null)
       {
-        object[] objArray = this.m_SystemDeviceBrick.ProtocolsManager.ExecuteCommunicationService("DownloadFile", (object) argsttdf);
+        object[] transferResult = this.m_SystemDeviceBrick.ProtocolsManager.ExecuteCommunicationService("DownloadFile", fileTransferArgs);
         // Success needs at least two returned items, with the first parsing as true. The second
         // item is the error text on failure.
-        if (objArray != null && objArray.Length > 1)
+        if (transferResult != null && transferResult.Length > 1)
         {
-          bool.TryParse(objArray[0].ToString(), out result);
+          bool.TryParse(transferResult[0].ToString(), out result);
           if (!result)
-            str = objArray[1] as string;
+            errorText = transferResult[1] as string;
         }
         if (result)
         {
@@ -934,7 +934,7 @@ namespace CybeVik.Common
               DeviceConfigStateCounterUtility.UpdateEthernetSignature(this.m_ConfigStateParameter, stringLower, DeviceConfigStateCounterUtility.StateOperation.Configure);
             }
             // After a successful transfer the device configuration counters are cleared.
-            DeviceConfigStateCounterUtility.UpdateDeviceConfigCounters((IDeviceBrick) this.kernel.ElementsProvider.GetElement<DeviceBrick>("KALAMV#DEV#Drive#DeviceModule.DD.Device"), DeviceConfigStateCounterUtility.StateOperation.Clear);
+            DeviceConfigStateCounterUtility.UpdateDeviceConfigCounters(this.kernel.ElementsProvider.GetElement<DeviceBrick>(DeviceBrickPath), DeviceConfigStateCounterUtility.StateOperation.Clear);
             return;
           }
         }
@@ -943,8 +943,8 @@ namespace CybeVik.Common
           // A failed transfer shows the interruption screen. No dialog appears when there is no
           // protocol manager.
           this.DisplayModalDialogBox("TransferInterruptionDangerScreen", false, null);
-          if (!string.IsNullOrEmpty(str))
-            Trace.WriteLine("FMP: DownloadEthernetFile status : " + str);
+          if (!string.IsNullOrEmpty(errorText))
+            Trace.WriteLine("FMP: DownloadEthernetFile status : " + errorText);
         }
       }
     }
@@ -973,9 +973,9 @@ namespace CybeVik.Common
       IParametersManagerPort parameterManagerPort = this.kernel.ElementsProvider.GetElement<ParametersManagerBrick>("KALAMV#SystemDeviceModule#SystemDeviceModule.CD.ExtraData.ParameterModel").parameterManagerPort;
       if (parameterManagerPort != null)
       {
-        this.m_MotorRunning = parameterManagerPort.GetAttribute("MDL#Environment|CFG#States|CFG#DeviceStates|PRM#MotorRunning|ATB#value");
-        this.m_DcInjection = parameterManagerPort.GetAttribute("MDL#Environment|CFG#States|CFG#DeviceStates|PRM#CurrentInjection|ATB#value");
-        this.m_AutotuneRunning = parameterManagerPort.GetAttribute("MDL#Environment|CFG#States|CFG#AdditionnalStates|CFG#AutotuneStates|PRM#Running|ATB#value");
+        this.m_MotorRunning = parameterManagerPort.GetAttribute(MotorRunning);
+        this.m_DcInjection = parameterManagerPort.GetAttribute(DcInjectionRunning);
+        this.m_AutotuneRunning = parameterManagerPort.GetAttribute(AutoTuneRunning);
         // If any of the three state attributes is missing, the drive does not count as running.
         if (this.m_MotorRunning != null && this.m_DcInjection != null && this.m_AutotuneRunning != null)
           flag = this.m_MotorRunning.AsBoolean() || this.m_DcInjection.AsBoolean() || this.m_AutotuneRunning.AsBoolean();
@@ -985,16 +985,16 @@ namespace CybeVik.Common
 
     private int DisplayModalDialogBox(string panelId, bool showBorder, params object[] userData)
     {
-      int num = 0;
+      int dialogResult = 0;
       IList<FunctionsManagerBrick> elements = this.kernel.ElementsProvider.GetElements<FunctionsManagerBrick>();
       if (elements.Count > 0)
       {
         FunctionsManagerBrick functionsManagerBrick = elements[0];
         // Uses the first functions manager and returns the first element of its result as an int.
         // Returns 0 when there is none.
-        num = (int) (showBorder ? (object[]) functionsManagerBrick.DisplayComplexDialogBox(panelId, userData) : (object[]) functionsManagerBrick.DisplayComplexDialogBoxNoBorder(panelId, userData))[0];
+        dialogResult = (int) (showBorder ? functionsManagerBrick.DisplayComplexDialogBox(panelId, userData) : functionsManagerBrick.DisplayComplexDialogBoxNoBorder(panelId, userData))[0];
       }
-      return num;
+      return dialogResult;
     }
 
     protected override bool IsPersistable(
@@ -1014,7 +1014,7 @@ namespace CybeVik.Common
       bool persistedValueChanged)
     {
       bool valueOrDefault = this.m_ExecutingImport?.AsBoolean() ?? false;
-      if (this.dtmMode == "DIRECT_MODE" && this.KalaMVPmPort != null)
+      if (this.dtmMode == DirectMode && this.KalaMVPmPort != null)
       {
         // In direct mode, changes to network, pump or PROFINET parameters, and every change during
         // an import, take the branch below. It returns early, so these never set
@@ -1044,12 +1044,12 @@ namespace CybeVik.Common
       if (new Regex("[P][0-1][0-9][0-9]").IsMatch(relatedAttribute.Parent.Id))
       {
         if (this.m_ProcessParameterModAttr == null)
-          this.m_ProcessParameterModAttr = this.m_SystemDeviceBrick.ExtraDataParametersManager.GetAttribute("MDL#Environment|CFG#States|CFG#ApplicativeStates|ATB#ProcessParameterModified");
+          this.m_ProcessParameterModAttr = this.m_SystemDeviceBrick.ExtraDataParametersManager.GetAttribute(ProcessParameterModifiedAttributePath);
         // Only the Value attribute of a P-pattern parameter raises the flag. Nothing here clears
         // it again.
         if (this.m_ProcessParameterModAttr != null && relatedAttribute.Id == "Value")
         {
-          this.m_ProcessParameterModAttr.ChangeFrom((object) this, (object) "true", true);
+          this.m_ProcessParameterModAttr.ChangeFrom(this, "true", true);
           Trace.WriteLine(" XYZ offline build :: OnAttributeValueChanged true " + relatedAttribute.Parent.Id);
         }
       }
@@ -1091,13 +1091,13 @@ namespace CybeVik.Common
       // have-changed flag is only set after it was found.
       if (this.m_ProcessParametersHaveChanged)
       {
-        this.m_ProcessParameterModAttr.ChangeFrom((object) this, (object) "true", true);
+        this.m_ProcessParameterModAttr.ChangeFrom(this, "true", true);
         Trace.WriteLine(" XYZ offline build :: OnAfterApplyActionRequest true");
       }
       bool flag = base.OnAfterApplyActionRequest();
       if (this.m_ProcessParametersHaveChanged)
       {
-        this.m_ProcessParameterModAttr.ChangeFrom((object) this, (object) "true", true);
+        this.m_ProcessParameterModAttr.ChangeFrom(this, "true", true);
         Trace.WriteLine(" XYZ offline build :: OnAfterApplyActionRequest true");
         this.NotifyToFDTOnParameterChanged();
       }
@@ -1122,11 +1122,11 @@ namespace CybeVik.Common
             IParameter parameterOfLinkedAttributed = ParametersHelper.GetParameterOfLinkedAttributed(this.DeviceParameterModel.GetConfiguration("RAM"), attribute);
             if (extendedAttribute != null)
             {
-              IAttribute attributeProperty = ParametersHelper.GetAttributeProperty(parameterOfLinkedAttributed, extendedAttribute, "ModifiedCV");
+              IAttribute attributeProperty = ParametersHelper.GetAttributeProperty(parameterOfLinkedAttributed, extendedAttribute, PropertyModifiedcv);
               if (attributeProperty != null)
-                attributeProperty.ChangeFrom((object) this, (object) false, true);
-              if (attributeProperty != null && extendedAttribute.GetProperty("ModifiedFS") is IAttribute property && extendedAttribute.GetProperty("ModifiedEx") is IAttribute modifiedExProperty)
-                modifiedExProperty.ChangeFrom((object) this, (object) (property.AsBoolean() || attributeProperty.AsBoolean()), true);
+                attributeProperty.ChangeFrom(this, false, true);
+              if (attributeProperty != null && extendedAttribute.GetProperty(PropertyModifiedfs) is IAttribute property && extendedAttribute.GetProperty(PropertyModifiedex) is IAttribute modifiedExProperty)
+                modifiedExProperty.ChangeFrom(this, property.AsBoolean() || attributeProperty.AsBoolean(), true);
             }
           }
         }
@@ -1139,27 +1139,27 @@ namespace CybeVik.Common
         return false;
       // IsCancelApplied is true for the whole cancel, and FDT notification is off while the base
       // cancel rolls values back. Both are restored at the end.
-      IAttribute attribute1 = this.m_SystemDeviceBrick?.ExtraDataParametersManager?.GetAttribute("MDL#Environment|CFG#States|CFG#ApplicativeStates|ATB#IsCancelApplied");
+      IAttribute attribute1 = this.m_SystemDeviceBrick?.ExtraDataParametersManager?.GetAttribute(IsCancelApplied);
       if (attribute1 != null)
-        attribute1.ChangeFrom((object) this, (object) true, true);
+        attribute1.ChangeFrom(this, true, true);
       this.m_SystemDeviceBrick.NotifyFDTEnabled = false;
       List<IAttribute> attributesBeforeAction = this.GetListOfModifiedParameters();
       bool flag = base.OnCancelActionRequest();
       List<IAttribute> attributesAfterAction = this.GetListOfModifiedParameters();
-      if (this.dtmMode != "DIRECT_MODE")
+      if (this.dtmMode != DirectMode)
         this.UpdateModifiedCvPropertyOfAttribute(attributesAfterAction, attributesBeforeAction);
       // The device name is rebuilt because the cancel may have rolled back PAN registers.
       this.UpdateDeviceNameToEnvModel();
       this.m_SystemDeviceBrick.NotifyFDTEnabled = true;
-      IAttribute attribute2 = this.m_SystemDeviceBrick?.ExtraDataParametersManager?.GetAttribute("MDL#Environment|CFG#States|CFG#ApplicativeStates|ATB#IsCancelApplied");
+      IAttribute attribute2 = this.m_SystemDeviceBrick?.ExtraDataParametersManager?.GetAttribute(IsCancelApplied);
       if (attribute2 != null)
-        attribute2.ChangeFrom((object) this, (object) false, true);
+        attribute2.ChangeFrom(this, false, true);
       return flag;
     }
 
     public override object[] GetListOfModifiedParametersInfo()
     {
-      List<string> stringList = new List<string>()
+      List<string> excludedAttributeIds = new List<string>()
       {
         "CustomProfile",
         "100/101AssemblyProfile",
@@ -1173,7 +1173,7 @@ namespace CybeVik.Common
         foreach (IAttribute attribute in parametersAfterAction)
         {
           // These attribute Ids are never listed as modified.
-          if (!stringList.Contains(attribute.Id))
+          if (!excludedAttributeIds.Contains(attribute.Id))
           {
             if (attribute.Parent is DeviceParameter)
             {
@@ -1181,18 +1181,18 @@ namespace CybeVik.Common
               ModifiedParametersInfo parametersInfo = new ModifiedParametersInfo();
               if (parent != null)
               {
-                IExtendedAttribute attribute1 = parent.GetAttribute("Mnemo");
-                IExtendedAttribute attribute2 = parent.GetAttribute("LongLabel");
-                if (attribute1 != null)
-                  parametersInfo.Code = attribute1.AsString();
-                if (attribute2 != null)
-                  parametersInfo.LongLabel = attribute2.AsString();
+                IExtendedAttribute mnemoAttribute = parent.GetAttribute("Mnemo");
+                IExtendedAttribute longLabelAttribute = parent.GetAttribute("LongLabel");
+                if (mnemoAttribute != null)
+                  parametersInfo.Code = mnemoAttribute.AsString();
+                if (longLabelAttribute != null)
+                  parametersInfo.LongLabel = longLabelAttribute.AsString();
                 parametersInfo.CurrentValue = parent.DisplayedValue;
               }
               if (this.KalaMVPmPort != null && parent != null)
               {
-                string str1 = this.KalaMVPmPort.TransformRealValueToDisplayedValue(attribute, attribute.PersistedValueAsDisplayedValue());
-                parametersInfo.PersistedValue = str1 + " " + parent.UnitLabel;
+                string persistedValue = this.KalaMVPmPort.TransformRealValueToDisplayedValue(attribute, attribute.PersistedValueAsDisplayedValue());
+                parametersInfo.PersistedValue = persistedValue + " " + parent.UnitLabel;
                 objList.Add(parametersInfo);
               }
             }
@@ -1209,12 +1209,12 @@ namespace CybeVik.Common
                 parametersInfo.CurrentValue = attribute.AsDisplayedValue();
                 if (this.KalaMVPmPort != null)
                 {
-                  string str2 = this.KalaMVPmPort.TransformRealValueToDisplayedValue(attribute, attribute.PersistedValueAsDisplayedValue());
-                  string str3 = string.Empty;
-                  IExtendedAttribute parameter = parent.GetAttribute("UnitLabel");
-                  if (parameter != null)
-                    str3 = parameter.AsString();
-                  parametersInfo.PersistedValue = str2 + " " + str3;
+                  string persistedValue = this.KalaMVPmPort.TransformRealValueToDisplayedValue(attribute, attribute.PersistedValueAsDisplayedValue());
+                  string unitLabel = string.Empty;
+                  IExtendedAttribute unitLabelAttribute = parent.GetAttribute("UnitLabel");
+                  if (unitLabelAttribute != null)
+                    unitLabel = unitLabelAttribute.AsString();
+                  parametersInfo.PersistedValue = persistedValue + " " + unitLabel;
                   objList.Add(parametersInfo);
                 }
               }
@@ -1223,16 +1223,16 @@ namespace CybeVik.Common
         }
         // The first element is true whenever the modified list exists, even when it is empty. An
         // entry is only added when the drive parameter port is available.
-        return new object[2]{ (object) true, (object) objList };
+        return new object[2]{ true, objList };
       }
-      return new object[2]{ (object) false, (object) objList };
+      return new object[2]{ false, objList };
     }
 
     private void UpdateDeviceNameToEnvModel()
     {
       // The name is read from eight 16-bit registers PAN0 to PAN7. A missing register stays 0 and
       // adds nothing to the name.
-      ushort[] numArray = new ushort[8];
+      ushort[] nameRegisters = new ushort[8];
       for (int index = 0; index < 8; ++index)
       {
         if (this.kernel.ElementsProvider.ContainsElement(this.kernel.DomainId + "#DEV#Drive#DeviceModule.CD.ParameterModel"))
@@ -1242,16 +1242,16 @@ namespace CybeVik.Common
           {
             IAttribute attribute = element.GetElement("MDL#DeviceParameters|CFG#RAM|PRM#PAN" + index.ToString() + "|ATB#Value") as IAttribute;
             if (attribute != null)
-              numArray[index] = (ushort) attribute.AsObject();
+              nameRegisters[index] = (ushort) attribute.AsObject();
           }
         }
       }
-      string uintToString = this.GetUintToString(numArray);
+      string uintToString = this.GetUintToString(nameRegisters);
       IParametersManagerPort parameterManagerPort = this.kernel.ElementsProvider.GetElement<ParametersManagerBrick>("KALAMV#SystemDeviceModule#SystemDeviceModule.CD.ExtraData.ParameterModel").parameterManagerPort;
       if (parameterManagerPort == null)
         return;
-      IAttribute attribute1 = parameterManagerPort.GetAttribute("MDL#Environment|CFG#ProjectInformation|ATB#DeviceName");
-      attribute1?.ChangeFrom((object) this, (object) uintToString);
+      IAttribute deviceNameAttribute = parameterManagerPort.GetAttribute("MDL#Environment|CFG#ProjectInformation|ATB#DeviceName");
+      deviceNameAttribute?.ChangeFrom(this, uintToString);
     }
 
     private string GetUintToString(ushort[] nameArray)
@@ -1283,21 +1283,21 @@ namespace CybeVik.Common
     protected override void ShowErrorMessageWhenParametersWritingToTheDeviceFailed(
       List<IAttribute> failedAttributes)
     {
-      string str1 = (string) null;
+      string failedParametersText = null;
       // The whole message is suppressed while IsDisplayParametersFailedMessage is true.
-      if (this.m_SystemDeviceBrick.ExtraDataParametersManager.GetAttribute("MDL#Environment|CFG#States|CFG#ApplicativeStates|ATB#IsDisplayParametersFailedMessage")?.AsBoolean() ?? false)
+      if (this.m_SystemDeviceBrick.ExtraDataParametersManager.GetAttribute(DisplayParametersFailedMessage)?.AsBoolean() ?? false)
         return;
       foreach (IAttribute failedAttribute in failedAttributes)
       {
         if (failedAttribute.Parent is IParameter parent)
         {
           IExtendedAttribute attribute = parent.GetAttribute("LongLabel");
-          string str2 = (string) null;
+          string longLabel = null;
           if (attribute != null)
-            str2 = attribute.AsString();
+            longLabel = attribute.AsString();
           // One line per failed parameter, "Id : LongLabel", or just the Id when the label is
           // empty.
-          str1 += !string.IsNullOrEmpty(str2) ? parent.Id + " : " + str2 + Environment.NewLine : parent.Id + Environment.NewLine;
+          failedParametersText += !string.IsNullOrEmpty(longLabel) ? parent.Id + " : " + longLabel + Environment.NewLine : parent.Id + Environment.NewLine;
         }
       }
       if (failedAttributes == null)
@@ -1311,7 +1311,7 @@ namespace CybeVik.Common
       MsgConf msgConf = new MsgConf(MsgIco.Quest, MsgStyle.FullScreenWithBorder, MsgBt.Ys_No, CybeVik.Properties.Resources.Message_Title__Apply_action_status);
       List<string> msgLines = new List<string>()
       {
-        CybeVik.Properties.Resources.Message_Parameter_Apply_Error + Environment.NewLine + Environment.NewLine + str1
+        CybeVik.Properties.Resources.Message_Parameter_Apply_Error + Environment.NewLine + Environment.NewLine + failedParametersText
       };
       systemDeviceBrick.functionManager.DisplayMessageDialogBox(msgConf, msgLines);
     }
@@ -1348,7 +1348,7 @@ namespace CybeVik.Common
       {
         string str = string.Empty;
         if (this.m_DriveFirmwareAttribute == null)
-          this.m_DriveFirmwareAttribute = this.m_SystemDeviceBrick.ParametersManager.GetAttribute("MDL#Topology|CFG#System_Current|CFG#Drive_Current|PRM#Drive_Identification|ATB#Drive_Firmware Version");
+          this.m_DriveFirmwareAttribute = this.m_SystemDeviceBrick.ParametersManager.GetAttribute(DriveFirmware);
         // Empty when the firmware attribute is absent.
         if (this.m_DriveFirmwareAttribute != null)
           str = this.m_DriveFirmwareAttribute.AsString();
@@ -1380,20 +1380,20 @@ namespace CybeVik.Common
       // Anything else gives null.
       if (arguments != null && arguments.Length == 3)
       {
-        string str1 = arguments[1]?.ToString();
-        string str2 = arguments[2]?.ToString();
-        DeviceBrick element = this.kernel.ElementsProvider.GetElement<DeviceBrick>("KALAMV#DEV#Drive#DeviceModule.DD.Device");
-        if (element?.ParametersManager != null && !string.IsNullOrEmpty(str1) && !string.IsNullOrEmpty(str2))
+        string parameterId = arguments[1]?.ToString();
+        string enumCode = arguments[2]?.ToString();
+        DeviceBrick element = this.kernel.ElementsProvider.GetElement<DeviceBrick>(DeviceBrickPath);
+        if (element?.ParametersManager != null && !string.IsNullOrEmpty(parameterId) && !string.IsNullOrEmpty(enumCode))
         {
-          string rawValueByCode = (element.ParametersManager.GetAttribute("MDL#DeviceParameters|CFG#RAM|PRM#" + str1 + "|ATB#Value") as IEnumerableAttribute)?.GetRawValueByCode(str2);
+          string rawValueByCode = (element.ParametersManager.GetAttribute("MDL#DeviceParameters|CFG#RAM|PRM#" + parameterId + "|ATB#Value") as IEnumerableAttribute)?.GetRawValueByCode(enumCode);
           // The raw value must parse as an unsigned integer under the invariant culture. A
           // negative or non-numeric raw value gives null, as does a missing parameter or a
           // non-enumerated parameter.
-          if (!string.IsNullOrEmpty(rawValueByCode) && uint.TryParse(rawValueByCode, NumberStyles.Number, (IFormatProvider) CultureInfo.InvariantCulture, out uint rawValue))
-            return new object[2]{ (object) true, (object) rawValue };
+          if (!string.IsNullOrEmpty(rawValueByCode) && uint.TryParse(rawValueByCode, NumberStyles.Number, CultureInfo.InvariantCulture, out uint rawValue))
+            return new object[2]{ true, rawValue };
         }
       }
-      return (object[]) null;
+      return null;
     }
   }
 }
