@@ -248,7 +248,7 @@ namespace BralaDor
 
 		/// <summary>
 		/// Updates the device menu enabled state.
-		/// * //COMAPBLU3017 add change password function in the same context as validate button
+		/// * Add change password function in the same context as validate button
 		/// </summary>
 		/// <param name="allowModfication">If true, will allow modification of the Device Configuration.</param>
 		private void UpdateDeviceMenuState(bool allowModfication)
@@ -261,7 +261,7 @@ namespace BralaDor
 				{
 					this.codaParamValueAttribute = this.ramConfiguration.GetParameter("CODA").GetAttribute(AttributeValue);
 
-					// BDTFS 179262 Drive control and security state check
+					// Drive control and security state check
 					// C6 Control - 1 Control by X3, C5 Control - 0 Control by Embedded.
 					if (this.codaParamValueAttribute != null && codaParamValueAttribute.AsString() == "0")
 					{
@@ -277,7 +277,7 @@ namespace BralaDor
 
 				this.functionManager.functionsProvider.EnableFunctions(DeviceMenuFunctions);
 
-				// BDTFS 322139 [DTM] [PBLU_P5] Disable Drive Reboot and enable Drive reset options.
+				// Disable Drive Reboot and enable Drive reset options.
 				if (this.synchronizationAtt?.AsString() == SynchronizedYes)
 				{
 					functionManager?.functionsProvider?.EnableFunctions("DriveRebootService");
@@ -324,7 +324,6 @@ namespace BralaDor
 				//
 				// The multi-configuration dtmUserInteractionService behavior should therefore mirror that which has been programmed
 				// for the csDevice menu services in that this dtmUserInteractionService is only enabled when Allow Device Modify is True.
-				// DCOM00023562 aka CGMRT00310203 aka BDTFS00004484
 				if (this.allowModification != null && this.allowModification.AsBoolean())
 				{
 					//Singleflash- multiconfig always should enabled when connect
@@ -338,7 +337,6 @@ namespace BralaDor
 				{
 					// The multi-configuration service requires the drive to not be connected to the control system and instead be in setup mode of C2?
 					// this operation because the both microplcs and drive are expected to be configured prior to participating in the control system.
-					// DCOM00023562 aka CGMRT00310203 aka BDTFS00004484
 					//Singleflash- multiconfig always should enabled when connect
 					this.dtmDeviceBrick.FunctionManager?.DisableFunctions("MultiConfigurationService", Config0Service,
 					  Config1Service, Config2Service, Config3Service);
@@ -354,7 +352,6 @@ namespace BralaDor
 
 		private void EnableOrDisableConfigurationService()
 		{
-			// BDTFS00004466
 			try
 			{
 				List<string> existedFunctionIdList = GetExistedConfs();
@@ -371,7 +368,6 @@ namespace BralaDor
 
 		public List<string> GetExistedConfs()
 		{
-			// BDTFS00004466
 			try
 			{
 				// Every call fetches the device parameters manager again. When it or the parameter
@@ -564,7 +560,7 @@ namespace BralaDor
 		/// <param name="attribute">The attribute.</param>
 		private void OnIsPS3FdtAttributeValueChanged(object sender, IAttribute attribute)
 		{
-			// InRequirement BDTFS00002328-BDT_FS_6.b” attribute is not relevant in C2 mode
+			// The attribute is not relevant in C2 mode
 			// As the change in C2 is main mode, HH shows the persist checkbox by default.
 			bool ps3FdtMode = attribute.AsBoolean();
 
@@ -584,7 +580,7 @@ namespace BralaDor
 		{
 			UpdateDiagnosticParametersPersistance(attribute.AsBoolean());
 
-			// BDTFS211103 : DFU "Restore diagnostic parameters", not exposed, doesn't update persist of diag params.
+			// DFU "Restore diagnostic parameters", not exposed, doesn't update persist of diag params.
 			if (kernel.DtmMode == DtmMode.Standalone)
 			{
 				NotifyToFDTOnParameterChanged();
@@ -602,14 +598,13 @@ namespace BralaDor
 			// one.
 			UpdateParameterPersistance(deviceModel.GetGroup("FaultDataSources"), persist);
 
-			// BDTFS00002651-InRequirement_BDT_FS_6.a_Network_Diagnostic_parameters isPersist=”TRUE”
-			// || BDTFS00002649-InRequirement_BDT_FS_6.a_Fault_Diagnostic_parameters isPersist=”TRUE”
-			// || BDTFS00002650-InRequirement_BDT_FS_6.a_Fault_Diagnostic_parameters isPersist=”TRUE”
+			// Network diagnostic parameters isPersist=”TRUE”
+			// || Fault diagnostic parameters isPersist=”TRUE”
 			UpdateParameterPersistance(deviceModel.GetConfiguration("DiagAdvancedNetworkData"), persist);
 			UpdateParameterPersistance(deviceModel.GetConfiguration("DiagAdvancedFDR"), persist);
 
-			// CGMRT00142430_55022_BDT_FS_6 FDR
-			// CGMRT00142358 - BDT_FS_Parameters events descriptions
+			// FDR
+			// Parameters events descriptions
 			List<string> forceLogFaultParameters = new List<string>()
 			{
 				"DF1",
@@ -687,7 +682,7 @@ namespace BralaDor
 				return;
 			}
 
-			// BDTFS_DiagFlashUpdate _P2_HH Persist of group 'FaultDataSources.TVFault.Board' parameters isn't update in rom(flash)
+			// Persist of group 'FaultDataSources.TVFault.Board' parameters isn't update in rom(flash)
 			if (group.Id.Equals("FaultDataSources.TVFault.Board"))
 			{
 				return;
@@ -940,7 +935,7 @@ namespace BralaDor
 				{
 					lock (LockAccess)
 					{
-						#region CGMRT00049NormalChargeParamProblem
+						#region Parameter change interpretation
 
 						// Re-entry guard. The lock is taken on the same thread when
 						// SetParameterCurrentValue or UpdateParameters change other attributes,
@@ -974,7 +969,6 @@ namespace BralaDor
 										// are refreshed.
 										if (!interpreter.ParameterMnemos.Contains(mnemonic))
 										{
-											// BDTS100009K4-313
 											// Because Parameter.Gp which is associated with a configuration it cannot be present in another configurations 
 											//	or in eGP so we take on Parameter and then we check for an attribute and then we can update
 											//	dictionary that contains parameters and values(mnemonic,parameter)
@@ -1008,7 +1002,7 @@ namespace BralaDor
 										// Set parameter value within GP.
 										if (interpreter.SetParameterCurrentValue(mnemonic, lValue))
 										{
-											// BDTFS-105472 Display of the correct parameter value after switching on/off of parameter consistency check
+											// Display of the correct parameter value after switching on/off of parameter consistency check
 											// This call needs to be exercised to updating the modified/persisted attribute(like green box).
 											// For DEF in parameter consistence is disabled, the same call is done in other places as well.
 											this.UpdateParameterValueProperty(gp.dicoParamByMnemo[mnemonic]);
@@ -1023,7 +1017,7 @@ namespace BralaDor
 												// changed by consistency.
 												if (this.monitoredParameters.Contains(mnemonic) && !this.MonitoredSettingsParamList.Contains(mnemonic))
 												{
-													// Hack for VO BDTFS00021832 - to allow currently modified Monitored Parameters to appear
+													// Hack to allow currently modified Monitored Parameters to appear
 													// without consistency related changes - this to be reviewed for accuracy and consistency
 													modifiedParams = new List<string>();
 													modifiedParams.Add(mnemonic);
@@ -1061,7 +1055,7 @@ namespace BralaDor
 											this.dataSetState.ChangeFromString(this, ValidModified, true);
 										}
 
-										// BDTFS211103 : DFU "Restore diagnostic parameters", not exposed, doesn't update persist of diag params.
+										// DFU "Restore diagnostic parameters", not exposed, doesn't update persist of diag params.
 										// Persist flags are modified from outside(i.e some other component), to avoid that wrong CM action - just notify it.
 										if (this.kernel.DtmMode == DtmMode.Standalone)
 										{
@@ -1189,11 +1183,10 @@ namespace BralaDor
 							}
 						}
 
-						#endregion CGMRT00049NormalChargeParamProblem
+						#endregion Parameter change interpretation
 					}
 
 					// Reset the "Device Configuration Counter", if required.
-					// CGMRT00045_4158_HH0359
 					// If the synchronization with Drive is No (TRUE), the counter incremented by validation is irrelevant and has to be 0 in
 					// Configuration / Configuration Counter
 					if (synchronizationAtt != null && this.synchronizationAtt.AsString().Equals("NO"))
@@ -1208,7 +1201,6 @@ namespace BralaDor
 		/// Resets the "Device Configuration Counter" to its default value (0). This method is required to avoid some observed behaviour that will
 		/// increment the counter if the parameter consistency mechanism is enabled.
 		///
-		/// CGMRT00045_4158_HH0359
 		/// The solution requires a fixed implementation for the parameter consistency mechanism, but in the meantime we adopt the approach of
 		/// manually resetting the "Device Configuration Counter" whenever any "Device Configuration" parameter value is modified, provided the
 		/// microplc is offline.
@@ -1292,7 +1284,7 @@ namespace BralaDor
 					value = attribute.AsObject();
 					break;
 
-				// BDTFS211569_[BDT_FS_2_HH [P3/PBLU] unavailable mixed bit
+				// Unavailable mixed bit
 				case KalaMVParameter.enumType.eBoolean:
 				case KalaMVParameter.enumType.eBit:
 				case KalaMVParameter.enumType.eMixed:
@@ -1330,7 +1322,7 @@ namespace BralaDor
 		{
 			bool bRet = false;
 
-			// BDT_FS_2 Activate GP instantiation mechanism by flag <Conf_NeedGPInstance>
+			// Activate GP instantiation mechanism by flag <Conf_NeedGPInstance>
 
 			// Get flag indicating whether need to instantiate module's gp from current configure or not.
 			IExtendedAttribute attr = configuration.GetAttribute(AttributeConfneedgpinstance);

@@ -59,7 +59,7 @@ namespace KalaMVCommandServices.Commands
 				bool reverseOrder = ServiceTool.ReverseOrder;
 				bool freeWheelStop = ServiceTool.FreeWheelStop;
 				IProtocolsManagerPort protocolsManagerPort = ServiceTool.GetProtocolsManager(kernel);
-				//TU5614 veryfy if protocol manager is not on time out
+				//veryfy if protocol manager is not on time out
 				if (protocolsManagerPort != null && !protocolsManagerPort.IsInTimeout())
 				{
 					short target;

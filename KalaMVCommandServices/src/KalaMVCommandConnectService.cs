@@ -48,7 +48,7 @@ namespace KalaMVCommandServices.Commands
 			bool result = false;
 			if (_protocolsManager != null)
 			{
-				//TU5614 veryfy if protocol manager is not on time out
+				//veryfy if protocol manager is not on time out
 				if (!_protocolsManager.IsInTimeout())
 				{
 					// Use proxyfied method ExecuteCommunicationService to send the command to the device.

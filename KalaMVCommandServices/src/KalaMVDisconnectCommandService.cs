@@ -58,7 +58,7 @@ namespace KalaMVCommandServices.Commands
 			}
 			else
 			{
-				//TU5614 veryfy if protocol manager is not on time out
+				//veryfy if protocol manager is not on time out
 				string.Format(CultureInfo.InvariantCulture, _ErrorMsgCanNotGetProtocolManager, GetType().FullName, _FunctionNameDoExecute);
 			}
 			// in order to avoid te return false value due to a Timeout when device is Disconnected .

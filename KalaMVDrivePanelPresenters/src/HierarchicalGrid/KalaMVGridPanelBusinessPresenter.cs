@@ -215,7 +215,6 @@ namespace KalaMVDrivePanelPresenters.HierarchicalGrid
         }
 
         /// <summary>
-        /// SP103249
         /// Lock: during upload no event popup is done, accumulated events are displayed at the end of upload 
         /// </summary>
         public bool UploadInProgress = false;
@@ -346,7 +345,6 @@ namespace KalaMVDrivePanelPresenters.HierarchicalGrid
         }
 
         //---------------------------------------------------------------
-        // GP-2718
         // Multi-config 
         //---------------------------------------------------------------
         IAttribute activeTab;
@@ -358,7 +356,6 @@ namespace KalaMVDrivePanelPresenters.HierarchicalGrid
         IAttribute configName;
 
         //---------------------------------------------------------------
-        // GP-2718
         // Multi-config SHOW_COLUMN
         //---------------------------------------------------------------
         private const string _SHOW_COLUMN = "ShowColumn";
@@ -387,7 +384,6 @@ namespace KalaMVDrivePanelPresenters.HierarchicalGrid
                 if (infoId== "GetHierarchyLevelList")
                 {
                     //---------------------------------------------------------------------------------
-                    // GP-2718
                     // Show column compare
                     //---------------------------------------------------------------------------------
                     if (this.compareStatus != null && this.compareStatus.AsBoolean() == true)
@@ -433,7 +429,6 @@ namespace KalaMVDrivePanelPresenters.HierarchicalGrid
         }
 
         //---------------------------------------------------------------
-        // GP-2718
         // Multi-config HelpContext 
         //---------------------------------------------------------------
         /// <summary>
