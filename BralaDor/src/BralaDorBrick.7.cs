@@ -382,7 +382,7 @@ namespace BralaDor
                 {
                     // When the slot type held by the interpreter differs from the identification
                     // data, the change is only flagged here. It is applied on the next write.
-                    if ((long)ActiveGP.ps3Interpreter.GetParameterCurrentValue(paramId) != GetIdentificationParameter("Drive_" + paramId))
+                    if (ActiveGP.ps3Interpreter.GetParameterCurrentValue(paramId) != GetIdentificationParameter("Drive_" + paramId))
                     {
                         //Register On Slot properties will be updated on next write to FPGA
                         obSlotChanged = true;

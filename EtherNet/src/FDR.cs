@@ -135,7 +135,6 @@ namespace EtherNet.EtherNet
                     // written.
                     if (av != null && UInt16.TryParse(av.AsString(), out sycleTime))
                     {
-                        sycleTime = (UInt16)sycleTime;
                         syncroCycleEncodedData = BitConverter.GetBytes(sycleTime);
                         // The cycle time is put in big-endian order first, then pair-swapped
                         // below. For example, 300 (0x012C) becomes 01 2C, then 2C 01.

@@ -18,9 +18,9 @@ namespace FendeTro
             string[] confPath = confName.Split('/');
             // Null attributes, or ones whose parent is not an IParameter, are dropped without
             // calling the base update.
-            if ((object)attribute != null)
+            if (attribute != null)
             {
-                if ((object)(attribute.Parent as ParametersManager.Valorizations.Parameters.IParameter) != null)
+                if ((attribute.Parent as ParametersManager.Valorizations.Parameters.IParameter) != null)
                 {
                     string parameterId = ((attribute.Parent as ParametersManager.Valorizations.Parameters.IParameter)).Id;
                     bool isRegularEquipement = regularExpression.IsMatch(parameterId);

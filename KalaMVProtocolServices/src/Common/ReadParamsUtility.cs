@@ -93,7 +93,7 @@ namespace KalaMVProtocolServices.Common
                                     if (array3.Length != count){
                                         break;
                                     }
-                                    IExtendedAttribute attribute = parameters[(int)i].GetAttribute("Value");
+                                    IExtendedAttribute attribute = parameters[i].GetAttribute("Value");
                                     // Only entries with result 0 are applied. Any other result
                                     // leaves that parameter as it was.
                                     if ((int)array3[i].result == 0){
