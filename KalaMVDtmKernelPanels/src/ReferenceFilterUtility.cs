@@ -254,9 +254,7 @@ namespace KalaMVDtmKernelPanels.TopologyPanel
         private int ExtractBitsString(ushort value, int startBit, int endBit)
         {
             int mask = (1 << (endBit - startBit + 1)) - 1;
-            int bitsString = (value >> startBit) & mask;
-
-            return bitsString;
+            return (value >> startBit) & mask;
         }
 
         /// <summary>

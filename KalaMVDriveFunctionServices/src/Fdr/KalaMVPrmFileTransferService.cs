@@ -14,16 +14,14 @@ namespace KalaMVDriveFunctionServices.Fdr
 
         protected override byte[] PreparePrmFileHeader()
         {
-            var header = new KalaMvPrmStandardHeader().GetData(_deviceBrick.Kernel);
-            return header;
+            return new KalaMvPrmStandardHeader().GetData(_deviceBrick.Kernel);
         }
 
         protected override byte[] PreparePrmFileBody()
         {
             // A new utility per call, so no file map is shared between transfers.
             var prepareFileUtility = new KalaMVPrepareFileUtility(_deviceBrick);
-            var body = prepareFileUtility.PrepareFileContent();
-            return body;
+            return prepareFileUtility.PrepareFileContent();
         }
     }
 }
