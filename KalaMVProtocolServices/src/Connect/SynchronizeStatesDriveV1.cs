@@ -144,7 +144,6 @@ namespace KalaMVProtocolServices.Connect
         private ParametersManager.Valorizations.Configurations.IConfiguration deviceStatesConfig;
         private ParametersManager.Valorizations.Configurations.IConfiguration ramConfiguration;
 
-        //BF_REQ U4.4 ID-03 :
         private ParametersManager.Valorizations.Configurations.IConfiguration deviceStateConfiguration;
         private const string ReadObjectsActionID = "ReadObjects";
         private const string ReadParamsNonConsService = "ReadParamsNonCons";
@@ -269,7 +268,7 @@ namespace KalaMVProtocolServices.Connect
             cmd3Attribute = GetAttributeOfParameterFromRAM(CMD3_PARAMETER_NAME, VALUE);
             cmd5Attribute = GetAttributeOfParameterFromRAM(CMD5_PARAMETER_NAME, VALUE);
 
-            //BF_REQ U4.4 ID 03 - StateDetail for DriveMenu added.
+            // StateDetail for DriveMenu added.
             deviceStateConfiguration = deviceModel.GetConfiguration(DEVICE_STATE_MANAGEMENT_CONFIGURATION);
             _environmentPm = kernel.ElementsProvider.GetElement(EXTRADATA_PARAMETERMODEL_PATH) as
                 ParametersManager.Architecture.ParametersManagerBrick;
@@ -377,7 +376,7 @@ namespace KalaMVProtocolServices.Connect
                             // it.
                             UpdateCurrentParamValues(nonConsecutiveParameterValues);
 
-                            ushort etaValue = currentValues.ContainsKey(ETA_PARAMETER_NAME) ? ((ushort)currentValues[ETA_PARAMETER_NAME]) : (ushort)0; //**BF_REQ - U4.4 ID - 27
+                            ushort etaValue = currentValues.ContainsKey(ETA_PARAMETER_NAME) ? ((ushort)currentValues[ETA_PARAMETER_NAME]) : (ushort)0;
                             // Binary text padded to 16 characters, most significant bit first;
                             // IsStoppedFromGDT and UpdateStatus read single bits from it by
                             // position, so it must be set before UpdateStatus runs.
@@ -390,7 +389,7 @@ namespace KalaMVProtocolServices.Connect
 
                             UpdateStatus(newStatus);
 
-                            ushort hmisValue = currentValues.ContainsKey(HMIS_PARAMETER_NAME) ? ((ushort)currentValues[HMIS_PARAMETER_NAME]) : (ushort)0; //**BF_REQ - U4.4 ID - 27
+                            ushort hmisValue = currentValues.ContainsKey(HMIS_PARAMETER_NAME) ? ((ushort)currentValues[HMIS_PARAMETER_NAME]) : (ushort)0;
                             string enumValue = GetAttribute(hmisValue.ToString(), HMIS_PARAMETER_NAME);
 
                             if (driveStatus != null)
@@ -426,7 +425,7 @@ namespace KalaMVProtocolServices.Connect
 
                             String lastFaultEnumValue = (m_ParametersManagerPort as BralaDorPort)?.GetEnumCode(LastFaultValue.ToString(), "LFT");
 
-                            ushort hMISValue = currentValues.ContainsKey(HMIS_PARAMETER_NAME) ? ((ushort)currentValues[HMIS_PARAMETER_NAME]) : (ushort)0; //**BF_REQ - U4.4 ID - 27
+                            ushort hMISValue = currentValues.ContainsKey(HMIS_PARAMETER_NAME) ? ((ushort)currentValues[HMIS_PARAMETER_NAME]) : (ushort)0;
                             string hmisEnumValue = GetAttribute(hMISValue.ToString(), HMIS_PARAMETER_NAME);
                             if (hmisEnumValue == "FLT")
                             {
@@ -455,7 +454,7 @@ namespace KalaMVProtocolServices.Connect
                 ((DeviceBrick)_systemDevice).functionManager.EnableFunctions(new[] { "NERAAutotune" });
             }
 
-            //BF_REQ U3.3 - ID-43 : Check if a start command or another incompatible mode is active when trying to switch to a continuous mode.
+            // Check if a start command or another incompatible mode is active when trying to switch to a continuous mode.
             if (_systemDevice.ProtocolsManager != null && !_systemDevice.ProtocolsManager.IsInTimeout())
             {
                 // To fit with RIL and AttenuateOscillations 
@@ -658,7 +657,7 @@ namespace KalaMVProtocolServices.Connect
             }
         }       
         
-        private bool IsStoppedFromGDT(string etaByte)  //**BF_REQ - U4.4 ID - 27
+        private bool IsStoppedFromGDT(string etaByte)
         {
             // Exception :: if the string is FSTOP or CFG.N or NST.
             if (etaByte.Substring(etaByte.Length - 15, 1) == "1")
@@ -912,10 +911,10 @@ namespace KalaMVProtocolServices.Connect
             }
         }
 
-        private void UpdateRunOperationEnabledStatus(bool motorRunning, bool currentInjection) //BF_REQ U4.4 ID-09
+        private void UpdateRunOperationEnabledStatus(bool motorRunning, bool currentInjection)
             {
                 bool result = false;
-                ushort ETA = currentValues.ContainsKey(ETA_PARAMETER_NAME) ? ((ushort)currentValues[ETA_PARAMETER_NAME]) : (ushort)0; //**BF_REQ - U4.4 ID - 27
+                ushort ETA = currentValues.ContainsKey(ETA_PARAMETER_NAME) ? ((ushort)currentValues[ETA_PARAMETER_NAME]) : (ushort)0;
 
                 // Only when TUN decodes to NO; otherwise MotorRunning and CurrentInjection are not
                 // queued on this cycle and keep their previous values.
