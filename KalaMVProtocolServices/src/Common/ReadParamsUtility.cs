@@ -83,8 +83,8 @@ namespace KalaMVProtocolServices.Common
                         }
                         // A usable reply is a two-element array: a true status flag, then one
                         // ReadParamResult per requested address.
-                        if (array2 != null && array2.Length == 2 && array2[0] is bool && (bool)array2[0]){
-                            ReadParamResult[] array3 = (ReadParamResult[])array2[1];
+                        if (array2 != null && array2.Length == ReadNonConscParamsResLength && array2[StatusIndex] is bool && (bool)array2[StatusIndex]){
+                            ReadParamResult[] array3 = (ReadParamResult[])array2[ResultIndex];
                             if (array3 != null){
                                 for (int i = 0; i < array3.Length; i++){
                                     // If the reply count differs from the parameter count, the
@@ -171,9 +171,9 @@ namespace KalaMVProtocolServices.Common
                 {
                     array2 = deviceBrick.ProtocolsManager.ExecuteCommunicationService("ReadParamsNonCons", array);
                 }
-                if (array2 != null && array2.Length == 2 && array2[0] is bool && (bool)array2[0]){
+                if (array2 != null && array2.Length == ReadNonConscParamsResLength && array2[StatusIndex] is bool && (bool)array2[StatusIndex]){
                     flag = true;
-                    ReadParamResult[] array3 = (ReadParamResult[])array2[1];
+                    ReadParamResult[] array3 = (ReadParamResult[])array2[ResultIndex];
                     if (array3 != null){
                         for (int i = 0; i < array3.Length; i++){
                             // All results are discarded if their count differs from the number of
@@ -400,9 +400,9 @@ namespace KalaMVProtocolServices.Common
                 if (array.Length != 0 && deviceBrick.ProtocolsManager != null && !deviceBrick.ProtocolsManager.IsInTimeout() && !deviceBrick.ProtocolsManager.IsPrepareToReleaseCommunicationInProgress()){
                     array2 = deviceBrick.ProtocolsManager.ExecuteCommunicationService(ReadParamsNonConsService, array);
                 }
-                if (array2 != null && array2.Length == 2 && array2[0] is bool && (bool)array2[0]){
+                if (array2 != null && array2.Length == ReadNonConscParamsResLength && array2[StatusIndex] is bool && (bool)array2[StatusIndex]){
                     flag = true;
-                    ReadParamResult[] array3 = array2[1] as ReadParamResult[];
+                    ReadParamResult[] array3 = array2[ResultIndex] as ReadParamResult[];
                     if (array3 != null){
                         for (int i = 0; i < array3.Length; i++){
                             if (array3.Length != list.Count){

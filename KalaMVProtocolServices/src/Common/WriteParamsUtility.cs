@@ -46,17 +46,17 @@ namespace KalaMVProtocolServices.Common
                 // The mode entry is added first and only when the caller did not supply address
                 // 1500. That keeps the concatenation below free of duplicate keys, which would
                 // make ToDictionary throw.
-                if(accessModeTp && !((Dictionary<ushort, WriteParamArgs>)writeParamsObj).ContainsKey(1500)){
-                    dictionary.Add(1500, new WriteParamArgs{
+                if(accessModeTp && !((Dictionary<ushort, WriteParamArgs>)writeParamsObj).ContainsKey(ModeAddress)){
+                    dictionary.Add(ModeAddress, new WriteParamArgs{
                                 type = eType.TYPE_UINT16,
-                                value = 21584u
+                                value = ModeTpValue
                             });
                 }
                 dictionary = dictionary.Concat((Dictionary<ushort, WriteParamArgs>)writeParamsObj).ToDictionary((KeyValuePair<ushort, WriteParamArgs> x) => x.Key, (KeyValuePair<ushort, WriteParamArgs> x) => x.Value);
 
                 // Address 8504 is always appended. If the caller already included it, Add throws
                 // and the method returns false.
-                dictionary.Add(8504, new WriteParamArgs{
+                dictionary.Add(CmiAddress, new WriteParamArgs{
                             type = eType.TYPE_UINT64,
                             value = 2u
                         });
@@ -66,20 +66,20 @@ namespace KalaMVProtocolServices.Common
                             dictionary
                         });
                        
-                         if (array != null && array.Length == 2 && array[0] is bool && array[1] is eReadWriteParam[])
+                         if (array != null && array.Length == 2 && array[statusIndex] is bool && array[resultIndex] is eReadWriteParam[])
                         {
                             // The overall result is the status flag of this main write alone.
-                            result = (bool)array[0];
+                            result = (bool)array[statusIndex];
                         }
 
                     // After the write, address 1500 is set to the second mode value. The outcome
                     // of this write is not checked and does not affect the result.
                     if (accessModeTp){
                         dictionary.Clear();
-                        dictionary.Add(1500, new WriteParamArgs
+                        dictionary.Add(ModeAddress, new WriteParamArgs
                         {
                             type = eType.TYPE_UINT16,
-                            value = 20299u
+                            value = ModeOkValue
                         });
                         deviceBrick.ProtocolsManager.ExecuteCommunicationService(WriteParamsNonConsService, new object[1]{  dictionary});
                     }
@@ -104,10 +104,10 @@ namespace KalaMVProtocolServices.Common
             try{
                 if (paramsToBeWritten != null && paramsToBeWritten.Count > 0)
                 {
-                    if (isModeTpRequired && !dictionary.ContainsKey(1500)){
-                        dictionary.Add(1500, new WriteParamArgs{
+                    if (isModeTpRequired && !dictionary.ContainsKey(ModeAddress)){
+                        dictionary.Add(ModeAddress, new WriteParamArgs{
                                 type = eType.TYPE_UINT16,
-                                value = 21584u
+                                value = ModeTpValue
                             });
                     }
                     foreach (ParameterToBeWritten item in paramsToBeWritten)
@@ -139,8 +139,8 @@ namespace KalaMVProtocolServices.Common
                             }
                         }
                     }
-                    if (isCmi2Required && !dictionary.ContainsKey(8504)){
-                        dictionary.Add(8504, new WriteParamArgs{
+                    if (isCmi2Required && !dictionary.ContainsKey(CmiAddress)){
+                        dictionary.Add(CmiAddress, new WriteParamArgs{
                                 type = eType.TYPE_UINT64,
                                 value = 2u
                             });
@@ -150,26 +150,26 @@ namespace KalaMVProtocolServices.Common
                         {
                             dictionary
                         });
-                        if (array != null && array.Length == 2 && array[0] is bool && array[1] is eReadWriteParam[])
+                        if (array != null && array.Length == 2 && array[statusIndex] is bool && array[resultIndex] is eReadWriteParam[])
                         {
-                            result = (bool)array[0];
+                            result = (bool)array[statusIndex];
                         }
                         // Cleared so the follow-up request carries only the mode register.
                         dictionary.Clear();
-                        if ((isModeTpRequired || isModeRPRequired) && !dictionary.ContainsKey(1500))
+                        if ((isModeTpRequired || isModeRPRequired) && !dictionary.ContainsKey(ModeAddress))
                         {
                             // RP takes precedence over the OK value when both flags are set.
-                            dictionary.Add(1500, 
+                            dictionary.Add(ModeAddress, 
                                 isModeRPRequired ? 
-                                new WriteParamArgs{type = eType.TYPE_UINT16,value = 21072u}
-                                : new WriteParamArgs{type = eType.TYPE_UINT16,value = 20299u });
+                                new WriteParamArgs{type = eType.TYPE_UINT16,value = ModeRpValue}
+                                : new WriteParamArgs{type = eType.TYPE_UINT16,value = ModeOkValue });
                             
                             if(deviceBrick != null && !deviceBrick.ProtocolsManager.IsInTimeout() && !deviceBrick.ProtocolsManager.IsPrepareToReleaseCommunicationInProgress()){
                                 object[] array2 = deviceBrick.ProtocolsManager.ExecuteCommunicationService(WriteParamsNonConsService, new object[1]{dictionary});
-                                if (array2 != null && array2.Length == 2 && array2[0] is bool && array2[1] is eReadWriteParam[]){
+                                if (array2 != null && array2.Length == 2 && array2[statusIndex] is bool && array2[resultIndex] is eReadWriteParam[]){
                                     // When the follow-up write runs, its status is combined with
                                     // the result of the main write.
-                                    result = result && (bool)array2[0];
+                                    result = result && (bool)array2[statusIndex];
                                 }
                             }
 
