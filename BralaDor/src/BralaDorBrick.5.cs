@@ -58,10 +58,10 @@ namespace BralaDor
                     }
                 }
 
-                struct_GP ericsson = new struct_GP();
+                struct_GP gp = new struct_GP();
 
-                ericsson.ps3Interpreter = InstantiatePs3Interpreter();
-                ericsson.ps3Interpreter.SetMonitoredParameters(monitoredParams);
+                gp.ps3Interpreter = InstantiatePs3Interpreter();
+                gp.ps3Interpreter.SetMonitoredParameters(monitoredParams);
 
                 ushort serialNumber;
                 ushort deviceVersion;
@@ -130,26 +130,26 @@ namespace BralaDor
                 // InitializePam receives the values in a fixed positional order. Reordering any
                 // argument silently passes the wrong identification value, because most of them
                 // share the ushort type.
-                if (ericsson.ps3Interpreter.InitializePam(ps3PamDllPath, serialNumber, deviceVersion, refInt, typeGamme, refExt, internalReference, versionSoft, versionEeprom, detectionCheErreur, decriptiveNumberFirstChar, decriptiveNumberSecondChar, decriptiveNumberThirdChar, piete, vendorIDToUse, typeCode, optionCardCode, prt2, ProductTech, currentProductType, pocv, pocc, pocn, CodaParam, o1ctValue, o1cgValue, o2ctValue, o2cgValue, deviceDescription, optionCardSerialNo))
+                if (gp.ps3Interpreter.InitializePam(ps3PamDllPath, serialNumber, deviceVersion, refInt, typeGamme, refExt, internalReference, versionSoft, versionEeprom, detectionCheErreur, decriptiveNumberFirstChar, decriptiveNumberSecondChar, decriptiveNumberThirdChar, piete, vendorIDToUse, typeCode, optionCardCode, prt2, ProductTech, currentProductType, pocv, pocc, pocn, CodaParam, o1ctValue, o1cgValue, o2ctValue, o2cgValue, deviceDescription, optionCardSerialNo))
                 {
                     // The interpreter is reset to factory settings before any configuration value
                     // is read from it. That makes the displayed current and factory values below
                     // start from the defaults.
-                    ericsson.ps3Interpreter.ResetToFactorySettings();
-                    ericsson.dicoParamMnemoByAttValue = new Dictionary<ParametersManager.Valorizations.Attributes.IAttribute, string>();
-                    ericsson.dicoParamByMnemo = new Dictionary<string, IParameter>();
+                    gp.ps3Interpreter.ResetToFactorySettings();
+                    gp.dicoParamMnemoByAttValue = new Dictionary<ParametersManager.Valorizations.Attributes.IAttribute, string>();
+                    gp.dicoParamByMnemo = new Dictionary<string, IParameter>();
                     // When the interpreter exposes no mnemonic list, no parameter is filled, but
                     // the PWT value is still set and the entry is still cached.
-                    if (ericsson.ps3Interpreter.ParameterMnemos != null)
+                    if (gp.ps3Interpreter.ParameterMnemos != null)
                     {
                         foreach (IParameter paramInConfiguration in configuration.GetParameters())
                         {
                             DeviceParameter devicePara = paramInConfiguration as DeviceParameter;
                             // Parameters the interpreter does not know only get their factory
                             // value updated, and no interpreter data is applied to them.
-                            if (ericsson.ps3Interpreter.ParameterMnemos.Contains(paramInConfiguration.Id))
+                            if (gp.ps3Interpreter.ParameterMnemos.Contains(paramInConfiguration.Id))
                             {
-                                KalaMVParameter paramInPs3Interpreter = ericsson.ps3Interpreter.GetParameter(paramInConfiguration.Id);
+                                KalaMVParameter paramInPs3Interpreter = gp.ps3Interpreter.GetParameter(paramInConfiguration.Id);
 
                                 if (paramInPs3Interpreter != null)
                                 {
@@ -200,7 +200,7 @@ namespace BralaDor
                                         devicePara.Mnemo = paramInPs3Interpreter.Mnemo;
 
                                         //set unitLabel
-                                        string pId = ericsson.ps3Interpreter.getParameterUnitId(devicePara.Id);
+                                        string pId = gp.ps3Interpreter.getParameterUnitId(devicePara.Id);
                                         // UnitLabel is left unchanged when the unit id has no
                                         // entry, so the label can be one set earlier on the
                                         // parameter.
@@ -219,8 +219,8 @@ namespace BralaDor
                                         String unitLabel = devicePara.UnitLabel;
 
                                         //set Displayed Value
-                                        string currentValue = ericsson.ps3Interpreter.GetParameterDisplayedCurrentValue(devicePara.Id);
-                                        string factoryValue = ericsson.ps3Interpreter.GetParameterDisplayedDefaultValue(devicePara.Id);
+                                        string currentValue = gp.ps3Interpreter.GetParameterDisplayedCurrentValue(devicePara.Id);
+                                        string factoryValue = gp.ps3Interpreter.GetParameterDisplayedDefaultValue(devicePara.Id);
 
                                         if (currentValue != null)
                                         {
@@ -262,7 +262,7 @@ namespace BralaDor
 
                                         if (!listWithoutFDR.Contains(devicePara.Id))
                                         {
-                                            KalaMVParameter.enumType type2 = ericsson.ps3Interpreter.getParameterType(devicePara.Id);
+                                            KalaMVParameter.enumType type2 = gp.ps3Interpreter.getParameterType(devicePara.Id);
 
                                             switch (type2)
                                             {
@@ -273,22 +273,22 @@ namespace BralaDor
                                                     // monitored settings, or for I/O parameters. List
                                                     // and bit-field ranges are always updated.
                                                     if ((!monitoredParams.Contains(devicePara.Id) || MonitoredSettingsParamList.Contains(devicePara.Id)) || ioParameters.Contains(devicePara.Id))
-                                                        UpdateSimpleParameterAttributeRange(this, devicePara.Id, paramInConfiguration, ericsson.ps3Interpreter);
+                                                        UpdateSimpleParameterAttributeRange(this, devicePara.Id, paramInConfiguration, gp.ps3Interpreter);
 
                                                     break;
                                                 case KalaMVParameter.enumType.MIXED:
                                                     if ((!monitoredParams.Contains(devicePara.Id) || MonitoredSettingsParamList.Contains(devicePara.Id)) || ioParameters.Contains(devicePara.Id))
-                                                        UpdateMixedParameterAttributeRange(this, devicePara.Id, paramInConfiguration, ericsson.ps3Interpreter);
+                                                        UpdateMixedParameterAttributeRange(this, devicePara.Id, paramInConfiguration, gp.ps3Interpreter);
 
                                                     break;
                                                 case KalaMVParameter.enumType.LIST:
                                                 case KalaMVParameter.enumType.BIT_FIELD:
-                                                    UpdateEnumParameterAttributeRange(this, devicePara.Id, paramInConfiguration, ericsson.ps3Interpreter);
+                                                    UpdateEnumParameterAttributeRange(this, devicePara.Id, paramInConfiguration, gp.ps3Interpreter);
                                                     break;
                                             }
 
                                             //set DisplayedMinValue
-                                            string minValue = ericsson.ps3Interpreter.GetParameterDisplayedMinValue(devicePara.Id);
+                                            string minValue = gp.ps3Interpreter.GetParameterDisplayedMinValue(devicePara.Id);
                                             // The min and max values are written only when the
                                             // interpreter returns text, so an empty result keeps
                                             // any previously displayed bound.
@@ -298,7 +298,7 @@ namespace BralaDor
                                             }
 
                                             //set DisplayedMaxValue
-                                            string maxValue = ericsson.ps3Interpreter.GetParameterDisplayedMaxValue(devicePara.Id);
+                                            string maxValue = gp.ps3Interpreter.GetParameterDisplayedMaxValue(devicePara.Id);
                                             if (!string.IsNullOrEmpty(maxValue))
                                             {
                                                 devicePara.DisplayedMaxValue = (maxValue + " " + unitLabel).TrimEnd();
@@ -359,7 +359,7 @@ namespace BralaDor
                     // PWT is written both to the interpreter and to the configuration value
                     // attribute, so that the two stay the same after initialization.
                     int PXRScaleValue = 23;
-                    ericsson.ps3Interpreter.SetParameterCurrentValue("PWT", PXRScaleValue);
+                    gp.ps3Interpreter.SetParameterCurrentValue("PWT", PXRScaleValue);
                     IParameter attributewakeupSleep = configuration.GetParameter("PWT");
                     if (attributewakeupSleep != null)
                     {
@@ -371,7 +371,7 @@ namespace BralaDor
                     }
                     // The entry is cached only after a successful initialization, so a failed name
                     // can be tried again.
-                    dicoGpByConfId.Add(gpConfigName, ericsson);
+                    dicoGpByConfId.Add(gpConfigName, gp);
                     result = true;
 
                 }

@@ -17,16 +17,16 @@ namespace SecurityFileEncoder.SecurityPolicyFileEncoderForProfinet
         {
             // The list is rebuilt on every call, so the insert below never piles up across
             // downloads.
-            List<byte> test = new List<byte>() { 0, 1, 1, 1, 1, 2, 6, 4, 1, 30, 5, 1, 2, 3, 18, 12, 6, 1, 5, 1, 1, 1, 8, 13, 8, 5, 65, 68, 77, 73, 78, 255, 2 };
+            List<byte> fileContent = new List<byte>() { 0, 1, 1, 1, 1, 2, 6, 4, 1, 30, 5, 1, 2, 3, 18, 12, 6, 1, 5, 1, 1, 1, 8, 13, 8, 5, 65, 68, 77, 73, 78, 255, 2 };
             CALSecurityPolicyParameters section5Param = GetSecurityPolicyCustomParameter();
             if (section5Param != null)
             {
                 // Inserting at index 5 shifts every later byte one place, so the file is one byte
                 // longer when the parameter exists. Convert.ToByte gives 1 for enabled and 0 for
                 // disabled.
-                test.Insert(5, Convert.ToByte(section5Param.SecurityEnabled));
+                fileContent.Insert(5, Convert.ToByte(section5Param.SecurityEnabled));
             }
-            return test.ToArray();
+            return fileContent.ToArray();
         }
 
         protected override void UpdateDataToParameterModel(SecurityPolicyData securityData)
