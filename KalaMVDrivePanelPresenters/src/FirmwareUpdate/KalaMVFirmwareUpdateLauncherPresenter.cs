@@ -446,13 +446,13 @@ namespace KalaMVDrivePanelPresenters.FirmwareUpdate
                             if (!m_SystemDeviceBrick.ProtocolManager.IsInTimeout())
                             {
                                 object[] objresponse = m_SystemDeviceBrick.ProtocolManager.ExecuteCommunicationService("ReadParamsNonCons", addressList);
-                                if (objresponse is object[] && ((object[])objresponse).Length == 2)
+                                if (objresponse is object[] && objresponse.Length == 2)
                                 {
                                     // The first reply element must be true; a false or missing
                                     // flag leaves success false and the attributes untouched.
-                                    if (((object[])objresponse)[0] is bool && (bool)((object[])objresponse)[0])
+                                    if (objresponse[0] is bool && (bool)objresponse[0])
                                     {
-                                        ReadParamResult[] paramValue = (ReadParamResult[])((object[])objresponse)[1];
+                                        ReadParamResult[] paramValue = (ReadParamResult[])objresponse[1];
                                         // At least two results are needed; index 0 maps to FWST
                                         // and index 1 to FWER, following the address list order.
                                         if (paramValue != null && paramValue.Length > 1)
