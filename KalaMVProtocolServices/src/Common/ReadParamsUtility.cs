@@ -39,7 +39,7 @@ namespace KalaMVProtocolServices.Common
         /// </summary>
         public bool PostUpload(IDeviceBrick deviceBrick, string groupToUpdate, string currentUsecase)
         {
-            bool flag = false;
+            bool requestSent = false;
             IModel model = ((deviceBrick != null) ? deviceBrick.ParametersManager?.GetModel("DeviceParameters") : null);
             if (model == null)
             {
@@ -57,9 +57,9 @@ namespace KalaMVProtocolServices.Common
                         // Slot i holds the address of parameters[i]. A parameter without an
                         // mbAddress leaves its slot null, which keeps the request aligned with the
                         // parameter list.
-                        object[] array = new object[count];
-                        object[] array2 = null;
-                        int num = 0;
+                        object[] addresses = new object[count];
+                        object[] readReply = null;
+                        int slot = 0;
                         foreach (IParameter item in parameters)
                         {
                             if (item != null)
@@ -67,71 +67,71 @@ namespace KalaMVProtocolServices.Common
                                 UInt16Attribute uInt16Attribute = item.GetAttribute("mbAddress") as UInt16Attribute;
                                 if (uInt16Attribute != null)
                                 {
-                                    array[num] = uInt16Attribute.Value;
+                                    addresses[slot] = uInt16Attribute.Value;
                                 }
                             }
                             // Incremented even for skipped parameters so later slots stay aligned
                             // with their parameter index.
-                            num++;
+                            slot++;
                         }
                         // No request is sent while the link is in timeout, and the subgroup is
                         // then left unchanged.
                         if (deviceBrick.ProtocolsManager != null && !deviceBrick.ProtocolsManager.IsInTimeout())
                         {
-                            array2 = deviceBrick.ProtocolsManager.ExecuteCommunicationService("ReadParamsNonCons", array);
-                            flag = true;
+                            readReply = deviceBrick.ProtocolsManager.ExecuteCommunicationService("ReadParamsNonCons", addresses);
+                            requestSent = true;
                         }
                         // A usable reply is a two-element array: a true status flag, then one
                         // ReadParamResult per requested address.
-                        if (array2 != null && array2.Length == ReadNonConscParamsResLength && array2[StatusIndex] is bool && (bool)array2[StatusIndex]){
-                            ReadParamResult[] array3 = (ReadParamResult[])array2[ResultIndex];
-                            if (array3 != null){
-                                for (int i = 0; i < array3.Length; i++){
+                        if (readReply != null && readReply.Length == ReadNonConscParamsResLength && readReply[StatusIndex] is bool && (bool)readReply[StatusIndex]){
+                            ReadParamResult[] readResults = (ReadParamResult[])readReply[ResultIndex];
+                            if (readResults != null){
+                                for (int i = 0; i < readResults.Length; i++){
                                     // If the reply count differs from the parameter count, the
                                     // loop exits on its first pass and nothing in this subgroup is
                                     // updated.
-                                    if (array3.Length != count){
+                                    if (readResults.Length != count){
                                         break;
                                     }
                                     IExtendedAttribute attribute = parameters[i].GetAttribute("Value");
                                     // Only entries with result 0 are applied. Any other result
                                     // leaves that parameter as it was.
-                                    if ((int)array3[i].result == 0){
-                                        uint num2 = array3[i].value;
+                                    if ((int)readResults[i].result == 0){
+                                        uint deviceValue = readResults[i].value;
                                         if ("OnlineCompare".Equals(currentUsecase)){
                                             // The project value and the device value are compared
                                             // as text, with the device value in invariant culture.
                                             // For example, a project value of "150" matches a
                                             // device value of 150.
-                                            bool flag2 = attribute.AsString().Equals(num2.ToString(CultureInfo.InvariantCulture));
-                                            IAttribute attribute2 = (attribute as IElement).Parent.GetChild("ATB#CompareValue") as IAttribute;
-                                            IAttribute attribute3 = (attribute as IElement).Parent.GetChild("ATB#IsDifferentFromValue") as IAttribute;
-                                            if (flag2 && attribute3 != null){
+                                            bool valuesMatch = attribute.AsString().Equals(deviceValue.ToString(CultureInfo.InvariantCulture));
+                                            IAttribute compareValueAttribute = (attribute as IElement).Parent.GetChild("ATB#CompareValue") as IAttribute;
+                                            IAttribute isDifferentAttribute = (attribute as IElement).Parent.GetChild("ATB#IsDifferentFromValue") as IAttribute;
+                                            if (valuesMatch && isDifferentAttribute != null){
                                                 // Values match, so any earlier difference mark is
                                                 // cleared.
-                                                attribute3.ChangeFrom(this, false);
+                                                isDifferentAttribute.ChangeFrom(this, false);
                                             }
-                                            else if (attribute2 != null && attribute3 != null){
+                                            else if (compareValueAttribute != null && isDifferentAttribute != null){
                                                 // The compare attribute receives the enum label of
                                                 // the device value, not the raw number, so the user
                                                 // sees the same text as in the project.
-                                                object[] array4 = deviceBrick.Kernel.ServicesManager.ExecuteInternalService("ParametersManagerServices", new object[3]
+                                                object[] enumLabelResult = deviceBrick.Kernel.ServicesManager.ExecuteInternalService("ParametersManagerServices", new object[3]
                                                 {
                                                     PMServicesType.GetAttributeEnumLabel,
                                                     attribute,
-                                                    num2.ToString()
+                                                    deviceValue.ToString()
                                                 });
-                                                if (array4 != null){
-                                                    string newValue = array4[0] as string;
-                                                    attribute2.ChangeFrom(this, newValue);
-                                                    attribute3.ChangeFrom(this, true);
+                                                if (enumLabelResult != null){
+                                                    string newValue = enumLabelResult[0] as string;
+                                                    compareValueAttribute.ChangeFrom(this, newValue);
+                                                    isDifferentAttribute.ChangeFrom(this, true);
                                                 }
                                             }
                                         }else{
                                             // Outside comparison, the device value overwrites the
                                             // project value, with the device brick as the change
                                             // source.
-                                            attribute.ChangeFrom(deviceBrick, num2);
+                                            attribute.ChangeFrom(deviceBrick, deviceValue);
                                         }
                                     }
                                 }
@@ -142,58 +142,58 @@ namespace KalaMVProtocolServices.Common
             }else{
                 return false;
             }
-            return flag;
+            return requestSent;
         }
         /// <summary>
         /// Reads the given parameter ids from the drive and writes the successful results into
         /// their Value attributes. Returns true only when the drive replied with a true status.
         /// </summary>
         public bool ReadDriveParameters(IDeviceBrick deviceBrick, object[] parameterIds){
-            bool flag = false;
+            bool readSucceeded = false;
             if (deviceBrick != null && deviceBrick.ParametersManager != null && parameterIds != null){
-                List<object> list = new List<object>();
-                List<IAttribute> list2 = new List<IAttribute>();
+                List<object> addressList = new List<object>();
+                List<IAttribute> valueAttributes = new List<IAttribute>();
                 // Repeated ids and shared addresses are added only once, so the request carries
                 // each address a single time.
                 foreach (object obj in parameterIds){
                     UInt16Attribute uInt16Attribute = deviceBrick.ParametersManager.GetAttribute("MDL#DeviceParameters|CFG#RAM|PRM#" + obj + "|ATB#mbAddress") as UInt16Attribute;
                     IAttribute attribute = deviceBrick.ParametersManager.GetAttribute("MDL#DeviceParameters|CFG#RAM|PRM#" + obj + "|ATB#Value");
-                    if (attribute != null && uInt16Attribute != null && uInt16Attribute.AsObject() != null && !list.Contains(uInt16Attribute.AsObject())){
-                        list2.Add(attribute);
-                        list.Add(uInt16Attribute.AsObject());
+                    if (attribute != null && uInt16Attribute != null && uInt16Attribute.AsObject() != null && !addressList.Contains(uInt16Attribute.AsObject())){
+                        valueAttributes.Add(attribute);
+                        addressList.Add(uInt16Attribute.AsObject());
                     }
                 }
-                object[] array = list.ToArray();
-                object[] array2 = null;
+                object[] addresses = addressList.ToArray();
+                object[] readReply = null;
                 // The read is skipped when there is nothing to read, the link is in timeout, or
                 // communication is being released.
-                if (array.Length != 0 && deviceBrick.ProtocolsManager != null && !deviceBrick.ProtocolsManager.IsInTimeout() && !deviceBrick.ProtocolsManager.IsPrepareToReleaseCommunicationInProgress())
+                if (addresses.Length != 0 && deviceBrick.ProtocolsManager != null && !deviceBrick.ProtocolsManager.IsInTimeout() && !deviceBrick.ProtocolsManager.IsPrepareToReleaseCommunicationInProgress())
                 {
-                    array2 = deviceBrick.ProtocolsManager.ExecuteCommunicationService("ReadParamsNonCons", array);
+                    readReply = deviceBrick.ProtocolsManager.ExecuteCommunicationService("ReadParamsNonCons", addresses);
                 }
-                if (array2 != null && array2.Length == ReadNonConscParamsResLength && array2[StatusIndex] is bool && (bool)array2[StatusIndex]){
-                    flag = true;
-                    ReadParamResult[] array3 = (ReadParamResult[])array2[ResultIndex];
-                    if (array3 != null){
-                        for (int i = 0; i < array3.Length; i++){
+                if (readReply != null && readReply.Length == ReadNonConscParamsResLength && readReply[StatusIndex] is bool && (bool)readReply[StatusIndex]){
+                    readSucceeded = true;
+                    ReadParamResult[] readResults = (ReadParamResult[])readReply[ResultIndex];
+                    if (readResults != null){
+                        for (int i = 0; i < readResults.Length; i++){
                             // All results are discarded if their count differs from the number of
                             // addresses requested.
-                            if (array3.Length != list.Count){
+                            if (readResults.Length != addressList.Count){
                                 break;
                             }
                             // Results are matched to value attributes by position. An index past
                             // the attribute list is skipped.
-                            IAttribute attribute2 = ((list2.Count <= i) ? null : list2[i]);
-                            if ((int)array3[i].result == 0 && attribute2 != null)
+                            IAttribute valueAttribute = ((valueAttributes.Count <= i) ? null : valueAttributes[i]);
+                            if ((int)readResults[i].result == 0 && valueAttribute != null)
                             {
-                                uint value = array3[i].value;
-                                attribute2.ChangeFrom(deviceBrick, value);
+                                uint value = readResults[i].value;
+                                valueAttribute.ChangeFrom(deviceBrick, value);
                             }
                         }
                     }
                 }
             }
-            return flag;
+            return readSucceeded;
         }
         
     
