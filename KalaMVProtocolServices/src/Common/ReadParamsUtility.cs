@@ -265,23 +265,23 @@ namespace KalaMVProtocolServices.Common
             if (deviceBrick.ProtocolsManager != null && !deviceBrick.ProtocolsManager.IsInTimeout())
             {
                 object[] args = new object[1] { (ushort)769 };
-                object[] array = deviceBrick.ProtocolsManager.ExecuteCommunicationService("ReadObjects", args);
+                object[] readReply = deviceBrick.ProtocolsManager.ExecuteCommunicationService("ReadObjects", args);
                 // The status flag is only type-checked here. The data is used even when the status
                 // is false.
-                if (array != null && array.Length == 2 && array[0] is bool && array[1] is ReadObjectResult[])
+                if (readReply != null && readReply.Length == 2 && readReply[0] is bool && readReply[1] is ReadObjectResult[])
                 {
-                    ReadObjectResult[] array2 = (ReadObjectResult[])array[1];
-                    if (array2 != null && array2.Length == 1 && array2[0].value != null)
+                    ReadObjectResult[] objectResults = (ReadObjectResult[])readReply[1];
+                    if (objectResults != null && objectResults.Length == 1 && objectResults[0].value != null)
                     {
                      // Reply layout: byte 0 is the mode, bytes 1 to 4 the IP address, 5 to 8 the
                      // mask, and 9 to 12 the gateway, so at least 13 bytes are read.
-                     ethernetInfo.IPMode = (int) array2[0].value[0];
+                     ethernetInfo.IPMode = (int) objectResults[0].value[0];
                      // The label comes from the project attribute's data type, so the device mode
                      // is shown with the project's wording.
-                     ethernetInfo.IPModeLabel = GetIPMode(array2[0].value[0],ramConfiguration.GetParameter("IM00").GetAttribute("Value"));
-                     ethernetInfo.IPAddess = GetIp(array2[0].value, 1); 
-                     ethernetInfo.SubnetMask = GetIp(array2[0].value, 5); 
-                     ethernetInfo.Gateway = GetIp(array2[0].value, 9); 
+                     ethernetInfo.IPModeLabel = GetIPMode(objectResults[0].value[0],ramConfiguration.GetParameter("IM00").GetAttribute("Value"));
+                     ethernetInfo.IPAddess = GetIp(objectResults[0].value, 1); 
+                     ethernetInfo.SubnetMask = GetIp(objectResults[0].value, 5); 
+                     ethernetInfo.Gateway = GetIp(objectResults[0].value, 9); 
                     }
                 }
             }
@@ -298,17 +298,17 @@ namespace KalaMVProtocolServices.Common
             if (deviceBrick.ProtocolsManager != null && !deviceBrick.ProtocolsManager.IsInTimeout())
             {
                 object[] args = new object[1] { (ushort)770 };
-                object[] array = deviceBrick.ProtocolsManager.ExecuteCommunicationService("ReadObjects", args);
-                if (array != null && array.Length == 2 && array[0] is bool && array[1] is ReadObjectResult[])
+                object[] readReply = deviceBrick.ProtocolsManager.ExecuteCommunicationService("ReadObjects", args);
+                if (readReply != null && readReply.Length == 2 && readReply[0] is bool && readReply[1] is ReadObjectResult[])
                 {
-                    ReadObjectResult[] array2 = (ReadObjectResult[])array[1];
-                    if (array2 != null && array2.Length == 1 && array2[0].value != null)
+                    ReadObjectResult[] objectResults = (ReadObjectResult[])readReply[1];
+                    if (objectResults != null && objectResults.Length == 1 && objectResults[0].value != null)
                     {
-                       ethernetInfo.IPMode = (int) array2[0].value[0];
-                       ethernetInfo.IPModeLabel = GetIPMode(array2[0].value[0],ramConfiguration.GetParameter("IM10").GetAttribute("Value"));
-                       ethernetInfo.IPAddess = GetIp(array2[0].value, 1); 
-                       ethernetInfo.SubnetMask = GetIp(array2[0].value, 5); 
-                       ethernetInfo.Gateway = GetIp(array2[0].value, 9); 
+                       ethernetInfo.IPMode = (int) objectResults[0].value[0];
+                       ethernetInfo.IPModeLabel = GetIPMode(objectResults[0].value[0],ramConfiguration.GetParameter("IM10").GetAttribute("Value"));
+                       ethernetInfo.IPAddess = GetIp(objectResults[0].value, 1); 
+                       ethernetInfo.SubnetMask = GetIp(objectResults[0].value, 5); 
+                       ethernetInfo.Gateway = GetIp(objectResults[0].value, 9); 
                     }
                 }
             }
@@ -317,11 +317,11 @@ namespace KalaMVProtocolServices.Common
         
         
         private static string GetIp(byte[] data, int ipAddressIndex){
-            ushort num = data[ipAddressIndex];
-            ushort num2 = data[ipAddressIndex + 1];
-            ushort num3 = data[ipAddressIndex + 2];
-            ushort num4 = data[ipAddressIndex + 3];
-            return num + "." + num2 + "." + num3 + "." + num4;
+            ushort octet1 = data[ipAddressIndex];
+            ushort octet2 = data[ipAddressIndex + 1];
+            ushort octet3 = data[ipAddressIndex + 2];
+            ushort octet4 = data[ipAddressIndex + 3];
+            return octet1 + "." + octet2 + "." + octet3 + "." + octet4;
         }
         /// <summary>
         /// Turns a raw mode byte into its display label. It uses a throwaway attribute of the same
@@ -348,16 +348,16 @@ namespace KalaMVProtocolServices.Common
         /// reversed before appending, and trailing NUL padding is trimmed.
         /// </summary>
         private static string GetDeviceNameFromProject(IConfiguration ramConfiguration){
-            List<byte> list = new List<byte>();
+            List<byte> nameBytes = new List<byte>();
             for (int i = 0; i < 8; i++){
-                string text = "PAN" + i;
-                byte[] array = (ramConfiguration.GetParameter(text).GetAttribute("Value") as IAttribute).AsBytes();
+                string parameterId = "PAN" + i;
+                byte[] parameterBytes = (ramConfiguration.GetParameter(parameterId).GetAttribute("Value") as IAttribute).AsBytes();
                 // Each parameter's bytes come in the opposite order to the text. For example, the
                 // bytes {'B','A'} contribute "AB".
-                Array.Reverse(array);
-                list.AddRange(array);
+                Array.Reverse(parameterBytes);
+                nameBytes.AddRange(parameterBytes);
             }
-            return Encoding.ASCII.GetString(list.ToArray()).Trim('\0');
+            return Encoding.ASCII.GetString(nameBytes.ToArray()).Trim('\0');
         }
         /// <summary>
         /// Reads the name from drive object 6 as ASCII. Unlike the project version, NUL padding is
@@ -366,11 +366,11 @@ namespace KalaMVProtocolServices.Common
         private static string GetDeviceNameFromDevice(IDeviceBrick deviceBrick){
             string result = string.Empty;
             object[] args = new object[1] { (ushort)6 };
-            object[] array = deviceBrick.ProtocolsManager?.ExecuteCommunicationService("ReadObjects", args);
-            if (array != null && array.Length == 2 && array[0] is bool && array[1] is ReadObjectResult[]){
-                ReadObjectResult[] array2 = (ReadObjectResult[])array[1];
-                if (array2 != null && array2.Length == 1 && array2[0].value != null){
-                    result = Encoding.ASCII.GetString(array2[0].value);
+            object[] readReply = deviceBrick.ProtocolsManager?.ExecuteCommunicationService("ReadObjects", args);
+            if (readReply != null && readReply.Length == 2 && readReply[0] is bool && readReply[1] is ReadObjectResult[]){
+                ReadObjectResult[] objectResults = (ReadObjectResult[])readReply[1];
+                if (objectResults != null && objectResults.Length == 1 && objectResults[0].value != null){
+                    result = Encoding.ASCII.GetString(objectResults[0].value);
                 }
             }
             return result;
@@ -382,36 +382,36 @@ namespace KalaMVProtocolServices.Common
         /// </summary>
         public object[] ReadParamFromDevice(IDeviceBrick deviceBrick, params object[] parameterIds)
         {
-            bool flag = false;
-            List<IAttribute> list2 = new List<IAttribute>();
+            bool readSucceeded = false;
+            List<IAttribute> valueAttributes = new List<IAttribute>();
             if (deviceBrick != null && deviceBrick.ParametersManager != null && parameterIds != null){
-                List<object> list = new List<object>();
+                List<object> addressList = new List<object>();
                    
                 foreach (object obj in parameterIds){
                     UInt16Attribute uInt16Attribute = deviceBrick.ParametersManager.GetAttribute("MDL#DeviceParameters|CFG#RAM|PRM#" + obj + "|ATB#mbAddress") as UInt16Attribute;
                     IAttribute attribute = deviceBrick.ParametersManager.GetAttribute("MDL#DeviceParameters|CFG#RAM|PRM#" + obj + "|ATB#Value");
-                    if (attribute != null && uInt16Attribute != null && uInt16Attribute.AsObject() != null && !list.Contains(uInt16Attribute.AsObject())){
-                        list2.Add(attribute);
-                        list.Add(uInt16Attribute.AsObject());
+                    if (attribute != null && uInt16Attribute != null && uInt16Attribute.AsObject() != null && !addressList.Contains(uInt16Attribute.AsObject())){
+                        valueAttributes.Add(attribute);
+                        addressList.Add(uInt16Attribute.AsObject());
                     }
                 }
-                object[] array = list.ToArray();
-                object[] array2 = null;
-                if (array.Length != 0 && deviceBrick.ProtocolsManager != null && !deviceBrick.ProtocolsManager.IsInTimeout() && !deviceBrick.ProtocolsManager.IsPrepareToReleaseCommunicationInProgress()){
-                    array2 = deviceBrick.ProtocolsManager.ExecuteCommunicationService(ReadParamsNonConsService, array);
+                object[] addresses = addressList.ToArray();
+                object[] readReply = null;
+                if (addresses.Length != 0 && deviceBrick.ProtocolsManager != null && !deviceBrick.ProtocolsManager.IsInTimeout() && !deviceBrick.ProtocolsManager.IsPrepareToReleaseCommunicationInProgress()){
+                    readReply = deviceBrick.ProtocolsManager.ExecuteCommunicationService(ReadParamsNonConsService, addresses);
                 }
-                if (array2 != null && array2.Length == ReadNonConscParamsResLength && array2[StatusIndex] is bool && (bool)array2[StatusIndex]){
-                    flag = true;
-                    ReadParamResult[] array3 = array2[ResultIndex] as ReadParamResult[];
-                    if (array3 != null){
-                        for (int i = 0; i < array3.Length; i++){
-                            if (array3.Length != list.Count){
+                if (readReply != null && readReply.Length == ReadNonConscParamsResLength && readReply[StatusIndex] is bool && (bool)readReply[StatusIndex]){
+                    readSucceeded = true;
+                    ReadParamResult[] readResults = readReply[ResultIndex] as ReadParamResult[];
+                    if (readResults != null){
+                        for (int i = 0; i < readResults.Length; i++){
+                            if (readResults.Length != addressList.Count){
                                 break;
                             }
-                            IAttribute attribute2 = ((list2.Count <= i) ? null : list2[i]);
-                            if ((int)array3[i].result == 0 && attribute2 != null){
-                                uint value = array3[i].value;
-                                attribute2.ChangeFrom(deviceBrick, value);
+                            IAttribute valueAttribute = ((valueAttributes.Count <= i) ? null : valueAttributes[i]);
+                            if ((int)readResults[i].result == 0 && valueAttribute != null){
+                                uint value = readResults[i].value;
+                                valueAttribute.ChangeFrom(deviceBrick, value);
                             }
                         }
                     }
@@ -419,8 +419,8 @@ namespace KalaMVProtocolServices.Common
             }
             return new object[2]
             {
-                flag,
-                list2
+                readSucceeded,
+                valueAttributes
             };
         }
     }
