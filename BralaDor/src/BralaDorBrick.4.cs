@@ -588,8 +588,7 @@ namespace BralaDor
         /// </summary>
         private void SetActiveConfiguration(object sender, IAttribute attribute)
         {
-            // flag set to true means the activation must be skipped.
-            bool flag = false;
+            bool skipActivation = false;
             string attValue = GetAttributeValue(attribute);
             // Runs unless ActiveConfig is empty, the attribute reads "NO" and attValue is empty
             // all at once.
@@ -602,31 +601,31 @@ namespace BralaDor
                     // Selecting the configuration that is already active does nothing.
                     if (ActiveConfig == attValue)
                     {
-                        flag = true;
+                        skipActivation = true;
                     }
                     else if (ActiveConfig == "NO" && attValue == "CNF0")
                     {
                         ActiveConfig = attValue;
                         UpdateTheConfImageIcons("1");
-                        flag = true;
+                        skipActivation = true;
                     }
                 }
                 else
                 {
-                    flag = true;
+                    skipActivation = true;
                 }
 
-                if (!flag)
+                if (!skipActivation)
                 {
                     // The visibility is refreshed before the restore check, so the function states
                     // stay current even when activation is skipped during a restore.
                     ApplySynchronizationVisibility();
                     if (RestoreConfigurationInProgress)
                     {
-                        flag = true;
+                        skipActivation = true;
                     }
                 }
-                if (!flag)
+                if (!skipActivation)
                 {
                     // ActiveConfig is updated before the activation, so ActivateByConfigName can
                     // set ActiveConf, which the status, icons and header that follow all read.

@@ -888,16 +888,16 @@ namespace BralaDor
                 // BitConverter yields the bytes in machine order, which is little-endian on the
                 // platform this runs on. Index 1 holds the high byte and is taken first. For the
                 // word 0x4142, byte 0x41 is added before 0x42.
-                byte[] array = BitConverter.GetBytes((Int16)nameArray[i]);
+                byte[] wordBytes = BitConverter.GetBytes((Int16)nameArray[i]);
                 //This ensure MSB (Most Significant byte) is read first
-                if (array != null)
+                if (wordBytes != null)
                 {
                     // Zero bytes are dropped, so unused words and single-character words add no
                     // padding characters to the name.
-                    if (array[1] != 0)
-                    { bytelist.Add(array[1]); }
-                    if (array[0] != 0)
-                    { bytelist.Add(array[0]); }
+                    if (wordBytes[1] != 0)
+                    { bytelist.Add(wordBytes[1]); }
+                    if (wordBytes[0] != 0)
+                    { bytelist.Add(wordBytes[0]); }
                 }
             }
             // Each remaining byte becomes one ASCII character. Eight words give a name of at most

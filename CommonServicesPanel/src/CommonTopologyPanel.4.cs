@@ -43,13 +43,13 @@ namespace CommonServicesPanel.DriveIdentificationChange
                     DeviceStatusDrive deviceStatus = registrationStatusInfo.DeviceStatus;
                     // These four states tick the checkbox; any other status counts as not
                     // registered and opens the serial number recovery panel.
-                    bool flag = deviceStatus == DeviceStatusDrive.RegistrationUnrecoverable
+                    bool showAsRegistered = deviceStatus == DeviceStatusDrive.RegistrationUnrecoverable
                                 || deviceStatus == DeviceStatusDrive.Registered
                                 || deviceStatus == DeviceStatusDrive.RegisteredRevokedSecurityKeyMissing
                                 || deviceStatus == DeviceStatusDrive.Unregistered;
 
-                    cbDeviceRegistered.Checked = flag;
-                    if (!flag)
+                    cbDeviceRegistered.Checked = showAsRegistered;
+                    if (!showAsRegistered)
                     {
                         DisplaySerialNumberRecoveryPanel();
                     }

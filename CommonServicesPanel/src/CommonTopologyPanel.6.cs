@@ -797,13 +797,13 @@ namespace CommonServicesPanel.DriveIdentificationChange
                     // last digit, so clearing picInv2 also clears picRect2.
                     if (picBox.Tag !=null && picBox.Tag.Equals("INV") && picRect1.Enabled == false)
                     {
-                        var num = picBox.Name.Substring(picBox.Name.Length-1, 1);
+                        var brickIndex = picBox.Name.Substring(picBox.Name.Length-1, 1);
                         foreach (var c in brickSelectionPanel.Controls)
                         {
                             if (c is PictureBox)
                             {
                                 var p = c as PictureBox;
-                                var str = "picRect" + num;
+                                var str = "picRect" + brickIndex;
                                 if (p.Tag != null && p.Tag.Equals("REC") && p.Name.Equals(str))
                                 {
                                     p.Image = null;
@@ -814,11 +814,11 @@ namespace CommonServicesPanel.DriveIdentificationChange
                 }
                 else
                 {
-                    ushort num = 0;
-                    num = noOfRecBricks;
+                    ushort maxBricks = 0;
+                    maxBricks = noOfRecBricks;
                     if (picBox.Tag.Equals("INV"))
                     {
-                        num = noOfInvBricks;
+                        maxBricks = noOfInvBricks;
                     }
                     ushort usednum = 0;
                     foreach (var c in brickSelectionPanel.Controls)
@@ -832,7 +832,7 @@ namespace CommonServicesPanel.DriveIdentificationChange
                             }
                         }
                     }
-                    if (usednum < num)
+                    if (usednum < maxBricks)
                     {
                         picBox.Image = Properties.Resources.Accept;
                         // The same pairing applies when ticking: ticking an inverter also ticks

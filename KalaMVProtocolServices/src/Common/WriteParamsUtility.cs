@@ -61,15 +61,15 @@ namespace KalaMVProtocolServices.Common
                             value = 2u
                         });
                 if (deviceBrick != null && !deviceBrick.ProtocolsManager.IsInTimeout() && !deviceBrick.ProtocolsManager.IsPrepareToReleaseCommunicationInProgress()){
-                       object[] array = deviceBrick.ProtocolsManager.ExecuteCommunicationService(WriteParamsNonConsService, new object[1]
+                       object[] writeReply = deviceBrick.ProtocolsManager.ExecuteCommunicationService(WriteParamsNonConsService, new object[1]
                         {
                             dictionary
                         });
                        
-                         if (array != null && array.Length == 2 && array[statusIndex] is bool && array[resultIndex] is eReadWriteParam[])
+                         if (writeReply != null && writeReply.Length == 2 && writeReply[statusIndex] is bool && writeReply[resultIndex] is eReadWriteParam[])
                         {
                             // The overall result is the status flag of this main write alone.
-                            result = (bool)array[statusIndex];
+                            result = (bool)writeReply[statusIndex];
                         }
 
                     // After the write, address 1500 is set to the second mode value. The outcome
@@ -146,13 +146,13 @@ namespace KalaMVProtocolServices.Common
                             });
                     }
                     if (deviceBrick != null && !deviceBrick.ProtocolsManager.IsInTimeout() && !deviceBrick.ProtocolsManager.IsPrepareToReleaseCommunicationInProgress()){
-                        object[] array = deviceBrick.ProtocolsManager.ExecuteCommunicationService(WriteParamsNonConsService, new object[1]
+                        object[] writeReply = deviceBrick.ProtocolsManager.ExecuteCommunicationService(WriteParamsNonConsService, new object[1]
                         {
                             dictionary
                         });
-                        if (array != null && array.Length == 2 && array[statusIndex] is bool && array[resultIndex] is eReadWriteParam[])
+                        if (writeReply != null && writeReply.Length == 2 && writeReply[statusIndex] is bool && writeReply[resultIndex] is eReadWriteParam[])
                         {
-                            result = (bool)array[statusIndex];
+                            result = (bool)writeReply[statusIndex];
                         }
                         // Cleared so the follow-up request carries only the mode register.
                         dictionary.Clear();
@@ -165,11 +165,11 @@ namespace KalaMVProtocolServices.Common
                                 : new WriteParamArgs{type = eType.TYPE_UINT16,value = ModeOkValue });
                             
                             if(deviceBrick != null && !deviceBrick.ProtocolsManager.IsInTimeout() && !deviceBrick.ProtocolsManager.IsPrepareToReleaseCommunicationInProgress()){
-                                object[] array2 = deviceBrick.ProtocolsManager.ExecuteCommunicationService(WriteParamsNonConsService, new object[1]{dictionary});
-                                if (array2 != null && array2.Length == 2 && array2[statusIndex] is bool && array2[resultIndex] is eReadWriteParam[]){
+                                object[] modeWriteReply = deviceBrick.ProtocolsManager.ExecuteCommunicationService(WriteParamsNonConsService, new object[1]{dictionary});
+                                if (modeWriteReply != null && modeWriteReply.Length == 2 && modeWriteReply[statusIndex] is bool && modeWriteReply[resultIndex] is eReadWriteParam[]){
                                     // When the follow-up write runs, its status is combined with
                                     // the result of the main write.
-                                    result = result && (bool)array2[statusIndex];
+                                    result = result && (bool)modeWriteReply[statusIndex];
                                 }
                             }
 
