@@ -20,39 +20,39 @@ namespace BralaDor
                 IConfiguration snmpConfiguration = deviceModel.GetConfiguration("SNMPAdvanced");
                 if (snmpConfiguration != null)
                 {
-                    // GetParameter and GetAttribute results are cast and read without null checks.
+                    // GetParameter and GetAttribute results are read without null checks.
                     // Only the SnmpManager attribute is null-checked below.
-                    string managerIp1 = ((IAttribute)snmpConfiguration.GetParameter("Manager1IPAddress1").GetAttribute(AttributeValue)).AsString();
-                    string managerIp2 = ((IAttribute)snmpConfiguration.GetParameter("Manager1IPAddress2").GetAttribute(AttributeValue)).AsString();
-                    string managerIp3 = ((IAttribute)snmpConfiguration.GetParameter("Manager1IPAddress3").GetAttribute(AttributeValue)).AsString();
-                    string managerIp4 = ((IAttribute)snmpConfiguration.GetParameter("Manager1IPAddress4").GetAttribute(AttributeValue)).AsString();
+                    string managerIp1 = snmpConfiguration.GetParameter("Manager1IPAddress1").GetAttribute(AttributeValue).AsString();
+                    string managerIp2 = snmpConfiguration.GetParameter("Manager1IPAddress2").GetAttribute(AttributeValue).AsString();
+                    string managerIp3 = snmpConfiguration.GetParameter("Manager1IPAddress3").GetAttribute(AttributeValue).AsString();
+                    string managerIp4 = snmpConfiguration.GetParameter("Manager1IPAddress4").GetAttribute(AttributeValue).AsString();
 
                     IExtendedAttribute snmpManagerIp = snmpConfiguration.GetParameter("SnmpManager1").GetAttribute(AttributeValue);
                     if (snmpManagerIp != null)
                     {
-                        string valueInRAM = ((IAttribute)snmpManagerIp).AsString();
+                        string valueInRAM = snmpManagerIp.AsString();
                         string valueFromConfig = string.Format("{0}.{1}.{2}.{3}", managerIp1, managerIp2, managerIp3, managerIp4);
                         if (!"0.0.0.0".Equals(valueFromConfig) && string.IsNullOrEmpty(valueInRAM))
                         {
-                            ((IAttribute)snmpManagerIp).ChangeFrom(this, valueFromConfig, true);
+                            snmpManagerIp.ChangeFrom(this, valueFromConfig, true);
                         }
                     }
 
                     // The same rule applies to the second manager. The four part variables are
                     // reused, so their first-manager values are overwritten here.
-                    managerIp1 = ((IAttribute)snmpConfiguration.GetParameter("Manager2IPAddress1").GetAttribute(AttributeValue)).AsString();
-                    managerIp2 = ((IAttribute)snmpConfiguration.GetParameter("Manager2IPAddress2").GetAttribute(AttributeValue)).AsString();
-                    managerIp3 = ((IAttribute)snmpConfiguration.GetParameter("Manager2IPAddress3").GetAttribute(AttributeValue)).AsString();
-                    managerIp4 = ((IAttribute)snmpConfiguration.GetParameter("Manager2IPAddress4").GetAttribute(AttributeValue)).AsString();
+                    managerIp1 = snmpConfiguration.GetParameter("Manager2IPAddress1").GetAttribute(AttributeValue).AsString();
+                    managerIp2 = snmpConfiguration.GetParameter("Manager2IPAddress2").GetAttribute(AttributeValue).AsString();
+                    managerIp3 = snmpConfiguration.GetParameter("Manager2IPAddress3").GetAttribute(AttributeValue).AsString();
+                    managerIp4 = snmpConfiguration.GetParameter("Manager2IPAddress4").GetAttribute(AttributeValue).AsString();
 
                     snmpManagerIp = snmpConfiguration.GetParameter("SnmpManager2").GetAttribute(AttributeValue);
                     if (snmpManagerIp != null)
                     {
-                        string valueInRAM = ((IAttribute)snmpManagerIp).AsString();
+                        string valueInRAM = snmpManagerIp.AsString();
                         string valueFromConfig = string.Format("{0}.{1}.{2}.{3}", managerIp1, managerIp2, managerIp3, managerIp4);
                         if (!"0.0.0.0".Equals(valueFromConfig) && string.IsNullOrEmpty(valueInRAM))
                         {
-                            ((IAttribute)snmpManagerIp).ChangeFrom(this, valueFromConfig, true);
+                            snmpManagerIp.ChangeFrom(this, valueFromConfig, true);
                         }
                     }
 

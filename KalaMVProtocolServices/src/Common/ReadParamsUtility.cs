@@ -210,20 +210,20 @@ namespace KalaMVProtocolServices.Common
             // throws.
             ethernetInfo.IPMode = (int)(short)extendedAttribute.AsObject();
             ethernetInfo.IPModeLabel = extendedAttribute.AsDisplayedValue();
-            string byte_ = ((ramConfiguration.GetParameter("IC01").GetAttribute("Value") as IAttribute).AsString());
-            string byte_2 = ((ramConfiguration.GetParameter("IC02").GetAttribute("Value") as IAttribute).AsString());
-            string byte_3 = ((ramConfiguration.GetParameter("IC03").GetAttribute("Value") as IAttribute).AsString());
-            string byte_4 = ((ramConfiguration.GetParameter("IC04").GetAttribute("Value") as IAttribute).AsString());
+            string byte_ = ramConfiguration.GetParameter("IC01").GetAttribute("Value").AsString();
+            string byte_2 = ramConfiguration.GetParameter("IC02").GetAttribute("Value").AsString();
+            string byte_3 = ramConfiguration.GetParameter("IC03").GetAttribute("Value").AsString();
+            string byte_4 = ramConfiguration.GetParameter("IC04").GetAttribute("Value").AsString();
             ethernetInfo.IPAddess = $"{byte_}.{byte_2}.{byte_3}.{byte_4}";
-            byte_ = ((ramConfiguration.GetParameter("IM01").GetAttribute("Value") as IAttribute).AsString());
-            byte_2 = ((ramConfiguration.GetParameter("IM02").GetAttribute("Value") as IAttribute).AsString());
-            byte_3 = ((ramConfiguration.GetParameter("IM03").GetAttribute("Value") as IAttribute).AsString());
-            byte_4 = ((ramConfiguration.GetParameter("IM04").GetAttribute("Value") as IAttribute).AsString());
+            byte_ = ramConfiguration.GetParameter("IM01").GetAttribute("Value").AsString();
+            byte_2 = ramConfiguration.GetParameter("IM02").GetAttribute("Value").AsString();
+            byte_3 = ramConfiguration.GetParameter("IM03").GetAttribute("Value").AsString();
+            byte_4 = ramConfiguration.GetParameter("IM04").GetAttribute("Value").AsString();
             ethernetInfo.SubnetMask = $"{byte_}.{byte_2}.{byte_3}.{byte_4}";
-            byte_ = ((ramConfiguration.GetParameter("IG01").GetAttribute("Value") as IAttribute).AsString());
-            byte_2 = ((ramConfiguration.GetParameter("IG02").GetAttribute("Value") as IAttribute).AsString());
-            byte_3 = ((ramConfiguration.GetParameter("IG03").GetAttribute("Value") as IAttribute).AsString());
-            byte_4 = ((ramConfiguration.GetParameter("IG04").GetAttribute("Value") as IAttribute).AsString());
+            byte_ = ramConfiguration.GetParameter("IG01").GetAttribute("Value").AsString();
+            byte_2 = ramConfiguration.GetParameter("IG02").GetAttribute("Value").AsString();
+            byte_3 = ramConfiguration.GetParameter("IG03").GetAttribute("Value").AsString();
+            byte_4 = ramConfiguration.GetParameter("IG04").GetAttribute("Value").AsString();
             ethernetInfo.Gateway = $"{byte_}.{byte_2}.{byte_3}.{byte_4}";
             return ethernetInfo;
         }
@@ -238,20 +238,20 @@ namespace KalaMVProtocolServices.Common
             IExtendedAttribute extendedAttribute = ramConfiguration.GetParameter("IM10").GetAttribute("Value");
             ethernetInfo.IPMode = (int)(short)extendedAttribute.AsObject();
             ethernetInfo.IPModeLabel = extendedAttribute.AsDisplayedValue();
-            string byte_ = ((ramConfiguration.GetParameter("IC11").GetAttribute("Value") as IAttribute).AsString());
-            string byte_2 = ((ramConfiguration.GetParameter("IC12").GetAttribute("Value") as IAttribute).AsString());
-            string byte_3 = ((ramConfiguration.GetParameter("IC13").GetAttribute("Value") as IAttribute).AsString());
-            string byte_4 = ((ramConfiguration.GetParameter("IC14").GetAttribute("Value") as IAttribute).AsString());
+            string byte_ = ramConfiguration.GetParameter("IC11").GetAttribute("Value").AsString();
+            string byte_2 = ramConfiguration.GetParameter("IC12").GetAttribute("Value").AsString();
+            string byte_3 = ramConfiguration.GetParameter("IC13").GetAttribute("Value").AsString();
+            string byte_4 = ramConfiguration.GetParameter("IC14").GetAttribute("Value").AsString();
             ethernetInfo.IPAddess = $"{byte_}.{byte_2}.{byte_3}.{byte_4}";
-            byte_ = ((ramConfiguration.GetParameter("IM11").GetAttribute("Value") as IAttribute).AsString());
-            byte_2 = ((ramConfiguration.GetParameter("IM12").GetAttribute("Value") as IAttribute).AsString());
-            byte_3 = ((ramConfiguration.GetParameter("IM13").GetAttribute("Value") as IAttribute).AsString());
-            byte_4 = ((ramConfiguration.GetParameter("IM14").GetAttribute("Value") as IAttribute).AsString());
+            byte_ = ramConfiguration.GetParameter("IM11").GetAttribute("Value").AsString();
+            byte_2 = ramConfiguration.GetParameter("IM12").GetAttribute("Value").AsString();
+            byte_3 = ramConfiguration.GetParameter("IM13").GetAttribute("Value").AsString();
+            byte_4 = ramConfiguration.GetParameter("IM14").GetAttribute("Value").AsString();
             ethernetInfo.SubnetMask = $"{byte_}.{byte_2}.{byte_3}.{byte_4}";
-            byte_ = ((ramConfiguration.GetParameter("IG11").GetAttribute("Value") as IAttribute).AsString());
-            byte_2 = ((ramConfiguration.GetParameter("IG12").GetAttribute("Value") as IAttribute).AsString());
-            byte_3 = ((ramConfiguration.GetParameter("IG13").GetAttribute("Value") as IAttribute).AsString());
-            byte_4 = ((ramConfiguration.GetParameter("IG14").GetAttribute("Value") as IAttribute).AsString());
+            byte_ = ramConfiguration.GetParameter("IG11").GetAttribute("Value").AsString();
+            byte_2 = ramConfiguration.GetParameter("IG12").GetAttribute("Value").AsString();
+            byte_3 = ramConfiguration.GetParameter("IG13").GetAttribute("Value").AsString();
+            byte_4 = ramConfiguration.GetParameter("IG14").GetAttribute("Value").AsString();
             ethernetInfo.Gateway = $"{byte_}.{byte_2}.{byte_3}.{byte_4}";
             return ethernetInfo;
         }
@@ -351,7 +351,7 @@ namespace KalaMVProtocolServices.Common
             List<byte> nameBytes = new List<byte>();
             for (int i = 0; i < 8; i++){
                 string parameterId = "PAN" + i;
-                byte[] parameterBytes = (ramConfiguration.GetParameter(parameterId).GetAttribute("Value") as IAttribute).AsBytes();
+                byte[] parameterBytes = ramConfiguration.GetParameter(parameterId).GetAttribute("Value").AsBytes();
                 // Each parameter's bytes come in the opposite order to the text. For example, the
                 // bytes {'B','A'} contribute "AB".
                 Array.Reverse(parameterBytes);
