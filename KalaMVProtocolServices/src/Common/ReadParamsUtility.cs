@@ -210,21 +210,21 @@ namespace KalaMVProtocolServices.Common
             // throws.
             ethernetInfo.IPMode = (int)(short)extendedAttribute.AsObject();
             ethernetInfo.IPModeLabel = extendedAttribute.AsDisplayedValue();
-            string byte_ = ramConfiguration.GetParameter("IC01").GetAttribute("Value").AsString();
-            string byte_2 = ramConfiguration.GetParameter("IC02").GetAttribute("Value").AsString();
-            string byte_3 = ramConfiguration.GetParameter("IC03").GetAttribute("Value").AsString();
-            string byte_4 = ramConfiguration.GetParameter("IC04").GetAttribute("Value").AsString();
-            ethernetInfo.IPAddess = $"{byte_}.{byte_2}.{byte_3}.{byte_4}";
-            byte_ = ramConfiguration.GetParameter("IM01").GetAttribute("Value").AsString();
-            byte_2 = ramConfiguration.GetParameter("IM02").GetAttribute("Value").AsString();
-            byte_3 = ramConfiguration.GetParameter("IM03").GetAttribute("Value").AsString();
-            byte_4 = ramConfiguration.GetParameter("IM04").GetAttribute("Value").AsString();
-            ethernetInfo.SubnetMask = $"{byte_}.{byte_2}.{byte_3}.{byte_4}";
-            byte_ = ramConfiguration.GetParameter("IG01").GetAttribute("Value").AsString();
-            byte_2 = ramConfiguration.GetParameter("IG02").GetAttribute("Value").AsString();
-            byte_3 = ramConfiguration.GetParameter("IG03").GetAttribute("Value").AsString();
-            byte_4 = ramConfiguration.GetParameter("IG04").GetAttribute("Value").AsString();
-            ethernetInfo.Gateway = $"{byte_}.{byte_2}.{byte_3}.{byte_4}";
+            string octet1 = ramConfiguration.GetParameter("IC01").GetAttribute("Value").AsString();
+            string octet2 = ramConfiguration.GetParameter("IC02").GetAttribute("Value").AsString();
+            string octet3 = ramConfiguration.GetParameter("IC03").GetAttribute("Value").AsString();
+            string octet4 = ramConfiguration.GetParameter("IC04").GetAttribute("Value").AsString();
+            ethernetInfo.IPAddess = $"{octet1}.{octet2}.{octet3}.{octet4}";
+            octet1 = ramConfiguration.GetParameter("IM01").GetAttribute("Value").AsString();
+            octet2 = ramConfiguration.GetParameter("IM02").GetAttribute("Value").AsString();
+            octet3 = ramConfiguration.GetParameter("IM03").GetAttribute("Value").AsString();
+            octet4 = ramConfiguration.GetParameter("IM04").GetAttribute("Value").AsString();
+            ethernetInfo.SubnetMask = $"{octet1}.{octet2}.{octet3}.{octet4}";
+            octet1 = ramConfiguration.GetParameter("IG01").GetAttribute("Value").AsString();
+            octet2 = ramConfiguration.GetParameter("IG02").GetAttribute("Value").AsString();
+            octet3 = ramConfiguration.GetParameter("IG03").GetAttribute("Value").AsString();
+            octet4 = ramConfiguration.GetParameter("IG04").GetAttribute("Value").AsString();
+            ethernetInfo.Gateway = $"{octet1}.{octet2}.{octet3}.{octet4}";
             return ethernetInfo;
         }
         /// <summary>
@@ -238,21 +238,21 @@ namespace KalaMVProtocolServices.Common
             IExtendedAttribute extendedAttribute = ramConfiguration.GetParameter("IM10").GetAttribute("Value");
             ethernetInfo.IPMode = (int)(short)extendedAttribute.AsObject();
             ethernetInfo.IPModeLabel = extendedAttribute.AsDisplayedValue();
-            string byte_ = ramConfiguration.GetParameter("IC11").GetAttribute("Value").AsString();
-            string byte_2 = ramConfiguration.GetParameter("IC12").GetAttribute("Value").AsString();
-            string byte_3 = ramConfiguration.GetParameter("IC13").GetAttribute("Value").AsString();
-            string byte_4 = ramConfiguration.GetParameter("IC14").GetAttribute("Value").AsString();
-            ethernetInfo.IPAddess = $"{byte_}.{byte_2}.{byte_3}.{byte_4}";
-            byte_ = ramConfiguration.GetParameter("IM11").GetAttribute("Value").AsString();
-            byte_2 = ramConfiguration.GetParameter("IM12").GetAttribute("Value").AsString();
-            byte_3 = ramConfiguration.GetParameter("IM13").GetAttribute("Value").AsString();
-            byte_4 = ramConfiguration.GetParameter("IM14").GetAttribute("Value").AsString();
-            ethernetInfo.SubnetMask = $"{byte_}.{byte_2}.{byte_3}.{byte_4}";
-            byte_ = ramConfiguration.GetParameter("IG11").GetAttribute("Value").AsString();
-            byte_2 = ramConfiguration.GetParameter("IG12").GetAttribute("Value").AsString();
-            byte_3 = ramConfiguration.GetParameter("IG13").GetAttribute("Value").AsString();
-            byte_4 = ramConfiguration.GetParameter("IG14").GetAttribute("Value").AsString();
-            ethernetInfo.Gateway = $"{byte_}.{byte_2}.{byte_3}.{byte_4}";
+            string octet1 = ramConfiguration.GetParameter("IC11").GetAttribute("Value").AsString();
+            string octet2 = ramConfiguration.GetParameter("IC12").GetAttribute("Value").AsString();
+            string octet3 = ramConfiguration.GetParameter("IC13").GetAttribute("Value").AsString();
+            string octet4 = ramConfiguration.GetParameter("IC14").GetAttribute("Value").AsString();
+            ethernetInfo.IPAddess = $"{octet1}.{octet2}.{octet3}.{octet4}";
+            octet1 = ramConfiguration.GetParameter("IM11").GetAttribute("Value").AsString();
+            octet2 = ramConfiguration.GetParameter("IM12").GetAttribute("Value").AsString();
+            octet3 = ramConfiguration.GetParameter("IM13").GetAttribute("Value").AsString();
+            octet4 = ramConfiguration.GetParameter("IM14").GetAttribute("Value").AsString();
+            ethernetInfo.SubnetMask = $"{octet1}.{octet2}.{octet3}.{octet4}";
+            octet1 = ramConfiguration.GetParameter("IG11").GetAttribute("Value").AsString();
+            octet2 = ramConfiguration.GetParameter("IG12").GetAttribute("Value").AsString();
+            octet3 = ramConfiguration.GetParameter("IG13").GetAttribute("Value").AsString();
+            octet4 = ramConfiguration.GetParameter("IG14").GetAttribute("Value").AsString();
+            ethernetInfo.Gateway = $"{octet1}.{octet2}.{octet3}.{octet4}";
             return ethernetInfo;
         }
         /// <summary>
