@@ -104,8 +104,8 @@ namespace KalaMVProtocolServices.Common
                                             // For example, a project value of "150" matches a
                                             // device value of 150.
                                             bool valuesMatch = attribute.AsString().Equals(deviceValue.ToString(CultureInfo.InvariantCulture));
-                                            IAttribute compareValueAttribute = (attribute as IElement).Parent.GetChild("ATB#CompareValue") as IAttribute;
-                                            IAttribute isDifferentAttribute = (attribute as IElement).Parent.GetChild("ATB#IsDifferentFromValue") as IAttribute;
+                                            IAttribute compareValueAttribute = attribute.Parent.GetChild("ATB#CompareValue") as IAttribute;
+                                            IAttribute isDifferentAttribute = attribute.Parent.GetChild("ATB#IsDifferentFromValue") as IAttribute;
                                             if (valuesMatch && isDifferentAttribute != null){
                                                 // Values match, so any earlier difference mark is
                                                 // cleared.
