@@ -947,7 +947,7 @@ namespace BralaDor
                     {
                         // Lookup uses the parameter Id directly, not the mnemo map used by the
                         // transform methods.
-                        var param = gpStruct.ps3Interpreter.GetParameter((deviceParameter as IParameter).Id);
+                        var param = gpStruct.ps3Interpreter.GetParameter(deviceParameter.Id);
                         if (param != null)
                         {
                             if (attributeId == "DisplayedValue")
@@ -969,7 +969,7 @@ namespace BralaDor
                         }
                         else
                         {
-                            return (deviceParameter as IParameter).GetAttributeValue(attributeId);
+                            return deviceParameter.GetAttributeValue(attributeId);
                         }
                     }
                 }
