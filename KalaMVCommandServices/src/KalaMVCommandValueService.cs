@@ -2,9 +2,6 @@ using ArchitectureLayer.Architecture;
 
 namespace KalaMVCommandServices.Commands
 {
-	/// <summary>
-	/// FSR_CMD_MMED_CMN_VALUE
-	/// </summary>
 	public class KalaMVCommandValueService : KalaMVCommandBaseService
 	{
 		/// <summary>
