@@ -827,7 +827,7 @@ namespace GalmeRio
             }
             else
             {
-                return (ushort)value;
+                return value;
             }
         }
 
@@ -891,7 +891,7 @@ namespace GalmeRio
             }
             else
             {
-                return (uint)value;
+                return value;
             }
         }
 

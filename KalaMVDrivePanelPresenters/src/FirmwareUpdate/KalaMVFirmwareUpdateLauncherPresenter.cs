@@ -411,9 +411,9 @@ namespace KalaMVDrivePanelPresenters.FirmwareUpdate
                                 // Success means only that the reply has the expected { bool,
                                 // eReadWriteParam[] } shape; the bool and per-parameter results
                                 // are not checked.
-                                if (response is object[] && ((object[])response).Length == 2)
+                                if (response is object[] && response.Length == 2)
                                 {
-                                    if (((object[])response)[0] is bool && ((object[])response)[1] is eReadWriteParam[])
+                                    if (response[0] is bool && response[1] is eReadWriteParam[])
                                     {
                                         success = true;
                                     }
