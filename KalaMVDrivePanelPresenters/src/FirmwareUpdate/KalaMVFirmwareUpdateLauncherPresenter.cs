@@ -411,9 +411,9 @@ namespace KalaMVDrivePanelPresenters.FirmwareUpdate
                                 // Success means only that the reply has the expected { bool,
                                 // eReadWriteParam[] } shape; the bool and per-parameter results
                                 // are not checked.
-                                if (response is object[] && ((object[])response).Length == 2)
+                                if (response is object[] && response.Length == 2)
                                 {
-                                    if (((object[])response)[0] is bool && ((object[])response)[1] is eReadWriteParam[])
+                                    if (response[0] is bool && response[1] is eReadWriteParam[])
                                     {
                                         success = true;
                                     }
@@ -446,13 +446,13 @@ namespace KalaMVDrivePanelPresenters.FirmwareUpdate
                             if (!m_SystemDeviceBrick.ProtocolManager.IsInTimeout())
                             {
                                 object[] objresponse = m_SystemDeviceBrick.ProtocolManager.ExecuteCommunicationService("ReadParamsNonCons", addressList);
-                                if (objresponse is object[] && ((object[])objresponse).Length == 2)
+                                if (objresponse is object[] && objresponse.Length == 2)
                                 {
                                     // The first reply element must be true; a false or missing
                                     // flag leaves success false and the attributes untouched.
-                                    if (((object[])objresponse)[0] is bool && (bool)((object[])objresponse)[0])
+                                    if (objresponse[0] is bool && (bool)objresponse[0])
                                     {
-                                        ReadParamResult[] paramValue = (ReadParamResult[])((object[])objresponse)[1];
+                                        ReadParamResult[] paramValue = (ReadParamResult[])objresponse[1];
                                         // At least two results are needed; index 0 maps to FWST
                                         // and index 1 to FWER, following the address list order.
                                         if (paramValue != null && paramValue.Length > 1)

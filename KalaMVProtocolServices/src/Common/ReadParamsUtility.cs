@@ -39,7 +39,7 @@ namespace KalaMVProtocolServices.Common
         /// </summary>
         public bool PostUpload(IDeviceBrick deviceBrick, string groupToUpdate, string currentUsecase)
         {
-            bool flag = false;
+            bool requestSent = false;
             IModel model = ((deviceBrick != null) ? deviceBrick.ParametersManager?.GetModel("DeviceParameters") : null);
             if (model == null)
             {
@@ -57,9 +57,9 @@ namespace KalaMVProtocolServices.Common
                         // Slot i holds the address of parameters[i]. A parameter without an
                         // mbAddress leaves its slot null, which keeps the request aligned with the
                         // parameter list.
-                        object[] array = new object[count];
-                        object[] array2 = null;
-                        int num = 0;
+                        object[] addresses = new object[count];
+                        object[] readReply = null;
+                        int slot = 0;
                         foreach (IParameter item in parameters)
                         {
                             if (item != null)
@@ -67,71 +67,71 @@ namespace KalaMVProtocolServices.Common
                                 UInt16Attribute uInt16Attribute = item.GetAttribute("mbAddress") as UInt16Attribute;
                                 if (uInt16Attribute != null)
                                 {
-                                    array[num] = uInt16Attribute.Value;
+                                    addresses[slot] = uInt16Attribute.Value;
                                 }
                             }
                             // Incremented even for skipped parameters so later slots stay aligned
                             // with their parameter index.
-                            num++;
+                            slot++;
                         }
                         // No request is sent while the link is in timeout, and the subgroup is
                         // then left unchanged.
                         if (deviceBrick.ProtocolsManager != null && !deviceBrick.ProtocolsManager.IsInTimeout())
                         {
-                            array2 = deviceBrick.ProtocolsManager.ExecuteCommunicationService("ReadParamsNonCons", array);
-                            flag = true;
+                            readReply = deviceBrick.ProtocolsManager.ExecuteCommunicationService("ReadParamsNonCons", addresses);
+                            requestSent = true;
                         }
                         // A usable reply is a two-element array: a true status flag, then one
                         // ReadParamResult per requested address.
-                        if (array2 != null && array2.Length == 2 && array2[0] is bool && (bool)array2[0]){
-                            ReadParamResult[] array3 = (ReadParamResult[])array2[1];
-                            if (array3 != null){
-                                for (int i = 0; i < array3.Length; i++){
+                        if (readReply != null && readReply.Length == ReadNonConscParamsResLength && readReply[StatusIndex] is bool && (bool)readReply[StatusIndex]){
+                            ReadParamResult[] readResults = (ReadParamResult[])readReply[ResultIndex];
+                            if (readResults != null){
+                                for (int i = 0; i < readResults.Length; i++){
                                     // If the reply count differs from the parameter count, the
                                     // loop exits on its first pass and nothing in this subgroup is
                                     // updated.
-                                    if (array3.Length != count){
+                                    if (readResults.Length != count){
                                         break;
                                     }
-                                    IExtendedAttribute attribute = parameters[(int)i].GetAttribute("Value");
+                                    IExtendedAttribute attribute = parameters[i].GetAttribute("Value");
                                     // Only entries with result 0 are applied. Any other result
                                     // leaves that parameter as it was.
-                                    if ((int)array3[i].result == 0){
-                                        uint num2 = array3[i].value;
+                                    if ((int)readResults[i].result == 0){
+                                        uint deviceValue = readResults[i].value;
                                         if ("OnlineCompare".Equals(currentUsecase)){
                                             // The project value and the device value are compared
                                             // as text, with the device value in invariant culture.
                                             // For example, a project value of "150" matches a
                                             // device value of 150.
-                                            bool flag2 = attribute.AsString().Equals(num2.ToString(CultureInfo.InvariantCulture));
-                                            IAttribute attribute2 = (attribute as IElement).Parent.GetChild("ATB#CompareValue") as IAttribute;
-                                            IAttribute attribute3 = (attribute as IElement).Parent.GetChild("ATB#IsDifferentFromValue") as IAttribute;
-                                            if (flag2 && attribute3 != null){
+                                            bool valuesMatch = attribute.AsString().Equals(deviceValue.ToString(CultureInfo.InvariantCulture));
+                                            IAttribute compareValueAttribute = attribute.Parent.GetChild("ATB#CompareValue") as IAttribute;
+                                            IAttribute isDifferentAttribute = attribute.Parent.GetChild("ATB#IsDifferentFromValue") as IAttribute;
+                                            if (valuesMatch && isDifferentAttribute != null){
                                                 // Values match, so any earlier difference mark is
                                                 // cleared.
-                                                attribute3.ChangeFrom(this, false);
+                                                isDifferentAttribute.ChangeFrom(this, false);
                                             }
-                                            else if (attribute2 != null && attribute3 != null){
+                                            else if (compareValueAttribute != null && isDifferentAttribute != null){
                                                 // The compare attribute receives the enum label of
                                                 // the device value, not the raw number, so the user
                                                 // sees the same text as in the project.
-                                                object[] array4 = deviceBrick.Kernel.ServicesManager.ExecuteInternalService("ParametersManagerServices", new object[3]
+                                                object[] enumLabelResult = deviceBrick.Kernel.ServicesManager.ExecuteInternalService("ParametersManagerServices", new object[3]
                                                 {
                                                     PMServicesType.GetAttributeEnumLabel,
                                                     attribute,
-                                                    num2.ToString()
+                                                    deviceValue.ToString()
                                                 });
-                                                if (array4 != null){
-                                                    string newValue = array4[0] as string;
-                                                    attribute2.ChangeFrom(this, newValue);
-                                                    attribute3.ChangeFrom(this, true);
+                                                if (enumLabelResult != null){
+                                                    string newValue = enumLabelResult[0] as string;
+                                                    compareValueAttribute.ChangeFrom(this, newValue);
+                                                    isDifferentAttribute.ChangeFrom(this, true);
                                                 }
                                             }
                                         }else{
                                             // Outside comparison, the device value overwrites the
                                             // project value, with the device brick as the change
                                             // source.
-                                            attribute.ChangeFrom(deviceBrick, num2);
+                                            attribute.ChangeFrom(deviceBrick, deviceValue);
                                         }
                                     }
                                 }
@@ -142,58 +142,58 @@ namespace KalaMVProtocolServices.Common
             }else{
                 return false;
             }
-            return flag;
+            return requestSent;
         }
         /// <summary>
         /// Reads the given parameter ids from the drive and writes the successful results into
         /// their Value attributes. Returns true only when the drive replied with a true status.
         /// </summary>
         public bool ReadDriveParameters(IDeviceBrick deviceBrick, object[] parameterIds){
-            bool flag = false;
+            bool readSucceeded = false;
             if (deviceBrick != null && deviceBrick.ParametersManager != null && parameterIds != null){
-                List<object> list = new List<object>();
-                List<IAttribute> list2 = new List<IAttribute>();
+                List<object> addressList = new List<object>();
+                List<IAttribute> valueAttributes = new List<IAttribute>();
                 // Repeated ids and shared addresses are added only once, so the request carries
                 // each address a single time.
                 foreach (object obj in parameterIds){
                     UInt16Attribute uInt16Attribute = deviceBrick.ParametersManager.GetAttribute("MDL#DeviceParameters|CFG#RAM|PRM#" + obj + "|ATB#mbAddress") as UInt16Attribute;
                     IAttribute attribute = deviceBrick.ParametersManager.GetAttribute("MDL#DeviceParameters|CFG#RAM|PRM#" + obj + "|ATB#Value");
-                    if (attribute != null && uInt16Attribute != null && uInt16Attribute.AsObject() != null && !list.Contains(uInt16Attribute.AsObject())){
-                        list2.Add(attribute);
-                        list.Add(uInt16Attribute.AsObject());
+                    if (attribute != null && uInt16Attribute != null && uInt16Attribute.AsObject() != null && !addressList.Contains(uInt16Attribute.AsObject())){
+                        valueAttributes.Add(attribute);
+                        addressList.Add(uInt16Attribute.AsObject());
                     }
                 }
-                object[] array = list.ToArray();
-                object[] array2 = null;
+                object[] addresses = addressList.ToArray();
+                object[] readReply = null;
                 // The read is skipped when there is nothing to read, the link is in timeout, or
                 // communication is being released.
-                if (array.Length != 0 && deviceBrick.ProtocolsManager != null && !deviceBrick.ProtocolsManager.IsInTimeout() && !deviceBrick.ProtocolsManager.IsPrepareToReleaseCommunicationInProgress())
+                if (addresses.Length != 0 && deviceBrick.ProtocolsManager != null && !deviceBrick.ProtocolsManager.IsInTimeout() && !deviceBrick.ProtocolsManager.IsPrepareToReleaseCommunicationInProgress())
                 {
-                    array2 = deviceBrick.ProtocolsManager.ExecuteCommunicationService("ReadParamsNonCons", array);
+                    readReply = deviceBrick.ProtocolsManager.ExecuteCommunicationService("ReadParamsNonCons", addresses);
                 }
-                if (array2 != null && array2.Length == 2 && array2[0] is bool && (bool)array2[0]){
-                    flag = true;
-                    ReadParamResult[] array3 = (ReadParamResult[])array2[1];
-                    if (array3 != null){
-                        for (int i = 0; i < array3.Length; i++){
+                if (readReply != null && readReply.Length == ReadNonConscParamsResLength && readReply[StatusIndex] is bool && (bool)readReply[StatusIndex]){
+                    readSucceeded = true;
+                    ReadParamResult[] readResults = (ReadParamResult[])readReply[ResultIndex];
+                    if (readResults != null){
+                        for (int i = 0; i < readResults.Length; i++){
                             // All results are discarded if their count differs from the number of
                             // addresses requested.
-                            if (array3.Length != list.Count){
+                            if (readResults.Length != addressList.Count){
                                 break;
                             }
                             // Results are matched to value attributes by position. An index past
                             // the attribute list is skipped.
-                            IAttribute attribute2 = ((list2.Count <= i) ? null : list2[i]);
-                            if ((int)array3[i].result == 0 && attribute2 != null)
+                            IAttribute valueAttribute = ((valueAttributes.Count <= i) ? null : valueAttributes[i]);
+                            if ((int)readResults[i].result == 0 && valueAttribute != null)
                             {
-                                uint value = array3[i].value;
-                                attribute2.ChangeFrom(deviceBrick, value);
+                                uint value = readResults[i].value;
+                                valueAttribute.ChangeFrom(deviceBrick, value);
                             }
                         }
                     }
                 }
             }
-            return flag;
+            return readSucceeded;
         }
         
     
@@ -210,21 +210,21 @@ namespace KalaMVProtocolServices.Common
             // throws.
             ethernetInfo.IPMode = (int)(short)extendedAttribute.AsObject();
             ethernetInfo.IPModeLabel = extendedAttribute.AsDisplayedValue();
-            string byte_ = ((ramConfiguration.GetParameter("IC01").GetAttribute("Value") as IAttribute).AsString());
-            string byte_2 = ((ramConfiguration.GetParameter("IC02").GetAttribute("Value") as IAttribute).AsString());
-            string byte_3 = ((ramConfiguration.GetParameter("IC03").GetAttribute("Value") as IAttribute).AsString());
-            string byte_4 = ((ramConfiguration.GetParameter("IC04").GetAttribute("Value") as IAttribute).AsString());
-            ethernetInfo.IPAddess = $"{byte_}.{byte_2}.{byte_3}.{byte_4}";
-            byte_ = ((ramConfiguration.GetParameter("IM01").GetAttribute("Value") as IAttribute).AsString());
-            byte_2 = ((ramConfiguration.GetParameter("IM02").GetAttribute("Value") as IAttribute).AsString());
-            byte_3 = ((ramConfiguration.GetParameter("IM03").GetAttribute("Value") as IAttribute).AsString());
-            byte_4 = ((ramConfiguration.GetParameter("IM04").GetAttribute("Value") as IAttribute).AsString());
-            ethernetInfo.SubnetMask = $"{byte_}.{byte_2}.{byte_3}.{byte_4}";
-            byte_ = ((ramConfiguration.GetParameter("IG01").GetAttribute("Value") as IAttribute).AsString());
-            byte_2 = ((ramConfiguration.GetParameter("IG02").GetAttribute("Value") as IAttribute).AsString());
-            byte_3 = ((ramConfiguration.GetParameter("IG03").GetAttribute("Value") as IAttribute).AsString());
-            byte_4 = ((ramConfiguration.GetParameter("IG04").GetAttribute("Value") as IAttribute).AsString());
-            ethernetInfo.Gateway = $"{byte_}.{byte_2}.{byte_3}.{byte_4}";
+            string octet1 = ramConfiguration.GetParameter("IC01").GetAttribute("Value").AsString();
+            string octet2 = ramConfiguration.GetParameter("IC02").GetAttribute("Value").AsString();
+            string octet3 = ramConfiguration.GetParameter("IC03").GetAttribute("Value").AsString();
+            string octet4 = ramConfiguration.GetParameter("IC04").GetAttribute("Value").AsString();
+            ethernetInfo.IPAddess = $"{octet1}.{octet2}.{octet3}.{octet4}";
+            octet1 = ramConfiguration.GetParameter("IM01").GetAttribute("Value").AsString();
+            octet2 = ramConfiguration.GetParameter("IM02").GetAttribute("Value").AsString();
+            octet3 = ramConfiguration.GetParameter("IM03").GetAttribute("Value").AsString();
+            octet4 = ramConfiguration.GetParameter("IM04").GetAttribute("Value").AsString();
+            ethernetInfo.SubnetMask = $"{octet1}.{octet2}.{octet3}.{octet4}";
+            octet1 = ramConfiguration.GetParameter("IG01").GetAttribute("Value").AsString();
+            octet2 = ramConfiguration.GetParameter("IG02").GetAttribute("Value").AsString();
+            octet3 = ramConfiguration.GetParameter("IG03").GetAttribute("Value").AsString();
+            octet4 = ramConfiguration.GetParameter("IG04").GetAttribute("Value").AsString();
+            ethernetInfo.Gateway = $"{octet1}.{octet2}.{octet3}.{octet4}";
             return ethernetInfo;
         }
         /// <summary>
@@ -238,21 +238,21 @@ namespace KalaMVProtocolServices.Common
             IExtendedAttribute extendedAttribute = ramConfiguration.GetParameter("IM10").GetAttribute("Value");
             ethernetInfo.IPMode = (int)(short)extendedAttribute.AsObject();
             ethernetInfo.IPModeLabel = extendedAttribute.AsDisplayedValue();
-            string byte_ = ((ramConfiguration.GetParameter("IC11").GetAttribute("Value") as IAttribute).AsString());
-            string byte_2 = ((ramConfiguration.GetParameter("IC12").GetAttribute("Value") as IAttribute).AsString());
-            string byte_3 = ((ramConfiguration.GetParameter("IC13").GetAttribute("Value") as IAttribute).AsString());
-            string byte_4 = ((ramConfiguration.GetParameter("IC14").GetAttribute("Value") as IAttribute).AsString());
-            ethernetInfo.IPAddess = $"{byte_}.{byte_2}.{byte_3}.{byte_4}";
-            byte_ = ((ramConfiguration.GetParameter("IM11").GetAttribute("Value") as IAttribute).AsString());
-            byte_2 = ((ramConfiguration.GetParameter("IM12").GetAttribute("Value") as IAttribute).AsString());
-            byte_3 = ((ramConfiguration.GetParameter("IM13").GetAttribute("Value") as IAttribute).AsString());
-            byte_4 = ((ramConfiguration.GetParameter("IM14").GetAttribute("Value") as IAttribute).AsString());
-            ethernetInfo.SubnetMask = $"{byte_}.{byte_2}.{byte_3}.{byte_4}";
-            byte_ = ((ramConfiguration.GetParameter("IG11").GetAttribute("Value") as IAttribute).AsString());
-            byte_2 = ((ramConfiguration.GetParameter("IG12").GetAttribute("Value") as IAttribute).AsString());
-            byte_3 = ((ramConfiguration.GetParameter("IG13").GetAttribute("Value") as IAttribute).AsString());
-            byte_4 = ((ramConfiguration.GetParameter("IG14").GetAttribute("Value") as IAttribute).AsString());
-            ethernetInfo.Gateway = $"{byte_}.{byte_2}.{byte_3}.{byte_4}";
+            string octet1 = ramConfiguration.GetParameter("IC11").GetAttribute("Value").AsString();
+            string octet2 = ramConfiguration.GetParameter("IC12").GetAttribute("Value").AsString();
+            string octet3 = ramConfiguration.GetParameter("IC13").GetAttribute("Value").AsString();
+            string octet4 = ramConfiguration.GetParameter("IC14").GetAttribute("Value").AsString();
+            ethernetInfo.IPAddess = $"{octet1}.{octet2}.{octet3}.{octet4}";
+            octet1 = ramConfiguration.GetParameter("IM11").GetAttribute("Value").AsString();
+            octet2 = ramConfiguration.GetParameter("IM12").GetAttribute("Value").AsString();
+            octet3 = ramConfiguration.GetParameter("IM13").GetAttribute("Value").AsString();
+            octet4 = ramConfiguration.GetParameter("IM14").GetAttribute("Value").AsString();
+            ethernetInfo.SubnetMask = $"{octet1}.{octet2}.{octet3}.{octet4}";
+            octet1 = ramConfiguration.GetParameter("IG11").GetAttribute("Value").AsString();
+            octet2 = ramConfiguration.GetParameter("IG12").GetAttribute("Value").AsString();
+            octet3 = ramConfiguration.GetParameter("IG13").GetAttribute("Value").AsString();
+            octet4 = ramConfiguration.GetParameter("IG14").GetAttribute("Value").AsString();
+            ethernetInfo.Gateway = $"{octet1}.{octet2}.{octet3}.{octet4}";
             return ethernetInfo;
         }
         /// <summary>
@@ -265,23 +265,23 @@ namespace KalaMVProtocolServices.Common
             if (deviceBrick.ProtocolsManager != null && !deviceBrick.ProtocolsManager.IsInTimeout())
             {
                 object[] args = new object[1] { (ushort)769 };
-                object[] array = deviceBrick.ProtocolsManager.ExecuteCommunicationService("ReadObjects", args);
+                object[] readReply = deviceBrick.ProtocolsManager.ExecuteCommunicationService("ReadObjects", args);
                 // The status flag is only type-checked here. The data is used even when the status
                 // is false.
-                if (array != null && array.Length == 2 && array[0] is bool && array[1] is ReadObjectResult[])
+                if (readReply != null && readReply.Length == 2 && readReply[0] is bool && readReply[1] is ReadObjectResult[])
                 {
-                    ReadObjectResult[] array2 = (ReadObjectResult[])array[1];
-                    if (array2 != null && array2.Length == 1 && array2[0].value != null)
+                    ReadObjectResult[] objectResults = (ReadObjectResult[])readReply[1];
+                    if (objectResults != null && objectResults.Length == 1 && objectResults[0].value != null)
                     {
                      // Reply layout: byte 0 is the mode, bytes 1 to 4 the IP address, 5 to 8 the
                      // mask, and 9 to 12 the gateway, so at least 13 bytes are read.
-                     ethernetInfo.IPMode = (int) array2[0].value[0];
+                     ethernetInfo.IPMode = (int) objectResults[0].value[0];
                      // The label comes from the project attribute's data type, so the device mode
                      // is shown with the project's wording.
-                     ethernetInfo.IPModeLabel = GetIPMode(array2[0].value[0],ramConfiguration.GetParameter("IM00").GetAttribute("Value"));
-                     ethernetInfo.IPAddess = GetIp(array2[0].value, 1); 
-                     ethernetInfo.SubnetMask = GetIp(array2[0].value, 5); 
-                     ethernetInfo.Gateway = GetIp(array2[0].value, 9); 
+                     ethernetInfo.IPModeLabel = GetIPMode(objectResults[0].value[0],ramConfiguration.GetParameter("IM00").GetAttribute("Value"));
+                     ethernetInfo.IPAddess = GetIp(objectResults[0].value, 1); 
+                     ethernetInfo.SubnetMask = GetIp(objectResults[0].value, 5); 
+                     ethernetInfo.Gateway = GetIp(objectResults[0].value, 9); 
                     }
                 }
             }
@@ -298,17 +298,17 @@ namespace KalaMVProtocolServices.Common
             if (deviceBrick.ProtocolsManager != null && !deviceBrick.ProtocolsManager.IsInTimeout())
             {
                 object[] args = new object[1] { (ushort)770 };
-                object[] array = deviceBrick.ProtocolsManager.ExecuteCommunicationService("ReadObjects", args);
-                if (array != null && array.Length == 2 && array[0] is bool && array[1] is ReadObjectResult[])
+                object[] readReply = deviceBrick.ProtocolsManager.ExecuteCommunicationService("ReadObjects", args);
+                if (readReply != null && readReply.Length == 2 && readReply[0] is bool && readReply[1] is ReadObjectResult[])
                 {
-                    ReadObjectResult[] array2 = (ReadObjectResult[])array[1];
-                    if (array2 != null && array2.Length == 1 && array2[0].value != null)
+                    ReadObjectResult[] objectResults = (ReadObjectResult[])readReply[1];
+                    if (objectResults != null && objectResults.Length == 1 && objectResults[0].value != null)
                     {
-                       ethernetInfo.IPMode = (int) array2[0].value[0];
-                       ethernetInfo.IPModeLabel = GetIPMode(array2[0].value[0],ramConfiguration.GetParameter("IM10").GetAttribute("Value"));
-                       ethernetInfo.IPAddess = GetIp(array2[0].value, 1); 
-                       ethernetInfo.SubnetMask = GetIp(array2[0].value, 5); 
-                       ethernetInfo.Gateway = GetIp(array2[0].value, 9); 
+                       ethernetInfo.IPMode = (int) objectResults[0].value[0];
+                       ethernetInfo.IPModeLabel = GetIPMode(objectResults[0].value[0],ramConfiguration.GetParameter("IM10").GetAttribute("Value"));
+                       ethernetInfo.IPAddess = GetIp(objectResults[0].value, 1); 
+                       ethernetInfo.SubnetMask = GetIp(objectResults[0].value, 5); 
+                       ethernetInfo.Gateway = GetIp(objectResults[0].value, 9); 
                     }
                 }
             }
@@ -317,11 +317,11 @@ namespace KalaMVProtocolServices.Common
         
         
         private static string GetIp(byte[] data, int ipAddressIndex){
-            ushort num = data[ipAddressIndex];
-            ushort num2 = data[ipAddressIndex + 1];
-            ushort num3 = data[ipAddressIndex + 2];
-            ushort num4 = data[ipAddressIndex + 3];
-            return num + "." + num2 + "." + num3 + "." + num4;
+            ushort octet1 = data[ipAddressIndex];
+            ushort octet2 = data[ipAddressIndex + 1];
+            ushort octet3 = data[ipAddressIndex + 2];
+            ushort octet4 = data[ipAddressIndex + 3];
+            return octet1 + "." + octet2 + "." + octet3 + "." + octet4;
         }
         /// <summary>
         /// Turns a raw mode byte into its display label. It uses a throwaway attribute of the same
@@ -348,16 +348,16 @@ namespace KalaMVProtocolServices.Common
         /// reversed before appending, and trailing NUL padding is trimmed.
         /// </summary>
         private static string GetDeviceNameFromProject(IConfiguration ramConfiguration){
-            List<byte> list = new List<byte>();
+            List<byte> nameBytes = new List<byte>();
             for (int i = 0; i < 8; i++){
-                string text = "PAN" + i;
-                byte[] array = (ramConfiguration.GetParameter(text).GetAttribute("Value") as IAttribute).AsBytes();
+                string parameterId = "PAN" + i;
+                byte[] parameterBytes = ramConfiguration.GetParameter(parameterId).GetAttribute("Value").AsBytes();
                 // Each parameter's bytes come in the opposite order to the text. For example, the
                 // bytes {'B','A'} contribute "AB".
-                Array.Reverse(array);
-                list.AddRange(array);
+                Array.Reverse(parameterBytes);
+                nameBytes.AddRange(parameterBytes);
             }
-            return Encoding.ASCII.GetString(list.ToArray()).Trim('\0');
+            return Encoding.ASCII.GetString(nameBytes.ToArray()).Trim('\0');
         }
         /// <summary>
         /// Reads the name from drive object 6 as ASCII. Unlike the project version, NUL padding is
@@ -366,11 +366,11 @@ namespace KalaMVProtocolServices.Common
         private static string GetDeviceNameFromDevice(IDeviceBrick deviceBrick){
             string result = string.Empty;
             object[] args = new object[1] { (ushort)6 };
-            object[] array = deviceBrick.ProtocolsManager?.ExecuteCommunicationService("ReadObjects", args);
-            if (array != null && array.Length == 2 && array[0] is bool && array[1] is ReadObjectResult[]){
-                ReadObjectResult[] array2 = (ReadObjectResult[])array[1];
-                if (array2 != null && array2.Length == 1 && array2[0].value != null){
-                    result = Encoding.ASCII.GetString(array2[0].value);
+            object[] readReply = deviceBrick.ProtocolsManager?.ExecuteCommunicationService("ReadObjects", args);
+            if (readReply != null && readReply.Length == 2 && readReply[0] is bool && readReply[1] is ReadObjectResult[]){
+                ReadObjectResult[] objectResults = (ReadObjectResult[])readReply[1];
+                if (objectResults != null && objectResults.Length == 1 && objectResults[0].value != null){
+                    result = Encoding.ASCII.GetString(objectResults[0].value);
                 }
             }
             return result;
@@ -382,36 +382,36 @@ namespace KalaMVProtocolServices.Common
         /// </summary>
         public object[] ReadParamFromDevice(IDeviceBrick deviceBrick, params object[] parameterIds)
         {
-            bool flag = false;
-            List<IAttribute> list2 = new List<IAttribute>();
+            bool readSucceeded = false;
+            List<IAttribute> valueAttributes = new List<IAttribute>();
             if (deviceBrick != null && deviceBrick.ParametersManager != null && parameterIds != null){
-                List<object> list = new List<object>();
+                List<object> addressList = new List<object>();
                    
                 foreach (object obj in parameterIds){
                     UInt16Attribute uInt16Attribute = deviceBrick.ParametersManager.GetAttribute("MDL#DeviceParameters|CFG#RAM|PRM#" + obj + "|ATB#mbAddress") as UInt16Attribute;
                     IAttribute attribute = deviceBrick.ParametersManager.GetAttribute("MDL#DeviceParameters|CFG#RAM|PRM#" + obj + "|ATB#Value");
-                    if (attribute != null && uInt16Attribute != null && uInt16Attribute.AsObject() != null && !list.Contains(uInt16Attribute.AsObject())){
-                        list2.Add(attribute);
-                        list.Add(uInt16Attribute.AsObject());
+                    if (attribute != null && uInt16Attribute != null && uInt16Attribute.AsObject() != null && !addressList.Contains(uInt16Attribute.AsObject())){
+                        valueAttributes.Add(attribute);
+                        addressList.Add(uInt16Attribute.AsObject());
                     }
                 }
-                object[] array = list.ToArray();
-                object[] array2 = null;
-                if (array.Length != 0 && deviceBrick.ProtocolsManager != null && !deviceBrick.ProtocolsManager.IsInTimeout() && !deviceBrick.ProtocolsManager.IsPrepareToReleaseCommunicationInProgress()){
-                    array2 = deviceBrick.ProtocolsManager.ExecuteCommunicationService(ReadParamsNonConsService, array);
+                object[] addresses = addressList.ToArray();
+                object[] readReply = null;
+                if (addresses.Length != 0 && deviceBrick.ProtocolsManager != null && !deviceBrick.ProtocolsManager.IsInTimeout() && !deviceBrick.ProtocolsManager.IsPrepareToReleaseCommunicationInProgress()){
+                    readReply = deviceBrick.ProtocolsManager.ExecuteCommunicationService(ReadParamsNonConsService, addresses);
                 }
-                if (array2 != null && array2.Length == 2 && array2[0] is bool && (bool)array2[0]){
-                    flag = true;
-                    ReadParamResult[] array3 = array2[1] as ReadParamResult[];
-                    if (array3 != null){
-                        for (int i = 0; i < array3.Length; i++){
-                            if (array3.Length != list.Count){
+                if (readReply != null && readReply.Length == ReadNonConscParamsResLength && readReply[StatusIndex] is bool && (bool)readReply[StatusIndex]){
+                    readSucceeded = true;
+                    ReadParamResult[] readResults = readReply[ResultIndex] as ReadParamResult[];
+                    if (readResults != null){
+                        for (int i = 0; i < readResults.Length; i++){
+                            if (readResults.Length != addressList.Count){
                                 break;
                             }
-                            IAttribute attribute2 = ((list2.Count <= i) ? null : list2[i]);
-                            if ((int)array3[i].result == 0 && attribute2 != null){
-                                uint value = array3[i].value;
-                                attribute2.ChangeFrom(deviceBrick, value);
+                            IAttribute valueAttribute = ((valueAttributes.Count <= i) ? null : valueAttributes[i]);
+                            if ((int)readResults[i].result == 0 && valueAttribute != null){
+                                uint value = readResults[i].value;
+                                valueAttribute.ChangeFrom(deviceBrick, value);
                             }
                         }
                     }
@@ -419,8 +419,8 @@ namespace KalaMVProtocolServices.Common
             }
             return new object[2]
             {
-                flag,
-                list2
+                readSucceeded,
+                valueAttributes
             };
         }
     }
