@@ -233,12 +233,12 @@ namespace TorriTia.Services
             this.internalPlcIdentificationGrid.Columns[0].DefaultCellStyle.Alignment =
                 DataGridViewContentAlignment.MiddleCenter;
             // Assumes at least one row. An empty list makes Rows[0] throw.
-            DataGridViewRow row1 = this.internalPlcIdentificationGrid.Rows[0];
+            DataGridViewRow row = this.internalPlcIdentificationGrid.Rows[0];
 
             // '§' marks a line break in the supplied text. "A§B" becomes "A", newline, "B", and
             // the designer's WrapMode shows it on two lines. Only the first row is converted.
-            var item1 = row1.Cells[1]?.Value?.ToString().Replace('§', '\n');
-            row1.Cells[1].Value = item1;
+            var requiredVersionText = row.Cells[1]?.Value?.ToString().Replace('§', '\n');
+            row.Cells[1].Value = requiredVersionText;
         }
 
         /// <summary>
@@ -284,33 +284,33 @@ namespace TorriTia.Services
      DataGridViewContentAlignment.MiddleCenter;
                 // Column order comes from the designer: 0 Target, 1 installed version, 2 required
                 // version, 3 Status, 4 Remedy link. Only the first row is styled.
-                DataGridViewRow row1 = somoveInternalPlcIdentificationGrid.Rows[0];
-                var item2 = row1.Cells[3]?.Value?.ToString();
+                DataGridViewRow row = somoveInternalPlcIdentificationGrid.Rows[0];
+                var status = row.Cells[3]?.Value?.ToString();
                 // Status text is compared with the localized resource strings, so any other value
                 // falls back to black.
-                if (item2 == Resources.OK)
+                if (status == Resources.OK)
                 {
-                    row1.Cells[1].Style.Font = myFont;
-                    row1.Cells[1].Style.ForeColor = Color.Green;
-                    row1.Cells[3].Style.ForeColor = Color.Green;
+                    row.Cells[1].Style.Font = myFont;
+                    row.Cells[1].Style.ForeColor = Color.Green;
+                    row.Cells[3].Style.ForeColor = Color.Green;
                 }
-                else if (((item2 == Resources.NOK) || (item2 == Resources.SoftwareVersionNotCompatible)))
+                else if (((status == Resources.NOK) || (status == Resources.SoftwareVersionNotCompatible)))
                 {
-                    row1.Cells[1].Style.Font = myFont;
-                    row1.Cells[1].Style.ForeColor = Color.FromArgb(255, 192, 128);
-                    row1.Cells[3].Style.ForeColor = Color.Red;
+                    row.Cells[1].Style.Font = myFont;
+                    row.Cells[1].Style.ForeColor = Color.FromArgb(255, 192, 128);
+                    row.Cells[3].Style.ForeColor = Color.Red;
                 }
                 else
                 {
-                    row1.Cells[1].Style.ForeColor = Color.Black;
-                    row1.Cells[3].Style.ForeColor = Color.Black;
+                    row.Cells[1].Style.ForeColor = Color.Black;
+                    row.Cells[3].Style.ForeColor = Color.Black;
                 }
 
                 // Line breaks are restored after styling, the same way as in FormatGridData.
-                var item1 = row1.Cells[1]?.Value?.ToString().Replace('§', '\n');
-                var item3 = row1.Cells[2]?.Value?.ToString().Replace('§', '\n');
-                row1.Cells[1].Value = item1;
-                row1.Cells[2].Value = item3;
+                var installedVersionText = row.Cells[1]?.Value?.ToString().Replace('§', '\n');
+                var requiredVersionText = row.Cells[2]?.Value?.ToString().Replace('§', '\n');
+                row.Cells[1].Value = installedVersionText;
+                row.Cells[2].Value = requiredVersionText;
             }
         }
 

@@ -112,15 +112,15 @@ namespace TorriTia.NewCA.OnlineControls
             }
             else if (ctrlInfoValue.AttributeId == "IsVisible")
             {
-                bool flag;
+                bool isVisible;
                 // A visibility value that does not parse leaves both the stored flag and the
                 // control unchanged.
-                if (!bool.TryParse(ctrlInfoValue.Value.ToString(), out flag))
+                if (!bool.TryParse(ctrlInfoValue.Value.ToString(), out isVisible))
                 {
                     return;
                 }
-                base.UpdateCaControlValueInCaControlInfo("IsVisible", flag);
-                base.Visible = flag;
+                base.UpdateCaControlValueInCaControlInfo("IsVisible", isVisible);
+                base.Visible = isVisible;
                 return;
             }
             else if (ctrlInfoValue.AttributeId == "TextData1")
