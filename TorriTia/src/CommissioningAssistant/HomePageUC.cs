@@ -48,8 +48,8 @@ namespace TorriTia.CommissioningAssistant
 		{
 			// Rebuilds one header control per key; an empty dictionary leaves the panel empty.
 			flowPnlHeaderData.Controls.Clear();
-			Dictionary<string, HeaderInfo> dictionary = HeaderInfo;
-			foreach (KeyValuePair<string, HeaderInfo> headerInfo in dictionary)
+			Dictionary<string, HeaderInfo> headerInfos = HeaderInfo;
+			foreach (KeyValuePair<string, HeaderInfo> headerInfo in headerInfos)
 			{
 				HeaderNameControl ctrlHeaderName = new HeaderNameControl(headerInfo.Key, headerInfo.Value.HeaderName, headerInfo.Value.ConfigureStatus);
 				flowPnlHeaderData.Controls.Add(ctrlHeaderName);

@@ -248,11 +248,11 @@ namespace TorriTia.Services
         /// <param name="e">Event Args</param>
         private void PlcHardwareVersion_ComboboxValueChanged(object sender, EventArgs e)
         {
-            if (!(sender is LabelComboBoxControl item) || SuspendEvent) return;
+            if (!(sender is LabelComboBoxControl labelComboBoxControl) || SuspendEvent) return;
 
             // The new revision must reach the presenter before the grid is reloaded, or the
             // required firmware would reflect the old selection.
-            HmiPresenter?.SendSetInfoRequest("InternalPlcHardwareRevision", item.ComboBoxSelectedValue);
+            HmiPresenter?.SendSetInfoRequest("InternalPlcHardwareRevision", labelComboBoxControl.ComboBoxSelectedValue);
             InitializeGrid(true);
         }
 
@@ -263,13 +263,13 @@ namespace TorriTia.Services
         /// <param name="e">Event Args</param>
         private void checkbox_InternalPlcSpare_CheckedChanged(object sender, EventArgs e)
         {
-            if (!(sender is CheckBox item)) return;
+            if (!(sender is CheckBox checkBox)) return;
             // The CheckBox sits two levels inside the checklist control. That control's
             // LinkedParameterName, such as "IPSP_UnpackSparePlc", identifies the step.
-            if (!(item.Parent.Parent is CommissioningBaseControl control))
+            if (!(checkBox.Parent.Parent is CommissioningBaseControl control))
                 return;
             HmiPresenter?.SendSetInfoRequest("InternalPlcSparePartCheckChanged",
-                       new object[] { item.Checked, control.LinkedParameterName });
+                       new object[] { checkBox.Checked, control.LinkedParameterName });
         }
 
         /// <summary>
@@ -355,8 +355,8 @@ namespace TorriTia.Services
         /// <param name="e">Event Args</param>
         private void HmiModel_ComboboxValueChanged(object sender, EventArgs e)
         {
-            if (!(sender is LabelComboBoxControl item) || SuspendEvent) return;
-            HmiPresenter?.SendSetInfoRequest("HmiPanelModel", item.ComboBoxSelectedValue);
+            if (!(sender is LabelComboBoxControl labelComboBoxControl) || SuspendEvent) return;
+            HmiPresenter?.SendSetInfoRequest("HmiPanelModel", labelComboBoxControl.ComboBoxSelectedValue);
             // Same order as the hardware revision handler: store the selection first, then reload
             // the grid.
             InitializeGrid(true);  

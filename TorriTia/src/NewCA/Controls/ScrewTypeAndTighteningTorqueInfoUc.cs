@@ -148,13 +148,13 @@ namespace TorriTia.NewCA.Controls
             if (attributeId == ScrewTypeAndTighteningTorqueInfoUc.ScrewTypeSelectionAttributeId)
             {
                 // Values that are not strings are ignored, and the field keeps its text.
-                var item = ctrlInfoValue.Value as string;
-                if (item != null)
+                var screwType = ctrlInfoValue.Value as string;
+                if (screwType != null)
                 {
                     // If this changes the index, cmbBolt_SelectedIndexChanged runs and overwrites
                     // txtSeTorque from the table. A MeasuredValue applied after this is the one
                     // that stays.
-                    this.cmbBolt.SelectedItem = item;
+                    this.cmbBolt.SelectedItem = screwType;
                 }
             }
             else if (attributeId == ScrewTypeAndTighteningTorqueInfoUc.OtherScrewTypeAttributeId)

@@ -125,10 +125,10 @@ namespace TorriTia.NewCA.OnlineControls
             }
             else if (ctrlInfoValue.AttributeId == "TextData1")
             {
-                string str = ctrlInfoValue.Value as string;
-                if (str != null)
+                string textData = ctrlInfoValue.Value as string;
+                if (textData != null)
                 {
-                    this.TextData1 = str;
+                    this.TextData1 = textData;
                 }
             }
         }

@@ -454,7 +454,7 @@ public class InternalPlcIdentification : CaOnlineBasePanel
         if (sender is LabelComboBoxControl labelComboBoxControl)
         {
             string comboBoxSelectedValue = labelComboBoxControl.ComboBoxSelectedValue;
-            Dictionary<string, CommissioningBaseControl> dictionary = new Dictionary<string, CommissioningBaseControl>
+            Dictionary<string, CommissioningBaseControl> controlsToBeVisibleOnYes = new Dictionary<string, CommissioningBaseControl>
             {
                 {
                     labelCombo_IsComOk.LinkedParameterName,
@@ -484,7 +484,7 @@ public class InternalPlcIdentification : CaOnlineBasePanel
             // update and power-cycle steps under the communication question.
             if (comboBoxSelectedValue == Resources.txtYes)
             {
-                UpdateHmiConfirmationControls(labelCombo_IsFwVersionUpdatedWithReqVer, dictionary);
+                UpdateHmiConfirmationControls(labelCombo_IsFwVersionUpdatedWithReqVer, controlsToBeVisibleOnYes);
                 // The application combo stays visible but its earlier answer is cleared under the
                 // flag, so its handler does not rebuild the checklist.
                 m_SuspendEvent = true;

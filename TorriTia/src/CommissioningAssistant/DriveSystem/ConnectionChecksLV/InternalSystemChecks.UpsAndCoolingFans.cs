@@ -8,13 +8,13 @@ namespace TorriTia.CommissioningAssistant.DriveSystem.ConnectionChecksLV
     {
         private void upsActualValue_ComboboxValueChanged(object sender, EventArgs e)
         {
-            LabelComboBoxControl c = sender as LabelComboBoxControl;
+            LabelComboBoxControl labelComboBoxControl = sender as LabelComboBoxControl;
             // While SuspendEvent is set, changes are not forwarded, so values set during setup are
             // not sent to the presenter.
-            if (c == null || SuspendEvent) return;
+            if (labelComboBoxControl == null || SuspendEvent) return;
 
             // With no presenter attached, the change is dropped.
-            HmiPresenter?.SendSetInfoRequest("UpsActualValueComboboxValueChange", c.ComboBoxSelectedValue, false);
+            HmiPresenter?.SendSetInfoRequest("UpsActualValueComboboxValueChange", labelComboBoxControl.ComboBoxSelectedValue, false);
         }
 
         public void HandleFcl1Fcl2ButtonsOnMotorRunning(bool isControlEnabled)
