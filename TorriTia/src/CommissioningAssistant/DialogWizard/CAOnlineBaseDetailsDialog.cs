@@ -165,8 +165,8 @@ namespace TorriTia.CommissioningAssistant.DialogWizard
 					propertyName = control.Tag?.ToString();
 					if (!string.IsNullOrEmpty(propertyName) && thumbnailDetails != null)
 					{
-						var propertyValue2 = thumbnailDetails.GetType().GetProperty(propertyName)?.GetValue(thumbnailDetails, null);
-						singleLabelControl.LabelDescriptionValue = propertyValue2 == null ? null : propertyValue2.ToString();
+						var labelDescriptionValue = thumbnailDetails.GetType().GetProperty(propertyName)?.GetValue(thumbnailDetails, null);
+						singleLabelControl.LabelDescriptionValue = labelDescriptionValue == null ? null : labelDescriptionValue.ToString();
 					}
 				}
 				else

@@ -424,22 +424,22 @@ namespace TorriTia.NewCA.Controls
 
         private void ComboBox_DropDown(object sender, EventArgs e)
         {
-            var comboBox1 = sender as ComboBox;
-            if (comboBox1 == null)
+            var senderComboBox = sender as ComboBox;
+            if (senderComboBox == null)
                 return;
 
             // The measurement starts from the current width, so the drop-down only ever widens and
             // never shrinks back.
-            var maxWidthOfDropDownItem = comboBox1.DropDownWidth;
-            var graphics = comboBox1.CreateGraphics();
-            var drawFont = comboBox1.Font;
+            var maxWidthOfDropDownItem = senderComboBox.DropDownWidth;
+            var graphics = senderComboBox.CreateGraphics();
+            var drawFont = senderComboBox.Font;
 
             // Scroll bar space is added only when the items exceed MaxDropDownItems, for example
             // 10 items with a maximum of 8.
-            var scrollBarWidth = comboBox1.Items.Count > comboBox1.MaxDropDownItems ? SystemInformation.VerticalScrollBarWidth : 0;
+            var scrollBarWidth = senderComboBox.Items.Count > senderComboBox.MaxDropDownItems ? SystemInformation.VerticalScrollBarWidth : 0;
             
             // Items come only from the string list, so this cast holds.
-            foreach (string comboBoxItem in comboBox1.Items)
+            foreach (string comboBoxItem in senderComboBox.Items)
             {
                 // The width is truncated before the scroll bar is added: a 150.7 px text with a 17
                 // px scroll bar gives 167.
@@ -449,7 +449,7 @@ namespace TorriTia.NewCA.Controls
                     maxWidthOfDropDownItem = itemWidth;
                 }
             }
-            comboBox1.DropDownWidth = maxWidthOfDropDownItem;
+            senderComboBox.DropDownWidth = maxWidthOfDropDownItem;
         }
 
         #endregion

@@ -489,9 +489,9 @@ namespace TorriTia.NewCA.OnlineControls
         {
             // Only "true" or "false" in any letter case changes the state; any other value leaves
             // the checkbox as it is.
-            if (bool.TryParse(ctrlInfoValue.Value?.ToString(), out bool booldata1))
+            if (bool.TryParse(ctrlInfoValue.Value?.ToString(), out bool isEnabled))
             {
-                customCheckBox.Enabled = booldata1;
+                customCheckBox.Enabled = isEnabled;
             }
         }
 
