@@ -1003,9 +1003,9 @@ namespace TorriTia.CommissioningAssistant.DialogWizard
                     }
                 }
                 var attachmentDetails = new AttachmentDetails() { AttachmentPaths = controlValue.AttachmentPaths, LinkedParameterId = ThumbnailHeaderText, FolderName = relContentIDPath };
-                var tempString = HmiPresenter?.SendGetInfoRequest("AttachmentPaths", new object[] { attachmentDetails })?.ToString();
+                var attachmentPaths = HmiPresenter?.SendGetInfoRequest("AttachmentPaths", new object[] { attachmentDetails })?.ToString();
                 // A null or empty reply clears the attachment paths.
-                controlValue.AttachmentPaths = !string.IsNullOrEmpty(tempString) ? tempString : string.Empty;
+                controlValue.AttachmentPaths = !string.IsNullOrEmpty(attachmentPaths) ? attachmentPaths : string.Empty;
                 controlValue.Value = controlValue.AttachmentPaths;
             }
             controls_ValueChanged(sender, e);

@@ -835,9 +835,9 @@ namespace TorriTia.NewCA.Controls
                         // stored text always uses the invariant format, so the decimal separator is
                         // always '.'. Example: "3.14159" is stored as "3.14".
                         double doubleValue = 0;
-                        if (double.TryParse(m_TextBox.Text, NumberStyles.Float, CultureInfo.InvariantCulture, out double temp) ||
-                            double.TryParse(m_TextBox.Text, out temp))
-                            doubleValue = temp;
+                        if (double.TryParse(m_TextBox.Text, NumberStyles.Float, CultureInfo.InvariantCulture, out double parsedValue) ||
+                            double.TryParse(m_TextBox.Text, out parsedValue))
+                            doubleValue = parsedValue;
                         double roundedValue = Math.Round(doubleValue, 2);
                         ValidationText = new System.Text.StringBuilder(roundedValue.ToString(CultureInfo.InvariantCulture));
                         ControlsUtility utility = new ControlsUtility(ValidationText, SupportedValues,

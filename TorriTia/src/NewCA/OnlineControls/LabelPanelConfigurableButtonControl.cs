@@ -568,16 +568,16 @@ namespace TorriTia.NewCA.OnlineControls
                 // text is stored trimmed.
                 if (!string.IsNullOrEmpty(m_TextBox.Text.Trim()) && ((SupportedValues == QuaveVo.CommissioningAssistant.ValueHolder.LabelString) || (SupportedValues == QuaveVo.CommissioningAssistant.ValueHolder.Integer) || (SupportedValues == QuaveVo.CommissioningAssistant.ValueHolder.HexAdecimal)))
                 {
-                    double tempDouble;
+                    double doubleValue;
                     // Text that does not parse gives 0, which is then range-checked. Parsing uses
                     // the invariant culture, then the current culture. "3.14159" becomes "3.14" and
                     // "abc" becomes "0".
-                    if (!double.TryParse(m_TextBox.Text, NumberStyles.Float, CultureInfo.InvariantCulture, out tempDouble))
-                        double.TryParse(m_TextBox.Text, out tempDouble);
-                    double temp = Math.Round(tempDouble, 2);
+                    if (!double.TryParse(m_TextBox.Text, NumberStyles.Float, CultureInfo.InvariantCulture, out doubleValue))
+                        double.TryParse(m_TextBox.Text, out doubleValue);
+                    double roundedValue = Math.Round(doubleValue, 2);
                     // Invariant culture, so the checked text always uses "." whatever the user's
                     // settings.
-                    ValidationText = new StringBuilder(temp.ToString(CultureInfo.InvariantCulture));
+                    ValidationText = new StringBuilder(roundedValue.ToString(CultureInfo.InvariantCulture));
 
                     ControlsUtility controlUtility = new ControlsUtility(ValidationText, SupportedValues, MaxSupportedValue, MinSupportedValue);
                     bool isValidRange = controlUtility.ValidateRange();
