@@ -513,11 +513,11 @@ namespace GalneNo.Diagnostic
             // so "Fault-7" and "Fault-100" are not fault groups.
             bool isFaultGroup = false;
             string groupid = group.Id;
-            Regex regex1 = new Regex("Context$");
-            Match match1 = regex1.Match(groupid);
-            Regex regex2 = new Regex("Fault-[0-9][0-9]$");
-            Match match2 = regex2.Match(groupid);
-            if (match1.Success || match2.Success)
+            Regex contextRegex = new Regex("Context$");
+            Match contextMatch = contextRegex.Match(groupid);
+            Regex faultRegex = new Regex("Fault-[0-9][0-9]$");
+            Match faultMatch = faultRegex.Match(groupid);
+            if (contextMatch.Success || faultMatch.Success)
             {
                 isFaultGroup = true;
             }
@@ -534,9 +534,9 @@ namespace GalneNo.Diagnostic
             // Context parameter groups are recognised only by the "Parameters" suffix.
             bool isContextParametersGroup = false;
             string groupid = group.Id;
-            Regex regex1 = new Regex("Parameters$");
-            Match match1 = regex1.Match(groupid);
-            if (match1.Success)
+            Regex parametersRegex = new Regex("Parameters$");
+            Match parametersMatch = parametersRegex.Match(groupid);
+            if (parametersMatch.Success)
             {
                 isContextParametersGroup = true;
             }

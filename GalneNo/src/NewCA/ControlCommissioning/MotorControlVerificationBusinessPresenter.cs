@@ -1027,13 +1027,13 @@ namespace GalneNo.NewCA.ControlCommissioning
         /// </summary>
         private void VisibilityOfSequencedErrorIdentificationIfFault()
         {
-            var text1 = this.GetAttributeOfParameterFromLinkedConf("MCV_FreeWheelStopOnFirstRun", AttributeTypes.TextData1.ToString())?.AsString();
-            var text2 = this.GetAttributeOfParameterFromLinkedConf("MCV_FreeWheelStopOnSecondRun", AttributeTypes.TextData1.ToString())?.AsString();
-            var text3 = this.GetAttributeOfParameterFromLinkedConf("MCV_MotorSpeedDecelerating", AttributeTypes.TextData1.ToString())?.AsString();
+            var freeWheelStopOnFirstRunText = this.GetAttributeOfParameterFromLinkedConf("MCV_FreeWheelStopOnFirstRun", AttributeTypes.TextData1.ToString())?.AsString();
+            var freeWheelStopOnSecondRunText = this.GetAttributeOfParameterFromLinkedConf("MCV_FreeWheelStopOnSecondRun", AttributeTypes.TextData1.ToString())?.AsString();
+            var motorSpeedDeceleratingText = this.GetAttributeOfParameterFromLinkedConf("MCV_MotorSpeedDecelerating", AttributeTypes.TextData1.ToString())?.AsString();
 
             // The identification box is only ever shown here, never hidden, and any single failed
             // run shows it.
-            if (text1 == Resources.CatchOnFlyTestFail || text2 == Resources.CatchOnFlyTestFail || text3 == Resources.CatchOnFlyTestFail)
+            if (freeWheelStopOnFirstRunText == Resources.CatchOnFlyTestFail || freeWheelStopOnSecondRunText == Resources.CatchOnFlyTestFail || motorSpeedDeceleratingText == Resources.CatchOnFlyTestFail)
             {
                 this.SetLinkedParamAttributeValue("MCV_SequencedErrorIdentification", AttributeTypes.IsVisible.ToString(), true);
             }

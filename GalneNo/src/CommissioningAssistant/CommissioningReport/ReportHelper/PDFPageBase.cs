@@ -995,8 +995,8 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.ReportHelper
         /// </summary>
         protected void DrawLabelThreeRadioButtonCheckBoxInDialog<T>(T dialogDetails, PdfFont font, Field field)
         {
-            var objValue = dialogDetails.GetType().GetProperty(field.RadioButton.ParameterName)?.GetValue(dialogDetails, null);
-            var isChecked = Convert.ToBoolean(objValue?.ToString());
+            var radioButtonPropertyValue = dialogDetails.GetType().GetProperty(field.RadioButton.ParameterName)?.GetValue(dialogDetails, null);
+            var isChecked = Convert.ToBoolean(radioButtonPropertyValue?.ToString());
 
             RadioButtonProperties radioButtonProperties = new RadioButtonProperties()
             {
@@ -1007,8 +1007,8 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.ReportHelper
             };
             DrawRadioButton(radioButtonProperties, Graphics, font);
 
-            var objValue2 = dialogDetails.GetType().GetProperty(field.RadioButton2.ParameterName)?.GetValue(dialogDetails, null);
-            isChecked = Convert.ToBoolean(objValue2?.ToString());
+            var radioButton2PropertyValue = dialogDetails.GetType().GetProperty(field.RadioButton2.ParameterName)?.GetValue(dialogDetails, null);
+            isChecked = Convert.ToBoolean(radioButton2PropertyValue?.ToString());
             radioButtonProperties = new RadioButtonProperties()
             {
                 RadioButtonXPosition = field.RadioButton2.X,
@@ -1018,8 +1018,8 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.ReportHelper
             };
             DrawRadioButton(radioButtonProperties, Graphics, font);
 
-            var objValue3 = dialogDetails.GetType().GetProperty(field.RadioButton3.ParameterName)?.GetValue(dialogDetails, null);
-            isChecked = Convert.ToBoolean(objValue3?.ToString());
+            var radioButton3PropertyValue = dialogDetails.GetType().GetProperty(field.RadioButton3.ParameterName)?.GetValue(dialogDetails, null);
+            isChecked = Convert.ToBoolean(radioButton3PropertyValue?.ToString());
             radioButtonProperties = new RadioButtonProperties()
             {
                 RadioButtonXPosition = field.RadioButton3.X,
@@ -1030,8 +1030,8 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.ReportHelper
             DrawRadioButton(radioButtonProperties, Graphics, font);
 
 
-            var objValue4 = dialogDetails.GetType().GetProperty(field.CheckBox.ParameterName)?.GetValue(dialogDetails, null);
-            isChecked = Convert.ToBoolean(objValue4?.ToString());
+            var checkBoxPropertyValue = dialogDetails.GetType().GetProperty(field.CheckBox.ParameterName)?.GetValue(dialogDetails, null);
+            isChecked = Convert.ToBoolean(checkBoxPropertyValue?.ToString());
             CheckBoxProperties checkBoxProperties = new CheckBoxProperties()
             {
                 CheckBoxLabel = field.CheckBox.CheckBoxLabel,
@@ -1046,8 +1046,8 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.ReportHelper
         /// </summary>
         protected void DrawLabelFourCheckBoxInDialog<T>(T dialogDetails, PdfFont font, Field field)
         {
-            var objValue4 = dialogDetails.GetType().GetProperty(field.CheckBox.ParameterName)?.GetValue(dialogDetails, null);
-            var isChecked = Convert.ToBoolean(objValue4?.ToString());
+            var checkBoxPropertyValue = dialogDetails.GetType().GetProperty(field.CheckBox.ParameterName)?.GetValue(dialogDetails, null);
+            var isChecked = Convert.ToBoolean(checkBoxPropertyValue?.ToString());
 
             CheckBoxProperties checkBoxProperties = new CheckBoxProperties()
             {
@@ -1058,8 +1058,8 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.ReportHelper
             };
             DrawCheckBox(checkBoxProperties, Graphics, font);
 
-            objValue4 = dialogDetails.GetType().GetProperty(field.CheckBox2.ParameterName)?.GetValue(dialogDetails, null);
-            isChecked = Convert.ToBoolean(objValue4?.ToString());
+            checkBoxPropertyValue = dialogDetails.GetType().GetProperty(field.CheckBox2.ParameterName)?.GetValue(dialogDetails, null);
+            isChecked = Convert.ToBoolean(checkBoxPropertyValue?.ToString());
             checkBoxProperties = new CheckBoxProperties()
             {
                 CheckBoxLabel = field.CheckBox2.CheckBoxLabel,
@@ -1068,8 +1068,8 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.ReportHelper
                 IsCheckBoxChecked = isChecked,
             };
             DrawCheckBox(checkBoxProperties, Graphics, font);
-            objValue4 = dialogDetails.GetType().GetProperty(field.CheckBox3.ParameterName)?.GetValue(dialogDetails, null);
-            isChecked = Convert.ToBoolean(objValue4?.ToString());
+            checkBoxPropertyValue = dialogDetails.GetType().GetProperty(field.CheckBox3.ParameterName)?.GetValue(dialogDetails, null);
+            isChecked = Convert.ToBoolean(checkBoxPropertyValue?.ToString());
             checkBoxProperties = new CheckBoxProperties()
             {
                 CheckBoxLabel = field.CheckBox3.CheckBoxLabel,
@@ -1078,8 +1078,8 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.ReportHelper
                 IsCheckBoxChecked = isChecked,
             };
             DrawCheckBox(checkBoxProperties, Graphics, font);
-            objValue4 = dialogDetails.GetType().GetProperty(field.CheckBox4.ParameterName)?.GetValue(dialogDetails, null);
-            isChecked = Convert.ToBoolean(objValue4?.ToString());
+            checkBoxPropertyValue = dialogDetails.GetType().GetProperty(field.CheckBox4.ParameterName)?.GetValue(dialogDetails, null);
+            isChecked = Convert.ToBoolean(checkBoxPropertyValue?.ToString());
             checkBoxProperties = new CheckBoxProperties()
             {
                 CheckBoxLabel = field.CheckBox4.CheckBoxLabel,
@@ -1213,10 +1213,10 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.ReportHelper
         }
         protected void DrawDoubleLabelDoubleTextBoxInDialog<T>(T dialogDetails, PdfFont font, Field field)
         {
-            var objValue = dialogDetails.GetType().GetProperty(field.TextBox1.ParameterName)?.GetValue(dialogDetails, null);
-            var objValue2 = dialogDetails.GetType().GetProperty(field.TextBox2.ParameterName)?.GetValue(dialogDetails, null);
-            var textBox1Value = objValue?.ToString();
-            var textBox2Value = objValue2?.ToString();
+            var textBox1PropertyValue = dialogDetails.GetType().GetProperty(field.TextBox1.ParameterName)?.GetValue(dialogDetails, null);
+            var textBox2PropertyValue = dialogDetails.GetType().GetProperty(field.TextBox2.ParameterName)?.GetValue(dialogDetails, null);
+            var textBox1Value = textBox1PropertyValue?.ToString();
+            var textBox2Value = textBox2PropertyValue?.ToString();
 
             field.TextBox1.Text = textBox1Value ?? String.Empty;
             field.TextBox2.Text = textBox2Value ?? String.Empty;
@@ -1229,8 +1229,8 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.ReportHelper
         }
         protected void DrawLabelCheckBoxInDialog<T>(T dialogDetails, PdfFont font, Field field)
         {
-            var objValue2 = dialogDetails?.GetType().GetProperty(field.CheckBox.ParameterName)?.GetValue(dialogDetails, null);
-            var checkBoxValue = Convert.ToBoolean(objValue2);
+            var checkBoxPropertyValue = dialogDetails?.GetType().GetProperty(field.CheckBox.ParameterName)?.GetValue(dialogDetails, null);
+            var checkBoxValue = Convert.ToBoolean(checkBoxPropertyValue);
 
             CheckBoxProperties checkBoxProperties = new CheckBoxProperties()
             {
@@ -1349,8 +1349,8 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.ReportHelper
                     return;
                 }
             }
-            var objValue2 = insulationTestDetails.GetType().GetProperty(field.CheckBox.ParameterName)?.GetValue(insulationTestDetails, null);
-            var checkBoxValue = Convert.ToBoolean(objValue2?.ToString());
+            var checkBoxPropertyValue = insulationTestDetails.GetType().GetProperty(field.CheckBox.ParameterName)?.GetValue(insulationTestDetails, null);
+            var checkBoxValue = Convert.ToBoolean(checkBoxPropertyValue?.ToString());
             ValidateYCurrentPosition(20);
             LabelControlProperties managementLabel = new LabelControlProperties()
             {
@@ -1371,8 +1371,8 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.ReportHelper
 
             DrawCheckBox(checkBoxProperties, Graphics, font);
 
-            var objValue = insulationTestDetails.GetType().GetProperty(field.CheckBox2.ParameterName)?.GetValue(insulationTestDetails, null);
-            checkBoxValue = Convert.ToBoolean(objValue?.ToString());
+            var checkBox2PropertyValue = insulationTestDetails.GetType().GetProperty(field.CheckBox2.ParameterName)?.GetValue(insulationTestDetails, null);
+            checkBoxValue = Convert.ToBoolean(checkBox2PropertyValue?.ToString());
 
             checkBoxProperties = new CheckBoxProperties()
             {
@@ -1445,10 +1445,10 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.ReportHelper
                 }
             }
             // The property's text replaces the layout text only when it is non-null.
-            var objValue2 = visibleType?. ToString();
-            if (objValue2 != null)
+            var textBoxText = visibleType?. ToString();
+            if (textBoxText != null)
         {
-                field.TextBox.Text = objValue2;
+                field.TextBox.Text = textBoxText;
             }
             ValidateYCurrentPosition();
             field.Label.Y = field.TextBox.Y = YCurrentPosition;
@@ -1464,9 +1464,9 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.ReportHelper
             bool directedSetting = false;
 
 
-            var objValue = dialogDetails.GetType().GetProperty(field.RadioButton.ParameterName)?.GetValue(dialogDetails, null) as string;
+            var radioButtonPropertyValue = dialogDetails.GetType().GetProperty(field.RadioButton.ParameterName)?.GetValue(dialogDetails, null) as string;
             // Only "1" selects the second radio button. Null or any other value selects the first.
-            if (objValue != null && objValue == "1")
+            if (radioButtonPropertyValue != null && radioButtonPropertyValue == "1")
             {
                 directedSetting = true;
             }
@@ -1487,7 +1487,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.ReportHelper
 
             // This value is read but not used. The state of the second button comes from the first
             // button's property.
-            var objValue2 = dialogDetails.GetType().GetProperty(field.RadioButton2.ParameterName)?.GetValue(dialogDetails, null);
+            var radioButton2PropertyValue = dialogDetails.GetType().GetProperty(field.RadioButton2.ParameterName)?.GetValue(dialogDetails, null);
             radioButtonProperties = new RadioButtonProperties()
             {
                 RadioButtonXPosition = field.RadioButton2.X,

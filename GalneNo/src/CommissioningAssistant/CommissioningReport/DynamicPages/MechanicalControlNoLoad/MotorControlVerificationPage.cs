@@ -445,8 +445,8 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Mechan
             var identificationNote = UtilityCaReport?.GetStringValue("Prep_IsExternalOscilloscopeAvailable", "Value");
             var isYes = identificationNote == Resources.txtYes;
             string textData1 = UtilityCaReport?.GetStringValue(dynamicPageField.ParameterName, dynamicPageField.AttributeName);
-            var value1 = UtilityCaReport?.GetStringValue("MCV_ReferenceFrequency1", "MeasuredValue");
-            var value2 = UtilityCaReport?.GetStringValue("MCV_ReferenceFrequency2", "MeasuredValue");
+            var referenceFrequency1 = UtilityCaReport?.GetStringValue("MCV_ReferenceFrequency1", "MeasuredValue");
+            var referenceFrequency2 = UtilityCaReport?.GetStringValue("MCV_ReferenceFrequency2", "MeasuredValue");
             string label;
             if (dynamicPageField.Id == MotorStartStopReadMoreLess)
             {
@@ -458,9 +458,9 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Mechan
             else if (identificationNote == Resources.txtYes)
             {
                 // The second reference frequency is passed twice because the format string refers
-                // to it in two places; value1 and value2 may be null when nothing was measured,
+                // to it in two places; referenceFrequency1 and referenceFrequency2 may be null when nothing was measured,
                 // and string.Format renders those as empty.
-                label = string.Format(Resources.MCV_COF_MoreInfoWithOscilloscope, value1, value2, value2);
+                label = string.Format(Resources.MCV_COF_MoreInfoWithOscilloscope, referenceFrequency1, referenceFrequency2, referenceFrequency2);
                 // The vertical reserve is written back onto the field so the final advance below
                 // uses the same 95 or 75 points chosen here; the text with oscilloscope guidance
                 // is taller than the one without.
@@ -468,7 +468,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Mechan
             }
             else
             {
-                label = string.Format(Resources.MCV_COF_MoreInfoWithoutOscilloscope, value1, value2, value2);
+                label = string.Format(Resources.MCV_COF_MoreInfoWithoutOscilloscope, referenceFrequency1, referenceFrequency2, referenceFrequency2);
                 dynamicPageField.DeltaY = 75;
             }
             // Whole-block page break: if the label plus its reserved height would pass the

@@ -455,14 +455,14 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.MotorI
             string text = dynamicPageField.Label.LabelText ?? string.Empty;
             ConstructLabelBasedOnXLabelPosition(text, dynamicPageField, dynamicPageField.Label.X); 
 
-            string text1 = dynamicPageField.Label1.LabelText ?? string.Empty;
-            ConstructLabelBasedOnXLabelPosition(text1, dynamicPageField, dynamicPageField.Label1.X);
+            string label1Text = dynamicPageField.Label1.LabelText ?? string.Empty;
+            ConstructLabelBasedOnXLabelPosition(label1Text, dynamicPageField, dynamicPageField.Label1.X);
 
-            string text3 = dynamicPageField.Label3.LabelText ?? string.Empty;
-            ConstructLabelBasedOnXLabelPosition(text3, dynamicPageField, dynamicPageField.Label3.X);
+            string label3Text = dynamicPageField.Label3.LabelText ?? string.Empty;
+            ConstructLabelBasedOnXLabelPosition(label3Text, dynamicPageField, dynamicPageField.Label3.X);
 
-            string text4 = dynamicPageField.Label4.LabelText ?? string.Empty;
-            ConstructLabelBasedOnXLabelPosition(text4, dynamicPageField, dynamicPageField.Label4.X);
+            string label4Text = dynamicPageField.Label4.LabelText ?? string.Empty;
+            ConstructLabelBasedOnXLabelPosition(label4Text, dynamicPageField, dynamicPageField.Label4.X);
         }
 
         private void DrawDynamicImageWarningLabel(Syncfusion.Pdf.Graphics.PdfFont font, Field dynamicPageField)
@@ -579,11 +579,11 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.MotorI
             string text = dynamicPageField.Label.LabelText ?? string.Empty;
             ConstructLabelBasedOnXLabelPosition(text, dynamicPageField, dynamicPageField.Label.X);
 
-            string text1 = dynamicPageField.Label1.LabelText ?? string.Empty;
-            ConstructLabelBasedOnXLabelPosition(text1, dynamicPageField, dynamicPageField.Label1.X);
+            string label1Text = dynamicPageField.Label1.LabelText ?? string.Empty;
+            ConstructLabelBasedOnXLabelPosition(label1Text, dynamicPageField, dynamicPageField.Label1.X);
 
-            string text2 = dynamicPageField.Label2.LabelText ?? string.Empty;
-            ConstructLabelBasedOnXLabelPosition(text2, dynamicPageField, dynamicPageField.Label2.X);
+            string label2Text = dynamicPageField.Label2.LabelText ?? string.Empty;
+            ConstructLabelBasedOnXLabelPosition(label2Text, dynamicPageField, dynamicPageField.Label2.X);
         }
 
         /// <summary>
