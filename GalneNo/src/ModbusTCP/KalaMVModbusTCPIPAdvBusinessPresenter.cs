@@ -2307,9 +2307,9 @@ namespace GalneNo.ModbusTCP
             {
                 isInList = false;
 
-                foreach (string str in grayedoutList)
+                foreach (string grayedoutEntry in grayedoutList)
                 {
-                    var parts = str.Split(':');
+                    var parts = grayedoutEntry.Split(':');
                     if (parts.Length > 1)
                     {
                         if (currentParameter.Id == parts[0].Trim())

@@ -100,8 +100,8 @@ namespace GalneNo.NewCA.DriveSystem
                 {
                     OperationType opType;
                     string linkedParameter;
-                    var obj = argsList[1];
-                    if (obj is OperationType op)
+                    var operationTypeArgument = argsList[1];
+                    if (operationTypeArgument is OperationType op)
                     {
                         opType = op;
                         linkedParameter = argsList[2] as string;
@@ -132,8 +132,8 @@ namespace GalneNo.NewCA.DriveSystem
             {
                 OperationType opType;
                 string linkedParameter;
-                var obj = argsList[0];
-                if (obj is OperationType op)
+                var operationTypeArgument = argsList[0];
+                if (operationTypeArgument is OperationType op)
                 {
                     opType = op;
                     linkedParameter = argsList[1] as string;

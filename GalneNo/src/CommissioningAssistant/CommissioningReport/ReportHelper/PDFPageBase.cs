@@ -877,10 +877,10 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.ReportHelper
             // Using reflection.
             System.Reflection.PropertyInfo? pi = objectDetails.GetType().GetProperty(propertyName);
 
-            String? str = (pi?.GetValue(objectDetails, null)) as string;
-            if (str != null)
+            String? propertyText = (pi?.GetValue(objectDetails, null)) as string;
+            if (propertyText != null)
             {
-                parameterTextDataValue = str;
+                parameterTextDataValue = propertyText;
             }
             else
             {

@@ -296,15 +296,15 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Automa
         /// </summary>
         private void DrawImageWarningLabel(Field dynamicPageField)
         {
-            string str =  dynamicPageField.Label.LabelText ?? string.Empty;
-            if (m_FieldBusInterfaceToDcsContainer.ContainsKey(str))
+            string labelText =  dynamicPageField.Label.LabelText ?? string.Empty;
+            if (m_FieldBusInterfaceToDcsContainer.ContainsKey(labelText))
             {
-                if (m_FieldBusInterfaceToDcsContainer.TryGetValue(str, out string testString))
-                    str = testString;
+                if (m_FieldBusInterfaceToDcsContainer.TryGetValue(labelText, out string localizedText))
+                    labelText = localizedText;
             }
             // Writes the resolved text back into the field, so the configuration object keeps the
             // localized text after drawing.
-            dynamicPageField.Label.LabelText = str;
+            dynamicPageField.Label.LabelText = labelText;
             ValidateYCurrentPositionInMainPanel();
             int noOfLine = dynamicPageField.Label.LabelText.Split(new char[] { '\n' }).Length;
             // Each line of warning text is given 10 points of height. For example, text with two
@@ -320,15 +320,15 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Automa
         /// </summary>
         private void DrawLinkLabel(Field dynamicPageField)
         {
-            string str = dynamicPageField.LinkLabel.LabelText ?? string.Empty;
-            if (m_FieldBusInterfaceToDcsContainer.ContainsKey(str))
+            string labelText = dynamicPageField.LinkLabel.LabelText ?? string.Empty;
+            if (m_FieldBusInterfaceToDcsContainer.ContainsKey(labelText))
             {
-                if (m_FieldBusInterfaceToDcsContainer.TryGetValue(str, out string testString))
-                    str = testString;
+                if (m_FieldBusInterfaceToDcsContainer.TryGetValue(labelText, out string localizedText))
+                    labelText = localizedText;
             }
             var labelProperties = new LabelControlProperties
             {
-                LabelText = str,
+                LabelText = labelText,
                 LabelXPosition = dynamicPageField.LinkLabel.X,
                 LabelYPosition = YCurrentPosition,
                 LabelColor = PdfBrushes.Blue
@@ -343,20 +343,20 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Automa
             // The row is advanced before the label text is resolved. If the text then cannot be
             // found, an empty row is left behind.
             ValidateYCurrentPositionInMainPanel();
-            string str;
+            string labelText;
             // A label bound to a parameter shows the drive's value. An unbound label must name a
             // key in the resource container, otherwise nothing is drawn.
             if (dynamicPageField.Label.ParameterName != null)
             {
-                str = UtilityCaReport?.GetStringValue(dynamicPageField.Label.ParameterName, dynamicPageField.Label.AttributeName);
+                labelText = UtilityCaReport?.GetStringValue(dynamicPageField.Label.ParameterName, dynamicPageField.Label.AttributeName);
             }
             else
             {
                 if (!m_FieldBusInterfaceToDcsContainer.TryGetValue(dynamicPageField.Label.LabelText, out string valueOut))
                     return;
-                str = valueOut;
+                labelText = valueOut;
             }
-            DrawLabelsWithProperties(dynamicPageField.Label, str,PdfBrushes.Black);
+            DrawLabelsWithProperties(dynamicPageField.Label, labelText,PdfBrushes.Black);
             // The box is unchecked whenever the report utility is missing.
             var checkBox = UtilityCaReport != null && UtilityCaReport.GetBoolValue(dynamicPageField.CheckBox.ParameterName, dynamicPageField.CheckBox.AttributeName);
             var checkBoxProperties = new CheckBoxProperties
@@ -373,7 +373,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Automa
         {
             if (dynamicPageField.TextBox == null)
                 return;
-            string str = dynamicPageField.Label.LabelText ?? string.Empty;
+            string labelText = dynamicPageField.Label.LabelText ?? string.Empty;
             // These three Profinet V2 fields are not advanced, so each one is drawn on the same
             // row as the field before it.
             if (dynamicPageField.Id != "FIDCSProfinetV2_Twop" && dynamicPageField.Id != "FIDCSProfinetV2_Gateway" && dynamicPageField.Id != "FIDCSProfinetV2_SubnetMask")
@@ -394,23 +394,23 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Automa
                         // wording, and any other non-empty value selects the not-fixed wording. An
                         // empty value keeps the configured label text.
                         case ("FIDCSProfinet_IpAddress"):
-                            str = Convert.ToBoolean(value.Contains(Resources.Fixed)) ? Resources.IpAddressFixedSelectedText : Resources.IpAddressNotFixedSelectedText;
+                            labelText = Convert.ToBoolean(value.Contains(Resources.Fixed)) ? Resources.IpAddressFixedSelectedText : Resources.IpAddressNotFixedSelectedText;
                             break;
                         case ("FIDCSProfinet_SubnetMask"):
-                            str = Convert.ToBoolean(value.Contains(Resources.Fixed)) ? Resources.IpSubnetFixedSelectedText : Resources.IpSubnetNotFixedSelectedText;
+                            labelText = Convert.ToBoolean(value.Contains(Resources.Fixed)) ? Resources.IpSubnetFixedSelectedText : Resources.IpSubnetNotFixedSelectedText;
                             break;
                         case ("FIDCSProfinet_Gateway"):
-                            str = Convert.ToBoolean(value.Contains(Resources.Fixed)) ? Resources.IpGatewayFixedSelectedText : Resources.IpGatewayNotFixedSelectedText;
+                            labelText = Convert.ToBoolean(value.Contains(Resources.Fixed)) ? Resources.IpGatewayFixedSelectedText : Resources.IpGatewayNotFixedSelectedText;
                             break;
                     }
                 }
             }
-            else if (m_FieldBusInterfaceToDcsContainer.ContainsKey(str))
+            else if (m_FieldBusInterfaceToDcsContainer.ContainsKey(labelText))
             {
-                if (m_FieldBusInterfaceToDcsContainer.TryGetValue(str, out string testString))
-                    str = testString;
+                if (m_FieldBusInterfaceToDcsContainer.TryGetValue(labelText, out string localizedText))
+                    labelText = localizedText;
             }
-            dynamicPageField.Label.LabelText = str;
+            dynamicPageField.Label.LabelText = labelText;
             DrawLabelTextBoxText(dynamicPageField, textBoxWidth);
         }
 
@@ -423,11 +423,11 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Automa
             // Both Y values are written back into the field, so the label and the text box line up
             // on the same row.
             field.TextBox.Y = field.Label.Y = YCurrentPosition;
-            var tmpText = UtilityCaReport?.GetStringValue(field.TextBox.ParameterName, field.TextBox.AttributeName);
+            var textBoxValue = UtilityCaReport?.GetStringValue(field.TextBox.ParameterName, field.TextBox.AttributeName);
             // A null value leaves the text configured for the text box unchanged, while an empty
             // string replaces it.
-            if (tmpText != null)
-                field.TextBox.Text = tmpText;
+            if (textBoxValue != null)
+                field.TextBox.Text = textBoxValue;
             DrawLabelWithTextBox(field, Graphics, m_Font, textBoxWidth);
         }
 
@@ -436,12 +436,12 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Automa
             // The spacing before this label comes from the field's DeltaY rather than the default
             // 20.
             ValidateYCurrentPositionInMainPanel(dynamicPageField.DeltaY);
-            string str = dynamicPageField.Label.LabelText ?? string.Empty;
-            if (m_FieldBusInterfaceToDcsContainer.TryGetValue(str, out var testString))
-                str = testString;
+            string labelText = dynamicPageField.Label.LabelText ?? string.Empty;
+            if (m_FieldBusInterfaceToDcsContainer.TryGetValue(labelText, out var localizedText))
+                labelText = localizedText;
             var labelProperties = new LabelControlProperties
             {
-                LabelText = str,
+                LabelText = labelText,
                 LabelXPosition = dynamicPageField.Label.X,
                 LabelYPosition = YCurrentPosition
             };
@@ -504,13 +504,13 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Automa
             ValidateYCurrentPositionInMainPanel();
             if (dynamicPageField.CheckBox == null)
                 return;
-            string testString = dynamicPageField.CheckBox.CheckBoxLabel ?? string.Empty;
-            if (m_FieldBusInterfaceToDcsContainer.TryGetValue(testString, out string tmpString))
-                testString = tmpString;
+            string checkBoxLabel = dynamicPageField.CheckBox.CheckBoxLabel ?? string.Empty;
+            if (m_FieldBusInterfaceToDcsContainer.TryGetValue(checkBoxLabel, out string localizedText))
+                checkBoxLabel = localizedText;
             var checkBox = UtilityCaReport != null && UtilityCaReport.GetBoolValue(dynamicPageField.CheckBox.ParameterName, dynamicPageField.CheckBox.AttributeName);
             var checkBoxProperties = new CheckBoxProperties
             {
-                CheckBoxLabel = testString,
+                CheckBoxLabel = checkBoxLabel,
                 CheckBoxXPosition = dynamicPageField.CheckBox.X,
                 CheckBoxYPosition = YCurrentPosition,
                 IsCheckBoxChecked = checkBox
@@ -547,13 +547,13 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Automa
                 return;
             if (!dynamicPageField.IncrementYCurrentPosition)
                 ValidateYCurrentPositionInMainPanel();
-            string testString = dynamicPageField.CheckBox.CheckBoxLabel ?? string.Empty;
-            if (m_FieldBusInterfaceToDcsContainer.TryGetValue(testString, out var tmpString))
-                testString = tmpString;
+            string checkBoxLabel = dynamicPageField.CheckBox.CheckBoxLabel ?? string.Empty;
+            if (m_FieldBusInterfaceToDcsContainer.TryGetValue(checkBoxLabel, out var localizedText))
+                checkBoxLabel = localizedText;
             var checkBox = UtilityCaReport != null && UtilityCaReport.GetBoolValue(dynamicPageField.CheckBox.ParameterName, dynamicPageField.CheckBox.AttributeName);
             var checkBoxProperties = new CheckBoxProperties
             {
-                CheckBoxLabel = testString,
+                CheckBoxLabel = checkBoxLabel,
                 CheckBoxXPosition = dynamicPageField.CheckBox.X,
                 CheckBoxYPosition = YCurrentPosition,
                 IsCheckBoxChecked = checkBox

@@ -1034,8 +1034,8 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Automa
                 ValidateYCurrentPositionInMainPanel(dynamicPageField.DeltaY);
             }
 
-            var str = dynamicPageField.Label.LabelText ?? string.Empty;
-            DrawStaticLabel(dynamicPageField, str, dynamicPageField.Label.X, YCurrentPosition);
+            var labelText = dynamicPageField.Label.LabelText ?? string.Empty;
+            DrawStaticLabel(dynamicPageField, labelText, dynamicPageField.Label.X, YCurrentPosition);
         }
 
         /// <summary>

@@ -340,13 +340,13 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.MotorI
                 {
                     ValidateYCurrentPositionInMainPanel();
                 }
-                var obj = details.GetType()
+                var checkBoxPropertyValue = details.GetType()
                     .GetProperty(dynamicPageField.CheckBox.ParameterName)
                     ?.GetValue(details, null);
                 var isChecked = false;
                 // Only a BoolType wrapper can tick the box. A missing property or any other type
                 // leaves it unchecked.
-                if (obj is BoolType value)
+                if (checkBoxPropertyValue is BoolType value)
                 {
                     isChecked = value.Value;
                 }
