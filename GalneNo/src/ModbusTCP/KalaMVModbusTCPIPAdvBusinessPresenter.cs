@@ -1822,14 +1822,14 @@ namespace GalneNo.ModbusTCP
                             IExtendedAttribute mbAddress = param.GetAttribute("mbAddress");
                             if (mbAddress != null)
                             {
-                                string value1 = mbAddress.AsString();
-                                ramParam.Value = value1;
+                                string mbAddressValue = mbAddress.AsString();
+                                ramParam.Value = mbAddressValue;
                                 // The first parameter with a given address wins, whether it comes
                                 // from the input group or the output group, because the map is
                                 // shared.
-                                if (!_mbAddressRamParameterDict.ContainsKey(value1))
+                                if (!_mbAddressRamParameterDict.ContainsKey(mbAddressValue))
                                 {
-                                    _mbAddressRamParameterDict.Add(value1, data);
+                                    _mbAddressRamParameterDict.Add(mbAddressValue, data);
                                 }
                                 // Parameters without an mbAddress are left out of the list, since
                                 // they cannot be placed in a scanning slot.

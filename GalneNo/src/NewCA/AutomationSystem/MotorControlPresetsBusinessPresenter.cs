@@ -458,16 +458,16 @@ namespace GalneNo.NewCA.AutomationSystem
 
             // Calling AsString on a missing attribute throws here, because the result is not
             // null-checked.
-            bool result1 = int.TryParse(galIANo1.AsString(), out int galIANo1Value);
-            bool result2 = int.TryParse(galIANo2.AsString(), out int galIANo2Value);
-            bool result3 = int.TryParse(galIANo3.AsString(), out int galIANo3Value);
-            bool result4 = int.TryParse(galIANo4.AsString(), out int galIANo4Value);
-            bool result5 = int.TryParse(galIATotalNo.AsString(), out int galIATotalNoValue);
+            bool isGalIANo1Parsed = int.TryParse(galIANo1.AsString(), out int galIANo1Value);
+            bool isGalIANo2Parsed = int.TryParse(galIANo2.AsString(), out int galIANo2Value);
+            bool isGalIANo3Parsed = int.TryParse(galIANo3.AsString(), out int galIANo3Value);
+            bool isGalIANo4Parsed = int.TryParse(galIANo4.AsString(), out int galIANo4Value);
+            bool isGalIATotalNoParsed = int.TryParse(galIATotalNo.AsString(), out int galIATotalNoValue);
 
             // The result turns false only when all five values parse and the four counts do not
             // add up to the total. Example: 1+1+0+0 against a total of 3 gives false. If any value
             // fails to parse, the result stays true.
-            if(result1 && result2 && result3 && result4 && result5)
+            if(isGalIANo1Parsed && isGalIANo2Parsed && isGalIANo3Parsed && isGalIANo4Parsed && isGalIATotalNoParsed)
             {
                 int sumOfGalIANo = galIANo1Value + galIANo2Value + galIANo3Value + galIANo4Value;
                 if(galIATotalNoValue != sumOfGalIANo)

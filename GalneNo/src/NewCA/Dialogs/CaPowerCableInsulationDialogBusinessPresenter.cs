@@ -54,15 +54,15 @@ namespace GalneNo.NewCA.Dialogs
         private bool GetCoreType(object[] argument)
         {
             var retVal = false;
-            var arg1 = argument[0]?.ToString();
-            if (!string.IsNullOrEmpty(arg1))
+            var insulationThumbnailName = argument[0]?.ToString();
+            if (!string.IsNullOrEmpty(insulationThumbnailName))
             {
                 try
                 {
                     // Maps "PowerCableInsulation_ThumbnailX" to "PowerCable_ThumbnailX" by keeping
                     // the suffix. A shorter argument throws, and the method returns false.
-                    var arg2 = arg1.Substring("PowerCableInsulation_Thumbnail".Length);
-                    var thumbnailName = "PowerCable_Thumbnail" + arg2;
+                    var thumbnailSuffix = insulationThumbnailName.Substring("PowerCableInsulation_Thumbnail".Length);
+                    var thumbnailName = "PowerCable_Thumbnail" + thumbnailSuffix;
                     var powerCableThumbDetail = GetAttributeOfParameterFromLinkedConf(thumbnailName, "ThumbnailDetails");
                     var powerCableThumbnailDetails = JsonConvert.DeserializeObject<PowerCableDetails>(powerCableThumbDetail?.AsString());
                     if (powerCableThumbnailDetails != null)

@@ -294,17 +294,17 @@ namespace GalneNo.NewCA.Services
                     // the per-firmware compatibility lookups below.
                     m_FWVersion.TryGetValue(m_CurrentVgp.ToString(), out firmware);
 
-                    var value1 = masterControllerSparePartDeserializedData.SparePartData.Find(x => x.Code == "PCN9").Value;
-                    var pcn9DisplayedValue = GetDisplayedValue(value1);
+                    var pcn9Value = masterControllerSparePartDeserializedData.SparePartData.Find(x => x.Code == "PCN9").Value;
+                    var pcn9DisplayedValue = GetDisplayedValue(pcn9Value);
 
-                    var value2 = masterControllerSparePartDeserializedData.SparePartData.Find(x => x.Code == "PCNA").Value;
-                    var pcnADisplayedValue = GetDisplayedValue(value2);
+                    var pcnAValue = masterControllerSparePartDeserializedData.SparePartData.Find(x => x.Code == "PCNA").Value;
+                    var pcnADisplayedValue = GetDisplayedValue(pcnAValue);
 
-                    var value3 = masterControllerSparePartDeserializedData.SparePartData.Find(x => x.Code == "PCNB").Value;
-                    var pcnBDisplayedValue = GetDisplayedValue(value3);
+                    var pcnBValue = masterControllerSparePartDeserializedData.SparePartData.Find(x => x.Code == "PCNB").Value;
+                    var pcnBDisplayedValue = GetDisplayedValue(pcnBValue);
 
-                    var value4 = masterControllerSparePartDeserializedData.SparePartData.Find(x => x.Code == "PCNC").Value;
-                    var pcnCDisplayedValue = GetDisplayedValue(value4);
+                    var pcnCValue = masterControllerSparePartDeserializedData.SparePartData.Find(x => x.Code == "PCNC").Value;
+                    var pcnCDisplayedValue = GetDisplayedValue(pcnCValue);
 
                     // If PCN Code not available don't proceed as there is no reference value
                     if (pcn9DisplayedValue == null && pcnADisplayedValue == null
@@ -336,11 +336,11 @@ namespace GalneNo.NewCA.Services
                         m_ReferenceFilterUtility.PopulateIdentificationInformation();
                     }
 
-                    var value5 = masterControllerSparePartDeserializedData.SparePartData.Find(x => x.Code == "PITP").Value;
-                    var transformerRatingReference = m_ReferenceFilterUtility.GetIdentificationDisplayReferenceValue("Transformer Rating", value5);
+                    var pitpValue = masterControllerSparePartDeserializedData.SparePartData.Find(x => x.Code == "PITP").Value;
+                    var transformerRatingReference = m_ReferenceFilterUtility.GetIdentificationDisplayReferenceValue("Transformer Rating", pitpValue);
 
-                    var value6 = masterControllerSparePartDeserializedData.SparePartData.Find(x => x.Code == "PRT2").Value;
-                    var coolingValue = m_ReferenceFilterUtility.GetIdentificationDisplayValue("Cooling", value6);
+                    var prt2CoolingValue = masterControllerSparePartDeserializedData.SparePartData.Find(x => x.Code == "PRT2").Value;
+                    var coolingValue = m_ReferenceFilterUtility.GetIdentificationDisplayValue("Cooling", prt2CoolingValue);
                     KeyValuePair<string, string> incomingCooling = (KeyValuePair<string, string>)m_ReferenceFilterUtility.GetIdentificationValueAndDisplayValue("Cooling", coolingValue);
                     var coolingReferenceValue = m_ReferenceFilterUtility.GetIdentificationDisplayReferenceValue("Cooling", incomingCooling.Key);
                     // Validation to check incoming reference Prt2-Cooling field value exist to the current firmware
@@ -361,15 +361,15 @@ namespace GalneNo.NewCA.Services
                         coolingReferenceValue = m_ReferenceFilterUtility.GetIdentificationDisplayReferenceValue("Cooling", incomingCooling.Key);
                     }
 
-                    var value7 = masterControllerSparePartDeserializedData.SparePartData.Find(x => x.Code == "PIMV").Value;
-                    var inputVoltageDisplayValue = m_ReferenceFilterUtility.GetIdentificationValueAndDisplayValue("Input Voltage", value7);
+                    var pimvValue = masterControllerSparePartDeserializedData.SparePartData.Find(x => x.Code == "PIMV").Value;
+                    var inputVoltageDisplayValue = m_ReferenceFilterUtility.GetIdentificationValueAndDisplayValue("Input Voltage", pimvValue);
                     if (inputVoltageDisplayValue == null)
                     {
                         // If the first lookup fails, it is retried with " kV" changed to "KV".
                         // This lets the file and the identification table write the unit
                         // differently, for example "6.6 kV" and "6.6KV".
-                        value7 = value7.Replace(" kV", "KV");
-                        inputVoltageDisplayValue = m_ReferenceFilterUtility.GetIdentificationValueAndDisplayValue("Input Voltage", value7);
+                        pimvValue = pimvValue.Replace(" kV", "KV");
+                        inputVoltageDisplayValue = m_ReferenceFilterUtility.GetIdentificationValueAndDisplayValue("Input Voltage", pimvValue);
                     }
                     KeyValuePair<string, string> incomingInputVoltage = (KeyValuePair<string, string>)inputVoltageDisplayValue;
                     var inputVoltageReferenceValue = m_ReferenceFilterUtility.GetIdentificationDisplayReferenceValue("Input Voltage", incomingInputVoltage.Key);
@@ -390,12 +390,12 @@ namespace GalneNo.NewCA.Services
                         inputVoltageReferenceValue = m_ReferenceFilterUtility.GetIdentificationDisplayReferenceValue("Input Voltage", incomingInputVoltage.Key);
                     }
 
-                    var value8 = masterControllerSparePartDeserializedData.SparePartData.Find(x => x.Code == "VCAL").Value;
-                    var outputVoltageDisplayValue = m_ReferenceFilterUtility.GetIdentificationValueAndDisplayValue("Output Voltage", value8);
+                    var vcalValue = masterControllerSparePartDeserializedData.SparePartData.Find(x => x.Code == "VCAL").Value;
+                    var outputVoltageDisplayValue = m_ReferenceFilterUtility.GetIdentificationValueAndDisplayValue("Output Voltage", vcalValue);
                     if (outputVoltageDisplayValue == null)
                     {
-                        value8 = value8.Replace(" kV", "KV");
-                        outputVoltageDisplayValue = m_ReferenceFilterUtility.GetIdentificationValueAndDisplayValue("Output Voltage", value8);
+                        vcalValue = vcalValue.Replace(" kV", "KV");
+                        outputVoltageDisplayValue = m_ReferenceFilterUtility.GetIdentificationValueAndDisplayValue("Output Voltage", vcalValue);
                     }
                     KeyValuePair<string, string> incomingOutputVoltage = (KeyValuePair<string, string>)outputVoltageDisplayValue;
                     var outputVoltageReferenceValue = m_ReferenceFilterUtility.GetIdentificationDisplayReferenceValue("Output Voltage", incomingOutputVoltage.Key);
@@ -414,14 +414,14 @@ namespace GalneNo.NewCA.Services
                         outputVoltageReferenceValue = m_ReferenceFilterUtility.GetIdentificationDisplayReferenceValue("Output Voltage", incomingOutputVoltage.Key);
                     }
 
-                    var value9 = masterControllerSparePartDeserializedData.SparePartData.Find(x => x.Code == "POCT").Value;
-                    var powerCellTypeReference = m_ReferenceFilterUtility.GetIdentificationDisplayReferenceValue("Power Cell Variant", value9);
+                    var poctValue = masterControllerSparePartDeserializedData.SparePartData.Find(x => x.Code == "POCT").Value;
+                    var powerCellTypeReference = m_ReferenceFilterUtility.GetIdentificationDisplayReferenceValue("Power Cell Variant", poctValue);
 
                     // Efficiency is taken from PRT2 as well, the same entry used for cooling. One
                     // PRT2 value therefore feeds cooling, efficiency and the special-design
                     // character.
-                    var value10 = masterControllerSparePartDeserializedData.SparePartData.Find(x => x.Code == "PRT2").Value;
-                    var efficiencyValue = m_ReferenceFilterUtility.GetIdentificationDisplayValue("Efficiency", value10);
+                    var prt2EfficiencyValue = masterControllerSparePartDeserializedData.SparePartData.Find(x => x.Code == "PRT2").Value;
+                    var efficiencyValue = m_ReferenceFilterUtility.GetIdentificationDisplayValue("Efficiency", prt2EfficiencyValue);
                     KeyValuePair<string, string> incomingEfficiency = (KeyValuePair<string, string>)m_ReferenceFilterUtility.GetIdentificationValueAndDisplayValue("Efficiency", efficiencyValue);
                     var efficiencyReferenceValue = m_ReferenceFilterUtility.GetIdentificationDisplayReferenceValue("Efficiency", incomingEfficiency.Key);
                     string incomingEfficiencyReferenceValue = string.Empty;
@@ -439,31 +439,31 @@ namespace GalneNo.NewCA.Services
                         efficiencyReferenceValue = m_ReferenceFilterUtility.GetIdentificationDisplayReferenceValue("Efficiency", incomingEfficiency.Key);
                     }
 
-                    var value11 = masterControllerSparePartDeserializedData.SparePartData.Find(x => x.Code == "PRT").Value;
-                    var ipPollutionReferenceValue = m_ReferenceFilterUtility.GetIdentificationDisplayReferenceValue("IP", value11);
+                    var prtValue = masterControllerSparePartDeserializedData.SparePartData.Find(x => x.Code == "PRT").Value;
+                    var ipPollutionReferenceValue = m_ReferenceFilterUtility.GetIdentificationDisplayReferenceValue("IP", prtValue);
 
-                    var value12 = masterControllerSparePartDeserializedData.SparePartData.Find(x => x.Code == "POCV").Value;
-                    KeyValuePair<string, string> outputCellVoltage = (KeyValuePair<string, string>)m_ReferenceFilterUtility.GetIdentificationValueAndDisplayValue("Output Cells Voltage", value12);
+                    var pocvValue = masterControllerSparePartDeserializedData.SparePartData.Find(x => x.Code == "POCV").Value;
+                    KeyValuePair<string, string> outputCellVoltage = (KeyValuePair<string, string>)m_ReferenceFilterUtility.GetIdentificationValueAndDisplayValue("Output Cells Voltage", pocvValue);
                     var outputCellVoltageReferenceValue = m_ReferenceFilterUtility.GetIdentificationDisplayReferenceValue("Output Cells Voltage", outputCellVoltage.Key);
 
-                    var value13 = masterControllerSparePartDeserializedData.SparePartData.Find(x => x.Code == "POCC").Value;
-                    KeyValuePair<string, string> outputCellAmperage = (KeyValuePair<string, string>)m_ReferenceFilterUtility.GetIdentificationValueAndDisplayValue("Output Cells Current", value13);
+                    var poccValue = masterControllerSparePartDeserializedData.SparePartData.Find(x => x.Code == "POCC").Value;
+                    KeyValuePair<string, string> outputCellAmperage = (KeyValuePair<string, string>)m_ReferenceFilterUtility.GetIdentificationValueAndDisplayValue("Output Cells Current", poccValue);
                     var outputCellAmperageReferenceValue = m_ReferenceFilterUtility.GetIdentificationDisplayReferenceValue("Output Cells Current", outputCellAmperage.Key);
 
-                    var value14 = masterControllerSparePartDeserializedData.SparePartData.Find(x => x.Code == "POCN").Value;
-                    var pocnReferenceValue = m_ReferenceFilterUtility.GetIdentificationDisplayReferenceValue("Output Cells Number", value14);
+                    var pocnValue = masterControllerSparePartDeserializedData.SparePartData.Find(x => x.Code == "POCN").Value;
+                    var pocnReferenceValue = m_ReferenceFilterUtility.GetIdentificationDisplayReferenceValue("Output Cells Number", pocnValue);
                     var expectPartNumber = string.Empty;
 
                     // Prt2 referencevalue (i.e) S or X PartNumber Char1
-                    var value15 = masterControllerSparePartDeserializedData.SparePartData.Find(x => x.Code == "SPN").Value;
+                    var spnValue = masterControllerSparePartDeserializedData.SparePartData.Find(x => x.Code == "SPN").Value;
                     // A part number is added only when SPN is present and not "0". It is one
                     // letter from PRT2 (S for "0", X for "1", nothing otherwise) followed by SPN
                     // padded to three digits. For example, SPN "7" with PRT2 design "0" gives
                     // "S007". An SPN of three or more digits is not padded.
-                    if (!string.IsNullOrEmpty(value15) && value15 != "0")
+                    if (!string.IsNullOrEmpty(spnValue) && spnValue != "0")
                     {
-                        var value17 = masterControllerSparePartDeserializedData.SparePartData.Find(x => x.Code == "PRT2").Value;
-                        var partNumberChar1 = m_ReferenceFilterUtility.GetIdentificationPrt2SpecialDesignValue("Special Design", value17);
+                        var prt2SpecialDesignValue = masterControllerSparePartDeserializedData.SparePartData.Find(x => x.Code == "PRT2").Value;
+                        var partNumberChar1 = m_ReferenceFilterUtility.GetIdentificationPrt2SpecialDesignValue("Special Design", prt2SpecialDesignValue);
                         switch (partNumberChar1)
                         {
                             case "0":
@@ -477,18 +477,18 @@ namespace GalneNo.NewCA.Services
                         }
 
                         // partNumber char2-char4
-                        switch (value15.Length)
+                        switch (spnValue.Length)
                         {
                             case 1:
-                                value15 = "00" + value15;
+                                spnValue = "00" + spnValue;
                                 break;
 
                             case 2:
-                                value15 = "0" + value15;
+                                spnValue = "0" + spnValue;
                                 break;
                         }
                         
-                        expectPartNumber += value15;
+                        expectPartNumber += spnValue;
                     }
 
                     //// Display warning message

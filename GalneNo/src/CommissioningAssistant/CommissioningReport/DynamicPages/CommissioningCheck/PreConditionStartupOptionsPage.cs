@@ -511,9 +511,9 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Commis
             }
 
             var valueForLabel2 = field.Label2?.LabelText ?? string.Empty;
-            if (m_LvLabelContainer.TryGetValue(valueForLabel2, out var value2))
+            if (m_LvLabelContainer.TryGetValue(valueForLabel2, out var valueLabel2))
             {
-                field.Label2.LabelText = value2;
+                field.Label2.LabelText = valueLabel2;
             }
             DrawScrewTypeControl(font, field, screwTypeDetails);
             // Unlike the other controls, Y advances after drawing, by the field's own DeltaY,

@@ -919,23 +919,23 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Connec
 
             var label = field.Label.LabelText ?? string.Empty;
 
-            if (m_CmoLabelContainer.TryGetValue(label, out string data))
+            if (m_CmoLabelContainer.TryGetValue(label, out string localizedLabel))
             {
-                field.Label.LabelText = data;
+                field.Label.LabelText = localizedLabel;
             }
 
             var label1 = field.Label1.LabelText ?? string.Empty;
 
-            if (m_CmoLabelContainer.TryGetValue(label1, out string data1))
+            if (m_CmoLabelContainer.TryGetValue(label1, out string localizedLabel1))
             {
-                field.Label1.LabelText = data1;
+                field.Label1.LabelText = localizedLabel1;
             }
 
             var label2 = field.Label2.LabelText ?? string.Empty;
 
-            if (m_CmoLabelContainer.TryGetValue(label2, out string data2))
+            if (m_CmoLabelContainer.TryGetValue(label2, out string localizedLabel2))
             {
-                field.Label2.LabelText = data2;
+                field.Label2.LabelText = localizedLabel2;
             }
 
             // The screw type block is drawn first and the position advances afterwards, so DeltaY
@@ -976,16 +976,16 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Connec
             field.Image.Y = field.Label.Y = YCurrentPosition;
             var label = field.Label.LabelText ?? string.Empty;
 
-            if (m_CmoLabelContainer.TryGetValue(label, out string data))
+            if (m_CmoLabelContainer.TryGetValue(label, out string localizedLabel))
             {
-                field.Label.LabelText = data;
+                field.Label.LabelText = localizedLabel;
             }
 
             var label1 = field.CheckBox.CheckBoxLabel ?? string.Empty;
 
-            if (m_CmoLabelContainer.TryGetValue(label1, out string data1))
+            if (m_CmoLabelContainer.TryGetValue(label1, out string localizedCheckBoxLabel))
             {
-                field.CheckBox.CheckBoxLabel = data1;
+                field.CheckBox.CheckBoxLabel = localizedCheckBoxLabel;
             }
 
             DrawImageWarningLabel(field, Graphics, font, isWarningLabel: true);
@@ -1138,9 +1138,9 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Connec
 
             var label1Value = dynamicPageField.Label1.LabelText ?? string.Empty;
 
-            if (m_CmoLabelContainer.TryGetValue(label1Value, out string data1))
+            if (m_CmoLabelContainer.TryGetValue(label1Value, out string localizedLabel1))
             {
-                label1Value = data1;
+                label1Value = localizedLabel1;
             }
 
             var label1Details1 = new LabelControlProperties
@@ -1158,9 +1158,9 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Connec
 
             var label2Value = dynamicPageField.Label2.LabelText ?? string.Empty;
 
-            if (m_CmoLabelContainer.TryGetValue(label2Value, out string data2))
+            if (m_CmoLabelContainer.TryGetValue(label2Value, out string localizedLabel2))
             {
-                label2Value = data2;
+                label2Value = localizedLabel2;
             }
 
             var label2Details = new LabelControlProperties

@@ -462,7 +462,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Extern
             string label;
             var isChecked = false;
             var txtValue = applicationDetails.GetType().GetProperty(field.ParameterName)?.GetValue(applicationDetails, null);
-            if (txtValue is VisibleType data && data.IsVisible == false)
+            if (txtValue is VisibleType visibleValue && visibleValue.IsVisible == false)
             {
                 return;
             }
@@ -522,7 +522,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Extern
 
             txtValue = applicationDetails.GetType().GetProperty(field.TextBox2.ParameterName)?.GetValue(applicationDetails, null);
             // An invisible second value ends the row after the first box has already been drawn.
-            if (txtValue is VisibleType data1 && data1.IsVisible == false)
+            if (txtValue is VisibleType textBox2VisibleValue && textBox2VisibleValue.IsVisible == false)
             {
                 ValidateYCurrentPosition(20);
                 return;
