@@ -335,7 +335,7 @@ namespace GalneNo
         private DD.SysDev.Architecture.IDeviceBrick GetDevice(ArchitectureLayer.Architecture.IKernel kernelObj, string deviceId)
         {
             var Devices = kernelObj.ElementsProvider.GetElements<DD.SysDev.Architecture.DeviceBrick>();
-            DD.SysDev.Architecture.DeviceBrick tempDevice = new DD.SysDev.Architecture.DeviceBrick();
+            DD.SysDev.Architecture.DeviceBrick driveDevice = new DD.SysDev.Architecture.DeviceBrick();
             foreach (var device in Devices)
             {
                 // Both the prefixed and the plain device id are accepted. If several devices
@@ -343,10 +343,10 @@ namespace GalneNo
                 // so the result is never null.
                 if (device.DeviceId == DEV + DRIVE || device.DeviceId == DRIVE)
                 {
-                    tempDevice = device;
+                    driveDevice = device;
                 }
             }
-            return tempDevice;
+            return driveDevice;
         }
 
         /// <summary>

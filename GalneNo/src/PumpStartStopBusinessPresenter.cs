@@ -118,10 +118,10 @@ namespace GalneNo
                 {
                     if (writableParameter.Value.Modified)
                     {
-                        IParameter tempParamValue = ((IElement)writableParameter.Value).Parent as IParameter;
-                        if (tempParamValue != null)
+                        IParameter parentParameter = ((IElement)writableParameter.Value).Parent as IParameter;
+                        if (parentParameter != null)
                         {
-                            modifiedParameters.Add(tempParamValue);
+                            modifiedParameters.Add(parentParameter);
                         }
                     }
                 }

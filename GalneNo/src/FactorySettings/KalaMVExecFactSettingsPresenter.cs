@@ -60,13 +60,13 @@ namespace GalneNo.FactorySettings
             FactorySettingsOptions options = FSUpdate(factorySettingModel);
             IModel model = kernel.ElementsProvider.GetElement<ParametersManagerBrick>(kernel.DomainId + DeviceModelId)?.GetModel("DeviceParameters");
             var changed = new List<IParameter>();
-            foreach (FactorySettingsOptions.eConcernedParameters flag in Enum.GetValues(typeof(FactorySettingsOptions.eConcernedParameters)))
+            foreach (FactorySettingsOptions.eConcernedParameters concernedParameter in Enum.GetValues(typeof(FactorySettingsOptions.eConcernedParameters)))
             {
-                if (flag == FactorySettingsOptions.eConcernedParameters.NONE || !options.CpConcernedParameters.HasFlag(flag))
+                if (concernedParameter == FactorySettingsOptions.eConcernedParameters.NONE || !options.CpConcernedParameters.HasFlag(concernedParameter))
                 {
                     continue;
                 }
-                foreach (IParameter parameter in model?.GetGroup(GroupPrefix + flag)?.GetParameters() ?? new List<IParameter>())
+                foreach (IParameter parameter in model?.GetGroup(GroupPrefix + concernedParameter)?.GetParameters() ?? new List<IParameter>())
                 {
                     string factoryValue = (parameter as DeviceParameter)?.DisplayedFactoryValue;
                     IAttribute value = parameter.GetAttribute("Value");

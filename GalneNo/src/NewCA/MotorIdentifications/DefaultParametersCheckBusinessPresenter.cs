@@ -421,13 +421,13 @@ namespace GalneNo.NewCA.MotorIdentifications
 
             // The edit-mode value is looked up by id, and the value passed in from the event is
             // not used.
-            string tempValue = CaBusinessPresenterUtility?.GetEditModeValue(parameterId);
-            SetLinkedParamAttributeValue(dpcParameterId, "DeviceMeasuredValue", tempValue);
+            string editModeValue = CaBusinessPresenterUtility?.GetEditModeValue(parameterId);
+            SetLinkedParamAttributeValue(dpcParameterId, "DeviceMeasuredValue", editModeValue);
             // Until the page is configured, the live value also becomes the measured value. After
             // that, only DeviceMeasuredValue follows the drive, so the configured value is kept.
             if (!IsConfigured)
             {
-                SetLinkedParamAttributeValue(dpcParameterId, "MeasuredValue", tempValue);
+                SetLinkedParamAttributeValue(dpcParameterId, "MeasuredValue", editModeValue);
             }
         }
 

@@ -362,9 +362,9 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.PowerS
         {
             // Label text is treated as a key into the resource dictionary; text that is not a key
             // is drawn as it stands.
-            if (PdfPageContainerDictionary.TryGetValue(label, out string tempValue))
+            if (PdfPageContainerDictionary.TryGetValue(label, out string localizedText))
             {
-                label = tempValue;
+                label = localizedText;
             }
             LabelControlProperties labelControlProperties = new LabelControlProperties
             {
@@ -436,9 +436,9 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.PowerS
         private void DrawMcpCheckBox(Field dynamicPageField, bool isChecked)
         {
             string labelText = dynamicPageField.CheckBox.CheckBoxLabel ?? string.Empty;
-            if (PdfPageContainerDictionary.TryGetValue(labelText, out string tempValue))
+            if (PdfPageContainerDictionary.TryGetValue(labelText, out string localizedText))
             {
-                labelText = tempValue;
+                labelText = localizedText;
             }
             CheckBoxProperties checkBoxProperties = new CheckBoxProperties
             {
@@ -529,14 +529,14 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.PowerS
         /// <param name="dynamicPageField">Dynamic Page Field</param>
         private void DrawImageWarningLabel(Field dynamicPageField)
         {
-            string tempValue = dynamicPageField.Label.LabelText ?? string.Empty;
-            if (PdfPageContainerDictionary.TryGetValue(tempValue, out string warningLabelValue))
+            string labelText = dynamicPageField.Label.LabelText ?? string.Empty;
+            if (PdfPageContainerDictionary.TryGetValue(labelText, out string warningLabelValue))
             {
-                tempValue = warningLabelValue;
+                labelText = warningLabelValue;
             }
             // Writes the resolved text back into the field, so a later pass over the same field
             // finds the resolved text, which is no longer a key.
-            dynamicPageField.Label.LabelText = tempValue;
+            dynamicPageField.Label.LabelText = labelText;
             DrawImageWarningLabel(dynamicPageField, Graphics, m_Font, true);
         }
         /// <summary>
