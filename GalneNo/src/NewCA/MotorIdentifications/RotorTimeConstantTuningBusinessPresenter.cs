@@ -1178,9 +1178,9 @@ namespace GalneNo.NewCA.MotorIdentifications
                     return;
                 }
 
-                var tempArray = paramValue.Split(',');
+                var dataPointTexts = paramValue.Split(',');
 
-                if (tempArray.Length == 0)
+                if (dataPointTexts.Length == 0)
                 {
                     return;
                 }
@@ -1188,13 +1188,13 @@ namespace GalneNo.NewCA.MotorIdentifications
                 switch (paramName)
                 {
                     case "PSD1":
-                        ExtractPsd1DataPoints(tempArray);
+                        ExtractPsd1DataPoints(dataPointTexts);
                         break;
                     case "PSD2":
-                        ExtractPsd2DataPoints(tempArray);
+                        ExtractPsd2DataPoints(dataPointTexts);
                         break;
                     case "PSD3":
-                        ExtractPsd3DataPoints(tempArray);
+                        ExtractPsd3DataPoints(dataPointTexts);
                         break;
                 }
             }
