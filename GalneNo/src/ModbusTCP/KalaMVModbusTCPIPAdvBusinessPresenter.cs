@@ -1822,14 +1822,14 @@ namespace GalneNo.ModbusTCP
                             IExtendedAttribute mbAddress = param.GetAttribute("mbAddress");
                             if (mbAddress != null)
                             {
-                                string value1 = mbAddress.AsString();
-                                ramParam.Value = value1;
+                                string mbAddressValue = mbAddress.AsString();
+                                ramParam.Value = mbAddressValue;
                                 // The first parameter with a given address wins, whether it comes
                                 // from the input group or the output group, because the map is
                                 // shared.
-                                if (!_mbAddressRamParameterDict.ContainsKey(value1))
+                                if (!_mbAddressRamParameterDict.ContainsKey(mbAddressValue))
                                 {
-                                    _mbAddressRamParameterDict.Add(value1, data);
+                                    _mbAddressRamParameterDict.Add(mbAddressValue, data);
                                 }
                                 // Parameters without an mbAddress are left out of the list, since
                                 // they cannot be placed in a scanning slot.
@@ -2307,9 +2307,9 @@ namespace GalneNo.ModbusTCP
             {
                 isInList = false;
 
-                foreach (string str in grayedoutList)
+                foreach (string grayedoutEntry in grayedoutList)
                 {
-                    var parts = str.Split(':');
+                    var parts = grayedoutEntry.Split(':');
                     if (parts.Length > 1)
                     {
                         if (currentParameter.Id == parts[0].Trim())
