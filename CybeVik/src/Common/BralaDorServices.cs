@@ -150,12 +150,12 @@ namespace CybeVik.Common
 
     private bool GetDynamicSignFlag()
     {
-      bool flag = false;
+      bool dynamicSign = false;
       IParametersManagerPort parameterManagerPort = this.kernel.ElementsProvider.GetElement<ParametersManagerBrick>("KALAMV#SystemDeviceModule#SystemDeviceModule.CD.ExtraData.ParameterModel").parameterManagerPort;
       // False when the extra-data port is unavailable.
       if (parameterManagerPort != null)
-        flag = parameterManagerPort.GetAttribute(DynamicSignPath).AsBoolean();
-      return flag;
+        dynamicSign = parameterManagerPort.GetAttribute(DynamicSignPath).AsBoolean();
+      return dynamicSign;
     }
 
     protected override string GetRawValueOfAttribute(
@@ -209,12 +209,12 @@ namespace CybeVik.Common
 
     private bool CheckIfUnitIsApplicableForTheValue(IAttribute valueAttribute)
     {
-      bool flag = true;
+      bool isUnitApplicable = true;
       // Non-mixed attributes always take a unit, and so does a null attribute. A mixed attribute
       // takes one only when its value parses as a long.
       if (valueAttribute is AbstractMixedAttribute)
-        flag = long.TryParse(valueAttribute.AsString(), out long _);
-      return flag;
+        isUnitApplicable = long.TryParse(valueAttribute.AsString(), out long _);
+      return isUnitApplicable;
     }
 
     protected override string GetDisplayModeValueOfAttribute(
@@ -331,7 +331,7 @@ namespace CybeVik.Common
       IAttribute relatedAttribute,
       string newEditModeValue)
     {
-      bool flag = false;
+      bool accepted = false;
       if (this.KalaMVPmPort != null)
       {
         newEditModeValue = this.KalaMVPmPort.TransformDisplayedValueToRealValue(relatedAttribute, newEditModeValue);
@@ -344,11 +344,11 @@ namespace CybeVik.Common
             if (relatedAttribute.Parent is ICustomParameter parent)
             {
               IExtendedAttribute attribute = parent.GetAttribute("Value");
-              flag = base.IsValueInRangeOfAttribute(attribute, newEditModeValue);
+              accepted = base.IsValueInRangeOfAttribute(attribute, newEditModeValue);
             }
-            if (flag)
+            if (accepted)
             {
-              flag = base.WriteEditModeValueToAttribute(sender, relatedAttribute, newEditModeValue);
+              accepted = base.WriteEditModeValueToAttribute(sender, relatedAttribute, newEditModeValue);
               string displayedConf0Value = this.KalaMVPmPort.TransformRealValueToDisplayedValue(relatedAttribute, newEditModeValue);
               bool applicableForTheValue = this.CheckIfUnitIsApplicableForTheValue(relatedAttribute);
               DeviceParameter deviceParameter = relatedAttribute.Parent as DeviceParameter;
@@ -357,20 +357,20 @@ namespace CybeVik.Common
               // use the converted value plus the unit, and only when the label is not empty.
               if (relatedAttribute is IEnumerableAttribute && deviceParameter != null)
               {
-                string str = relatedAttribute.AsDisplayedValue();
+                string enumDisplayedValue = relatedAttribute.AsDisplayedValue();
                 if (relatedAttribute is AbstractMixedAttribute && applicableForTheValue)
-                  str = str + " " + deviceParameter.UnitLabel;
-                deviceParameter.DisplayedConf0Value = str;
+                  enumDisplayedValue = enumDisplayedValue + " " + deviceParameter.UnitLabel;
+                deviceParameter.DisplayedConf0Value = enumDisplayedValue;
               }
               else if (deviceParameter != null & applicableForTheValue && !string.IsNullOrEmpty(deviceParameter.UnitLabel))
                 deviceParameter.DisplayedConf0Value = displayedConf0Value + " " + deviceParameter.UnitLabel;
             }
           }
           else
-            flag = base.WriteEditModeValueToAttribute(sender, relatedAttribute, newEditModeValue);
+            accepted = base.WriteEditModeValueToAttribute(sender, relatedAttribute, newEditModeValue);
         }
       }
-      return flag;
+      return accepted;
     }
 
     protected override string GetDisplayModeValueFromRawValue(
@@ -547,7 +547,7 @@ namespace CybeVik.Common
 
     private bool IsApplyActionAllowed()
     {
-      bool flag = true;
+      bool allowed = true;
       // Only checked while the motor runs, DC injection is active or autotune runs. One modified
       // parameter in the Ethernet basic or advanced list, or one for which IsMutableParameter
       // returns true, refuses the whole apply.
@@ -588,10 +588,10 @@ namespace CybeVik.Common
             CybeVik.Properties.Resources.Message_ModificationNotAllowed
           };
           this.m_SystemDeviceBrick.functionManager.DisplayMessageDialogBox(msgConf, msgLines);
-          flag = false;
+          allowed = false;
         }
       }
-      return flag;
+      return allowed;
     }
 
     protected override bool OnApplyActionRequest()
@@ -875,23 +875,23 @@ namespace CybeVik.Common
 
     private bool DowngradedCom()
     {
-      bool flag = false;
+      bool downgradedCom = false;
       if (this.m_SystemDeviceBrick != null)
-        flag = (this.m_SystemDeviceBrick.ExtraDataParametersManager.GetElement(DowngradedComPath) as IAttribute).AsBoolean();
-      return flag;
+        downgradedCom = (this.m_SystemDeviceBrick.ExtraDataParametersManager.GetElement(DowngradedComPath) as IAttribute).AsBoolean();
+      return downgradedCom;
     }
 
     private string DowngradedMode()
     {
-      string str = string.Empty;
+      string downgradedMode = string.Empty;
       if (this.m_SystemDeviceBrick != null)
       {
         // Empty when the downgraded mode attribute is absent.
         if (!(this.m_SystemDeviceBrick.ExtraDataParametersManager.GetElement(DowngradedModePath) is IAttribute element))
-          return str;
-        str = element.AsString();
+          return downgradedMode;
+        downgradedMode = element.AsString();
       }
-      return str;
+      return downgradedMode;
     }
 
     private void DownloadEthernetFile(byte[] bufferToDownload, string filePath, bool isEmbedded)
@@ -951,25 +951,25 @@ namespace CybeVik.Common
 
     private bool IsDifferentFromFactoryValue(IAttribute attribute, string value)
     {
-      bool flag = false;
+      bool isDifferent = false;
       // Compares displayed texts. An empty value never counts as different.
       if (attribute != null && !string.IsNullOrEmpty(value))
-        flag = attribute.AsDisplayedValue() != value;
-      return flag;
+        isDifferent = attribute.AsDisplayedValue() != value;
+      return isDifferent;
     }
 
     private bool IsOnline()
     {
-      bool flag = false;
+      bool isOnline = false;
       // Online only when the synchro mode value is exactly "YES".
       if (this.synchroModeAttr != null && this.synchroModeAttr.AsString() == "YES")
-        flag = true;
-      return flag;
+        isOnline = true;
+      return isOnline;
     }
 
     private bool IsDriveInRunMode()
     {
-      bool flag = false;
+      bool inRunMode = false;
       IParametersManagerPort parameterManagerPort = this.kernel.ElementsProvider.GetElement<ParametersManagerBrick>("KALAMV#SystemDeviceModule#SystemDeviceModule.CD.ExtraData.ParameterModel").parameterManagerPort;
       if (parameterManagerPort != null)
       {
@@ -978,9 +978,9 @@ namespace CybeVik.Common
         this.m_AutotuneRunning = parameterManagerPort.GetAttribute(AutoTuneRunning);
         // If any of the three state attributes is missing, the drive does not count as running.
         if (this.m_MotorRunning != null && this.m_DcInjection != null && this.m_AutotuneRunning != null)
-          flag = this.m_MotorRunning.AsBoolean() || this.m_DcInjection.AsBoolean() || this.m_AutotuneRunning.AsBoolean();
+          inRunMode = this.m_MotorRunning.AsBoolean() || this.m_DcInjection.AsBoolean() || this.m_AutotuneRunning.AsBoolean();
       }
-      return flag;
+      return inRunMode;
     }
 
     private int DisplayModalDialogBox(string panelId, bool showBorder, params object[] userData)
@@ -1001,11 +1001,11 @@ namespace CybeVik.Common
       IAttribute relatedAttribute,
       IConfiguration configuration)
     {
-      bool flag = base.IsPersistable(relatedAttribute, configuration);
+      bool isPersistable = base.IsPersistable(relatedAttribute, configuration);
       // Attributes whose Id starts with "Bit" are always persistable.
-      if (!flag && relatedAttribute.Id.StartsWith("Bit"))
-        flag = true;
-      return flag;
+      if (!isPersistable && relatedAttribute.Id.StartsWith("Bit"))
+        isPersistable = true;
+      return isPersistable;
     }
 
     protected override void OnAttributeValueChanged(
@@ -1013,14 +1013,14 @@ namespace CybeVik.Common
       IAttribute relatedAttribute,
       bool persistedValueChanged)
     {
-      bool valueOrDefault = this.m_ExecutingImport?.AsBoolean() ?? false;
+      bool executingImport = this.m_ExecutingImport?.AsBoolean() ?? false;
       if (this.dtmMode == DirectMode && this.KalaMVPmPort != null)
       {
         // In direct mode, changes to network, pump or PROFINET parameters, and every change during
         // an import, take the branch below. It returns early, so these never set
         // ProcessParameterModified.
-        bool flag = (this.KalaMVPmPort.GetEthernetAdvanceList != null && this.KalaMVPmPort.GetEthernetAdvanceList.Contains(relatedAttribute.Parent.Id)) || (this.KalaMVPmPort.GetEthernetBasicList != null && this.KalaMVPmPort.GetEthernetBasicList.Contains(relatedAttribute.Parent.Id)) || (this.KalaMVPmPort.GetPumpProtectionList != null && this.KalaMVPmPort.GetPumpProtectionList.Contains(relatedAttribute.Parent.Id)) || (this.KalaMVPmPort.GetPumpFunctionsList != null && this.KalaMVPmPort.GetPumpFunctionsList.Contains(relatedAttribute.Parent.Id)) || (this.KalaMVPmPort.GetProfinetParametersList != null && this.KalaMVPmPort.GetProfinetParametersList.Contains(relatedAttribute.Parent.Id)) || (this.KalaMVPmPort.GetEthernetDeviceParametersBasicList != null && this.KalaMVPmPort.GetEthernetDeviceParametersBasicList.Contains(relatedAttribute.Parent.Id));
-        if (flag | valueOrDefault)
+        bool isNetworkOrPumpParameter = (this.KalaMVPmPort.GetEthernetAdvanceList != null && this.KalaMVPmPort.GetEthernetAdvanceList.Contains(relatedAttribute.Parent.Id)) || (this.KalaMVPmPort.GetEthernetBasicList != null && this.KalaMVPmPort.GetEthernetBasicList.Contains(relatedAttribute.Parent.Id)) || (this.KalaMVPmPort.GetPumpProtectionList != null && this.KalaMVPmPort.GetPumpProtectionList.Contains(relatedAttribute.Parent.Id)) || (this.KalaMVPmPort.GetPumpFunctionsList != null && this.KalaMVPmPort.GetPumpFunctionsList.Contains(relatedAttribute.Parent.Id)) || (this.KalaMVPmPort.GetProfinetParametersList != null && this.KalaMVPmPort.GetProfinetParametersList.Contains(relatedAttribute.Parent.Id)) || (this.KalaMVPmPort.GetEthernetDeviceParametersBasicList != null && this.KalaMVPmPort.GetEthernetDeviceParametersBasicList.Contains(relatedAttribute.Parent.Id));
+        if (isNetworkOrPumpParameter | executingImport)
         {
           if (relatedAttribute != null)
           {
@@ -1094,14 +1094,14 @@ namespace CybeVik.Common
         this.m_ProcessParameterModAttr.ChangeFrom(this, "true", true);
         Trace.WriteLine(" XYZ offline build :: OnAfterApplyActionRequest true");
       }
-      bool flag = base.OnAfterApplyActionRequest();
+      bool succeeded = base.OnAfterApplyActionRequest();
       if (this.m_ProcessParametersHaveChanged)
       {
         this.m_ProcessParameterModAttr.ChangeFrom(this, "true", true);
         Trace.WriteLine(" XYZ offline build :: OnAfterApplyActionRequest true");
         this.NotifyToFDTOnParameterChanged();
       }
-      return flag;
+      return succeeded;
     }
 
     private void UpdateModifiedCvPropertyOfAttribute(
@@ -1144,7 +1144,7 @@ namespace CybeVik.Common
         attribute1.ChangeFrom(this, true, true);
       this.m_SystemDeviceBrick.NotifyFDTEnabled = false;
       List<IAttribute> attributesBeforeAction = this.GetListOfModifiedParameters();
-      bool flag = base.OnCancelActionRequest();
+      bool cancelled = base.OnCancelActionRequest();
       List<IAttribute> attributesAfterAction = this.GetListOfModifiedParameters();
       if (this.dtmMode != DirectMode)
         this.UpdateModifiedCvPropertyOfAttribute(attributesAfterAction, attributesBeforeAction);
@@ -1154,7 +1154,7 @@ namespace CybeVik.Common
       IAttribute attribute2 = this.m_SystemDeviceBrick?.ExtraDataParametersManager?.GetAttribute(IsCancelApplied);
       if (attribute2 != null)
         attribute2.ChangeFrom(this, false, true);
-      return flag;
+      return cancelled;
     }
 
     public override object[] GetListOfModifiedParametersInfo()
