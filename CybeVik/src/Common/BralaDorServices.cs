@@ -606,51 +606,51 @@ namespace CybeVik.Common
         bool deviceNameUpdated = false;
         // Network attributes are applied one by one before the base apply. Each one's ModifiedCV
         // property then takes the attribute's Modified state after ApplyChanges.
-        foreach (IAttribute attribute1 in modifiedParameters)
+        foreach (IAttribute modifiedAttribute in modifiedParameters)
         {
           // deviceNameUpdated makes the device name rebuild from the PAN registers run at most once per apply,
           // however many PAN parameters changed.
-          if (!deviceNameUpdated && attribute1.Parent.Id.Contains("PAN"))
+          if (!deviceNameUpdated && modifiedAttribute.Parent.Id.Contains("PAN"))
           {
             this.UpdateDeviceNameToEnvModel();
             deviceNameUpdated = true;
           }
-          if (attribute1.Parent.Id.Contains("SystemName"))
-            this.ActionRequestHandler.UpdateDeviceNameToEnvModel(attribute1.AsString());
-          if (this.KalaMVPmPort?.GetEthernetBasicList != null && this.KalaMVPmPort.GetEthernetBasicList.Contains(attribute1.Parent.Id))
+          if (modifiedAttribute.Parent.Id.Contains("SystemName"))
+            this.ActionRequestHandler.UpdateDeviceNameToEnvModel(modifiedAttribute.AsString());
+          if (this.KalaMVPmPort?.GetEthernetBasicList != null && this.KalaMVPmPort.GetEthernetBasicList.Contains(modifiedAttribute.Parent.Id))
           {
             ethernetBasicModified = true;
-            attribute1.ApplyChanges();
-            if (attribute1 is IExtendedAttribute extendedAttribute1 && extendedAttribute1.GetProperty(PropertyModifiedcv) is IAttribute property1)
-              property1.ChangeFrom(this, attribute1.Modified, true);
+            modifiedAttribute.ApplyChanges();
+            if (modifiedAttribute is IExtendedAttribute extendedAttribute1 && extendedAttribute1.GetProperty(PropertyModifiedcv) is IAttribute property1)
+              property1.ChangeFrom(this, modifiedAttribute.Modified, true);
           }
-          if (this.KalaMVPmPort?.GetEthernetAdvanceList != null && this.KalaMVPmPort.GetEthernetAdvanceList.Contains(attribute1.Parent.Id))
+          if (this.KalaMVPmPort?.GetEthernetAdvanceList != null && this.KalaMVPmPort.GetEthernetAdvanceList.Contains(modifiedAttribute.Parent.Id))
           {
             ethernetAdvancedModified = true;
-            attribute1.ApplyChanges();
-            if (attribute1 is IExtendedAttribute extendedAttribute2 && extendedAttribute2.GetProperty(PropertyModifiedcv) is IAttribute property2)
-              property2.ChangeFrom(this, attribute1.Modified, true);
+            modifiedAttribute.ApplyChanges();
+            if (modifiedAttribute is IExtendedAttribute extendedAttribute2 && extendedAttribute2.GetProperty(PropertyModifiedcv) is IAttribute property2)
+              property2.ChangeFrom(this, modifiedAttribute.Modified, true);
           }
-          if (attribute1 != null && this.KalaMVPmPort?.GetProfinetParametersList != null && this.KalaMVPmPort.GetProfinetParametersList.Contains(attribute1.Parent.Id))
+          if (modifiedAttribute != null && this.KalaMVPmPort?.GetProfinetParametersList != null && this.KalaMVPmPort.GetProfinetParametersList.Contains(modifiedAttribute.Parent.Id))
           {
-            attribute1.ApplyChanges();
-            if (attribute1 is IExtendedAttribute extendedAttribute3 && extendedAttribute3.GetProperty(PropertyModifiedcv) is IAttribute property)
-              property.ChangeFrom(this, attribute1.Modified, true);
+            modifiedAttribute.ApplyChanges();
+            if (modifiedAttribute is IExtendedAttribute extendedAttribute3 && extendedAttribute3.GetProperty(PropertyModifiedcv) is IAttribute property)
+              property.ChangeFrom(this, modifiedAttribute.Modified, true);
           }
-          if (this.KalaMVPmPort?.GetEthernetDeviceParametersBasicList != null && this.KalaMVPmPort.GetEthernetDeviceParametersBasicList.Contains(attribute1.Parent.Id))
+          if (this.KalaMVPmPort?.GetEthernetDeviceParametersBasicList != null && this.KalaMVPmPort.GetEthernetDeviceParametersBasicList.Contains(modifiedAttribute.Parent.Id))
           {
-            attribute1.ApplyChanges();
-            if (attribute1 is IExtendedAttribute extendedAttribute4 && extendedAttribute4.GetProperty(PropertyModifiedcv) is IAttribute property3)
-              property3.ChangeFrom(this, attribute1.Modified, true);
+            modifiedAttribute.ApplyChanges();
+            if (modifiedAttribute is IExtendedAttribute extendedAttribute4 && extendedAttribute4.GetProperty(PropertyModifiedcv) is IAttribute property3)
+              property3.ChangeFrom(this, modifiedAttribute.Modified, true);
             // ModifiedPS compares against the factory value only in direct mode. In any other mode
             // it is cleared.
-            if (attribute1.Parent is IParameter parent && parent.GetAttribute("ModifiedPS") is IAttribute modifiedPsAttribute)
+            if (modifiedAttribute.Parent is IParameter parent && parent.GetAttribute("ModifiedPS") is IAttribute modifiedPsAttribute)
             {
               if (this.dtmMode == DirectMode)
               {
                 if (parent.GetAttribute("FactoryValue") is IAttribute factoryValueAttribute)
                 {
-                  bool fValue = this.IsDifferentFromFactoryValue(factoryValueAttribute, attribute1.AsDisplayedValue());
+                  bool fValue = this.IsDifferentFromFactoryValue(factoryValueAttribute, modifiedAttribute.AsDisplayedValue());
                   modifiedPsAttribute.ChangeFrom(this, fValue, true);
                 }
               }
@@ -1346,24 +1346,24 @@ namespace CybeVik.Common
     {
       get
       {
-        string str = string.Empty;
+        string firmwareVersion = string.Empty;
         if (this.m_DriveFirmwareAttribute == null)
           this.m_DriveFirmwareAttribute = this.m_SystemDeviceBrick.ParametersManager.GetAttribute(DriveFirmware);
         // Empty when the firmware attribute is absent.
         if (this.m_DriveFirmwareAttribute != null)
-          str = this.m_DriveFirmwareAttribute.AsString();
-        return str;
+          firmwareVersion = this.m_DriveFirmwareAttribute.AsString();
+        return firmwareVersion;
       }
     }
 
     private string GetEnumIdForDisplayValue(IAttribute valueAttribute, string newDisplayValue)
     {
-      string str = string.Empty;
+      string enumId = string.Empty;
       IEnumerableAttribute enumerableAttribute = valueAttribute as IEnumerableAttribute;
       // Empty for attributes that are not enumerated.
       if (enumerableAttribute != null)
-        str = enumerableAttribute.GetCodeValueFromDisplayedValue(newDisplayValue);
-      return str;
+        enumId = enumerableAttribute.GetCodeValueFromDisplayedValue(newDisplayValue);
+      return enumId;
     }
 
     private bool CheckForUnitApplicability(IAttribute valueAttribute)

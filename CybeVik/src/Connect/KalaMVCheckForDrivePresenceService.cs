@@ -74,13 +74,13 @@ namespace CybeVik.Connect
                     // In our case we write just 1 object an want to read 1 object, result[1] must have only one element in the arrays.
                     if (result != null && result.Length == 2 && result[statusIndex] is bool)
                     {
-                        ReadObjectResult[] obj = result[resultIndex] as ReadObjectResult[];
-                        if (obj != null && obj.Length == expectedResultLength && obj[productCodeIndex].value != null &&
-                            obj[productCodeIndex].value.Length > 0)
+                        ReadObjectResult[] readResults = result[resultIndex] as ReadObjectResult[];
+                        if (readResults != null && readResults.Length == expectedResultLength && readResults[productCodeIndex].value != null &&
+                            readResults[productCodeIndex].value.Length > 0)
                         {
                             // The product code bytes are decoded as ASCII. An empty decode leaves
                             // the loop running for another attempt.
-                            string productCode = System.Text.Encoding.ASCII.GetString(obj[productCodeIndex].value);
+                            string productCode = System.Text.Encoding.ASCII.GetString(readResults[productCodeIndex].value);
                             produtReference = productCode;
                             if (!string.IsNullOrEmpty(produtReference))
                             {

@@ -624,18 +624,18 @@ namespace CybeVik.Identification
                 _deviceBrick.ParametersManager.GetAttribute("MDL#Topology|CFG#System_Temp|CFG#Drive_Temp|PRM#Drive_Identification|ATB#Drive_Firmware Version|PPT#SupportedValues");
             if (availableFirmwareList != null)
             {
-                var list = GetSupportedFirmwareList();
-                if (list != null)
+                var supportedFirmwares = GetSupportedFirmwareList();
+                if (supportedFirmwares != null)
                 {
                     // FWToUpdate keeps the version read from the drive. FirmwareVersion falls back
                     // to the last entry of the sorted supported list when the drive's version is
                     // not in that list. Both happen only when the model has the supported-values
                     // attribute.
                     driveTopologyInfo.FWToUpdate = firmwareVersion;
-                    if (!list.Contains(firmwareVersion))
+                    if (!supportedFirmwares.Contains(firmwareVersion))
                     {
                         // Choosing latest version to show
-                        firmwareVersion = list[list.Count - 1];
+                        firmwareVersion = supportedFirmwares[supportedFirmwares.Count - 1];
                     }
                 }
             }
