@@ -126,11 +126,11 @@ namespace FendeTro
         {
             long value = 0;
             string text = attribute?.AsString();
-            bool flag;
+            bool boolValue;
             double number;
-            if (bool.TryParse(text, out flag))
+            if (bool.TryParse(text, out boolValue))
             {
-                value = flag ? 1 : 0;
+                value = boolValue ? 1 : 0;
             }
             else if (double.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out number))
             {

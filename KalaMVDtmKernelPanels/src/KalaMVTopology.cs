@@ -1627,8 +1627,8 @@ namespace KalaMVDtmKernelPanels.TopologyPanel
 
                 case COMBO_OPTION_BOARD2:
                     List<string> slotBlist = comboBoxOptionBoard2.DataSource as List<string>;
-                    string text =  comboBoxOptionBoard2.Text;
-                    string text1 = comboBoxOptionBoard1.Text;
+                    string slotBText =  comboBoxOptionBoard2.Text;
+                    string slotAText = comboBoxOptionBoard1.Text;
                     if (slotBlist != null)
                     {
                         CurrencyManager currencyManager1 = (CurrencyManager)comboBoxOptionBoard2.BindingContext[slotBlist];
@@ -1637,7 +1637,7 @@ namespace KalaMVDtmKernelPanels.TopologyPanel
                         {
                             //constructing the items to populate for Board B dropdown.
                             //if slot A doesnt have any items or if its set to none then slot B will contain only none.
-                            if (text1 == None || string.IsNullOrEmpty(text1))
+                            if (slotAText == None || string.IsNullOrEmpty(slotAText))
                             {
                                 if (!(slotBlist.Contains(None)))
                                 {
@@ -1647,8 +1647,8 @@ namespace KalaMVDtmKernelPanels.TopologyPanel
 
                             //if slot A has a module assigned then slot B will BE populated with all other items except none/<noslot>/<empty>. 
                             //Board B Empty will be populated only after valid reference is selected else illegal choice for profinet board exceptions will be thrown.
-                            if (!string.IsNullOrEmpty(text1) && (isValidReference)
-                                && !(text1.Equals(value.ToString())) && (value.ToString() != INVARIANT_EMPTY_ITEM)
+                            if (!string.IsNullOrEmpty(slotAText) && (isValidReference)
+                                && !(slotAText.Equals(value.ToString())) && (value.ToString() != INVARIANT_EMPTY_ITEM)
                                 && !(slotBlist.Contains(value.ToString())))
                             {
                                 slotBlist.Add(value.ToString());
@@ -1681,7 +1681,7 @@ namespace KalaMVDtmKernelPanels.TopologyPanel
                         // The slot B position is restored only while the reference is valid.
                         if (isValidReference)
                         {
-                            currencyManager1.Position = slotBlist.IndexOf(text);
+                            currencyManager1.Position = slotBlist.IndexOf(slotBText);
                             comboBoxOptionBoard2.SelectedIndex = currencyManager1.Position;
                         }
                      }
