@@ -803,8 +803,8 @@ namespace CommonServicesPanel.DriveIdentificationChange
                             if (c is PictureBox)
                             {
                                 var p = c as PictureBox;
-                                var str = "picRect" + brickIndex;
-                                if (p.Tag != null && p.Tag.Equals("REC") && p.Name.Equals(str))
+                                var rectangleName = "picRect" + brickIndex;
+                                if (p.Tag != null && p.Tag.Equals("REC") && p.Name.Equals(rectangleName))
                                 {
                                     p.Image = null;
                                 }
@@ -845,8 +845,8 @@ namespace CommonServicesPanel.DriveIdentificationChange
                                 if (c is PictureBox)
                                 {
                                     var p = c as PictureBox;
-                                    var str = "picRect" + brickIndex;
-                                    if (p.Tag != null && p.Tag.Equals("REC") && p.Name.Equals(str))
+                                    var rectangleName = "picRect" + brickIndex;
+                                    if (p.Tag != null && p.Tag.Equals("REC") && p.Name.Equals(rectangleName))
                                     {
                                         p.Image = Properties.Resources.Accept;
                                     }

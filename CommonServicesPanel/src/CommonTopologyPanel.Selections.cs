@@ -593,39 +593,39 @@ namespace CommonServicesPanel.DriveIdentificationChange
         /// </summary>
         private string[] CheckForSelectionOfVoltage()
         {
-            var str = new[] { string.Empty, string.Empty };
+            var voltageValues = new[] { string.Empty, string.Empty };
             if (this.radioBtn3phaseO1.Checked)
             {
-                str[0] = this.radioBtn3phaseO1.Text;
-                str[1] = this.radioBtn3phaseO1.Tag.ToString();
+                voltageValues[0] = this.radioBtn3phaseO1.Text;
+                voltageValues[1] = this.radioBtn3phaseO1.Tag.ToString();
             }
             else if (this.radioBtn3phaseO2.Checked)
             {
-                str[0] = this.radioBtn3phaseO2.Text;
-                str[1] = this.radioBtn3phaseO2.Tag.ToString();
+                voltageValues[0] = this.radioBtn3phaseO2.Text;
+                voltageValues[1] = this.radioBtn3phaseO2.Tag.ToString();
             }
             else if (this.radioBtn3phaseO3.Checked)
             {
 
-                str[0] = this.radioBtn3phaseO3.Text;
-                str[1] = this.radioBtn3phaseO3.Tag.ToString();
+                voltageValues[0] = this.radioBtn3phaseO3.Text;
+                voltageValues[1] = this.radioBtn3phaseO3.Tag.ToString();
             }
             else if (this.radioBtn3phaseO4.Checked)
             {
-                str[0] = this.radioBtn3phaseO4.Text;
-                str[1] = this.radioBtn3phaseO4.Tag.ToString();
+                voltageValues[0] = this.radioBtn3phaseO4.Text;
+                voltageValues[1] = this.radioBtn3phaseO4.Tag.ToString();
             }
             else if (this.radioBtn3phaseO5.Checked)
             {
-                str[0] = this.radioBtn3phaseO5.Text;
-                str[1] = this.radioBtn3phaseO5.Tag.ToString();
+                voltageValues[0] = this.radioBtn3phaseO5.Text;
+                voltageValues[1] = this.radioBtn3phaseO5.Tag.ToString();
             }
             else if (this.radioBtn3phaseO6.Checked)
             {
-                str[0] = this.radioBtn3phaseO6.Text;
-                str[1] = this.radioBtn3phaseO6.Tag.ToString();
+                voltageValues[0] = this.radioBtn3phaseO6.Text;
+                voltageValues[1] = this.radioBtn3phaseO6.Tag.ToString();
             }
-            return str;
+            return voltageValues;
         }
 
         /// <summary>
@@ -635,57 +635,57 @@ namespace CommonServicesPanel.DriveIdentificationChange
         /// </summary>
         private string CheckForSelectionOfFamily()
         {
-            var str = string.Empty;
+            var family = string.Empty;
             if (this.radioButtonStd.Checked)
             {
-                str = "Standard";
+                family = "Standard";
                 if (this.cmbSeries.SelectedItem != null && "AVLSeries".Equals(cmbSeries.SelectedItem.ToString()))
                 {
-                    str = "AVL";
+                    family = "AVL";
                 }
             }
             if (this.radioBtnLHD.Checked)
             {
-                str = "IP21LHD";
+                family = "IP21LHD";
             }
             if (this.radioBtnMCECompact.Checked)
             {
-                str = "MCECompact";
+                family = "MCECompact";
             }
             if (this.radioBtnMCELH.Checked)
             {
-                str = "MCELHD";
+                family = "MCELHD";
             }
             if (this.radioBtnAPMStandard.Checked)
             {
-                str = "APMStandard";
+                family = "APMStandard";
             }
             if (this.rbAPMLowHarmonic.Checked)
             {
-                str = "APMLowHarmonic";
+                family = "APMLowHarmonic";
             }
             if (this.rbAPMLC.Checked)
             {
-                str = APMLSTD;
+                family = APMLSTD;
             }
             if (this.radioButtonFSP.Checked)
             {
-                str = "FSP";
+                family = "FSP";
                 if (this.cmbSeries.SelectedItem != null && "ATV340Series".Equals(cmbSeries.SelectedItem.ToString()))
                 {
-                    str = "Size6-8";
+                    family = "Size6-8";
                 }
             }
             if (this.rbMultiDrive.Checked)
             {
-                str = "MultiDrive";
+                family = "MultiDrive";
             }
             if (this.radioBtnAVLLH.Checked)
             {
-                str = "AVLLH";
+                family = "AVLLH";
             }
 
-            return str;
+            return family;
         }
 
         /// <summary>
