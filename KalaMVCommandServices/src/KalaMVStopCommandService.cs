@@ -42,10 +42,10 @@ namespace KalaMVCommandServices.Commands
 				if (arguments != null && arguments.Length == 1)
 				{
 					bool value = false;
-					object obj = arguments[0];
-					if (obj is bool)
+					object argument = arguments[0];
+					if (argument is bool)
 					{
-						bool freewheelStop = (bool)obj;
+						bool freewheelStop = (bool)argument;
 						value = freewheelStop;						
 					}
 					ServiceTool.FreeWheelStop = value;

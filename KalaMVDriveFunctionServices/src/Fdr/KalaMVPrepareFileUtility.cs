@@ -86,13 +86,13 @@ namespace KalaMVDriveFunctionServices.Fdr
                             continue;
                         if (deviceParameterModel != null)
                         {
-                            object obj = deviceParameterModel.GetConfiguration("RAM")?.GetParameter("VGP")?.GetAttribute("Value")?.AsObject();
-                            if (obj != null)
+                            object vgpValue = deviceParameterModel.GetConfiguration("RAM")?.GetParameter("VGP")?.GetAttribute("Value")?.AsObject();
+                            if (vgpValue != null)
                             {
                                 // Firmware value below 9 selects the slot C path, otherwise slot
                                 // A; e.g. 8 gives /Security/C/..., 9 gives /Security/A/.... With
                                 // no VGP value the name stays unmapped.
-                                Int32 data = Convert.ToInt32(obj);
+                                Int32 data = Convert.ToInt32(vgpValue);
                                 if (data < ProfinetSecuritySupportFirmwareValue)
                                     nameWithExtension = "/Security/C/PNT/IOC/securityPolicy.cfg";
                                 else

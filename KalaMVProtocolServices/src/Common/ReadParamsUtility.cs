@@ -155,9 +155,9 @@ namespace KalaMVProtocolServices.Common
                 List<IAttribute> valueAttributes = new List<IAttribute>();
                 // Repeated ids and shared addresses are added only once, so the request carries
                 // each address a single time.
-                foreach (object obj in parameterIds){
-                    UInt16Attribute uInt16Attribute = deviceBrick.ParametersManager.GetAttribute("MDL#DeviceParameters|CFG#RAM|PRM#" + obj + "|ATB#mbAddress") as UInt16Attribute;
-                    IAttribute attribute = deviceBrick.ParametersManager.GetAttribute("MDL#DeviceParameters|CFG#RAM|PRM#" + obj + "|ATB#Value");
+                foreach (object parameterId in parameterIds){
+                    UInt16Attribute uInt16Attribute = deviceBrick.ParametersManager.GetAttribute("MDL#DeviceParameters|CFG#RAM|PRM#" + parameterId + "|ATB#mbAddress") as UInt16Attribute;
+                    IAttribute attribute = deviceBrick.ParametersManager.GetAttribute("MDL#DeviceParameters|CFG#RAM|PRM#" + parameterId + "|ATB#Value");
                     if (attribute != null && uInt16Attribute != null && uInt16Attribute.AsObject() != null && !addressList.Contains(uInt16Attribute.AsObject())){
                         valueAttributes.Add(attribute);
                         addressList.Add(uInt16Attribute.AsObject());
@@ -387,9 +387,9 @@ namespace KalaMVProtocolServices.Common
             if (deviceBrick != null && deviceBrick.ParametersManager != null && parameterIds != null){
                 List<object> addressList = new List<object>();
                    
-                foreach (object obj in parameterIds){
-                    UInt16Attribute uInt16Attribute = deviceBrick.ParametersManager.GetAttribute("MDL#DeviceParameters|CFG#RAM|PRM#" + obj + "|ATB#mbAddress") as UInt16Attribute;
-                    IAttribute attribute = deviceBrick.ParametersManager.GetAttribute("MDL#DeviceParameters|CFG#RAM|PRM#" + obj + "|ATB#Value");
+                foreach (object parameterId in parameterIds){
+                    UInt16Attribute uInt16Attribute = deviceBrick.ParametersManager.GetAttribute("MDL#DeviceParameters|CFG#RAM|PRM#" + parameterId + "|ATB#mbAddress") as UInt16Attribute;
+                    IAttribute attribute = deviceBrick.ParametersManager.GetAttribute("MDL#DeviceParameters|CFG#RAM|PRM#" + parameterId + "|ATB#Value");
                     if (attribute != null && uInt16Attribute != null && uInt16Attribute.AsObject() != null && !addressList.Contains(uInt16Attribute.AsObject())){
                         valueAttributes.Add(attribute);
                         addressList.Add(uInt16Attribute.AsObject());

@@ -37,7 +37,7 @@ namespace KalaMVProtocolServices.Common
         /// </summary>
         public bool WriteParameters(IDeviceBrick deviceBrick, object writeParamsObj, bool accessModeTp = false)
         {
-            Dictionary<ushort, WriteParamArgs> dictionary = new Dictionary<ushort, WriteParamArgs>();
+            Dictionary<ushort, WriteParamArgs> argsByAddress = new Dictionary<ushort, WriteParamArgs>();
             bool result = false;
             try{
                 if (writeParamsObj == null || !(writeParamsObj is Dictionary<ushort, WriteParamArgs>)){
@@ -47,23 +47,23 @@ namespace KalaMVProtocolServices.Common
                 // 1500. That keeps the concatenation below free of duplicate keys, which would
                 // make ToDictionary throw.
                 if(accessModeTp && !((Dictionary<ushort, WriteParamArgs>)writeParamsObj).ContainsKey(ModeAddress)){
-                    dictionary.Add(ModeAddress, new WriteParamArgs{
+                    argsByAddress.Add(ModeAddress, new WriteParamArgs{
                                 type = eType.TYPE_UINT16,
                                 value = ModeTpValue
                             });
                 }
-                dictionary = dictionary.Concat((Dictionary<ushort, WriteParamArgs>)writeParamsObj).ToDictionary((KeyValuePair<ushort, WriteParamArgs> x) => x.Key, (KeyValuePair<ushort, WriteParamArgs> x) => x.Value);
+                argsByAddress = argsByAddress.Concat((Dictionary<ushort, WriteParamArgs>)writeParamsObj).ToDictionary((KeyValuePair<ushort, WriteParamArgs> x) => x.Key, (KeyValuePair<ushort, WriteParamArgs> x) => x.Value);
 
                 // Address 8504 is always appended. If the caller already included it, Add throws
                 // and the method returns false.
-                dictionary.Add(CmiAddress, new WriteParamArgs{
+                argsByAddress.Add(CmiAddress, new WriteParamArgs{
                             type = eType.TYPE_UINT64,
                             value = 2u
                         });
                 if (deviceBrick != null && !deviceBrick.ProtocolsManager.IsInTimeout() && !deviceBrick.ProtocolsManager.IsPrepareToReleaseCommunicationInProgress()){
                        object[] writeReply = deviceBrick.ProtocolsManager.ExecuteCommunicationService(WriteParamsNonConsService, new object[1]
                         {
-                            dictionary
+                            argsByAddress
                         });
                        
                          if (writeReply != null && writeReply.Length == 2 && writeReply[statusIndex] is bool && writeReply[resultIndex] is eReadWriteParam[])
@@ -75,19 +75,19 @@ namespace KalaMVProtocolServices.Common
                     // After the write, address 1500 is set to the second mode value. The outcome
                     // of this write is not checked and does not affect the result.
                     if (accessModeTp){
-                        dictionary.Clear();
-                        dictionary.Add(ModeAddress, new WriteParamArgs
+                        argsByAddress.Clear();
+                        argsByAddress.Add(ModeAddress, new WriteParamArgs
                         {
                             type = eType.TYPE_UINT16,
                             value = ModeOkValue
                         });
-                        deviceBrick.ProtocolsManager.ExecuteCommunicationService(WriteParamsNonConsService, new object[1]{  dictionary});
+                        deviceBrick.ProtocolsManager.ExecuteCommunicationService(WriteParamsNonConsService, new object[1]{  argsByAddress});
                     }
                 }
             }
             catch (Exception){}
             finally{
-                dictionary.Clear();
+                argsByAddress.Clear();
             }
             return result;
         }
@@ -100,12 +100,12 @@ namespace KalaMVProtocolServices.Common
         public bool WriteParametersToDevice(IDeviceBrick deviceBrick, List<ParameterToBeWritten> paramsToBeWritten, bool isModeTpRequired = false, bool isCmi2Required = false, bool isModeRPRequired = false)
         {
             bool result = false;
-            Dictionary<ushort, WriteParamArgs> dictionary = new Dictionary<ushort, WriteParamArgs>();
+            Dictionary<ushort, WriteParamArgs> argsByAddress = new Dictionary<ushort, WriteParamArgs>();
             try{
                 if (paramsToBeWritten != null && paramsToBeWritten.Count > 0)
                 {
-                    if (isModeTpRequired && !dictionary.ContainsKey(ModeAddress)){
-                        dictionary.Add(ModeAddress, new WriteParamArgs{
+                    if (isModeTpRequired && !argsByAddress.ContainsKey(ModeAddress)){
+                        argsByAddress.Add(ModeAddress, new WriteParamArgs{
                                 type = eType.TYPE_UINT16,
                                 value = ModeTpValue
                             });
@@ -119,7 +119,7 @@ namespace KalaMVProtocolServices.Common
                             if (uInt16Attribute != null){
                                 // When two parameters share an address, the first one wins.
                                 // Parameters without a value attribute are skipped.
-                                if (!dictionary.ContainsKey(uInt16Attribute.Value) && attribute != null){
+                                if (!argsByAddress.ContainsKey(uInt16Attribute.Value) && attribute != null){
                                     eType type = default(eType);
                                     // 16-bit and 32-bit attributes, both signed and unsigned, are
                                     // sent as unsigned types of the same width. Any other
@@ -131,7 +131,7 @@ namespace KalaMVProtocolServices.Common
                                     else if (attribute is UInt32Attribute || attribute is Int32Attribute || attribute is RegisterUInt32Attribute || attribute is Int32MixedAttribute || attribute is UInt32MixedAttribute){
                                         type = eType.TYPE_UINT32;
                                     }
-                                    dictionary.Add(uInt16Attribute.Value, new WriteParamArgs{
+                                    argsByAddress.Add(uInt16Attribute.Value, new WriteParamArgs{
                                             type = type,
                                             value = item.Value
                                         });
@@ -139,8 +139,8 @@ namespace KalaMVProtocolServices.Common
                             }
                         }
                     }
-                    if (isCmi2Required && !dictionary.ContainsKey(CmiAddress)){
-                        dictionary.Add(CmiAddress, new WriteParamArgs{
+                    if (isCmi2Required && !argsByAddress.ContainsKey(CmiAddress)){
+                        argsByAddress.Add(CmiAddress, new WriteParamArgs{
                                 type = eType.TYPE_UINT64,
                                 value = 2u
                             });
@@ -148,24 +148,24 @@ namespace KalaMVProtocolServices.Common
                     if (deviceBrick != null && !deviceBrick.ProtocolsManager.IsInTimeout() && !deviceBrick.ProtocolsManager.IsPrepareToReleaseCommunicationInProgress()){
                         object[] writeReply = deviceBrick.ProtocolsManager.ExecuteCommunicationService(WriteParamsNonConsService, new object[1]
                         {
-                            dictionary
+                            argsByAddress
                         });
                         if (writeReply != null && writeReply.Length == 2 && writeReply[statusIndex] is bool && writeReply[resultIndex] is eReadWriteParam[])
                         {
                             result = (bool)writeReply[statusIndex];
                         }
                         // Cleared so the follow-up request carries only the mode register.
-                        dictionary.Clear();
-                        if ((isModeTpRequired || isModeRPRequired) && !dictionary.ContainsKey(ModeAddress))
+                        argsByAddress.Clear();
+                        if ((isModeTpRequired || isModeRPRequired) && !argsByAddress.ContainsKey(ModeAddress))
                         {
                             // RP takes precedence over the OK value when both flags are set.
-                            dictionary.Add(ModeAddress, 
+                            argsByAddress.Add(ModeAddress, 
                                 isModeRPRequired ? 
                                 new WriteParamArgs{type = eType.TYPE_UINT16,value = ModeRpValue}
                                 : new WriteParamArgs{type = eType.TYPE_UINT16,value = ModeOkValue });
                             
                             if(deviceBrick != null && !deviceBrick.ProtocolsManager.IsInTimeout() && !deviceBrick.ProtocolsManager.IsPrepareToReleaseCommunicationInProgress()){
-                                object[] modeWriteReply = deviceBrick.ProtocolsManager.ExecuteCommunicationService(WriteParamsNonConsService, new object[1]{dictionary});
+                                object[] modeWriteReply = deviceBrick.ProtocolsManager.ExecuteCommunicationService(WriteParamsNonConsService, new object[1]{argsByAddress});
                                 if (modeWriteReply != null && modeWriteReply.Length == 2 && modeWriteReply[statusIndex] is bool && modeWriteReply[resultIndex] is eReadWriteParam[]){
                                     // When the follow-up write runs, its status is combined with
                                     // the result of the main write.
@@ -180,7 +180,7 @@ namespace KalaMVProtocolServices.Common
             }
             catch (Exception){}
             finally{
-                dictionary.Clear();
+                argsByAddress.Clear();
             }
             return result;
         }

@@ -464,7 +464,7 @@ namespace KalaMVProtocolServices.Write
 					}
 					// This output needs to be 2 to initialize the use of the deviation for ramp function.
 					argsDic[CMI_PARM_ADD] = new WriteParamArgs { type = eType.TYPE_INT16, value = 0x02 };
-					object[] obj = device.ProtocolsManager.ExecuteCommunicationService(WriteParamsNonConsService, new object[] { argsDic });
+					object[] writeReply = device.ProtocolsManager.ExecuteCommunicationService(WriteParamsNonConsService, new object[] { argsDic });
 					// The mode is set back whatever the write returned. That way the drive does
 					// not stay in the temporary mode after a failed write.
 					if (fromWriteMode)
@@ -473,14 +473,14 @@ namespace KalaMVProtocolServices.Write
 						fromWriteMode = false;
 					}
 					string paramsNotWritten = string.Empty;
-					if (obj != null)
+					if (writeReply != null)
 					{
-						if (obj.Length == 2)
+						if (writeReply.Length == 2)
 						{
-							if (obj[0] is bool && obj[1] is eReadWriteParam[])
+							if (writeReply[0] is bool && writeReply[1] is eReadWriteParam[])
 							{
-								eReadWriteParam[] results = ((eReadWriteParam[])obj[1]);
-								returnValue = ((bool)obj[0]);
+								eReadWriteParam[] results = ((eReadWriteParam[])writeReply[1]);
+								returnValue = ((bool)writeReply[0]);
 								// Results are matched to addresses by position, so the order of
 								// addresses must follow the order the entries were added to
 								// argsDic; an address is added to both only once. The CMI entry is
