@@ -947,15 +947,15 @@ namespace BralaDor
 							gpAccessInProgressNotifNotAllowed = true;
 
 							// eGP version.
-							IParameter parameter2 = ParametersManager.Tools.ParametersHelper.GetRelatedParameterByAttribute(attribute);
+							IParameter relatedParameter = ParametersManager.Tools.ParametersHelper.GetRelatedParameterByAttribute(attribute);
 
-							if (parameter2 != null)
+							if (relatedParameter != null)
 							{
-								IConfiguration configuration2 = parameter2.Parent as IConfiguration;
+								IConfiguration relatedConfiguration = relatedParameter.Parent as IConfiguration;
 
-								if (configuration2 != null)
+								if (relatedConfiguration != null)
 								{
-									string sConfId = configuration2.Id;
+									string sConfId = relatedConfiguration.Id;
 									struct_GP gp = dicoGpByConfId[sConfId];
 
 									if (gp.dicoParamMnemoByAttValue.ContainsKey(attribute))
@@ -974,7 +974,7 @@ namespace BralaDor
 											//	dictionary that contains parameters and values(mnemonic,parameter)
 											if (attribute != null && !string.IsNullOrEmpty(mnemonic))
 											{
-												DeviceParameter deviceParameter = configuration2.GetParameter(mnemonic) as DeviceParameter;
+												DeviceParameter deviceParameter = relatedConfiguration.GetParameter(mnemonic) as DeviceParameter;
 
 												this.UpdateParameterFactoryValue(deviceParameter);
 												this.UpdateParameterValueProperty(deviceParameter);
@@ -993,7 +993,7 @@ namespace BralaDor
 										if (!bConfigurationChangeInProgress && !uploadInProgress && !bParameterInitialisationInProgress)
 										{
 											// To update RamConfiguration for HHs.
-											this.UpdateRamConfigurationParameter(parameter2, false);
+											this.UpdateRamConfigurationParameter(relatedParameter, false);
 										}
 
 										// Get value
@@ -1046,7 +1046,7 @@ namespace BralaDor
 									}
 
 									// Set a flag to indicate that the parameter has been modified (for persistancy)
-									if (parameter2.Persisted)
+									if (relatedParameter.Persisted)
 									{
 										// The check avoids raising another change event when the
 										// data set is already ValidModified.
@@ -1083,14 +1083,14 @@ namespace BralaDor
 									const string confStat = "CusConf3Value";
 									string currentConfiguration = this.GetActiveConfiguration(ActiveConf);
 
-									IParameter parameter3 = ParametersManager.Tools.ParametersHelper.GetRelatedParameterByAttribute(attribute);
+									IParameter relatedParameter = ParametersManager.Tools.ParametersHelper.GetRelatedParameterByAttribute(attribute);
 
-									if (parameter3 != null)
+									if (relatedParameter != null)
 									{
 										IExtendedAttribute attributeValue = this.ramConfiguration.
-											GetParameter(parameter3.Id)?.GetAttribute(AttributeValue);
+											GetParameter(relatedParameter.Id)?.GetAttribute(AttributeValue);
 
-										string lValueStr = parameter3.GetAttribute(AttributeValue).AsString();
+										string lValueStr = relatedParameter.GetAttribute(AttributeValue).AsString();
 
 										if (attributeValue != null)
 										{
@@ -1147,14 +1147,14 @@ namespace BralaDor
 									bool isConfstat = driveFunctionsUtility.
 										ReadDeviceStateParamOffline(dtmDeviceBrick, confStat);
 
-									IParameter parameter4 = ParametersManager.Tools.ParametersHelper.GetRelatedParameterByAttribute(attribute);
+									IParameter relatedParameter = ParametersManager.Tools.ParametersHelper.GetRelatedParameterByAttribute(attribute);
 
-									if (parameter4 != null)
+									if (relatedParameter != null)
 									{
 										IExtendedAttribute attributeValue = this.ramConfiguration.
-											GetParameter(parameter4.Id)?.GetAttribute(AttributeValue);
+											GetParameter(relatedParameter.Id)?.GetAttribute(AttributeValue);
 
-										string lValueStr = parameter4.GetAttribute(AttributeValue).AsString();
+										string lValueStr = relatedParameter.GetAttribute(AttributeValue).AsString();
 
 										if (attributeValue != null)
 										{
