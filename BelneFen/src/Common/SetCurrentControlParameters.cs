@@ -370,10 +370,10 @@ namespace BelneFen.Common
             // Returns before any write when the RAM configuration is missing.
             if (ramConfiguration == null)
                 return;
-            foreach (string str in codes)
+            foreach (string code in codes)
             {
                 // take the parameter added in IPConfig form when ipaddress is configured
-                IParameter param = ramConfiguration.GetParameter(str);
+                IParameter param = ramConfiguration.GetParameter(code);
                 int position = arrayPosition++;
                 if (position < ipBytes.Length && (param != null) && (param.GetAttribute(VALUE_ATTRIBUTE) != null) && param.GetAttribute(EDITING_ATTRIBUTE) != null)
                 {
