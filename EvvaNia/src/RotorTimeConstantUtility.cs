@@ -121,10 +121,10 @@ namespace EvvaNia.CommissioningAssistant
                     WaitForEPromReadyStatus();
 
                     var resultRead = m_ReadParamUtility?.ReadParamFromDevice(DeviceBrick, "PSD3");
-                    if (resultRead != null && resultRead is object[] { Length: 2 } objArray
-                    && objArray[0] is bool resStatus && resStatus)
+                    if (resultRead != null && resultRead is object[] { Length: 2 } readReply
+                    && readReply[0] is bool resStatus && resStatus)
                     {
-                        var attributes = objArray[1] as List<IAttribute>;
+                        var attributes = readReply[1] as List<IAttribute>;
                         if (attributes != null && attributes.Count == 1)
                         {
 
@@ -249,9 +249,9 @@ namespace EvvaNia.CommissioningAssistant
         {
             var result = m_ReadParamUtility.ReadParamFromDevice(DeviceBrick, "INTI");
 
-            if (result is object[] { Length: 2 } objArray && objArray[0] is bool resBool && resBool)
+            if (result is object[] { Length: 2 } readReply && readReply[0] is bool resBool && resBool)
             {
-                var attributes = objArray[1] as List<IAttribute>;
+                var attributes = readReply[1] as List<IAttribute>;
                 if (attributes != null && attributes.Count == 1)
                 {
                     var currentValue = attributes[0]?.AsObject();
@@ -310,9 +310,9 @@ namespace EvvaNia.CommissioningAssistant
             //Read Params - INTI, INRL, PHIA, LA, FMAX, VMAX , TRA
             var result = m_ReadParamUtility?.ReadParamFromDevice(DeviceBrick,
                 "INTI", "INRL", "PHIA", "LA", "FMAX", "VMAX", "TRA");
-            if (result is object[] { Length: 2 } objArray && objArray[0] is bool resBool && resBool)
+            if (result is object[] { Length: 2 } readReply && readReply[0] is bool resBool && resBool)
             {
-                var attributes = objArray[1] as List<IAttribute>;
+                var attributes = readReply[1] as List<IAttribute>;
                 // All seven values are only used when the drive returns exactly seven attributes,
                 // in the requested order. Otherwise every field keeps its default.
                 if (attributes != null && attributes.Count == 7)
@@ -405,10 +405,10 @@ namespace EvvaNia.CommissioningAssistant
             {
                 //ReadParams - PSD1, PSD2, PSD3
                 var resultRead = m_ReadParamUtility?.ReadParamFromDevice(DeviceBrick, "PSD1", "PSD2", "PSD3");
-                if (resultRead != null && resultRead is object[] { Length: 2 } objArray
-                                       && objArray[0] is bool resStatus && resStatus)
+                if (resultRead != null && resultRead is object[] { Length: 2 } readReply
+                                       && readReply[0] is bool resStatus && resStatus)
                 {
-                    var attributes = objArray[1] as List<IAttribute>;
+                    var attributes = readReply[1] as List<IAttribute>;
                     // PSD1..PSD3 now carry M76, M102 and M103 because the slots were reassigned
                     // above. The index order must match the PSA values written.
                     if (attributes is { Count: 3 })
@@ -475,10 +475,10 @@ namespace EvvaNia.CommissioningAssistant
 
                 //ReadParams - PSD1, PSD2, PSD3, PSD4
                 var resultRead = m_ReadParamUtility?.ReadParamFromDevice(DeviceBrick, "PSD1", "PSD2", "PSD3", "PSD4");
-                if (resultRead != null && resultRead is object[] { Length: 2 } objArray
-                                       && objArray[0] is bool resStatus && resStatus)
+                if (resultRead != null && resultRead is object[] { Length: 2 } readReply
+                                       && readReply[0] is bool resStatus && resStatus)
                 {
-                    var attributes = objArray[1] as List<IAttribute>;
+                    var attributes = readReply[1] as List<IAttribute>;
                     if (attributes is { Count: 4 })
                     {
                         if (double.TryParse(attributes[0]?.AsString(), NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture, out var psd73Val))
