@@ -77,8 +77,8 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Identi
                 {
                     // A field whose parameter is explicitly false is hidden. A missing (null)
                     // value still draws the field.
-                    var parameterValue = UtilityCaReport?.GetNullableBoolValue(dynamicPageField.ParameterName);
-                    if (parameterValue.HasValue && parameterValue == false)
+                    var isFieldVisible = UtilityCaReport?.GetNullableBoolValue(dynamicPageField.ParameterName);
+                    if (isFieldVisible.HasValue && isFieldVisible == false)
                     {
                         continue;
                     }
