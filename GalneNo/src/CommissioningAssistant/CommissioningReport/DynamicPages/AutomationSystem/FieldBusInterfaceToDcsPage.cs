@@ -480,9 +480,9 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Automa
         /// </summary>
         private void ConstructLabelBasedOnXLabelPosition(string label, Field dynamicPageField, float xPosition)
         {
-            string cognitiveServiceResponse;
-            if (m_FieldBusInterfaceToDcsContainer.TryGetValue(label, out cognitiveServiceResponse))
-                label = cognitiveServiceResponse;
+            string localizedText;
+            if (m_FieldBusInterfaceToDcsContainer.TryGetValue(label, out localizedText))
+                label = localizedText;
             var labelProperties = new LabelControlProperties
             {
                 LabelText = label,
@@ -525,8 +525,8 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Automa
         private void DrawLabelText(Label labelControl)
         {
             string lableTextString = labelControl.LabelText ?? string.Empty;
-            if (m_FieldBusInterfaceToDcsContainer.TryGetValue(lableTextString, out var cognitiveServiceResponse))
-                lableTextString = cognitiveServiceResponse;
+            if (m_FieldBusInterfaceToDcsContainer.TryGetValue(lableTextString, out var localizedText))
+                lableTextString = localizedText;
             PdfFont itemFont = GetFontForLabel(labelControl);
             var labelProperties = new LabelControlProperties
             {
