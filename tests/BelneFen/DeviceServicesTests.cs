@@ -95,6 +95,20 @@ namespace Tests.BelneFenTests
         }
 
         [Fact]
+        public void ARecordAfterAnEmptyHistorySlotIsStillDecoded()
+        {
+            Kernel kernel = Start.Kernel();
+            var drive = Online(kernel).Drive;
+            // Record 3 (0x1206) is empty; record 4 (0x1208), read in the same request, holds record 2's contents.
+            Assert.True(drive.TryReadObject(0x1204, out byte[] record));
+            drive.SetObject(0x1208, record);
+
+            Menu(kernel, "Read the fault history");
+            Assert.Equal("0", Value(kernel, "DP3"));
+            Assert.Equal("37", Value(kernel, "DP4"));
+        }
+
+        [Fact]
         public void TheFaultHistoryIsNotReadWithoutTheDrive()
         {
             Kernel kernel = Start.Kernel();

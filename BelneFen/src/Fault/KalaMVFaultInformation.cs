@@ -133,8 +133,8 @@ namespace BelneFen.Fault
                             if (faultData != null)
                             {
                                 DecodeFaultData(faultData, index);
-                                i++;
                             }
+                            i++;
                         }
                     }
                 }
