@@ -109,6 +109,22 @@ namespace Tests.BelneFenTests
         }
 
         [Fact]
+        public void TheServiceTabLauncherStartsAndStopsBothMonitorings()
+        {
+            Kernel kernel = Start.Kernel();
+            Online(kernel);
+            var device = kernel.ElementsProvider.GetElement<DeviceBrick>(DeviceId);
+
+            Assert.Equal(new object[] { true, true }, Run(kernel, "ServiceTabMonitoringServiceLauncher"));
+            Assert.True(device.IsServiceRunning("ServiceTabConfigMonitoringService"));
+            Assert.True(device.IsServiceRunning("ServiceTabMonitoringService"));
+
+            device.EndSynchronousDeviceService("ServiceTabMonitoringServiceLauncher");
+            Assert.False(device.IsServiceRunning("ServiceTabConfigMonitoringService"));
+            Assert.False(device.IsServiceRunning("ServiceTabMonitoringService"));
+        }
+
+        [Fact]
         public void TheFaultHistoryIsNotReadWithoutTheDrive()
         {
             Kernel kernel = Start.Kernel();

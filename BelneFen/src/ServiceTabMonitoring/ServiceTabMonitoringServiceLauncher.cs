@@ -20,9 +20,14 @@ namespace BelneFen.ServiceTabMonitoring
 
         protected override object[] DoExecute(params object[] arguments)
         {
-            // result[1] tells whether ServiceTabMonitoringService was started; result[0] stays
-            // false.
+            // result[0] tells whether ServiceTabConfigMonitoringService was started, result[1]
+            // whether ServiceTabMonitoringService was.
             object[] result = new object[] { false, false };
+
+            if (_deviceBrick.AsynchronousServiceExists(ServiceConfigMonitorId))
+            {
+                result[0] = _deviceBrick.ExecuteAsynchronousDeviceService(ServiceConfigMonitorId, this, null);
+            }
 
             if (_deviceBrick.AsynchronousServiceExists(ServiceMonitorId))
             {
@@ -34,7 +39,11 @@ namespace BelneFen.ServiceTabMonitoring
 
         public override void EndExecute()
         {
-            // Stops the monitoring service only if it is registered.
+            // Stops each monitoring service only if it is registered.
+            if (_deviceBrick != null && _deviceBrick.AsynchronousServiceExists(ServiceConfigMonitorId))
+            {
+                _deviceBrick.StopAsynchronousDeviceService(ServiceConfigMonitorId);
+            }
             if (_deviceBrick != null && _deviceBrick.AsynchronousServiceExists(ServiceMonitorId))
             {
                 _deviceBrick.StopAsynchronousDeviceService(ServiceMonitorId);
