@@ -120,17 +120,15 @@ namespace GalneNo
                 }
 
                 // Runs for every global action; any value other than Apply leaves validateChanges
-                // false, so the edits are cancelled.
+                // false, so the edits are cancelled, as they are when the Apply failed.
                 foreach (KeyValuePair<string, IAttribute> kvp in this.writableParameters)
                 {
                     IAttribute currentParameter = kvp.Value;
 
                     if (currentParameter != null)
                     {
-                        if (validateChanges)
+                        if (validateChanges && perfActionRspExt.Success)
                         {
-                            // Local changes are committed even when the device write failed, so
-                            // the screen can then show values the drive did not accept.
                             currentParameter.ApplyChanges();
                         }
                         else

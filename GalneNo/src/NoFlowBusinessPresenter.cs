@@ -116,16 +116,16 @@ namespace GalneNo
                     perfActionRspExt.Success = ExecuteApplyAction(modifParameters);
                 }
 
-                // Runs for every global action; any value other than Apply cancels the edits.
+                // Runs for every global action; any value other than Apply, or an Apply that
+                // failed, cancels the edits.
                 foreach (KeyValuePair<string, IAttribute> kvp in _writableParameters)
                 {
                     IAttribute currentParameter = kvp.Value;
 
                     if (currentParameter != null)
                     {
-                        if (validateChanges)
+                        if (validateChanges && perfActionRspExt.Success)
                         {
-                            // Local changes are committed even when the device write failed.
                             currentParameter.ApplyChanges();
                         }
                         else

@@ -60,6 +60,22 @@ namespace Tests.GalneNoTests
         }
 
         [Fact]
+        public void ADryRunningValueTheDriveRefusesOnApplyIsNotKeptInTheModel()
+        {
+            Kernel kernel = Start.Kernel();
+            var drive = Online(kernel).Drive;
+            SketchViewParametersPanel page = Page(kernel, "DryRunningPanel");
+            string before = Value(kernel, "DRYF");
+            drive.SetParameter(11922, drive.GetParameter(11922), true);
+
+            Assert.True(Set(page, "DRYF", "450"));
+            Assert.Equal(false, page.Execute("ExecuteGlobalAction", GlobalActions.Apply));
+
+            Assert.Equal(before, Value(kernel, "DRYF"));
+            Assert.NotEqual(450u, drive.GetParameter(11922));
+        }
+
+        [Fact]
         public void TheServiceTabShowsTheDeviceTypeRecoveryNodeAtTheExpertPasswordLevelsOnly()
         {
             Kernel kernel = Start.Kernel();
@@ -153,6 +169,21 @@ namespace Tests.GalneNoTests
             Assert.True(Set(page, "LFL", "40"));
             Assert.Equal("40", Value(kernel, "LFL"));
             page.Execute("ExecuteGlobalAction", GlobalActions.Cancel);
+
+            Assert.Equal("10", Value(kernel, "LFL"));
+            Assert.Equal(10u, drive.GetParameter(11932));
+        }
+
+        [Fact]
+        public void ALowFlowValueTheDriveRefusesOnApplyIsNotKeptInTheModel()
+        {
+            Kernel kernel = Start.Kernel();
+            var drive = Online(kernel).Drive;
+            SketchViewParametersPanel page = Page(kernel, "NoFlowPanel");
+            drive.SetParameter(11932, 10, true);
+
+            Assert.True(Set(page, "LFL", "40"));
+            Assert.Equal(false, page.Execute("ExecuteGlobalAction", GlobalActions.Apply));
 
             Assert.Equal("10", Value(kernel, "LFL"));
             Assert.Equal(10u, drive.GetParameter(11932));
