@@ -298,6 +298,25 @@ namespace Tests.TorriTiaTests
         }
 
         [Fact]
+        public void WithTheInrushOptionTheSecondCircuitBreakerCardIsTheInrushBreakers()
+        {
+            var kernel = Start.Kernel();
+            CaModel(kernel)["SysOptions_ICL", "CheckBoxChecked"] = "true";
+            CaModel(kernel)["SysOptions_ICL", "SelectedOption"] = "1";
+            var (window, wizard) = CaTab(kernel);
+            try
+            {
+                Assert.True(wizard.ActivatePanel("MVCircuitBreakerPanelUC"));
+                Assert.Equal("1", CaModel(kernel)["MVCB_QF91Inrush", "Value"]);
+                Assert.EndsWith(": " + QuaveVo.Properties.Resources.MVCB_Qf91DefaultTitle, CaModel(kernel)["MVCB_Thumbnail2", "ThumbnailHeader"]);
+            }
+            finally
+            {
+                window.Close();
+            }
+        }
+
+        [Fact]
         public void TheRedundantSupplyAnswerShowsAndHidesItsDescriptionBox()
         {
             var (window, wizard) = CaTab(Start.Kernel());

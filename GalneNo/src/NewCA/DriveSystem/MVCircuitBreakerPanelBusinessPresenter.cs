@@ -325,7 +325,7 @@ namespace GalneNo.NewCA.DriveSystem
             {
                 var name = $"{ThumbNailParamId}{startingParamCount}";
                 SetLinkedParamAttributeValue(name, "ThumbnailFooter", Resources.MVCB_Qf91InrushDefaultFooter);
-                SetLinkedParamAttributeValue(name, "ThumbnailHeader", $"{Resources.MVCB_HeaderPrefix}{startingParamCount}: {Resources.MVCB_Qf1DefaultTitle}");
+                SetLinkedParamAttributeValue(name, "ThumbnailHeader", $"{Resources.MVCB_HeaderPrefix}{startingParamCount}: {Resources.MVCB_Qf91DefaultTitle}");
                 var thumbnailDetails = JsonConvert.SerializeObject(new MvCircuitBreakerDetails()
                 {
                     CircuitBreakerType = Resources.MVCB_Qf91Inrush,
