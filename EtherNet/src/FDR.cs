@@ -146,9 +146,9 @@ namespace EtherNet.EtherNet
                 }
 
                 confControlBitArray.CopyTo(configurationControlEncodedData, 0);
-                // On a 2-byte field the pair swap exchanges the two bytes.
-                SwapAlternateBytes(syncroCycleEncodedData);
             }
+            // On a 2-byte field the pair swap exchanges the two bytes.
+            SwapAlternateBytes(syncroCycleEncodedData);
 
             // The two 64-byte fields are stepped over, so they keep their current content.
             offset = 0;
