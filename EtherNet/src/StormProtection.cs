@@ -104,15 +104,13 @@ namespace EtherNet.EtherNet
                     if (av != null)
                     {
                         byte[] stormProtectorArray = av.AsBytes();
-                        // The attribute bytes are reversed before the bits are placed. This
-                        // matters for a multi-byte value, because bit j of the BitArray then falls
-                        // in the last byte of the original order.
-                        Array.Reverse(stormProtectorArray);
+                        // The attribute bytes keep their order, low byte first, as the encode
+                        // reads them.
                         BitArray astormProtector = new BitArray(stormProtectorArray);
                         for (int i = (int)FIRSTBIT, j = 0; i <= LASTBIT; ++i, j++)
                         {
                             // Only bits 0 to 2 are overwritten from the device. The other bits of
-                            // the reversed attribute value stay as they were.
+                            // the attribute value stay as they were.
                             astormProtector[j] = sStormprotector[i];
                         }
                         astormProtector.CopyTo(stormProtectorArray, 0);

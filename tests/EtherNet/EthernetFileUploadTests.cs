@@ -19,7 +19,8 @@ namespace Tests.EtherNetTests
         private const string ConfPackagePath = "User:/Drive/Conf/ConfPackage.cfg";
         private const string CommunicationMode = "CFG#States|CFG#AdditionnalStates|CFG#CommunicationMode|PRM#";
 
-        // Blocks of the file (EtherNetConfConstants): FDR at 314, its control word's enable bit 15 and direction bit 5.
+        // Blocks of the file (EtherNetConfConstants): storm protection at 44, FDR at 314, its control word's enable bit 15 and direction bit 5.
+        private const int StormProtection = 44;
         private const int Fdr = 314;
 
         private readonly Kernel kernel = Start.Kernel();
@@ -77,6 +78,19 @@ namespace Tests.EtherNetTests
             byte[] ethernetFile = DownloadedFiles()["/Modules/Conf/1/ADV/IPCL/Config.eth"];
             Assert.Equal(0, ethernetFile[Fdr] & 0x20);
             Assert.Equal(0x80, ethernetFile[Fdr + 1] & 0x80);
+        }
+
+        [Fact]
+        public void TheStormProtectionBitsOfAnUploadKeepTheProjectsOtherBits()
+        {
+            // Bit 3 in the project; the drive's block holds bits 0 and 2, the only ones it carries.
+            EncoderModels.Attribute(kernel, "CFG#GenericInformation|PRM#StormProtection|ATB#Value").ChangeFrom(this, 8);
+            byte[] file = EthernetFile(2992, 0, 0);
+            file[StormProtection] = 0x05;
+
+            Assert.Equal(Window.Uploaded, Upload(file).Skip(1));
+
+            Assert.Equal("13", EncoderModels.Attribute(kernel, "CFG#GenericInformation|PRM#StormProtection|ATB#Value").AsString());
         }
 
         /// <summary>The files of the PRM file the transfer writes (its body after the 128-byte header: a path, a content, each with its length).</summary>
