@@ -39,10 +39,6 @@ namespace KalaMVParameterTemplates
 		}
 		
 		private string checkedBoxChecked;
-		/// <summary>
-		/// The attribute id here is "CheckBoxChecked", but the change notification below is raised
-		/// as "CheckedBoxChecked", so listeners must use that second spelling.
-		/// </summary>
 		public string CheckBoxChecked
 		{
 			get{ return checkedBoxChecked; }
@@ -50,7 +46,7 @@ namespace KalaMVParameterTemplates
 				if((value != null) && (value != checkedBoxChecked))
 				{
 					checkedBoxChecked = value;
-					NotifyAttributeChanged("CheckedBoxChecked");
+					NotifyAttributeChanged("CheckBoxChecked");
 				}
 			}
 		}
