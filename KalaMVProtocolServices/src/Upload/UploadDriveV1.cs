@@ -116,6 +116,7 @@ namespace KalaMVProtocolServices.Upload
         const string UploadStarted = "MDL#Environment|CFG#States|CFG#ApplicativeStates|ATB#UploadStarted";
         private const string ExecuteImportAttribute = "MDL#Environment|CFG#States|CFG#ApplicativeStates|ATB#IsExecutingImport";
         private IAttribute cnfsValueBeforeExecute;
+        private string cnfsValueBeforeUpload;
         #endregion
 
         #region Constructor
@@ -202,6 +203,7 @@ namespace KalaMVProtocolServices.Upload
                         }
                     }
                 }
+                cnfsValueBeforeUpload = cnfsValueBeforeExecute?.AsString();
                 _bralaDorPort.DisableConsistency();
             }
 
@@ -324,7 +326,7 @@ namespace KalaMVProtocolServices.Upload
                         var cnfsValueAfterUpload = cnfsParam.GetAttribute("Value");
                         if (cnfsValueAfterUpload != null)
                         {
-                            string cnfsValueBeforeUploadStr = cnfsValueBeforeExecute.AsString();
+                            string cnfsValueBeforeUploadStr = cnfsValueBeforeUpload;
                             string cnfsValueAfterUploadStr = cnfsValueAfterUpload.AsString();
                             // The CUS configuration is copied into RAM only when CNFS is
                             // non-empty, unchanged across the upload, neither CNF0 nor NO, and
