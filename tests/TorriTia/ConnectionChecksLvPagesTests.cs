@@ -194,6 +194,29 @@ namespace Tests.TorriTiaTests
 
             page.SendGetInfoRequest("WriteBackSavedCaFclVales", null);
             Assert.Equal(new uint[] { 3, 4 }, new ushort[] { 15121, 15122 }.Select(protocols.Drive.GetParameter));
+
+            // The reactor cabinet's thumbnail opens its options dialog, whose Disable and Enable of the fans do the same.
+            kernel.ElementsProvider.GetElement<ParametersManagerBrick>(CaModelBrickId)
+                .GetAttribute("MDL#DeviceParameters|CFG#CAM|PRM#SysOptions_Reactor|ATB#CheckBoxChecked").ChangeFromString(null, "true");
+            var thumbnail = Find(WizardAt(kernel, "CabinetAndMotorOptions").CurrentPage, "cabinetOptionsHolder").Controls.OfType<ThumbnailUC>().Single();
+            var fcl = new System.Collections.Generic.List<uint[]>();
+            GUILibraryInterfaces.DialogBox.PSDialogBoxGeneric.Answer = dialog =>
+            {
+                foreach (var name in new[] { "disableAutoTick", "enableAutoTick" })
+                {
+                    typeof(LabelConfigurablePanelControl).GetMethod("OnCustomButtonClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Find(dialog, name), new object[] { null, EventArgs.Empty });
+                    fcl.Add(new ushort[] { 15121, 15122 }.Select(protocols.Drive.GetParameter).ToArray());
+                }
+            };
+            try
+            {
+                Raise(Find(thumbnail, "pbControlImg"), "OnClick");
+            }
+            finally
+            {
+                GUILibraryInterfaces.DialogBox.PSDialogBoxGeneric.Answer = null;
+            }
+            Assert.Equal(new[] { new uint[] { 1, 1 }, new uint[] { 3, 4 } }, fcl);
         }
 
         [Fact]
