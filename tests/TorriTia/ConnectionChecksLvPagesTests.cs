@@ -204,7 +204,7 @@ namespace Tests.TorriTiaTests
             {
                 foreach (var name in new[] { "disableAutoTick", "enableAutoTick" })
                 {
-                    typeof(LabelConfigurablePanelControl).GetMethod("OnCustomButtonClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Find(dialog, name), new object[] { null, EventArgs.Empty });
+                    Raise(Find(dialog, name).Controls.Find("controlValuePanel", true).Single().Controls.OfType<Button>().Single(), "OnClick");
                     fcl.Add(new ushort[] { 15121, 15122 }.Select(protocols.Drive.GetParameter).ToArray());
                 }
             };

@@ -368,6 +368,7 @@ namespace TorriTia.NewCA.Controls
 
                             controlValuePanel.Controls.Add(m_ComboBox);
                             break;
+                        case QuaveVo.CustomValueControlType.LabelButtonComboBox:
                         case QuaveVo.CustomValueControlType.Button:
                             if (m_Button == null)
                             {
