@@ -298,6 +298,55 @@ namespace Tests.TorriTiaTests
         }
 
         [Fact]
+        public void ABreakersAttachmentFolderKeepsItsNameWhenTheUsageIsChangedAndTheDialogCancelled()
+        {
+            var kernel = Start.Kernel();
+            string workspace = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "ca16-" + Guid.NewGuid().ToString("N"));
+            var (window, wizard) = CaTab(kernel);
+            kernel.ElementsProvider.GetElement<ParametersManagerBrick>("KALAMV#SystemDeviceModule#SystemDeviceModule.CD.ExtraData.ParameterModel")
+                .GetAttribute("MDL#Environment|CFG#States|CFG#ApplicativeStates|ATB#WorkSpacePath").ChangeFrom(this, workspace, true);
+            try
+            {
+                Assert.True(wizard.ActivatePanel("MVCircuitBreakerPanelUC"));
+                var breaker = (ThumbnailUC)wizard.CurrentPage.Controls.Find("defaultCircuirBreakerQf1", true).Single();
+                string savedHeader = breaker.HeaderText;
+                // The breaker's folder, named as the dialog and the page name it.
+                string folder = string.Format("{0}\\{1}\\{2}\\{3}", workspace, "External System Technical Data", "MVCircuitBreakerDetails", savedHeader.Replace(':', '_'));
+                System.IO.Directory.CreateDirectory(folder);
+                System.IO.File.WriteAllText(System.IO.Path.Combine(folder, "datasheet.pdf"), "%PDF-1.4 breaker");
+
+                // The user picks another usage for the breaker, then cancels the dialog: the breaker keeps its header and its folder.
+                PSDialogBoxGeneric.Answer = dialog => ShownAsTheHostShowsIt(dialog, () =>
+                {
+                    Descendants(dialog.Controls.Find("m_CircuitBreakerTypePanelControl", true).Single()).OfType<ComboBox>().Single().SelectedItem =
+                        QuaveVo.Properties.Resources.MVCB_Qf2Motor;
+                    ((Button)dialog.Controls.Find("cancelButton", true).Single()).PerformClick();
+                });
+                Click(breaker, "pbControlImg");
+
+                Assert.Equal(savedHeader, CaModel(kernel)["MVCB_Thumbnail1", "ThumbnailHeader"]);
+                Assert.True(System.IO.File.Exists(System.IO.Path.Combine(folder, "datasheet.pdf")));
+
+                // Picked again and confirmed with OK, the folder follows the breaker's new header.
+                PSDialogBoxGeneric.Answer = dialog => ShownAsTheHostShowsIt(dialog, () =>
+                {
+                    Descendants(dialog.Controls.Find("m_CircuitBreakerTypePanelControl", true).Single()).OfType<ComboBox>().Single().SelectedItem =
+                        QuaveVo.Properties.Resources.MVCB_Qf2Motor;
+                    ((Button)dialog.Controls.Find("okButton", true).Single()).PerformClick();
+                });
+                Click(breaker, "pbControlImg");
+                string header = CaModel(kernel)["MVCB_Thumbnail1", "ThumbnailHeader"];
+                Assert.NotEqual(savedHeader, header);
+                Assert.True(System.IO.File.Exists(System.IO.Path.Combine(folder.Replace(savedHeader.Replace(':', '_'), header.Replace(':', '_')), "datasheet.pdf")));
+            }
+            finally
+            {
+                window.Close();
+                System.IO.Directory.Delete(workspace, true);
+            }
+        }
+
+        [Fact]
         public void TheRedundantSupplyAnswerShowsAndHidesItsDescriptionBox()
         {
             var (window, wizard) = CaTab(Start.Kernel());

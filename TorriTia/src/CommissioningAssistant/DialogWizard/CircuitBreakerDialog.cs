@@ -183,6 +183,12 @@ namespace TorriTia.CommissioningAssistant.DialogWizard
             // The header is recomputed from the current usage before it is saved and before the
             // status is computed.
             UpdateThumbnailHeader(previousThumbnailHeaderText);
+            // The attachment folder is renamed only when the header saved now differs from the one
+            // loaded, so a usage change left without OK keeps the folder under the saved header.
+            if (m_PreviousThumbnailHeaderText != ThumbnailHeaderText)
+            {
+                RenamingTheSourcePath(m_PreviousThumbnailHeaderText);
+            }
             // The status is Complete only when all four holders report configured. Otherwise it is
             // Incomplete, never NotConfigured.
             m_ThumbnailStatus = IsDialogPageConfigured() ? ThumbnailStatus.Complete : ThumbnailStatus.Incomplete;
@@ -746,12 +752,6 @@ namespace TorriTia.CommissioningAssistant.DialogWizard
             {
                 var previousThumbnailHeaderText = ThumbnailHeaderText;
                 UpdateThumbnailHeader(previousThumbnailHeaderText);
-                // The attachment folder is renamed only when the usage change actually altered the
-                // header.
-                if (previousThumbnailHeaderText != ThumbnailHeaderText)
-                {
-                    RenamingTheSourcePath(previousThumbnailHeaderText);
-                }
                 // Only QF1 mains and QF3 bypass DOL show the protection type and the customer
                 // confirmation fields. Every other usage hides the QF1/QF3-linked fields.
                 if (circuitBreakerTypePanelControl.Value == Resources.MVCB_Qf1Mains ||
@@ -995,11 +995,11 @@ namespace TorriTia.CommissioningAssistant.DialogWizard
                 if (controlValue.Tag != null)
                 {
                     // This path is relative to the workspace. Only the datasheet control gets the
-                    // thumbnail header as a subfolder.
+                    // saved thumbnail header as a subfolder; OK renames it to a new header.
                     relContentIDPath = "External System Technical Data\\" + "MVCircuitBreakerDetails" + "\\";
                     if (controlValue.Tag as string == "DataSheetAvailableAttachCopy")
                     {
-                        relContentIDPath += ThumbnailHeaderText;
+                        relContentIDPath += m_PreviousThumbnailHeaderText;
                     }
                 }
                 var attachmentDetails = new AttachmentDetails() { AttachmentPaths = controlValue.AttachmentPaths, LinkedParameterId = ThumbnailHeaderText, FolderName = relContentIDPath };
