@@ -564,9 +564,9 @@ namespace TorriTia.NewCA.OnlineControls
             // Read-only boxes skip validation and do not raise OnTextBoxLeave.
             if (!m_TextBox.ReadOnly)
             {
-                // Only non-empty text for these three holder types is range-checked. Any other
-                // text is stored trimmed.
-                if (!string.IsNullOrEmpty(m_TextBox.Text.Trim()) && ((SupportedValues == QuaveVo.CommissioningAssistant.ValueHolder.LabelString) || (SupportedValues == QuaveVo.CommissioningAssistant.ValueHolder.Integer) || (SupportedValues == QuaveVo.CommissioningAssistant.ValueHolder.HexAdecimal)))
+                // Only non-empty text for the decimal and integer holder types is range-checked.
+                // Any other text, such as a label or a hexadecimal value, is stored trimmed.
+                if (!string.IsNullOrEmpty(m_TextBox.Text.Trim()) && ((SupportedValues == QuaveVo.CommissioningAssistant.ValueHolder.Float) || (SupportedValues == QuaveVo.CommissioningAssistant.ValueHolder.Integer)))
                 {
                     double doubleValue;
                     // Text that does not parse gives 0, which is then range-checked. Parsing uses
