@@ -202,6 +202,7 @@ namespace Tests.TorriTiaTests
             var fcl = new System.Collections.Generic.List<uint[]>();
             GUILibraryInterfaces.DialogBox.PSDialogBoxGeneric.Answer = dialog =>
             {
+                Assert.True(Find(dialog, "simulateOverTemp").Visible);   // the reactor cabinet's checks are shown
                 foreach (var name in new[] { "disableAutoTick", "enableAutoTick" })
                 {
                     Raise(Find(dialog, name).Controls.Find("controlValuePanel", true).Single().Controls.OfType<Button>().Single(), "OnClick");
