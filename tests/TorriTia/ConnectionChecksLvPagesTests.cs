@@ -198,6 +198,7 @@ namespace Tests.TorriTiaTests
             // The reactor cabinet's thumbnail opens its options dialog, whose Disable and Enable of the fans do the same.
             kernel.ElementsProvider.GetElement<ParametersManagerBrick>(CaModelBrickId)
                 .GetAttribute("MDL#DeviceParameters|CFG#CAM|PRM#SysOptions_Reactor|ATB#CheckBoxChecked").ChangeFromString(null, "true");
+            protocols.Drive.SetParameter(15309, 383);   // R60: the cooling fans (CFRS), so the dialog shows their Disable and Enable
             var thumbnail = Find(WizardAt(kernel, "CabinetAndMotorOptions").CurrentPage, "cabinetOptionsHolder").Controls.OfType<ThumbnailUC>().Single();
             var fcl = new System.Collections.Generic.List<uint[]>();
             GUILibraryInterfaces.DialogBox.PSDialogBoxGeneric.Answer = dialog =>
@@ -205,7 +206,9 @@ namespace Tests.TorriTiaTests
                 Assert.True(Find(dialog, "simulateOverTemp").Visible);   // the reactor cabinet's checks are shown
                 foreach (var name in new[] { "disableAutoTick", "enableAutoTick" })
                 {
-                    Raise(Find(dialog, name).Controls.Find("controlValuePanel", true).Single().Controls.OfType<Button>().Single(), "OnClick");
+                    var button = Find(dialog, name).Controls.Find("controlValuePanel", true).Single().Controls.OfType<Button>().Single();
+                    Assert.True(button.Visible);
+                    Raise(button, "OnClick");
                     fcl.Add(new ushort[] { 15121, 15122 }.Select(protocols.Drive.GetParameter).ToArray());
                 }
             };
