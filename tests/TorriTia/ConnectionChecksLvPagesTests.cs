@@ -208,6 +208,10 @@ namespace Tests.TorriTiaTests
                 {
                     var button = Find(dialog, name).Controls.Find("controlValuePanel", true).Single().Controls.OfType<Button>().Single();
                     Assert.True(button.Visible);
+                    for (Control control = button; control != dialog; control = control.Parent)   // whole inside each container, or one that scrolls
+                    {
+                        Assert.True((control.Parent is ScrollableControl scrolled && scrolled.AutoScroll ? scrolled.DisplayRectangle : control.Parent.ClientRectangle).Contains(control.Bounds), control.Name);
+                    }
                     Raise(button, "OnClick");
                     fcl.Add(new ushort[] { 15121, 15122 }.Select(protocols.Drive.GetParameter).ToArray());
                 }
