@@ -123,6 +123,28 @@ namespace Tests.TorriTiaTests
         }
 
         [Fact]
+        public void TheSystemOptionsAssemblyCheckShowsACabinetForEachOptionAndTheSynchronousBypassCabinetsChecks()
+        {
+            var kernel = Start.Kernel();
+            foreach (string option in new[] { "SysOptions_ICL", "SysOptions_Reactor", "SysOptions_SyncBypass" })
+            {
+                SetCa(kernel, option, "CheckBoxChecked", "true");
+            }
+
+            var page = WizardAt(kernel, "SysOptionsAssemblyCheck").CurrentPage;
+            var cabinets = page.Controls.Find("cabinetOptionsHolder", true).Single().Controls.OfType<ThumbnailUC>().ToList();
+            Assert.Equal(new[] { "Inrush current limiter cabinet", "Customer-control synchronous bypass cabinet", "Reactor cabinet" }, cabinets.Select(cabinet => cabinet.FooterText));
+            Assert.Equal("3", CaValue(kernel, "SOAC_NoOfCabinetOptions", "Value"));
+
+            // The synchronous bypass cabinet's dialog shows the checks of its kind.
+            List<string> checks = null;
+            PSDialogBoxGeneric.Answer = dialog => checks = dialog.Controls.Find("checkboxHolder", true).Single().Controls.Cast<Control>()
+                .Where(check => check.Visible && check.Width > 0).Select(check => check.Name).ToList();
+            Click(cabinets[1].Controls.Find("pbControlImg", true).Single());
+            Assert.Equal(new[] { "verifyProtectionParams", "connectPowercable", "connectProtectiveEarth", "connectControlCables", "implementKeyInterlock", "checkKeyInterlock" }, checks);
+        }
+
+        [Fact]
         public void APageCountsAsConfiguredInTheCaModelWhenItsOwnRuleSaysSoOnceTheWizardLeavesIt()
         {
             var kernel = Start.Kernel();
