@@ -1094,22 +1094,29 @@ namespace KalaMVProtocolServices.Upload
             Thread thread = new Thread(NotifyUploadProgressStatus);
             thread.Start(commuincationArgument);
 
-            IAttribute o1ct = deviceParameterModel.GetConfiguration("RAM").GetParameter("O1CT").GetAttribute("Value");
-            if (o1ct != null)
+            try
             {
-                o1ctValue = o1ct.AsString();
+                IAttribute o1ct = deviceParameterModel.GetConfiguration("RAM").GetParameter("O1CT").GetAttribute("Value");
+                if (o1ct != null)
+                {
+                    o1ctValue = o1ct.AsString();
+                }
+                uploadFileExecutionCompleted = false;
+                if (!protocolsManager.IsInTimeout())
+                {
+                    fileTransferCommunicationStatus = protocolsManager.ExecuteCommunicationService("UploadFile", commuincationArgument);
+                }
+                else
+                {
+                    isUploadInTimeout = true;
+                }
             }
-            uploadFileExecutionCompleted = false;
-            if (!protocolsManager.IsInTimeout())
+            finally
             {
-                fileTransferCommunicationStatus = protocolsManager.ExecuteCommunicationService("UploadFile", commuincationArgument);
+                // Must be set on every path, an exception included, or the progress thread never
+                // leaves its loop.
+                uploadFileExecutionCompleted = true;
             }
-            else
-            {
-                isUploadInTimeout = true;
-            }
-            // Must be set on every path, or the progress thread never leaves its loop.
-            uploadFileExecutionCompleted = true;
 
             // The service result is read as [0] a success flag, [1] the file bytes and [2] an
             // error text. Shorter results leave the data null.
@@ -1224,7 +1231,7 @@ namespace KalaMVProtocolServices.Upload
             if (commuincationArgument != null)
             {
                 // The loop ends only when UploadConfPackageFile sets uploadFileExecutionCompleted.
-                // That method sets it on both the transfer and the timeout paths.
+                // That method sets it on every path: transfer, timeout and an exception.
                 while (!uploadFileExecutionCompleted)
                 {
                     // Nothing is reported while O1CT is still empty. UploadConfPackageFile reads
