@@ -1739,10 +1739,10 @@ namespace KalaMVProtocolServices.Upload
                 if (confFileContent != null)
                 {
                     var typeOfUpdate = deviceParameterModel.ValidateFileContent(fileName, "V1", confFileContent, string.Empty);
-                    userCancelled = !ValidateModification(typeOfUpdate);
-                    // ValidateModification returns false for a NONE change as well as for a
-                    // refusal, so an unchanged Ethernet file is treated here as a cancel.
-                    returnValue = !userCancelled;
+                    userCancelled = typeOfUpdate != TypeOfDatasetChange.NONE && !ValidateModification(typeOfUpdate);
+                    // An unchanged Ethernet file (NONE) is no cancel: both stay false, and
+                    // LoadFromDevice shows the equal-data warning.
+                    returnValue = typeOfUpdate != TypeOfDatasetChange.NONE && !userCancelled;
                 }
                 else
                 {
