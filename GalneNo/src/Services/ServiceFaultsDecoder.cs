@@ -140,8 +140,7 @@ namespace GalneNo.Services
                 // Skips the code byte and the reserved byte, so the index starts at offset 6.
                 startIndex = startIndex + Constants.ERROR_CODE_SIZE + Constants.RESERVED_BYTES_SIZE;
 
-                // The bytes at 6 and 7 are passed in wire order, and BitConverter reads them in
-                // machine byte order.
+                // The index is stored high byte first (byte 6), as the date and time are.
                 oErrorData.ErrorIndex = GetBytesToShort(data[startIndex], data[startIndex + 1]);
                 return oErrorData;
             }
@@ -160,7 +159,7 @@ namespace GalneNo.Services
 
         private short GetBytesToShort(byte higherByte, byte lowerByte)
         {
-            return BitConverter.ToInt16(new byte[] { higherByte, lowerByte }, 0);
+            return (short)((higherByte << 8) | lowerByte);
         }
 
         /// <summary>
