@@ -98,6 +98,10 @@ namespace GalneNo.ModbusTCP
         Dictionary<string, RowData> _inPutTableRowData;
         private List<IParameter> _outPutScanningParameters;
         private List<IParameter> _inPutScanningParameters;
+        /// <summary>
+        /// The threads of a profile load that write the profile addresses into the slots' Value.
+        /// </summary>
+        private List<Thread> _profileWriteThreads = new List<Thread>();
 
         private ParametersManagerBrick _devicePmBrick;
 
@@ -906,6 +910,9 @@ namespace GalneNo.ModbusTCP
                 _inPutTableRowData = ConstructTableData(profile, _inPutScanningParameters, ref _inputSize);
                 stopWatch.Reset();
             }
+            _profileWriteThreads.ForEach(t => t.Start());
+            _profileWriteThreads.ForEach(t => t.Join());
+            _profileWriteThreads.Clear();
 
             //Implement stopWatch logic to check the performance 
             stopWatch.Start();
@@ -986,14 +993,15 @@ namespace GalneNo.ModbusTCP
                     // Update the address attribute only when profile is selected by user
                     if (_isProfileSelectedByUser)
                     {
-                        // One thread per parameter writes the profile address into Value without
-                        // being awaited. The resulting ValueChanged events run on those threads,
-                        // which is why the handlers take lockObj.
+                        // One thread per parameter writes the profile address into Value. LoadProfile
+                        // starts them once both tables are built and waits for them. The resulting
+                        // ValueChanged events run on those threads, which is why the handlers take
+                        // lockObj.
                         Thread newT = new Thread(() =>
                         {
                             ModifyIOScanningParameters(addressAttr, profileAttr.AsString());
                         });
-                        newT.Start();
+                        _profileWriteThreads.Add(newT);
                     }
                     stopWatch.Stop();
                 }
