@@ -234,6 +234,18 @@ namespace Tests.BelneFenTests
         }
 
         [Fact]
+        public void TheOpticalFibreTestLeavesTheTestModeWhenTheDriveRefusesIr()
+        {
+            Kernel kernel = Start.Kernel();
+            var drive = Online(kernel).Drive;
+            var device = kernel.ElementsProvider.GetElement<DeviceBrick>(DeviceId);
+            drive.SetParameter(14810, 0, isReadOnly: true);
+
+            Assert.Equal(new object[] { false }, device.ExecuteSynchronousDeviceService("PowerCellOpticalFiberConnectionService", new object[] { new object[] { Phase.L1, 2 } }));
+            Assert.Equal(1u, drive.GetParameter(14801));   // IN01 back to 1: the test mode is off
+        }
+
+        [Fact]
         public void AScopeAcquisitionKeepsTheDrivesSamplesUntilItIsStopped()
         {
             Kernel kernel = Start.Kernel();

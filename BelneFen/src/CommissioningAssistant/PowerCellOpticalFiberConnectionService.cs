@@ -16,8 +16,8 @@ namespace BelneFen.CommissioningAssistant
 {
     /// <summary>
     /// Tests the fibre link from a chosen power cell: enables the test mode, waits until the cell's
-    /// bit appears in the phase's RES parameter or the timeout or a user stop comes, then restores
-    /// RES1.
+    /// bit appears in the phase's RES parameter or the timeout or a user stop comes, then disables
+    /// the test mode again, whichever way the test ends.
     /// </summary>
     public class PowerCellOpticalFiberConnectionService : SynchronousService
     {
@@ -75,57 +75,63 @@ namespace BelneFen.CommissioningAssistant
 
                 // The result of enabling IN01 is handed to SetIr321Handler; the test only proceeds
                 // when that chain reports true.
-                bool requestsHandled = new SetIr321Handler(kernel).HandleRequest(new EnableIn01PowerCellHandler(kernel).HandleRequest(isPreviousRequestHandled: true));
+                bool in01Enabled = new EnableIn01PowerCellHandler(kernel).HandleRequest(isPreviousRequestHandled: true);
+                bool requestsHandled = new SetIr321Handler(kernel).HandleRequest(in01Enabled);
                 var responseArg = new object[] { "RES1" };
-                if (requestsHandled && m_ReadParamsFromDriveHandler.ReadDriveParameters(responseArg))
+                try
                 {
-                    string res1 = GetAttributeFromRamConfiguration(parameterId: responseArg[0].ToString(), attributeId: "Value")?.AsString();
-                    // RES1 must read exactly "0" before polling; anything else, including an
-                    // unreadable value, shows the not-set-to-zero message.
-                    if (!string.IsNullOrEmpty(res1) && res1 == "0")
+                    if (requestsHandled && m_ReadParamsFromDriveHandler.ReadDriveParameters(responseArg))
                     {
-                        //get the reference of the res
-                        var isResSet = false;
-                        var resName = GetPoC2MacSelectedPhaseName();
-                        // If the duration is missing or not an integer the limit is now, so the
-                        // loop below runs exactly once.
-                        var expectedTime = GetSpecifiedDateTimeLimit();
-                        do
+                        string res1 = GetAttributeFromRamConfiguration(parameterId: responseArg[0].ToString(), attributeId: "Value")?.AsString();
+                        // RES1 must read exactly "0" before polling; anything else, including an
+                        // unreadable value, shows the not-set-to-zero message.
+                        if (!string.IsNullOrEmpty(res1) && res1 == "0")
                         {
-                            // The sleep comes before the first read, so even a zero-length test
-                            // waits 500 ms.
-                            Thread.Sleep(500);
-                            var parameterToRead = new object[] { resName };
-                            if (m_ReadParamsFromDriveHandler.ReadDriveParameters(parameterToRead) && ReadResValue(parameter: resName))
+                            //get the reference of the res
+                            var isResSet = false;
+                            var resName = GetPoC2MacSelectedPhaseName();
+                            // If the duration is missing or not an integer the limit is now, so the
+                            // loop below runs exactly once.
+                            var expectedTime = GetSpecifiedDateTimeLimit();
+                            do
                             {
-                                isResSet = true;
+                                // The sleep comes before the first read, so even a zero-length test
+                                // waits 500 ms.
+                                Thread.Sleep(500);
+                                var parameterToRead = new object[] { resName };
+                                if (m_ReadParamsFromDriveHandler.ReadDriveParameters(parameterToRead) && ReadResValue(parameter: resName))
+                                {
+                                    isResSet = true;
+                                }
+
                             }
+                            while (!isResSet && (DateTime.Now < expectedTime && !m_StopReceiverPowerCellTest));
 
-                        }
-                        while (!isResSet && (DateTime.Now < expectedTime && !m_StopReceiverPowerCellTest));
-
-                        if (!isResSet)
-                        {
-                            m_WriteParametersToDriveHandler?.DisplayErrorMessage(
-                                message: m_StopReceiverPowerCellTest ?
-                                    Resources.Ca_PocTestInterrupted :
-                                    Resources.Ca_PocCheckConnection,
-                                caption: Resources.Ca_PocCheckConnectionTitle);
+                            if (!isResSet)
+                            {
+                                m_WriteParametersToDriveHandler?.DisplayErrorMessage(
+                                    message: m_StopReceiverPowerCellTest ?
+                                        Resources.Ca_PocTestInterrupted :
+                                        Resources.Ca_PocCheckConnection,
+                                    caption: Resources.Ca_PocCheckConnectionTitle);
+                            }
+                            else
+                            {
+                                returnValue[0] = true;
+                            }
                         }
                         else
                         {
-                            returnValue[0] = true;
+                            m_WriteParametersToDriveHandler?.DisplayErrorMessage(
+                                message: Resources.Ca_PocRes01NotSetToZero,
+                                caption: Resources.Ca_PocCheckConnectionTitle);
                         }
                     }
-                    else
-                    {
-                        m_WriteParametersToDriveHandler?.DisplayErrorMessage(
-                            message: Resources.Ca_PocRes01NotSetToZero,
-                            caption: Resources.Ca_PocCheckConnectionTitle);
-                    }
-
-                    //Put back the value of RES1 as a default state.
-                    new DisableIn01PowerCellHandler(kernel).HandleRequest(isPreviousRequestHandled: true);
+                }
+                finally
+                {
+                    // Test mode off again (IN01 back to 1) on every way out, once it was enabled.
+                    new DisableIn01PowerCellHandler(kernel).HandleRequest(isPreviousRequestHandled: in01Enabled);
                 }
             }
             else
