@@ -26,9 +26,6 @@ namespace QuaveVo.Pdf
         public PdfDocument GetDocument()
         {
             PdfDocument pdfDocument = new PdfDocument();
-            // The first page is added before the header and footer are built, because both read
-            // doc.Pages[0] for their width.
-            PdfPage page = pdfDocument.Pages.Add();
 
             //Set the standard page size with page orientation.
             pdfDocument.PageSettings.Orientation = PdfPageOrientation.Portrait;
@@ -39,6 +36,10 @@ namespace QuaveVo.Pdf
 
             var setWith = new SizeF(width, pdfDocument.PageSettings.Height);
             pdfDocument.PageSettings.Size = setWith;
+            // The first page is added once the size is set, as a page keeps the size it is added
+            // with, and before the header and footer are built, because both read doc.Pages[0]
+            // for their width.
+            PdfPage page = pdfDocument.Pages.Add();
 
             SizeF pageSize = page.GetClientSize();
 
