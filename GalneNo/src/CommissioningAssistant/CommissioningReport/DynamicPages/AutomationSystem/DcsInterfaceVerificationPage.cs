@@ -81,6 +81,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Automa
             }
             catch (Exception)
             {
+                throw;
             }
             finally
             {

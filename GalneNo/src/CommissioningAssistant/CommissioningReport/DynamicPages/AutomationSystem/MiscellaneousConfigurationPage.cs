@@ -290,11 +290,12 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Automa
             }
             catch (Exception)
             {
+                throw;
             }
             finally
             {
-                // The loaded document is closed even when drawing fails. The returned stream can
-                // then be empty or partly written.
+                // The loaded document is closed even when drawing fails, before the error is
+                // passed on.
                 PdfLoadedDocument.Close();
             }
 

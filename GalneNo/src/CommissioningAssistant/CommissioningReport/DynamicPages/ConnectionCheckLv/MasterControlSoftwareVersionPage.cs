@@ -66,10 +66,10 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Connec
             }
             catch (Exception)
             {
-                // Any failure, including bad JSON or a missing label, closes the document instead
-                // of passing the exception on, so callers must not expect the document to be
-                // usable afterwards.
+                // Any failure, including bad JSON or a missing label, closes the document and
+                // passes the exception on to the caller.
                 pdfDocument.Close();
+                throw;
             }
         }
 

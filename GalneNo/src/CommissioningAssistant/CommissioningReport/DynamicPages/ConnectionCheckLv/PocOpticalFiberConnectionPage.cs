@@ -95,6 +95,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Connec
             catch(Exception)
             {
                 PdfLoadedDocument?.Close();
+                throw;
             }
             return stream;
         }

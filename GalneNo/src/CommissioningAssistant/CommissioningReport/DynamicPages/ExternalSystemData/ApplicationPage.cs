@@ -169,6 +169,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Extern
             catch (Exception)
             {
                 PdfLoadedDocument.Close();
+                throw;
             }
             return outStream;
         }

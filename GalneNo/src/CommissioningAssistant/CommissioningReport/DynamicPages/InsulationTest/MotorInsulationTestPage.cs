@@ -50,7 +50,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Insula
 
         /// <summary>
         /// Draws onto the header template and returns the flattened result. On any exception the
-        /// document is closed and the stream is returned empty or partly written, never rethrown.
+        /// document is closed and the exception is passed on.
         /// </summary>
         private MemoryStream DrawControls(MemoryStream headerMemoryStream)
         {
@@ -80,6 +80,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Insula
             catch (Exception)
             {
                 PdfLoadedDocument.Close();
+                throw;
             }
             return templateMemoryStream;
         }

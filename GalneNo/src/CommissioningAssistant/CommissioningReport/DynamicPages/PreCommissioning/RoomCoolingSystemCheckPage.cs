@@ -198,6 +198,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.PreCom
             catch (Exception)
             {
                 PdfLoadedDocument.Close();
+                throw;
             }
 
             return memoryDrawStream;

@@ -136,6 +136,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Report
             catch (Exception)
             {
                 PdfLoadedDocument.Close();
+                throw;
             }
             finally
             {

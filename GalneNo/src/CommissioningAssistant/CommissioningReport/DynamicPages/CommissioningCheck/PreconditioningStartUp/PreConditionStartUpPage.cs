@@ -90,6 +90,7 @@ namespace GalneNo.CommissioningAssistant.CommissioningReport.DynamicPages.Commis
             catch (Exception)
             {
                 PdfLoadedDocument.Close();
+                throw;
             }
 
             return documentMemoryStream;
