@@ -127,5 +127,27 @@ namespace Tests.TorriTiaTests
             Assert.Equal(new[] { "True", "False", "False" }, new[] { "Spm_Vz3v60001DustFilter", "Spm_Vz3v60002DustFilter", "Spm_Vz3v60003DustFilter" }
                 .Select(id => CaValue(kernel, id, "IsVisible")));
         }
+
+        [Fact]
+        public void ASparePartRowWithHiddenFieldsIsConfiguredOnceItsShownFieldsAreFilled()
+        {
+            var (window, wizard) = CaTab(Start.Kernel());
+            try
+            {
+                Assert.True(wizard.ActivatePanel("SparePartManagement"));
+                // The master controller's details, opened by their arrow, hold the embedded Ethernet row, which hides its
+                // reference, quantity, serial number and available spare parts.
+                ((Button)wizard.CurrentPage.Controls.Find("btnExpand", true).Single()).PerformClick();
+                var row = (TorriTia.NewCA.OnlineControls.SparePartManagementUC)wizard.CurrentPage.Controls.Find("spmEthEmb", true).Single();
+                row.Designation = "Embedded Ethernet";
+                row.AdditionalInfoOrRequiredVersion = "V1.2";
+                Assert.True(row.Visible);
+                Assert.True(row.IsConfigured);
+            }
+            finally
+            {
+                window.Close();
+            }
+        }
     }
 }

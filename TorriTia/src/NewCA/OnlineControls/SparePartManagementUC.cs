@@ -499,18 +499,17 @@ namespace TorriTia.NewCA.OnlineControls
                            break;
                    }
 
-                   // Reference is required only while its box is visible. Every other field must
-                   // be both visible and non-empty, so hiding one of them makes the row count as
-                   // unconfigured.
+                   // Each field is required only while its box is visible, so a hidden field
+                   // does not keep the row unconfigured.
                    configured = configured &&
                                 (!referenceTextBox.Visible ||
                                  !String.IsNullOrEmpty(referenceTextBox.Text))
-                                && designationTextBox.Visible && !String.IsNullOrEmpty(designationTextBox.Text) &&
-                                quantityInstalled.Visible && !String.IsNullOrEmpty(quantityInstalled.Text) &&
-                                serialNumber.Visible && !String.IsNullOrEmpty(serialNumber.Text) &&
-                                additionalInfoOrRequiredVersion.Visible &&
-                                !String.IsNullOrEmpty(additionalInfoOrRequiredVersion.Text) &&
-                                availableSpareParts.Visible && !String.IsNullOrEmpty(availableSpareParts.Text);
+                                && (!designationTextBox.Visible || !String.IsNullOrEmpty(designationTextBox.Text)) &&
+                                (!quantityInstalled.Visible || !String.IsNullOrEmpty(quantityInstalled.Text)) &&
+                                (!serialNumber.Visible || !String.IsNullOrEmpty(serialNumber.Text)) &&
+                                (!additionalInfoOrRequiredVersion.Visible ||
+                                !String.IsNullOrEmpty(additionalInfoOrRequiredVersion.Text)) &&
+                                (!availableSpareParts.Visible || !String.IsNullOrEmpty(availableSpareParts.Text));
                }
 
                return configured;
