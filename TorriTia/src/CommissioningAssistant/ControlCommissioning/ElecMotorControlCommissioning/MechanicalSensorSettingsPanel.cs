@@ -517,25 +517,31 @@ namespace TorriTia.CommissioningAssistant.ControlCommissioning.ElecMotorControlC
                                 // Without this, the refill would fire selection-changed handlers
                                 // that send values to the device.
                                 labelComboControl.SuspendEvent = true;
-                                // The selection is read before the items are replaced, because
-                                // replacing them can change or clear it.
-                                var currentValue = labelComboControl.ComboBoxSelectedValue;
-                                // The list is looked up by the control's LinkedParameterName, not
-                                // by the loop key, so that name must also be a key of
-                                // possibleValues. Otherwise the indexer throws and the remaining
-                                // entries are not processed.
-                                labelComboControl.CustomComboBoxItems =
-                                    m_TechnologyEncoderTypes[labelComboControl.LinkedParameterName];
-
-                                // The previous selection is restored only if it is still offered.
-                                // Otherwise the combo keeps whatever selection the new item list
-                                // produced.
-                                if (labelComboControl.CustomComboBoxItems.Contains(currentValue))
+                                try
                                 {
-                                    labelComboControl.ComboBoxSelectedValue = currentValue;
-                                }
+                                    // The selection is read before the items are replaced, because
+                                    // replacing them can change or clear it.
+                                    var currentValue = labelComboControl.ComboBoxSelectedValue;
+                                    // The list is looked up by the control's LinkedParameterName, not
+                                    // by the loop key, so that name must also be a key of
+                                    // possibleValues. Otherwise the indexer throws and the remaining
+                                    // entries are not processed.
+                                    labelComboControl.CustomComboBoxItems =
+                                        m_TechnologyEncoderTypes[labelComboControl.LinkedParameterName];
 
-                                labelComboControl.SuspendEvent = false;
+                                    // The previous selection is restored only if it is still offered.
+                                    // Otherwise the combo keeps whatever selection the new item list
+                                    // produced.
+                                    if (labelComboControl.CustomComboBoxItems.Contains(currentValue))
+                                    {
+                                        labelComboControl.ComboBoxSelectedValue = currentValue;
+                                    }
+                                }
+                                finally
+                                {
+                                    // Events resume even when the refill throws.
+                                    labelComboControl.SuspendEvent = false;
+                                }
                             }
                         }
                     }
