@@ -77,7 +77,7 @@ namespace DD.FM.Architecture
         /// <summary>Raised when a file dialog is asked for; a handler may answer it with the files the user chose (null: cancelled).</summary>
         public static event Func<GUILibraryInterfaces.DialogBox.FileDialogSettings, string[]> FileDialogBoxShowing;
 
-        /// <summary>Shows an open-file dialog of the settings and answers the files chosen (empty when cancelled); a handler of FileDialogBoxShowing answers in its place.</summary>
+        /// <summary>Shows the settings' open-file or save-file dialog and answers the files chosen (empty when cancelled); a handler of FileDialogBoxShowing answers in its place.</summary>
         public string[] DisplayOpenFileDialogBox(GUILibraryInterfaces.DialogBox.FileDialogSettings settings)
         {
             string[] files;
@@ -87,8 +87,11 @@ namespace DD.FM.Architecture
             }
             else
             {
-                using (var dialog = new OpenFileDialog { InitialDirectory = settings?.InitialDirectory ?? string.Empty, FileName = settings?.FileName ?? string.Empty, Filter = settings?.Filter ?? string.Empty, Multiselect = settings?.MultiSelect ?? false })
+                using (FileDialog dialog = settings?.DialogType == "SaveFileDialog" ? new SaveFileDialog() : (FileDialog)new OpenFileDialog { Multiselect = settings?.MultiSelect ?? false })
                 {
+                    dialog.InitialDirectory = settings?.InitialDirectory ?? string.Empty;
+                    dialog.FileName = settings?.FileName ?? string.Empty;
+                    dialog.Filter = settings?.Filter ?? string.Empty;
                     files = dialog.ShowDialog() == DialogResult.OK ? dialog.FileNames : new string[0];
                 }
             }
